@@ -1,0 +1,38 @@
+using System.Diagnostics;
+using Norrator.Settings;
+using Norrator.Log;
+using System.IO;
+
+namespace Norrator.Core.Reporting
+{
+    /// <summary>
+    /// Writes a system information report by running msinfo32 and waiting for it to finish.
+    /// </summary>
+    public class MSInfo
+    {
+        public static void GenerateReport(string fullpath)
+        {
+            Process p = new Process
+            {
+                StartInfo = new ProcessStartInfo 
+                { 
+                    UseShellExecute = false, 
+                    FileName = "msinfo32.exe", 
+                    CreateNoWindow = true 
+                },
+                EnableRaisingEvents = true
+            };
+
+            // The path is joined into the arguments without quotes, so a path that contains spaces
+            // is split into separate arguments. A suffix from DeviceInfoReader is appended after
+            // it.
+            p.StartInfo.Arguments = "/nfo " + fullpath + DeviceInfoReader.GetString(1454278700);
+            p.StartInfo.WorkingDirectory = Path.GetDirectoryName(fullpath);
+
+            // This call blocks the caller until msinfo32 exits.
+            p.Start();
+            p.WaitForExit();
+            p.Close();
+        }
+    }
+}

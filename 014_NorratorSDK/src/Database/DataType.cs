@@ -1,0 +1,11 @@
+namespace Norrator.SDK.Database
+{
+    public enum DataType
+    {
+        Integer,
+        Text,
+        Datetime,
+        VarChar,
+        Object
+    }
+}

@@ -1,0 +1,150 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using Norrator.Utility;
+
+namespace Norrator.SDK.Modules
+{
+    public class Convert
+    {
+        public static String SettingsClassToString(object settings, Type settingsclass)
+        {
+            return SettingsClassToString(settings, settingsclass, null);
+        }
+
+        public static String SettingsClassToString(object settings, Type settingsclass, Type[] extraClasses)
+        {
+            return ConvertObjectToXMLString(settings, settingsclass, extraClasses);
+        }
+
+        public static object StringToSettingClass(String settingsstring, Type settingsclass)
+        {
+            return StringToSettingClass(settingsstring, settingsclass, null);
+        }
+
+        public static object StringToSettingClass(String settingsstring, Type settingsclass, Type[] extraClasses)
+        {
+            return ConvertXMLStringToObject(settingsstring, settingsclass, extraClasses);
+        }
+
+        public static String ObjectToString(object data)
+        {
+            return BinarySerialization.ObjectToString(data);
+        }
+
+        public static object StringToObject(String data)
+        {
+            return BinarySerialization.StringToObject(data);
+        }
+
+        public static object CopyObject(Object objectToCopy)
+        {
+            return BinarySerialization.CopyObject(objectToCopy);
+        }
+
+        private static string GetStringFromByteArray(byte[] buffer)
+        {
+            return new UnicodeEncoding().GetString(buffer);
+        }
+
+        private static byte[] GetByteArrayFromString(String data)
+        {
+            return new UnicodeEncoding().GetBytes(data);
+        }
+
+        /// <summary>
+        /// Serializes with the given type plus extraClasses as known types; returns null and logs
+        /// on any failure.
+        /// </summary>
+        private static String ConvertObjectToXMLString(object sx, Type y, Type[] z)
+        {
+            // a records the last step reached so the error log shows where it failed.
+            var begin = DateTime.Now;
+            int a = 0;
+            try
+            {
+                a = 1;
+                a = 2;
+                MemoryStream ms = new MemoryStream();
+                a = 3;
+                XmlSerializer x;
+                if (z != null)
+                {
+                    x = new XmlSerializer(y, z);
+                }
+                else
+                {
+                    x = new XmlSerializer(y);
+                }
+
+                a = 4;
+                // Writing in UTF-16 lets the bytes be read back with UnicodeEncoding; the writer
+                // may emit a byte order mark, which ends up at the front of the returned string.
+                XmlTextWriter xtw = new XmlTextWriter(ms, Encoding.Unicode);
+                a = 5;
+                x.Serialize(xtw, sx);
+
+                a = 6;
+                // The writer is not flushed or closed before reading its stream, so the result
+                // holds only what the writer had already passed to the stream.
+                var buffer = (MemoryStream)xtw.BaseStream;
+                a = 7;
+                var s = GetStringFromByteArray(buffer.ToArray());
+                a = 8;
+                var end = DateTime.Now - begin;
+                a = 9;
+                return s;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(String.Format("SerializeXml Error: {0} at Step {1}. {2} {3}", ex.Message, a,
+                    ex.InnerException != null ? ex.InnerException.Message : null,
+                    ex.InnerException != null ? ex.InnerException.StackTrace : null));
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Reverses ConvertObjectToXMLString; the same extra types must be supplied, and on failure
+        /// null is returned and the input text is logged.
+        /// </summary>
+        private static object ConvertXMLStringToObject(String S, Type y, Type[] z)
+        {
+            XmlSerializer x = null;
+
+            int a = 0;
+            try
+            {
+                a = 1;
+                if (z != null)
+                {
+                    x = new XmlSerializer(y, z);
+                }
+                else
+                {
+                    x = new XmlSerializer(y);
+                }
+
+                a = 2;
+                // The string is re-encoded as UTF-16 so the bytes match the encoding declared in
+                // the XML.
+                MemoryStream ms = new MemoryStream(GetByteArrayFromString(S));
+                a = 3;
+                XmlTextWriter xtw = new XmlTextWriter(ms, Encoding.Unicode);
+
+                a = 4;
+                // Deserialization reads the memory stream directly; the writer opened above is
+                // never written to.
+                return x.Deserialize(ms);
+
+            }
+            catch (Exception ex)
+            {
+                Log.Error("Deserialize Xml Error: " + ex.Message + ". Stepped: " + S + " component. Step: " + a.ToString());
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,410 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common
+{
+  namespace ImageTransferProtocolSettingNS
+  {
+    /// <summary>
+    /// WebDAV target settings; every field is a string except the nested SSL setting, which may be
+    /// null.
+    /// </summary>
+    public class WebDavConfiguration
+    {
+      private string m_Address = null;
+      private string m_PortNo = null;
+      private string m_Folder = null;
+      private string m_User = null;
+      private string m_Password = null;
+      private string m_Proxy = null;
+      private WebDavSslSetting m_WebDavSslSetting;
+
+      /// <summary>
+      /// コンストラクタ
+      /// </summary>
+      public WebDavConfiguration()
+      {
+        m_WebDavSslSetting = null;
+      }
+
+      /// <summary>
+      /// 複製を作成する
+      /// </summary>
+      public WebDavConfiguration Clone()
+      {
+        // String fields are copied by reference, which is enough because strings are immutable.
+        WebDavConfiguration ret = new WebDavConfiguration();
+        // ------ プロパティ ------
+        ret.Address = m_Address;
+        ret.PortNo = m_PortNo;
+        ret.Folder = m_Folder;
+        ret.User = m_User;
+        ret.Password = m_Password;
+        ret.Proxy = m_Proxy;
+        // The SSL setting is deep-copied only when present; otherwise the copy keeps null.
+        if (m_WebDavSslSetting != null)
+        {
+          ret.WebDavSslSetting = m_WebDavSslSetting.Clone();
+        }
+
+        return ret;
+      }
+
+      /// <summary>
+      /// 比較関数
+      /// </summary>
+      public bool Equals(WebDavConfiguration obj)
+      {
+        if (obj != null)
+        {
+          // ------ プロパティ ------
+          // Address
+          if ((m_Address == null && obj.Address != null)
+            || (m_Address != null && obj.Address == null))
+          {
+            return false;
+          }
+          else if (m_Address != null && obj.Address != null && !obj.Address.Equals(m_Address))
+          {
+            return false;
+          }
+          // PortNo
+          if ((m_PortNo == null && obj.PortNo != null)
+            || (m_PortNo != null && obj.PortNo == null))
+          {
+            return false;
+          }
+          else if (m_PortNo != null && obj.PortNo != null && !obj.PortNo.Equals(m_PortNo))
+          {
+            return false;
+          }
+          // Folder
+          if ((m_Folder == null && obj.Folder != null)
+            || (m_Folder != null && obj.Folder == null))
+          {
+            return false;
+          }
+          else if (m_Folder != null && obj.Folder != null && !obj.Folder.Equals(m_Folder))
+          {
+            return false;
+          }
+          // User
+          if ((m_User == null && obj.User != null)
+            || (m_User != null && obj.User == null))
+          {
+            return false;
+          }
+          else if (m_User != null && obj.User != null && !obj.User.Equals(m_User))
+          {
+            return false;
+          }
+          // Password
+          if ((m_Password == null && obj.Password != null)
+            || (m_Password != null && obj.Password == null))
+          {
+            return false;
+          }
+          else if (m_Password != null && obj.Password != null && !obj.Password.Equals(m_Password))
+          {
+            return false;
+          }
+          // Proxy
+          if ((m_Proxy == null && obj.Proxy != null)
+            || (m_Proxy != null && obj.Proxy == null))
+          {
+            return false;
+          }
+          else if (m_Proxy != null && obj.Proxy != null && !obj.Proxy.Equals(m_Proxy))
+          {
+            return false;
+          }
+          // WebDavSslSetting
+          if ((m_WebDavSslSetting == null && obj.WebDavSslSetting != null)
+            || (m_WebDavSslSetting != null && obj.WebDavSslSetting == null))
+          {
+            return false;
+          }
+          else if (m_WebDavSslSetting != null && obj.WebDavSslSetting != null && !obj.WebDavSslSetting.Equals(m_WebDavSslSetting))
+          {
+            return false;
+          }
+        }
+        else
+        {
+          return false;
+        }
+
+        return true;
+      }
+
+      /// <summary>
+      /// Address
+      /// </summary>
+      public string Address
+      {
+        set
+        {
+          m_Address = value;
+        }
+        get
+        {
+          return m_Address;
+        }
+      }
+
+      /// <summary>
+      /// PortNo
+      /// </summary>
+      public string PortNo
+      {
+        set
+        {
+          m_PortNo = value;
+        }
+        get
+        {
+          return m_PortNo;
+        }
+      }
+
+      /// <summary>
+      /// Folder
+      /// </summary>
+      public string Folder
+      {
+        set
+        {
+          m_Folder = value;
+        }
+        get
+        {
+          return m_Folder;
+        }
+      }
+
+      /// <summary>
+      /// User
+      /// </summary>
+      public string User
+      {
+        set
+        {
+          m_User = value;
+        }
+        get
+        {
+          return m_User;
+        }
+      }
+
+      /// <summary>
+      /// Password
+      /// </summary>
+      public string Password
+      {
+        set
+        {
+          m_Password = value;
+        }
+        get
+        {
+          return m_Password;
+        }
+      }
+
+      /// <summary>
+      /// Proxy
+      /// </summary>
+      public string Proxy
+      {
+        set
+        {
+          m_Proxy = value;
+        }
+        get
+        {
+          return m_Proxy;
+        }
+      }
+
+      /// <summary>
+      /// WebDavSslSetting
+      /// </summary>
+      public WebDavSslSetting WebDavSslSetting
+      {
+        set
+        {
+          m_WebDavSslSetting = value;
+        }
+        get
+        {
+          return m_WebDavSslSetting;
+        }
+      }
+    }
+
+    /// <summary>
+    /// Transfer settings holding a Type string next to both an FTP and a WebDAV configuration; the
+    /// shown code does not tie Type to which configuration is set.
+    /// </summary>
+    public class ImageTransferProtocolSetting
+    {
+      private ImageTransfer m_ImageTransfer;
+      private string m_Type = null;
+      private FtpConfiguration m_FtpConfiguration;
+      private WebDavConfiguration m_WebDavConfiguration;
+
+      /// <summary>
+      /// コンストラクタ
+      /// </summary>
+      public ImageTransferProtocolSetting()
+      {
+        m_ImageTransfer = null;
+        m_FtpConfiguration = null;
+        m_WebDavConfiguration = null;
+      }
+
+      /// <summary>
+      /// 複製を作成する
+      /// </summary>
+      public ImageTransferProtocolSetting Clone()
+      {
+        // Nested objects are cloned only when present, so null stays null in the copy.
+        ImageTransferProtocolSetting ret = new ImageTransferProtocolSetting();
+        // ------ プロパティ ------
+        if (m_ImageTransfer != null)
+        {
+          ret.ImageTransfer = m_ImageTransfer.Clone();
+        }
+
+        ret.Type = m_Type;
+        if (m_FtpConfiguration != null)
+        {
+          ret.FtpConfiguration = m_FtpConfiguration.Clone();
+        }
+        if (m_WebDavConfiguration != null)
+        {
+          ret.WebDavConfiguration = m_WebDavConfiguration.Clone();
+        }
+
+        return ret;
+      }
+
+      /// <summary>
+      /// 比較関数
+      /// </summary>
+      public bool Equals(ImageTransferProtocolSetting obj)
+      {
+        if (obj != null)
+        {
+          // ------ プロパティ ------
+          if ((m_ImageTransfer == null && obj.ImageTransfer != null)
+            || (m_ImageTransfer != null && obj.ImageTransfer == null))
+          {
+            return false;
+          }
+          else if (m_ImageTransfer != null && obj.ImageTransfer != null && !obj.ImageTransfer.Equals(m_ImageTransfer))
+          {
+            return false;
+          }
+          // Type
+          if ((m_Type == null && obj.Type != null)
+            || (m_Type != null && obj.Type == null))
+          {
+            return false;
+          }
+          else if (m_Type != null && obj.Type != null && !obj.Type.Equals(m_Type))
+          {
+            return false;
+          }
+          // Both configurations are compared whatever Type holds, so an unused but different
+          // configuration makes the settings unequal.
+          if ((m_FtpConfiguration == null && obj.FtpConfiguration != null)
+            || (m_FtpConfiguration != null && obj.FtpConfiguration == null))
+          {
+            return false;
+          }
+          else if (m_FtpConfiguration != null && obj.FtpConfiguration != null && !obj.FtpConfiguration.Equals(m_FtpConfiguration))
+          {
+            return false;
+          }
+          if ((m_WebDavConfiguration == null && obj.WebDavConfiguration != null)
+            || (m_WebDavConfiguration != null && obj.WebDavConfiguration == null))
+          {
+            return false;
+          }
+          else if (m_WebDavConfiguration != null && obj.WebDavConfiguration != null && !obj.WebDavConfiguration.Equals(m_WebDavConfiguration))
+          {
+            return false;
+          }
+        }
+        else
+        {
+          return false;
+        }
+
+        return true;
+      }
+
+      /// <summary>
+      /// ImageTransfer
+      /// </summary>
+      public ImageTransfer ImageTransfer
+      {
+        set
+        {
+          m_ImageTransfer = value;
+        }
+        get
+        {
+          return m_ImageTransfer;
+        }
+      }
+
+      /// <summary>
+      /// Type
+      /// </summary>
+      public string Type
+      {
+        set
+        {
+          m_Type = value;
+        }
+        get
+        {
+          return m_Type;
+        }
+      }
+
+      /// <summary>
+      /// FtpConfiguration
+      /// </summary>
+      public FtpConfiguration FtpConfiguration
+      {
+        set
+        {
+          m_FtpConfiguration = value;
+        }
+        get
+        {
+          return m_FtpConfiguration;
+        }
+      }
+
+      /// <summary>
+      /// WebDavConfiguration
+      /// </summary>
+      public WebDavConfiguration WebDavConfiguration
+      {
+        set
+        {
+          m_WebDavConfiguration = value;
+        }
+        get
+        {
+          return m_WebDavConfiguration;
+        }
+      }
+    }
+  }
+}

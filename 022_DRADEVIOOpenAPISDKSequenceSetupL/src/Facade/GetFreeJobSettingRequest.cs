@@ -1,0 +1,38 @@
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
+{
+    /// <summary>
+    /// フリージョブ設定取得要求のラッパークラスです。
+    /// </summary>
+    public class GetFreeJobSettingRequest : GetDeviceSettingRequest
+    {
+        #region コンストラクタ
+
+        /// <summary>
+        /// コンストラクタです。
+        /// </summary>
+        public GetFreeJobSettingRequest()
+        {
+            // The setting type picks which device data the base request fetches.
+            this.DeviceSettingType = DeviceSettingType.FreeJobSetting;
+        }
+        #endregion
+
+        #region メソッド
+        /// <summary>
+        /// 機器設定データを取得するメソッドです。
+        /// </summary>
+        /// <param name="address">接続先のアドレス</param>
+        /// <param name="adminPassword">機器への操作に用いられるセットアップ認証用の管理者パスワード</param>
+        /// <returns>指定された機器種別の機器設定データ</returns>
+        public FreeJobSettingInfo Send(string address, string adminPassword)
+        {
+            // The cast assumes the base returns FreeJobSettingInfo for this type. A different
+            // runtime type throws InvalidCastException.
+            FreeJobSettingInfo info = (FreeJobSettingInfo)base.Send(address, adminPassword);
+            return info;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
+using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtRebootNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
+{
+    /// <summary>
+    /// SDKIF変換クラス
+    /// </summary>
+    class RebootParameter
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        private RebootParameter()
+        {
+            // NOP
+        }
+
+        /// <summary>
+        /// SDKIF変換メソッド
+        /// </summary>
+        /// <param name="input">SDKIF部リブートリクエスト</param>
+        public static AppReqExtReboot ToReqMessage(ReqReboot input)
+        {
+            // Only ApplicationRegistration is mapped for the reboot request in this version.
+            string[,] S_LIST = new string[,]
+            {
+                { "AppReqExtReboot.ApplicationRegistration", "ReqReboot.ApplicationRegistration" }
+            };
+
+            // A fresh message per call keeps callers from sharing state.
+            AppReqExtReboot output = null;
+            output = new AppReqExtReboot();
+
+            CopyValue obj = new CopyValue();
+            // True copies from the SDK request into the message.
+            obj.CopyTo(true, S_LIST, input, output);
+            return output;
+        }
+    }
+}

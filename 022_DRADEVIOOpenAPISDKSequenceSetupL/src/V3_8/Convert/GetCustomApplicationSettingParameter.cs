@@ -1,0 +1,28 @@
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
+{    
+
+    /// <summary>
+    /// Static-only converter from the version 3.8 custom-application-setting response to the SDK
+    /// response.
+    /// </summary>
+    internal class GetCustomApplicationSettingParameter
+    {
+        private GetCustomApplicationSettingParameter() { }
+
+        public static ResGetCustomApplicationSetting ToResSdkIF(AppResExtGetCustomApplicationSetting input)
+        {
+            // Only AppButton is mapped. Any other member of the message stays at its default in
+            // the result.
+            string[,] param = {{"AppResExtGetCustomApplicationSetting.AppButton", 
+                              "ResGetCustomApplicationSetting.AppButton"}};
+            CopyValue copyValue = new CopyValue();
+            ResGetCustomApplicationSetting res = new ResGetCustomApplicationSetting();
+            bool ret = copyValue.CopyTo(false, param, input, res);
+            return res;
+        }
+    }
+}

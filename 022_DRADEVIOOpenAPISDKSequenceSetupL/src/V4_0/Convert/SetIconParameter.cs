@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetIconNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
+{
+    /// <summary>
+    /// Static-only converter for set-icon requests.
+    /// </summary>
+    class SetIconParameter    
+    {
+        /// <summary>
+        /// prevent default constructor generation
+        /// </summary>
+        private SetIconParameter()
+        { }
+
+        /// <summary>
+        /// convert to AppReqExtSetIcon
+        /// </summary>
+        /// <param name="input"></param>
+        /// <returns></returns>
+        public static AppReqExtSetIcon ToReqMessage(ReqSetIcon input)
+        {
+            // FileStream is not listed and is copied separately below.
+            string[,] ParameterTable = new string[,]
+            {
+                {"AppReqExtSetIcon.ApplicationRegistration","ReqSetIcon.ApplicationRegistration"},
+                {"AppReqExtSetIcon.IconType","ReqSetIcon.IconType"},
+                {"AppReqExtSetIcon.ApplicationLogoIcon","ReqSetIcon.ApplicationLogoIcon"},
+                {"AppReqExtSetIcon.CommonIcon","ReqSetIcon.CommonIcon"},
+                {"AppReqExtSetIcon.FileName","ReqSetIcon.FileName"},
+                {"AppReqExtSetIcon.theSignedForm","ReqSetIcon.theSignedForm"}
+            };
+
+            AppReqExtSetIcon output = new AppReqExtSetIcon();
+            new CopyValue().CopyTo(true, ParameterTable, input, output);
+
+            // Assigned after CopyTo, so the input stream is passed on as is.
+            output.FileStream = input.FileStream;
+
+            return output;
+        }
+        
+    }
+}

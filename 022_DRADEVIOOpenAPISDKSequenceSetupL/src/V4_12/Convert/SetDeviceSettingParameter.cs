@@ -1,0 +1,71 @@
+using System;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CounterNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomPanelNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqAppDownloadNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqAppUninstallNS;
+
+using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Message;
+
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
+{
+    /// <summary>
+    /// <para>"SetDeviceSetting" parameter converter.</para>
+    /// <para>「SetDeviceSetting」パラメータのコンバータ。</para>
+    /// </summary>
+    internal class SetDeviceSettingParameter
+    {
+        private SetDeviceSettingParameter()
+        {
+        }
+
+        /// <summary>
+        /// <para>Convert the <see cref="IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting">ReqSetDeviceSetting</see> instance.to the <see cref="DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting">AppReqExtSetDeviceSetting</see> instance.</para>
+        /// <para><see cref="IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting">ReqSetDeviceSetting</see>のインスタンスを<see cref="DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting">AppReqExtSetDeviceSetting</see>のインスタンスに変換する。</para>
+        /// </summary>
+        /// <param name="input">
+        /// <para>Instance of "SetDeviceSetting" parameter to be converted.</para>
+        /// <para>変換対象「SetDeviceSetting」パラメータのインスタンス。</para>
+        /// </param>
+        /// <returns>
+        /// <para>Converted instance.</para>
+        /// <para>変換後のインスタンス。</para>
+        /// </returns>
+        public static AppReqExtSetDeviceSetting ToReqMessage(IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
+        {
+            // Each row pairs a field of the message type for this firmware version with a field of
+            // the SDK request. Adding a setting to the request means adding a row here, otherwise
+            // that setting is not sent.
+            string[,] copymap =
+            {
+                { "AppReqExtSetDeviceSetting.SettingType" , "ReqSetDeviceSetting.SettingType" },
+                { "AppReqExtSetDeviceSetting.LogoutSetting" , "ReqSetDeviceSetting.LogoutSetting" },
+                { "AppReqExtSetDeviceSetting.ScreenSaverSetting" , "ReqSetDeviceSetting.ScreenSaverSetting" },
+                { "AppReqExtSetDeviceSetting.DefaultPanelSetting" , "ReqSetDeviceSetting.DefaultPanelSetting" },
+                { "AppReqExtSetDeviceSetting.JobLog" , "ReqSetDeviceSetting.JobLog" },
+                { "AppReqExtSetDeviceSetting.FaxSetting" , "ReqSetDeviceSetting.FaxSetting" },
+                { "AppReqExtSetDeviceSetting.PreviewSetting" , "ReqSetDeviceSetting.PreviewSetting" },
+                { "AppReqExtSetDeviceSetting.PrintWithoutAuthSetting" , "ReqSetDeviceSetting.PrintWithoutAuthSetting" },
+                { "AppReqExtSetDeviceSetting.FunctionLimitation" , "ReqSetDeviceSetting.FunctionLimitation" },
+                { "AppReqExtSetDeviceSetting.CacheFunctionSetting" , "ReqSetDeviceSetting.CacheFunctionSetting" },
+                { "AppReqExtSetDeviceSetting.ServerDownCounterLimitSetting" , "ReqSetDeviceSetting.ServerDownCounterLimitSetting" },
+                { "AppReqExtSetDeviceSetting.SingleSignOnSettingList" , "ReqSetDeviceSetting.SingleSignOnSettingList" },
+                { "AppReqExtSetDeviceSetting.FreeJobSetting" , "ReqSetDeviceSetting.FreeJobSetting" },
+                { "AppReqExtSetDeviceSetting.ScanToHomeSetting" , "ReqSetDeviceSetting.ScanToHomeSetting" },
+                { "AppReqExtSetDeviceSetting.AdminPrivilegeLoginSetting" , "ReqSetDeviceSetting.AdminPrivilegeLoginSetting" },
+                { "AppReqExtSetDeviceSetting.SimpleAuthenticationSetting" , "ReqSetDeviceSetting.SimpleAuthenticationSetting" },
+            };
+
+            AppReqExtSetDeviceSetting output = new AppReqExtSetDeviceSetting();
+
+            // The first argument is true for request conversion and false for response conversion,
+            // as the converters here show.
+            new CopyValue().CopyTo(true, copymap, input, output);
+
+            return output;
+        }
+    }
+}

@@ -1,0 +1,620 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using Norrator.Database;
+
+namespace Norrator.Settings
+{
+    public partial class Manager
+    {
+        /// <summary>
+        /// Returns an item list setting object
+        /// </summary>
+        /// <param name="id">Id of the item list</param>
+        public Norrator.Settings.CaptureModules.ItemListSettings GetItemList(int id)
+        {
+            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)id));
+            Norrator.Settings.CaptureModules.ItemListSettings ItemListSettings = (Norrator.Settings.CaptureModules.ItemListSettings)null;
+            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            {
+                Table = bj.fh(-693178838),
+                AllObjects = true,
+                Where = {
+          new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+          {
+            DataType = Norrator.Database.DataType.Integer,
+            Value = id.ToString()
+          })
+        }
+            });
+            using (dbDataReader)
+            {
+                // The id is the lookup key, so at most one row is expected. If several rows
+                // matched, the last one read would win. The result stays null when nothing
+                // matches.
+                while (((IDataReader)dbDataReader).Read())
+                {
+                    ItemListSettings = new Norrator.Settings.CaptureModules.ItemListSettings();
+                    ItemListSettings.Description = ((IDataRecord)dbDataReader)[bj.fh(-693174524)].ToString();
+                    ItemListSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
+                    ItemListSettings.Name = ((IDataRecord)dbDataReader)[bj.fh(-693190166)].ToString();
+                    ItemListSettings.SqlConnectionDSN = ((IDataRecord)dbDataReader)[bj.fh(-693178575)].ToString();
+                    ItemListSettings.SqlTable = ((IDataRecord)dbDataReader)[bj.fh(-693178536)].ToString();
+                    ItemListSettings.SqlDisplayed = ((IDataRecord)dbDataReader)[bj.fh(-693178736)].ToString();
+                    ItemListSettings.SqlReturned = ((IDataRecord)dbDataReader)[bj.fh(-693178689)].ToString();
+                    ItemListSettings.StaticItems = ((IDataRecord)dbDataReader)[bj.fh(-693178803)].ToString();
+                    // The stored integer is converted to ListType without any range check, so
+                    // unknown numbers still produce an enum value and fall to the default branch
+                    // when lists are built.
+                    ItemListSettings.Type = (Norrator.Settings.CaptureModules.ItemListSettings.ListType)Enum.ToObject(typeof(Norrator.Settings.CaptureModules.ItemListSettings.ListType), Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693178790)]));
+                    ItemListSettings.VbScriptCode = ((IDataRecord)dbDataReader)[bj.fh(-693178549)].ToString();
+                    ItemListSettings.VbScriptPath = ((IDataRecord)dbDataReader)[bj.fh(-693178707)].ToString();
+                    ItemListSettings.XmlDisplayed = ((IDataRecord)dbDataReader)[bj.fh(-693178678)].ToString();
+                    ItemListSettings.XmlFile = ((IDataRecord)dbDataReader)[bj.fh(-693178664)].ToString();
+                    ItemListSettings.XmlReturned = ((IDataRecord)dbDataReader)[bj.fh(-693178631)].ToString();
+                    ItemListSettings.ConnectorSettingString = ((IDataRecord)dbDataReader)[bj.fh(-693178649)].ToString();
+                    string s = ((IDataRecord)dbDataReader)[bj.fh(-693178616)].ToString();
+                    // An empty connector guid leaves ConnectorGuid at its default value instead of
+                    // making the Guid constructor throw.
+                    if (!string.IsNullOrEmpty(s))
+                    {
+                        ItemListSettings.ConnectorGuid = new Guid(s);
+                    }
+                }
+            }
+            return ItemListSettings;
+        }
+
+        /// <summary>
+        /// Saves and ItemList
+        /// </summary>
+        /// <param name="item">ItemList to save</param>
+        public string SaveItemList(ref Norrator.Settings.CaptureModules.ItemListSettings item)
+        {
+            string str = string.Empty;
+            bool flag = false;
+            try
+            {
+                // An Id of zero means the item has not been stored yet and is inserted; any other
+                // Id updates the row with that id.
+                if (item.Id == 0)
+                {
+                    Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Saving, (object)Norrator.Language.Resource.ItemList.ToLower()));
+                    flag = true;
+                }
+                else
+                {
+                    Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Updating, (object)Norrator.Language.Resource.ItemList.ToLower()));
+                    flag = false;
+                }
+                if (flag)
+                {
+                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { (SQLCommand)new SQLInsertCommand()
+                    {
+                    Table = bj.fh(-693178838),
+                    Columns = {
+            new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693174524), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.Description,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178790), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Integer,
+              Value = ((int)item.Type).ToString()
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.Name,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178757), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = string.Empty
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178783), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = string.Empty
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693178736), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.SqlDisplayed,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178689), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.SqlReturned,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178803), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.StaticItems,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178707), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.VbScriptPath,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178678), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.XmlDisplayed,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178664), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.XmlFile,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178631), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.XmlReturned,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178649), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.ConnectorSettingString,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178616), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.ConnectorGuid.ToString(),
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178575), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.SqlConnectionDSN,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178536), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.SqlTable,
+              Parameterized = true
+            }),
+            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178549), new Norrator.Database.SQLData()
+            {
+              DataType = Norrator.Database.DataType.Text,
+              Value = item.VbScriptCode,
+              Parameterized = true
+            })
+          }
+                    }
+                    }) == 1)
+                    {
+                        // The new row's id is read back right after a one-row insert and written
+                        // into the caller's item through ref, so later saves of the same object
+                        // update it instead of inserting again.
+                        item.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                        {
+                            Table = bj.fh(-693178838),
+                            LastInsertedId = true
+                        });
+                    }
+                    else
+                    {
+                        // The method returns an empty string on success; otherwise it returns a
+                        // message. Callers test for emptiness, not for an exception.
+                        str = Norrator.Language.Resource.SQL_InsertNotSuccessfully;
+                    }
+                }
+                else if (qu.ExecuteNonQuery(new List<SQLCommand>()
+          {
+            (SQLCommand) new SQLUpdateCommand()
+            {
+              Table = bj.fh(-693178838),
+              Columns = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693174524), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.Description,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178790), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Integer,
+                Value = ((int) item.Type).ToString()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.Name,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178757), new Norrator.Database.SQLData
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = string.Empty
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178783), new Norrator.Database.SQLData
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = string.Empty
+              }), new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693178736), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.SqlDisplayed,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178689), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.SqlReturned,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178803), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.StaticItems,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178707), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.VbScriptPath,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178678), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.XmlDisplayed,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178664), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.XmlFile,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178631), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.XmlReturned,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178649), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.ConnectorSettingString,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178616), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.ConnectorGuid.ToString(),
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178575), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.SqlConnectionDSN,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178536), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.SqlTable,
+                Parameterized = true
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178549), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Text,
+                Value = item.VbScriptCode,
+                Parameterized = true
+              }) },
+              Where = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+              {
+                DataType = Norrator.Database.DataType.Integer,
+                Value = item.Id.ToString()
+              }) }
+            }
+          }) != 1)
+                {
+                    // A count other than 1, including 0 when no row has this id, is reported as a
+                    // failed update.
+                    str = Norrator.Language.Resource.SQL_UpdateNotSuccessfully;
+                }
+            }
+            catch (Exception ex)
+            {
+                // Exceptions are not rethrown. The message is logged and also returned as the
+                // result.
+                Norrator.Log.General.Error(ex.Message);
+                str = ex.Message;
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Removes an Item List
+        /// </summary>
+        /// <param name="itemList">Item list to remove</param>
+        /// <returns>if it's successfully removed, returns true</returns>
+        public bool RemoveItemList(Norrator.Settings.CaptureModules.ItemListSettings itemList)
+        {
+            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Deleting, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)itemList.Id));
+            // True only when exactly one row was deleted, so deleting an id that is not there
+            // returns false.
+            return Convert.ToInt32((object)qu.ExecuteNonQuery(new List<SQLCommand>()
+      {
+        (SQLCommand) new SQLDeleteCommand()
+        {
+          Table = bj.fh(-693178838),
+          Where = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+          {
+            DataType = Norrator.Database.DataType.Integer,
+            Value = itemList.Id.ToString()
+          }) }
+        }
+      })).Equals(1);
+        }
+
+        /// <summary>
+        /// Returns values to specific lists
+        /// </summary>
+        /// <param name="itemlistIds">List of itemlist to use</param>
+        /// <returns>Returns a dictionary containing the value and displayed value</returns>
+        public List<KeyValuePair<string, string>> GetListItems(List<string> itemlistIds, List<KeyValuePair<string, string>> variables)
+        {
+            List<KeyValuePair<string, string>> returned = new List<KeyValuePair<string, string>>();
+            try
+            {
+                foreach (string itemlistId in itemlistIds)
+                {
+                    // Ids arrive as strings. Empty ones are skipped, but a non-numeric one makes
+                    // int.Parse throw into the outer catch.
+                    string id = itemlistId;
+                    // make sure there is an id
+                    if (string.IsNullOrEmpty(id))
+                    {
+                        continue;
+                    }
+                    
+                    // load the item list
+                    Norrator.Settings.CaptureModules.ItemListSettings itemList = this.GetItemList(int.Parse(id));
+                    // Each item list is loaded afresh by id, so a stale or deleted id gives a null
+                    // itemList and reading its Type throws; the outer catch then logs it and the
+                    // lists already gathered are returned without the remaining ids.
+                    switch (itemList.Type)
+                    {
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.StaticItems:
+                            string[] strArray = itemList.StaticItems.Split(new string[1]
+                            {
+                                bj.fh(-693183820)
+                            }, StringSplitOptions.RemoveEmptyEntries);
+                            int index = 0;
+                            while (index < strArray.Length)
+                            {
+                                string[] values = strArray[index].Split(new string[1]
+                                {
+                                  bj.fh(-693183830)
+                                }, StringSplitOptions.None);
+                                // Each entry is value, then display, split by the second
+                                // separator. With one part, or an empty second part, the first
+                                // part serves as both. So "A" and "A" plus a separator both give
+                                // the pair (A, A), while "A" with "B" after the separator gives
+                                // (B, A).
+                                returned.Add(new KeyValuePair<string, string>(values.Length == 1 || string.IsNullOrEmpty(values[1]) ? values[0] : values[1], values[0]));
+                                ++index;
+                            }
+                            continue;
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL:
+                            // create the SQL client
+                            Norrator.Settings.SQL.Client client = new Norrator.Settings.SQL.Client();
+
+                            // check if they is one other value to get
+                            if (string.IsNullOrEmpty(itemList.SqlReturned))
+                            {
+                                // When no separate returned column is set, the displayed column is
+                                // used for both, so the two queries give the same values.
+                                itemList.SqlReturned = Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlDisplayed);
+                            }
+                            else
+                            {
+                                itemList.SqlReturned = Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlReturned);
+                            }
+
+                            // get the two arrays
+                            object valuesByColumnName1 = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlDisplayed));
+                            // Two separate queries are run against the same DSN and table, one for
+                            // the displayed column and one for the returned column. Their results
+                            // are later matched up by index.
+                            object valuesByColumnName2 = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlReturned));
+
+                            // sorted list is used for requesting by column, otherwise an arraylist is used
+                            if (valuesByColumnName1 is System.Collections.SortedList)
+                            {
+                                System.Collections.SortedList sortedList1 = (System.Collections.SortedList)valuesByColumnName1;
+                                System.Collections.SortedList sortedList2 = (System.Collections.SortedList)valuesByColumnName2;
+                                for (int i = 0; i < sortedList1.Count; ++i)
+                                {
+                                    // The displayed list sets the row count. When the returned
+                                    // list is shorter, the displayed value is also used as the
+                                    // returned value for the extra rows. For example, with 3
+                                    // displayed and 2 returned values, row 2 pairs the displayed
+                                    // key with itself.
+                                    returned.Add(new KeyValuePair<string, string>(i >= sortedList2.Count ? sortedList1.GetKey(i).ToString() : sortedList2.GetKey(i).ToString(), sortedList1.GetKey(i).ToString()));
+                                }
+                            }
+                            else
+                            {
+                                System.Collections.ArrayList arrayList1 = (System.Collections.ArrayList)valuesByColumnName1;
+                                System.Collections.ArrayList arrayList2 = (System.Collections.ArrayList)valuesByColumnName2;
+                                for (int i = 0; i < arrayList1.Count; ++i)
+                                {
+                                    // The pairing is by position, so both queries must return rows
+                                    // in the same order. When the returned list is shorter, the
+                                    // displayed value fills in for the missing returned value.
+                                    returned.Add(new KeyValuePair<string, string>(i >= arrayList2.Count ? arrayList1[i].ToString() : arrayList2[i].ToString(), arrayList1[i].ToString()));
+                                }
+                            }
+
+                            // close the connection
+                            client.CloseConnection();
+                            continue;
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.VBScript:
+                            // The script fills returned through an out parameter, so entries from
+                            // earlier lists in the same call are replaced rather than added to.
+                            // Putting a script list after other lists drops what they produced.
+                            new Norrator.Settings.Script.VBS().ExecuteList(ref variables, Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.VbScriptCode), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.VbScriptPath), out returned);
+                            continue;
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.XML:
+                            // create xml parser
+                            Norrator.Settings.XML.Parser parser = new Norrator.Settings.XML.Parser();
+
+                            if (string.IsNullOrEmpty(itemList.XmlReturned))
+                            {
+                                itemList.XmlReturned = Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlDisplayed);
+                            }
+                            else
+                            {
+                                itemList.XmlReturned = Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlReturned);
+                            }
+
+                            // As with the script case, returned is handed back through out and
+                            // replaces what earlier lists added. The XML file path is passed as
+                            // stored, while the displayed and returned names have their variables
+                            // filled in first.
+                            parser.ParseItemList(ref variables, itemList.XmlFile, Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlDisplayed), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlReturned), out returned);
+                            continue;
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.Connector:
+                            try
+                            {
+                                var connectors = MyData.Connectors;
+                                Guid connectorGuid = itemList.ConnectorGuid;
+                                // An unknown connector guid is logged and skipped, and the other
+                                // lists are still processed.
+                                if (!connectors.ContainsKey(connectorGuid))
+                                {
+                                    Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLoadingError, (object)Norrator.Language.Resource.Connector, (object)itemList.ConnectorGuid));
+                                    continue;
+                                }
+                                Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_ConnectorLoading, (object)MyData.Connectors[itemList.ConnectorGuid].Name));
+                                // get the connectors type
+                                Type type = MyData.Connectors[itemList.ConnectorGuid].Assembly.GetType(bj.fh(-693200717));
+                                // create an instance of that connector
+                                object obj = Activator.CreateInstance(type, (object[])null);
+                                Norrator.Log.Process.Detailed(string.Format(Norrator.Language.Resource.Process_ExecuteConnectors));
+                                // run the GetList function of the connector and return view values if there are any
+                                List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(bj.fh(-693200692)).Invoke(obj, new object[2]
+                                {
+                                  (object) itemList.ConnectorSettingString,
+                                  (object) variables
+                                });
+                                if (keyValuePairList != null)
+                                {
+                                    returned.AddRange((IEnumerable<KeyValuePair<string, string>>)keyValuePairList);
+                                }
+                                continue;
+                            }
+                            catch (Exception ex)
+                            {
+                                // Failures from Invoke come wrapped, so the inner message is
+                                // logged when present. Only this list is skipped.
+                                Norrator.Log.General.Error(string.Format(bj.fh(-693200645), (object)((ex.InnerException != null) ? ex.InnerException.Message : ex.Message)));
+                                continue;
+                            }
+                        // Unknown list types add nothing.
+                        default:
+                            continue;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any other failure stops processing of the remaining ids. Whatever was gathered
+                // up to that point is still returned.
+                Norrator.Log.Network.Error(ex.Message);
+            }
+            return returned;
+        }
+
+        /// <summary>
+        /// Executes a query command
+        /// </summary>
+        /// <param name="command">Command to execute</param>
+        /// <returns>Returns a DbDataReader</returns>
+        public DbDataReader ExecuteQuery(SQLCommand command)
+        {
+            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(bj.fh(-693200614), (object)Norrator.Language.Resource.Query, (object)command.ToString()));
+            // The command is cast to a select command, so passing any other command type throws.
+            return qu.ExecuteReader((SQLSelectCommand)(object)command);
+        }
+
+        /// <summary>
+        /// Executes a non-query command
+        /// </summary>
+        /// <param name="commands">Commands to execute</param>
+        /// <returns>Number of rows effected</returns>
+        public int ExecuteNonQuery(List<SQLCommand> commands)
+        {
+            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(bj.fh(-693200614), (object)Norrator.Language.Resource.Query, (object)commands.ToString()));
+            return qu.ExecuteNonQuery(commands);
+        }
+
+        /// <summary>
+        /// Returns all output profiles
+        /// </summary>
+        /// <returns>Returns a list of output profiles</returns>
+        public List<Norrator.Settings.Store.OutputProfileSettings> GetOutputProfiles()
+        {
+            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfiles));
+            List<Norrator.Settings.Store.OutputProfileSettings> outputProfileSettingsList = new List<Norrator.Settings.Store.OutputProfileSettings>();
+            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            {
+                Table = bj.fh(-693178506),
+                AllObjects = true
+            });
+            using (dbDataReader)
+            {
+                while (((IDataReader)dbDataReader).Read())
+                {
+                    Norrator.Settings.Store.OutputProfileSettings outputProfile = new Norrator.Settings.Store.OutputProfileSettings();
+                    outputProfile.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
+                    // Each profile is loaded again in full by its id, which costs one extra query
+                    // per row.
+                    Norrator.Settings.Store.OutputProfileSettings profileSettings = this.GetOutputProfile(outputProfile.Id);
+                    outputProfileSettingsList.Add(profileSettings);
+                }
+            }
+            return outputProfileSettingsList;
+        }
+
+        /// <summary>
+        /// Returns an output profile setting object
+        /// </summary>
+        /// <param name="name">Name of the output profile</param>
+        public Norrator.Settings.Store.OutputProfileSettings GetOutputProfileByName(string name)
+        {
+            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfile.ToLower(), (object)name));
+            Norrator.Settings.Store.OutputProfileSettings outputProfileSettings = (Norrator.Settings.Store.OutputProfileSettings)null;
+            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            {
+                Table = bj.fh(-693178506),
+                AllObjects = true,
+                Where = {
+          new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+          {
+            DataType = Norrator.Database.DataType.Text,
+            Value = name
+          })
+        }
+            });
+            using (dbDataReader)
+            {
+                // Only the first row whose name matches is used. The result is null when no row
+                // has that name.
+                if (((IDataReader)dbDataReader).Read())
+                {
+                    outputProfileSettings = new Norrator.Settings.Store.OutputProfileSettings();
+                    outputProfileSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
+                    // The placeholder object only carries the id, and it is replaced by the fully
+                    // loaded profile.
+                    outputProfileSettings = this.GetOutputProfile(outputProfileSettings.Id);
+                }
+            }
+            return outputProfileSettings;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using Norrator.Settings.V3;
+
+namespace Norrator.Settings.V3
+{
+    /// <summary>
+    /// Reads one 2D barcode entry. The tag is the barcode prefix plus the 2D marker plus the
+    /// caller's id.
+    /// </summary>
+    public class Barcode2D
+    {
+        public Boolean Status;
+
+
+        public Int32 Code;
+
+        public String Type;
+
+        public String Metadata;
+
+        public String RegExp;
+
+        public Boolean JobSeparator;
+
+        public Boolean JobSplitting;
+
+        public Boolean RemovePage;
+
+        public Barcode2D(String[] settinglines, String id)
+        {
+            InitializeAtrib();
+
+            LoadSettings(settinglines, id);
+        }
+
+        private void InitializeAtrib()
+        {
+        }
+
+        private void LoadSettings(string[] fileContent, String id)
+        {
+            Log.General.Debug("");
+
+            string Tag = null;
+            int TagIndex = 0;
+
+            try
+            {
+                Tag = String.Format("{0}{1}", Iniciales.BARCODE + TAGS.EBarcode2D, id);
+
+                TagIndex = ((string[])fileContent).Length;
+
+                Log.General.Debug("CEI: " + TagIndex);
+
+
+                // Status is read first. A failed Code conversion leaves every later field at its
+                // default, and the error is only logged.
+                Status = Tools.GetTagValue(Tag, TAGS.EStatus, ((string[])fileContent)).Equals(Settings.TAGS.SStatus);
+                Code = Convert.ToInt32(Tools.GetTagValue(Tag, TAGS.EBarcodeCode, ((string[])fileContent)));
+                // Type, Metadata and RegExp are stored Base64-encoded.
+                Type = Base64.DecodeFrom64(Tools.GetTagValue(Tag, TAGS.EBarcodeType, ((string[])fileContent)));
+                Metadata = Base64.DecodeFrom64(Tools.GetTagValue(Tag, TAGS.EBarcodeMetadata, ((string[])fileContent)));
+                RegExp = Base64.DecodeFrom64(Tools.GetTagValue(Tag, TAGS.EBarcodeRegExp, ((string[])fileContent)));
+                JobSeparator = Tools.GetTagValue(Tag, TAGS.EBarcodeJobSeparator, ((string[])fileContent)).Equals(Settings.TAGS.SStatus);
+                JobSplitting = Tools.GetTagValue(Tag, TAGS.EBarcodeJobSplitting, ((string[])fileContent)).Equals(Settings.TAGS.SStatus);
+                RemovePage = Tools.GetTagValue(Tag, TAGS.EBarcodeRemovePage, ((string[])fileContent)).Equals(Settings.TAGS.SStatus);
+            }
+            catch (Exception Exc)
+            {
+                Log.General.Error("CEI: " + Exc.Message);
+            }
+
+            Log.General.Debug("");
+
+        }
+    }
+}
