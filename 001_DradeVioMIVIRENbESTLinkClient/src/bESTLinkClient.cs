@@ -26,7 +26,7 @@ namespace DradeVio.MIVIREN.bESTLink.Client
         /// <param name="ServerPort">bEST linkage session's port number</param>
         public bESTLinkClient(string ServerAddress, int ServerPort) 
         {
-            m_ServerAddress = new Uri("http://" + ServerAddress + ":" + ServerPort + "/bestLinkageServices");
+            m_ServerAddress = new Uri("https://" + ServerAddress + ":" + ServerPort + "/bestLinkageServices");
             this.ReconnectOnFailure = false;
             this.SecurityToken = string.Empty;
             m_strErrorMessage = string.Empty;

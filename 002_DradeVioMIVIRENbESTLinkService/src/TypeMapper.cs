@@ -127,21 +127,21 @@ namespace DradeVio.MIVIREN.bESTLink.Service
                             XSDType = "long";
                             return true;
 
-                        case 6:
                         case 7:
+                        case 8:
                             XSDType = "integer";
                             return true;
 
-                        case 8:
+                        case 6:
                             XSDType = "float";
                             return true;
 
                         case 9:
-                            XSDType = "double";
+                            XSDType = "decimal";
                             return true;
 
                         case 10:
-                            XSDType = "decimal";
+                            XSDType = "double";
                             return true;
 
                         case 11:
