@@ -1,20 +1,17 @@
 using System;
-using TiBranFramework.Core;
 using System.Xml.Serialization;
 
 namespace Norrator.Network.Service.Data.CommandData
 {
-    [Serializable]
     public partial class Workflow
     {
         #region Public Classes
 
         /// <summary>
-        /// Samsung settings keep only paper-size flags and the one-click switch. The enums above
-        /// describe values but back no property here.
+        /// This part of the Samsung settings holds the enums, the paper-size flags and the
+        /// one-click switch; the other options are in Workflow.6.cs.
         /// </summary>
-        [Serializable]
-        public class SamsungCaptureSettings
+        public partial class SamsungCaptureSettings
         {
             #region Public Enums
 
@@ -79,7 +76,7 @@ namespace Norrator.Network.Service.Data.CommandData
             #region Public Properties
 
             /// <summary>
-            /// Each flag offers one paper size. Auto has no flag of its own.
+            /// Each flag offers one paper size. Auto's flag is in Workflow.6.cs.
             /// </summary>
             public bool ScanSizeA3 { get; set; }
 

@@ -493,10 +493,10 @@ namespace Norrator.Network.Service.Data.CommandData
             bool pendingFlagM = false;
 
             /// <summary>
-            /// The default is OneSided, a member of the Xerox sides type. The Solvimex ScanSides has
+            /// The default is OneSide, a member of the Xerox sides type. The Solvimex ScanSides has
             /// no such member.
             /// </summary>
-            ScanSides defaultScanSides = ScanSides.OneSided;
+            ScanSides defaultScanSides = ScanSides.OneSide;
 
             bool pendingFlagN = true;
 

@@ -1,5 +1,4 @@
 using System;
-using SelleNorFramework.BaseClasses;
 
 namespace Norrator.Network.Service.Data.CommandData
 {

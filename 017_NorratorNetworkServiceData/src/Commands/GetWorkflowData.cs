@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SelleNorFramework.BaseClasses;
 using Norrator.Network.Service.Data.CommandData;
 
 namespace Norrator.Network.Service.Data.Commands
