@@ -434,5 +434,75 @@ namespace Norrator.Naming
             // rather than inside it.
             get { return ProgramDataFormsDirectory + @"\abbyy.json"; }
         }
+
+        /// <summary>
+        /// Folder names and separators.
+        /// </summary>
+        public class Folder
+        {
+            /// <summary>
+            /// The folder separator.
+            /// </summary>
+            public const string BACKSLASH = @"\";
+
+            /// <summary>
+            /// The application folder below the data root.
+            /// </summary>
+            public const string NORRATOR = BACKSLASH + Application.ApplicationUniqueName;
+
+            /// <summary>
+            /// The folder the VBScript files are copied to, ending in a separator.
+            /// </summary>
+            public const string VBSCRIPT_TEMPORARY = NORRATOR + BACKSLASH;
+        }
+
+        /// <summary>
+        /// File extensions of the V3 settings files.
+        /// </summary>
+        public class Extension
+        {
+            /// <summary>
+            /// The extension of a settings file.
+            /// </summary>
+            public const string SETTINGS = @".set";
+
+            /// <summary>
+            /// The extension of a reader connector's settings file.
+            /// </summary>
+            public const string READER = @".rdr";
+
+            /// <summary>
+            /// The extension of a writer connector's settings file.
+            /// </summary>
+            public const string WRITER = @".wrt";
+        }
+
+        /// <summary>
+        /// The V3 folders one level below the V3 root, each ending in a separator.
+        /// </summary>
+        public class Length2
+        {
+            public const string CLIENT = @"client" + Folder.BACKSLASH;
+            public const string USER = @"user" + Folder.BACKSLASH;
+            public const string GROUP = @"group" + Folder.BACKSLASH;
+            public const string PICKLIST = @"picklist" + Folder.BACKSLASH;
+            public const string TEMPLATE = @"template" + Folder.BACKSLASH;
+            public const string WORKFLOW = @"workflow" + Folder.BACKSLASH;
+        }
+
+        /// <summary>
+        /// The V3 folders that hold the settings files, each ending in a separator. The group
+        /// folders sit below the group folder, one for clients and one for users.
+        /// </summary>
+        public class Length3
+        {
+            public const string CLIENT = Length2.CLIENT;
+            public const string USER = Length2.USER;
+            public const string CLIENT_GROUP = Length2.GROUP + Length2.CLIENT;
+            public const string GROUP = Length2.GROUP + Length2.USER;
+            public const string PICKLIST = Length2.PICKLIST;
+            public const string TEMPLATE = Length2.TEMPLATE;
+            public const string WORKFLOW = Length2.WORKFLOW;
+        }
     }
 }
