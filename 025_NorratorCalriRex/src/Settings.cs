@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using Naming;
+using Norrator.Naming;
 using System;
 namespace Norrator.CalriRex
 {

@@ -1,0 +1,14 @@
+namespace Norrator.CalriRex
+{
+    /// <summary>
+    /// Hidden-string lookup. The string table it reads is not part of the sources, so each number
+    /// stands for itself as a stable token.
+    /// </summary>
+    internal static class e
+    {
+        internal static string ao(int n)
+        {
+            return "s" + unchecked((uint)n);
+        }
+    }
+}
