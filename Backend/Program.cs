@@ -15,8 +15,17 @@ namespace Backend
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             new Thread(() => { while (Console.In.ReadLine() != null) { } stop.Set(); }) { IsBackground = true }.Start();
 
-            Console.WriteLine("Back end started; Ctrl+C or end of input stops it.");
+            // The data folders the parts write to (the logs among them), as the settings part's
+            // DataLocation.CheckLocations makes them.
+            foreach (string directory in Norrator.Naming.Path.Directories)
+            {
+                System.IO.Directory.CreateDirectory(directory);
+            }
+
+            Norrator.Log.General.Information("Back end started");
+            Console.WriteLine("Back end started; Ctrl+C or end of input stops it. Log: " + Norrator.Naming.Path.ProgramDataLogsApplicationDirectory);
             stop.WaitOne();
+            Norrator.Log.General.Information("Back end stopped");
             Console.WriteLine("Back end stopped.");
             return 0;
         }
