@@ -97,7 +97,8 @@ namespace Norrator.Language
         public static string Indexing { get { return ResourceManager.GetString("Indexing", resourceCulture); } }
         public static string InstallResult { get { return ResourceManager.GetString("InstallResult", resourceCulture); } }
         public static string InvalidFolder { get { return ResourceManager.GetString("InvalidFolder", resourceCulture); } }
-        public static string Ip { get { return ResourceManager.GetString("Ip", resourceCulture); } }
+        // Resource names are told apart without regard to case, so Ip reads the IP entry.
+        public static string Ip { get { return ResourceManager.GetString("IP", resourceCulture); } }
         public static string ItemList { get { return ResourceManager.GetString("ItemList", resourceCulture); } }
         public static string ItemLists { get { return ResourceManager.GetString("ItemLists", resourceCulture); } }
         public static string Jalrovik { get { return ResourceManager.GetString("Jalrovik", resourceCulture); } }
