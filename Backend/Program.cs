@@ -23,7 +23,7 @@ namespace Backend
             }
 
             Norrator.Log.General.Information("Back end started");
-            Console.WriteLine("Back end started; Ctrl+C or end of input stops it. Log: " + Norrator.Naming.Path.ProgramDataLogsApplicationDirectory);
+            Console.WriteLine("Back end started; Ctrl+C or end of input stops it.");
             stop.WaitOne();
             Norrator.Log.General.Information("Back end stopped");
             Console.WriteLine("Back end stopped.");
