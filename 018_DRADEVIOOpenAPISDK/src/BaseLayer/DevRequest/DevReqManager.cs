@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.Common.Certificate;
 using DRADEVIO.OpenAPISDK.Common.Logging;
 using DRADEVIO.OpenAPISDK.Common.SdkException;
-using DRADEVIO.OpenAPISDK.Common.SecuritySetting;
 using DRADEVIO.OpenAPISDK.Common.Util;
 using System.Threading;
 using System.Net;

@@ -9,12 +9,8 @@ using System.Reflection;
 
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.Common.Util;
-using DRADEVIO.OpenAPISDK.Common.Content;
 using DRADEVIO.OpenAPISDK.Common.Logging;
 using DRADEVIO.OpenAPISDK.Common.SdkException;
-using DRADEVIO.OpenAPISDK.BaseLayer.Content.RequestContent;
-using DRADEVIO.OpenAPISDK.BaseLayer.Content.ResponseContent;
-using DRADEVIO.OpenAPISDK.BaseLayer.Features;
 namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 {
 	/// <summary>

@@ -1,10 +1,3 @@
-using DRADEVIO.OpenAPISDK.BaseLayer.Discovery.AdvertiseMessage;
-using DRADEVIO.OpenAPISDK.BaseLayer.Discovery.ResolveMessage;
-using DRADEVIO.OpenAPISDK.BaseLayer.Discovery.ProbeMessage;
-using DRADEVIO.OpenAPISDK.BaseLayer.Discovery.ProbeMatchesMessage;
-using DRADEVIO.OpenAPISDK.BaseLayer.Discovery.ResolveMatchesMessage;
-using DRADEVIO.OpenAPISDK.BaseLayer.Discovery.ByeMessage;
-using DRADEVIO.OpenAPISDK.Common.UserAgentTable;
 using DRADEVIO.OpenAPISDK.BaseLayer.Discovery;
 
 namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery

@@ -4,8 +4,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.IO;
-using DRADEVIO.OpenAPISDK.BaseLayer.Generic;
-using DRADEVIO.OpenAPISDK.BaseLayer.Request;
 using DRADEVIO.OpenAPISDK.Common.Logging;
 using DRADEVIO.OpenAPISDK.Common.Util;
 

@@ -3,7 +3,6 @@ using System.Text;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using System.Xml;
 using DRADEVIO.OpenAPISDK.Common.SdkException;
-using DRADEVIO.OpenAPISDK.Common.Common;
 
 namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 {

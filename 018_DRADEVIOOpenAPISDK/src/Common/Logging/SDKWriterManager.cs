@@ -246,6 +246,36 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
         public virtual void Operational(string ipaddr, string comment) { }
 
         /// <summary>
+        /// Fatal Log without exception information
+        /// </summary>
+        public void Fatal(string ipaddr, string comment) { Fatal(ipaddr, comment, null); }
+
+        /// <summary>
+        /// Error Log without exception information
+        /// </summary>
+        public void Error(string ipaddr, string comment) { Error(ipaddr, comment, null); }
+
+        /// <summary>
+        /// Warn Log without exception information
+        /// </summary>
+        public void Warn(string ipaddr, string comment) { Warn(ipaddr, comment, null); }
+
+        /// <summary>
+        /// Info Log without exception information
+        /// </summary>
+        public void Info(string ipaddr, string comment) { Info(ipaddr, comment, null); }
+
+        /// <summary>
+        /// Debug Log without exception information
+        /// </summary>
+        public void Debug(string ipaddr, string comment) { Debug(ipaddr, comment, null); }
+
+        /// <summary>
+        /// Trace Log without exception information
+        /// </summary>
+        public void Trace(string ipaddr, string comment) { Trace(ipaddr, comment, null); }
+
+        /// <summary>
         /// Constructor
         /// </summary>
         public LoggingAbstract()
@@ -317,7 +347,23 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
             /// <summary>
             /// OpenAPIMessage，Trace, Debug, Info, Warn, Fatal, and Error Log Output
             /// </summary>
-            LOG_100 = 100
+            LOG_100 = 100,
+            /// <summary>
+            /// Same as NoLog (name used by the CommonLibrary logger)
+            /// </summary>
+            None = NoLog,
+            /// <summary>
+            /// Same as OpenAPIMessage (name used by the CommonLibrary logger)
+            /// </summary>
+            OpenAPI = OpenAPIMessage,
+            /// <summary>
+            /// Same as LOG_9 (name used by the CommonLibrary logger)
+            /// </summary>
+            All = LOG_9,
+            /// <summary>
+            /// Same as LOG_100: passwords are not masked (name used by the CommonLibrary logger)
+            /// </summary>
+            NoPassword = LOG_100
         }
     }
 }

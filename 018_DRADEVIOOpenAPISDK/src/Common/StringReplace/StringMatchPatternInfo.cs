@@ -3,17 +3,6 @@ using System;
 namespace DRADEVIO.OpenAPISDK.Common.StringReplace
 {
   /// <summary>
-  /// パターンタイプ
-  /// </summary>
-  public enum PatternType
-  {
-    /// <summary>パスワード</summary>
-    Password,
-    /// <summary>コメント</summary>
-    Comment,
-  }
-
-  /// <summary>
   /// 置換・マスク文字列パターン情報保持クラス
   /// </summary>
   public class StringMatchPatternInfo

@@ -1,0 +1,20 @@
+using System;
+using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
+
+namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
+{
+    /// <summary>
+    /// Arguments of a advertise (ssdp:alive) notice
+    /// </summary>
+    public class cEventArgs_Advertise : EventArgs
+    {
+        /// <summary>
+        /// Device found
+        /// </summary>
+        public DeviceNetDescription deviceInfo;
+        /// <summary>
+        /// Location of the device description (LOCATION header)
+        /// </summary>
+        public string DeviceDescriptionURI;
+    }
+}
