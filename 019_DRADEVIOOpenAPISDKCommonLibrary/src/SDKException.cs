@@ -4,7 +4,6 @@ using System.Net.Security;
 using System.Text;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using DRADEVIO.OpenAPISDK.Common.Communication;
 using System.Runtime.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary 

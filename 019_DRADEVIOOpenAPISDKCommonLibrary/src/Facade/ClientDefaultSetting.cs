@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using DRADEVIO.OpenAPISDK.Common.Device;
 using DRADEVIO.OpenAPISDK.Common.Logging;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.Foundation.Common;
 
 
 #region Application

@@ -4,7 +4,6 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using BaseApplicationSettingInfo = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationSettingInfo;
-using BasePersonalBoxSettingInfo = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.PersonalBoxSettingInfo;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 {

@@ -1,5 +1,3 @@
-using DRADEVIO.OpenAPISDK.Foundation.Common;
-using DRADEVIO.OpenAPISDK.Foundation;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 {

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.Common.Device;
 using DRADEVIO.OpenAPISDK.Common.Logging;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade

@@ -76,7 +76,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			if(SDKServicePointManager.Log.IsLoadConfigFile)
 			{
 				//引き数を読み込んだログ設定情報ファイル.xmlの設定値で置き換える
-				m_Level = SDKServicePointManager.Log.LogLevel;
+				m_Level = (Level)SDKServicePointManager.Log.LogLevel;
 				m_MaxFileSize = SDKServicePointManager.Log.MaxFileSize;
 				m_OutputDirectory = SDKServicePointManager.Log.OutputDirectory;
 			}

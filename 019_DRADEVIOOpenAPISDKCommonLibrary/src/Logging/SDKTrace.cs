@@ -246,6 +246,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         /// <param name="detail">
         ///  bZ[W q LogDetails ^ 
         /// </param>
+        public SDKLogData(DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level outputType, string libraryName, string address, LogDetails detail)
+            : this((int)outputType, libraryName, address, detail)
+        {
+        }
+
         public SDKLogData(int outputType, string libraryName, string address, LogDetails detail)
         {
             //o̓O^͌ŃC[W őłȂ߁A

@@ -16,15 +16,24 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
         public const string ERROR_FILE_NAME = "SDKError.log";
 
         private static readonly object s_Lock = new object();
-        private static string s_FolderPath = AppDomain.CurrentDomain.BaseDirectory;
+        private static string s_DirectoryPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OpenAPISDKError") + Path.DirectorySeparatorChar;
 
         /// <summary>
-        /// Folder of the error log file (the application's folder by default)
+        /// Folder of the error log file ("OpenAPISDKError" in the application's folder by default)
         /// </summary>
-        public static string FolderPath
+        public static string DirectoryPath
         {
-            get { return s_FolderPath; }
-            set { s_FolderPath = value; }
+            get { return s_DirectoryPath; }
+            set { s_DirectoryPath = value; }
+        }
+
+        /// <summary>
+        /// Writes an exception
+        /// </summary>
+        /// <param name="exception">Exception</param>
+        public static void WriteLine(Exception exception)
+        {
+            WriteLine(null, null, exception);
         }
 
         /// <summary>
@@ -61,7 +70,8 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
             {
                 lock (s_Lock)
                 {
-                    File.AppendAllText(Path.Combine(s_FolderPath, ERROR_FILE_NAME),
+                    Directory.CreateDirectory(s_DirectoryPath);
+                    File.AppendAllText(Path.Combine(s_DirectoryPath, ERROR_FILE_NAME),
                         DateTime.Now.ToString("yyyy/MM/dd_HH:mm:ss:ffff") + "\t" + message + Environment.NewLine);
                 }
             }

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.Common.Device;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
 {

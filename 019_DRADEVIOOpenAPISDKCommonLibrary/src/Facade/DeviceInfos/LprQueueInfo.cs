@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CommonDeviceDescription = DRADEVIO.OpenAPISDK.Common.Device.DeviceDescription;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
 {

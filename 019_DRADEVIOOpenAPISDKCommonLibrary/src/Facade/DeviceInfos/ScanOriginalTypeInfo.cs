@@ -1,4 +1,3 @@
-using CommonDeviceDescription = DRADEVIO.OpenAPISDK.Common.Device.DeviceDescription;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using CommonDeviceDescription = DRADEVIO.OpenAPISDK.Common.Device.DeviceDescription;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
 {
