@@ -1,0 +1,404 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml;
+using DRADEVIO.OpenAPISDK.BaseLayer.AppRequest;
+using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
+using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// 018 DRADEVIO.OpenAPISDK: AppRequest, DevReqManager/SoapServer/DevRequest, discovery, SNMP,
+    /// ParameterCheck, against loopback listeners started here.
+    /// </summary>
+    public class OpenAPISDKTests
+    {
+        private const string SoapEnv = "http://schemas.xmlsoap.org/soap/envelope/";
+
+        // ------------------------------------------------------------------ helpers
+
+        private static int FreeTcpPort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        /// <summary>Reads one HTTP message (header and Content-Length body) from the stream.</summary>
+        private static byte[] ReadHttpMessage(Stream stream, Action<string> onHeader = null)
+        {
+            MemoryStream all = new MemoryStream();
+            byte[] buf = new byte[8192];
+            int headerEnd = -1;
+            int contentLength = 0;
+            while (true)
+            {
+                byte[] data = all.ToArray();
+                if (headerEnd < 0)
+                {
+                    string text = Encoding.ASCII.GetString(data);
+                    headerEnd = text.IndexOf("\r\n\r\n", StringComparison.Ordinal);
+                    if (headerEnd >= 0)
+                    {
+                        string header = text.Substring(0, headerEnd);
+                        foreach (string line in header.Split(new[] { "\r\n" }, StringSplitOptions.None))
+                        {
+                            if (line.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
+                            {
+                                contentLength = int.Parse(line.Substring(15).Trim());
+                            }
+                        }
+                        headerEnd += 4;
+                        if (onHeader != null)
+                        {
+                            onHeader(header);
+                        }
+                    }
+                }
+                if (headerEnd >= 0 && data.Length >= headerEnd + contentLength)
+                {
+                    return data;
+                }
+                int n = stream.Read(buf, 0, buf.Length);
+                if (n <= 0)
+                {
+                    return data;
+                }
+                all.Write(buf, 0, n);
+            }
+        }
+
+        /// <summary>
+        /// Printer side of one AppReq exchange: accepts one connection on 127.0.0.1, keeps the
+        /// request it got and writes the given reply.
+        /// </summary>
+        private sealed class OneShotHttpServer : IDisposable
+        {
+            private readonly TcpListener m_Listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly Thread m_Thread;
+            public string Request;
+            public byte[] RequestBytes;
+
+            public OneShotHttpServer(string contentType, byte[] body)
+            {
+                m_Listener.Start();
+                m_Thread = new Thread(() =>
+                {
+                    try
+                    {
+                        using (TcpClient client = m_Listener.AcceptTcpClient())
+                        {
+                            NetworkStream stream = client.GetStream();
+                            stream.ReadTimeout = 10000;
+                            RequestBytes = ReadHttpMessage(stream, header =>
+                            {
+                                if (header.IndexOf("100-continue", StringComparison.OrdinalIgnoreCase) >= 0)
+                                {
+                                    byte[] cont = Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n");
+                                    stream.Write(cont, 0, cont.Length);
+                                }
+                            });
+                            Request = Encoding.UTF8.GetString(RequestBytes);
+                            byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: " + contentType
+                                + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                            stream.Write(head, 0, head.Length);
+                            stream.Write(body, 0, body.Length);
+                            stream.Flush();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                });
+                m_Thread.IsBackground = true;
+                m_Thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)m_Listener.LocalEndpoint).Port; }
+            }
+
+            public void Dispose()
+            {
+                m_Thread.Join(5000);
+                m_Listener.Stop();
+            }
+        }
+
+        private static string Envelope(string body)
+        {
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + SoapEnv + "\">"
+                + "<SOAP-ENV:Header/><SOAP-ENV:Body>" + body + "</SOAP-ENV:Body></SOAP-ENV:Envelope>";
+        }
+
+        /// <summary>Sends raw request bytes and reads the HTTP reply(ies).</summary>
+        private static List<string> SendRaw(int port, params byte[][] requests)
+        {
+            List<string> replies = new List<string>();
+            using (TcpClient client = new TcpClient())
+            {
+                client.Connect(IPAddress.Loopback, port);
+                NetworkStream stream = client.GetStream();
+                stream.ReadTimeout = 15000;
+                foreach (byte[] request in requests)
+                {
+                    stream.Write(request, 0, request.Length);
+                    replies.Add(Encoding.UTF8.GetString(ReadHttpMessage(stream)));
+                }
+            }
+            return replies;
+        }
+
+        private static byte[] DevReqHttp(string messageName, string body, string connection = "close", string contentType = "text/xml; charset=\"utf-8\"")
+        {
+            byte[] content = Encoding.UTF8.GetBytes(body);
+            string head = "POST /OpenAPI HTTP/1.1\r\nHost: 127.0.0.1\r\nContent-Type: " + contentType + "\r\n"
+                + "SOAPAction: \"http://www.dradevio.com/service/ExtOpenAPI#" + messageName + "\"\r\n"
+                + "Content-Length: " + content.Length + "\r\nConnection: " + connection + "\r\n\r\n";
+            byte[] all = new byte[Encoding.ASCII.GetByteCount(head) + content.Length];
+            Encoding.ASCII.GetBytes(head, 0, head.Length, all, 0);
+            Buffer.BlockCopy(content, 0, all, all.Length - content.Length, content.Length);
+            return all;
+        }
+
+        private static string DevReqBody(string messageName, string inner)
+        {
+            return Envelope("<m:" + messageName + " xmlns:m=\"http://www.dradevio.com/service/ExtOpenAPI\">"
+                + "<FunctionVersion><ApplicationType>3</ApplicationType><Major>1</Major><Minor>0</Minor><Special>0</Special></FunctionVersion>"
+                + inner + "</m:" + messageName + ">");
+        }
+
+        // ------------------------------------------------------------------ AppRequest
+
+        [Fact]
+        public void AppRequestSendsSoapWithAttachmentAndReturnsAnswer()
+        {
+            byte[] reply = Encoding.UTF8.GetBytes(Envelope(
+                "<m:AppResExtGetStatus xmlns:m=\"http://www.dradevio.com/service/ExtOpenAPI\"><Result><ResultInfo>1</ResultInfo></Result></m:AppResExtGetStatus>"));
+            using (OneShotHttpServer printer = new OneShotHttpServer("text/xml; charset=utf-8", reply))
+            {
+                AppRequest request = new AppRequest("127.0.0.1", printer.Port, false, "user", "pw", new ExVersion { Major = 4, Minor = 12 });
+                byte[] attachment = Encoding.ASCII.GetBytes("attached content 12345");
+                AppResponse response = request.Request("AppReqExtGetStatus", 7, 0,
+                    "<AppReqExtGetStatus><Value>x</Value></AppReqExtGetStatus>",
+                    new FunctionVersion(3, 1, 0, "0"), new MemoryStream(attachment), "123456.0002@[127.0.0.1]");
+
+                Assert.Equal("1", response.OpenAPIMessage.GetElementsByTagName("ResultInfo")[0].InnerText);
+                Assert.Equal("AppResExtGetStatus", response.OpenAPIMessage.DocumentElement.LocalName);
+                Assert.Contains("ExtOpenAPI#AppReqExtGetStatus", printer.Request);
+                Assert.Contains("multipart/related", printer.Request);
+                Assert.Contains(Convert.ToBase64String(attachment), printer.Request);
+                Assert.Contains("<UserName xmlns=\"\">user</UserName>", printer.Request);
+            }
+        }
+
+        [Fact]
+        public void AppRequestWithHugeAttachLeavesLargeAttachmentInFile()
+        {
+            byte[] attachment = new byte[1536 * 1024];
+            new Random(3).NextBytes(attachment);
+            string mime = "--MIME_boundary\r\nContent-Type: text/xml;charset=\"utf-8\"\r\nContent-Transfer-Encoding: 8bit\r\nContent-ID: 1.0001@[127.0.0.1]\r\n\r\n"
+                + Envelope("<m:AppResExtGetContents xmlns:m=\"http://www.dradevio.com/service/ExtOpenAPI\"><Result><ResultInfo>1</ResultInfo></Result></m:AppResExtGetContents>")
+                + "\r\n\r\n--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: base64\r\nContent-ID: 1.0002@[127.0.0.1]\r\n\r\n"
+                + Convert.ToBase64String(attachment, Base64FormattingOptions.InsertLineBreaks)
+                + "\r\n\r\n--MIME_boundary--";
+            string temp = Path.Combine(Path.GetTempPath(), "oapi-huge-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                using (OneShotHttpServer printer = new OneShotHttpServer("multipart/related;boundary=MIME_boundary;type=\"text/xml\"", Encoding.ASCII.GetBytes(mime)))
+                {
+                    AppRequest request = new AppRequest("127.0.0.1", printer.Port, false, "user", "pw", new ExVersion { Major = 4, Minor = 12 });
+                    AppResponse response = request.RequestWithHugeAttach("AppReqExtGetContents", 7, 0,
+                        "<AppReqExtGetContents><Id>1</Id></AppReqExtGetContents>", new FunctionVersion(3, 1, 0, "0"), temp);
+
+                    Assert.Equal("AppResExtGetContents", response.OpenAPIMessage.DocumentElement.LocalName);
+                    // a reply over 1 MB is spooled to the file; the attachment, Base64-decoded,
+                    // replaces it there
+                    Assert.Null(response.AttachStream);
+                    Assert.Equal(attachment, File.ReadAllBytes(temp));
+                }
+            }
+            finally
+            {
+                if (File.Exists(temp))
+                {
+                    File.Delete(temp);
+                }
+            }
+        }
+
+        // ------------------------------------------------------------------ DevReqManager / SoapServer / DevRequest
+
+        private sealed class Receiver : IDisposable
+        {
+            public readonly DevReqManager Manager = new DevReqManager();
+            public readonly int Port = FreeTcpPort();
+            public readonly List<DevReqCallbackArg> Args = new List<DevReqCallbackArg>();
+            public string AttachmentText;
+
+            public void AddRequest(string messageName)
+            {
+                Manager.AddDevReqCallback(messageName, new DevReqHandler((sender, e) =>
+                {
+                    lock (Args)
+                    {
+                        Args.Add(e);
+                    }
+                    if (e.AttachmentStream != null)
+                    {
+                        AttachmentText = new StreamReader(e.AttachmentStream).ReadToEnd();
+                    }
+                    return new DevResponse("<DevResExtNotify xmlns=\"http://www.dradevio.com/service/ExtOpenAPI\"><Result><ResultInfo>1</ResultInfo></Result></DevResExtNotify>", null, null);
+                }), Port);
+            }
+
+            public void AddReport(string messageName)
+            {
+                Manager.AddDevReqCallback(messageName, new DevRptHandler((sender, e) =>
+                {
+                    lock (Args)
+                    {
+                        Args.Add(e);
+                    }
+                }), Port);
+            }
+
+            public void Dispose()
+            {
+                Manager.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DevReqManagerHandsDevReqToCallbackAndWritesItsReply()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.AddRequest("DevReqExtNotify");
+                string reply = SendRaw(receiver.Port, DevReqHttp("DevReqExtNotify", DevReqBody("DevReqExtNotify", "<Data>abc</Data>")))[0];
+
+                Assert.StartsWith("HTTP/1.1 200 OK", reply);
+                DevReqCallbackArg arg = Assert.Single(receiver.Args);
+                Assert.Equal("DevReqExtNotify", arg.OpenAPIMsgName);
+                Assert.Equal("127.0.0.1", arg.DeviceInfo.IPAddress);
+                Assert.Equal(3, arg.FunctionVersion.ApplicationType);
+                Assert.Equal("abc", arg.OpenAPIMessage.GetElementsByTagName("Data")[0].InnerText);
+
+                XmlDocument soap = new XmlDocument();
+                soap.LoadXml(reply.Substring(reply.IndexOf("\r\n\r\n", StringComparison.Ordinal) + 4));
+                XmlNode body = soap.GetElementsByTagName("Body", SoapEnv)[0];
+                Assert.Equal("DevResExtNotify", body.FirstChild.LocalName);
+                Assert.Equal("1", body.FirstChild.SelectSingleNode("//*[local-name()='ResultInfo']").InnerText);
+                Assert.Equal("DevResHeader", soap.GetElementsByTagName("Header", SoapEnv)[0].FirstChild.LocalName);
+            }
+        }
+
+        [Fact]
+        public void DevReqManagerHandsDevRptToReportCallback()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.AddReport("DevRptExtStatus");
+                string reply = SendRaw(receiver.Port, DevReqHttp("DevRptExtStatus", DevReqBody("DevRptExtStatus", "<State>2</State>")))[0];
+
+                Assert.StartsWith("HTTP/1.1 200 OK", reply);
+                Assert.Contains("Content-Length: 0", reply);
+                Assert.Equal("DevRptExtStatus", Assert.Single(receiver.Args).OpenAPIMsgName);
+            }
+        }
+
+        [Fact]
+        public void DevRequestReadsBodySentInPiecesAndKeepsConnectionAlive()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.AddRequest("DevReqExtNotify");
+                byte[] first = DevReqHttp("DevReqExtNotify", DevReqBody("DevReqExtNotify", "<Data>one</Data>"), "keep-alive");
+                byte[] second = DevReqHttp("DevReqExtNotify", DevReqBody("DevReqExtNotify", "<Data>two</Data>"), "close");
+                using (TcpClient client = new TcpClient())
+                {
+                    client.Connect(IPAddress.Loopback, receiver.Port);
+                    NetworkStream stream = client.GetStream();
+                    stream.ReadTimeout = 15000;
+                    // header and body split over several writes
+                    stream.Write(first, 0, 30);
+                    Thread.Sleep(100);
+                    stream.Write(first, 30, first.Length - 30 - 10);
+                    Thread.Sleep(100);
+                    stream.Write(first, first.Length - 10, 10);
+                    string reply1 = Encoding.UTF8.GetString(ReadHttpMessage(stream));
+                    stream.Write(second, 0, second.Length);
+                    string reply2 = Encoding.UTF8.GetString(ReadHttpMessage(stream));
+
+                    Assert.StartsWith("HTTP/1.1 200 OK", reply1);
+                    Assert.Contains("Connection: keep-alive", reply1);
+                    Assert.StartsWith("HTTP/1.1 200 OK", reply2);
+                    Assert.Contains("Connection: close", reply2);
+                }
+                Assert.Equal(new[] { "one", "two" }, receiver.Args.ConvertAll(a => a.OpenAPIMessage.GetElementsByTagName("Data")[0].InnerText));
+            }
+        }
+
+        [Fact]
+        public void DevRequestSplitsMimePartsAndHandsAttachment()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.AddRequest("DevReqExtNotify");
+                string body = "--MIME_boundary\r\nContent-Type: text/xml;charset=\"utf-8\"\r\nContent-Transfer-Encoding: 8bit\r\nContent-ID: 1.0001@[127.0.0.1]\r\n\r\n"
+                    + DevReqBody("DevReqExtNotify", "<Data>mime</Data>")
+                    + "\r\n\r\n--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: base64\r\nContent-ID: 1.0002@[127.0.0.1]\r\n\r\n"
+                    + Convert.ToBase64String(Encoding.ASCII.GetBytes("scanned page data"))
+                    + "\r\n\r\n--MIME_boundary--";
+                string reply = SendRaw(receiver.Port, DevReqHttp("DevReqExtNotify", body, "close",
+                    "multipart/related;boundary=MIME_boundary;type=\"text/xml\""))[0];
+
+                Assert.StartsWith("HTTP/1.1 200 OK", reply);
+                Assert.Equal("mime", Assert.Single(receiver.Args).OpenAPIMessage.GetElementsByTagName("Data")[0].InnerText);
+                Assert.Equal("scanned page data", receiver.AttachmentText);
+            }
+        }
+
+        [Fact]
+        public void DevRequestAnswersFaultForUnknownMessageBadXmlAndWrongMethod()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.AddRequest("DevReqExtNotify");
+                string unknown = SendRaw(receiver.Port, DevReqHttp("DevReqExtOther", DevReqBody("DevReqExtOther", "")))[0];
+                Assert.StartsWith("HTTP/1.1 500", unknown);
+                Assert.Contains("SOAP-ENV:Client", unknown);
+
+                string badXml = SendRaw(receiver.Port, DevReqHttp("DevReqExtNotify", "<not-closed>"))[0];
+                Assert.StartsWith("HTTP/1.1 500", badXml);
+                Assert.Contains("SOAP-ENV:Client", badXml);
+
+                string get = SendRaw(receiver.Port, Encoding.ASCII.GetBytes("GET /OpenAPI HTTP/1.1\r\nHost: x\r\n\r\n"))[0];
+                Assert.StartsWith("HTTP/1.1 405", get);
+                Assert.Empty(receiver.Args);
+            }
+        }
+
+        [Fact]
+        public void DevRequestAnswersFaultWhenCallbackThrows()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.Manager.AddDevReqCallback("DevReqExtNotify", new DevReqHandler((s, e) => { throw new InvalidOperationException("boom"); }), receiver.Port);
+                string reply = SendRaw(receiver.Port, DevReqHttp("DevReqExtNotify", DevReqBody("DevReqExtNotify", "")))[0];
+                Assert.StartsWith("HTTP/1.1 500", reply);
+                Assert.Contains("SOAP-ENV:Server", reply);
+                Assert.Contains("boom", reply);
+            }
+        }
+    }
+}
