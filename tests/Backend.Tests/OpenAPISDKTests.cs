@@ -9,6 +9,9 @@ using System.Xml;
 using DRADEVIO.OpenAPISDK.BaseLayer.AppRequest;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
+using DRADEVIO.OpenAPISDK.BaseLayer.Discovery;
+using Lextm.SharpSnmpLib;
+using Lextm.SharpSnmpLib.Messaging;
 using Xunit;
 
 namespace Backend.Tests
@@ -398,6 +401,317 @@ namespace Backend.Tests
                 Assert.StartsWith("HTTP/1.1 500", reply);
                 Assert.Contains("SOAP-ENV:Server", reply);
                 Assert.Contains("boom", reply);
+            }
+        }
+    
+        // ------------------------------------------------------------------ UPnP discovery
+
+        private static int FreeUdpPort()
+        {
+            using (UdpClient u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                return ((IPEndPoint)u.Client.LocalEndPoint).Port;
+            }
+        }
+
+        /// <summary>SSDP responder: answers each M-SEARCH with a search response.</summary>
+        private sealed class SsdpResponder : IDisposable
+        {
+            private readonly UdpClient m_Udp;
+            private readonly Thread m_Thread;
+            private volatile bool m_Stop;
+            public readonly List<string> Searches = new List<string>();
+
+            public SsdpResponder(IPAddress address)
+            {
+                m_Udp = new UdpClient(new IPEndPoint(address, 0));
+                m_Udp.Client.ReceiveTimeout = 200;
+                m_Thread = new Thread(() =>
+                {
+                    while (!m_Stop)
+                    {
+                        try
+                        {
+                            IPEndPoint from = new IPEndPoint(address, 0);
+                            string text = Encoding.ASCII.GetString(m_Udp.Receive(ref from));
+                            lock (Searches)
+                            {
+                                Searches.Add(text);
+                            }
+                            byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nCACHE-CONTROL: max-age=1800\r\nEXT:\r\n"
+                                + "LOCATION: http://127.0.0.1/OpenAPI/DeviceDescription/\r\nST: http://www.dradevio.com/service/OpenAPI-3-0\r\n"
+                                + "USN: uuid:001122AABBCC-0000::urn:dradevio:OpenAPI\r\n\r\n");
+                            m_Udp.Send(reply, reply.Length, from);
+                        }
+                        catch (SocketException)
+                        {
+                        }
+                        catch (ObjectDisposedException)
+                        {
+                            return;
+                        }
+                    }
+                });
+                m_Thread.IsBackground = true;
+                m_Thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)m_Udp.Client.LocalEndPoint).Port; }
+            }
+
+            public void Dispose()
+            {
+                m_Stop = true;
+                m_Thread.Join(2000);
+                m_Udp.Close();
+            }
+        }
+
+        private static void WaitUntil(Func<bool> done, int milliseconds)
+        {
+            DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.UtcNow < end)
+            {
+                Thread.Sleep(50);
+            }
+        }
+
+        [Fact]
+        public void UpnpSearchFindsDeviceThatAnswersMSearch()
+        {
+            using (SsdpResponder printer = new SsdpResponder(IPAddress.Loopback))
+            {
+                DiscoverySetting.SsdpAddress = "127.0.0.1";
+                DiscoverySetting.SsdpPort = printer.Port;
+                Upnp upnp = new Upnp("http://www.dradevio.com/service/OpenAPI-3-0");
+                List<DeviceNetDescription> reported = new List<DeviceNetDescription>();
+                upnp.SearchCallback += (sender, e) => { lock (reported) { reported.Add(e.deviceInfo); } return 0; };
+
+                Assert.True(upnp.Search(4, 1500, true));
+                WaitUntil(() => !upnp.IsSearchRunning(), 10000);
+
+                DeviceNetDescription device = Assert.Single(upnp.GetDeviceList);
+                Assert.Equal("127.0.0.1", device.IPAddress);
+                Assert.Equal("00.11.22.AA.BB.CC", device.MacAddress);
+                Assert.Single(reported);
+                Assert.Contains("ST: http://www.dradevio.com/service/OpenAPI-3-0", printer.Searches[0]);
+                Assert.Contains("MAN: \"ssdp:discover\"", printer.Searches[0]);
+            }
+        }
+
+        [Fact]
+        public void UpnpSearchV6FindsDeviceThatAnswersMSearch()
+        {
+            using (SsdpResponder printer = new SsdpResponder(IPAddress.IPv6Loopback))
+            {
+                DiscoverySetting.SsdpAddressV6Link = "[::1]";
+                DiscoverySetting.SsdpPort = printer.Port;
+                Upnp upnp = new Upnp("http://www.dradevio.com/service/OpenAPI-3-0");
+
+                Assert.True(upnp.SearchV6(4, 1500, false));
+                WaitUntil(() => !upnp.IsSearchRunning(), 10000);
+                Thread.Sleep(2000);
+
+                DeviceNetDescription device = Assert.Single(upnp.GetDeviceList);
+                Assert.Equal("::1", device.IPAddress);
+                Assert.Equal("00.11.22.AA.BB.CC", device.MacAddress);
+            }
+        }
+
+        private static void SendNotify(int port, string nts, string usn)
+        {
+            using (UdpClient udp = new UdpClient())
+            {
+                byte[] notify = Encoding.ASCII.GetBytes("NOTIFY * HTTP/1.1\r\nHOST: 239.255.255.250:1900\r\n"
+                    + "NT: http://www.dradevio.com/service/OpenAPI-3-0\r\nNTS: " + nts + "\r\nUSN: " + usn + "\r\n"
+                    + "LOCATION: http://127.0.0.1/OpenAPI/DeviceDescription/\r\n\r\n");
+                udp.Send(notify, notify.Length, new IPEndPoint(IPAddress.Loopback, port));
+            }
+        }
+
+        [Fact]
+        public void AdvertiseByeByeReportsAliveAndByeByeNotices()
+        {
+            int port = FreeUdpPort();
+            DiscoverySetting.SsdpAddress = "127.0.0.1";
+            DiscoverySetting.SsdpPort = port;
+            AdvertiseByeBye listener = new AdvertiseByeBye("http://www.dradevio.com/service/", 1000);
+            List<cEventArgs_Advertise> alive = new List<cEventArgs_Advertise>();
+            List<cEventArgs_ByeBye> byebye = new List<cEventArgs_ByeBye>();
+            listener.AdvertiseCallback += (s, e) => { lock (alive) { alive.Add(e); } return 0; };
+            listener.ByeByeCallback += (s, e) => { lock (byebye) { byebye.Add(e); } return 0; };
+            try
+            {
+                Assert.True(listener.Recieve());
+                Thread.Sleep(300);
+                SendNotify(port, "ssdp:alive", "uuid:001122AABBCC-0000::urn:x");
+                SendNotify(port, "ssdp:byebye", "uuid:001122AABBCC-0000::urn:x");
+                WaitUntil(() => alive.Count > 0 && byebye.Count > 0, 6000);
+
+                cEventArgs_Advertise a = Assert.Single(alive);
+                Assert.Equal("127.0.0.1", a.deviceInfo.IPAddress);
+                Assert.Equal("http://127.0.0.1/OpenAPI/DeviceDescription/", a.DeviceDescriptionURI);
+                Assert.Equal("uuid:001122AABBCC-0000::urn:x", Assert.Single(byebye).deviceInfo.MacAddress);
+            }
+            finally
+            {
+                listener.RecieveCancel();
+                SendNotify(port, "ssdp:alive", "wake");
+            }
+        }
+
+        // ------------------------------------------------------------------ SNMP
+
+        /// <summary>SNMP v1/v2c agent on 127.0.0.1 with a small writable MIB.</summary>
+        private sealed class SnmpAgent : IDisposable
+        {
+            private readonly UdpClient m_Udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            private readonly Thread m_Thread;
+            private volatile bool m_Stop;
+            public readonly Dictionary<string, ISnmpData> Mib = new Dictionary<string, ISnmpData>();
+            public string Community = "public";
+
+            public SnmpAgent()
+            {
+                m_Udp.Client.ReceiveTimeout = 200;
+                m_Thread = new Thread(Run);
+                m_Thread.IsBackground = true;
+                m_Thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)m_Udp.Client.LocalEndPoint).Port; }
+            }
+
+            private void Run()
+            {
+                while (!m_Stop)
+                {
+                    try
+                    {
+                        IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                        byte[] data = m_Udp.Receive(ref from);
+                        foreach (ISnmpMessage request in MessageFactory.ParseMessages(data, 0, data.Length, new Lextm.SharpSnmpLib.Security.UserRegistry()))
+                        {
+                            SnmpMessage message = (SnmpMessage)request;
+                            if (message.Community.ToString() != Community)
+                            {
+                                continue;
+                            }
+                            Sequence bindings = new Sequence(SnmpType.Sequence);
+                            int error = 0;
+                            int index = 0;
+                            lock (Mib)
+                            {
+                                for (int i = 0; i < request.Pdu.Variables.Count; i++)
+                                {
+                                    Variable v = request.Pdu.Variables[i];
+                                    string oid = v.Id.ToString().TrimStart('.');
+                                    ISnmpData value;
+                                    if (request.Pdu.TypeCode == SnmpType.SetRequestPdu)
+                                    {
+                                        if (!Mib.ContainsKey(oid))
+                                        {
+                                            error = 17; // notWritable
+                                            index = i + 1;
+                                        }
+                                        else
+                                        {
+                                            Mib[oid] = v.Data;
+                                        }
+                                        value = v.Data;
+                                    }
+                                    else if (!Mib.TryGetValue(oid, out value))
+                                    {
+                                        value = new RawData(SnmpType.NoSuchObject, new byte[0]);
+                                    }
+                                    bindings.Items.Add(new Sequence(SnmpType.Sequence, v.Id, value));
+                                }
+                            }
+                            Sequence reply = new Sequence(SnmpType.Sequence, new Integer32((int)request.Version), message.Community,
+                                new Sequence(SnmpType.GetResponsePdu, new Integer32(request.RequestId), new Integer32(error), new Integer32(index), bindings));
+                            byte[] bytes = Ber.ToBytes(reply);
+                            m_Udp.Send(bytes, bytes.Length, from);
+                        }
+                    }
+                    catch (SocketException)
+                    {
+                    }
+                    catch (ObjectDisposedException)
+                    {
+                        return;
+                    }
+                }
+            }
+
+            public void Dispose()
+            {
+                m_Stop = true;
+                m_Thread.Join(2000);
+                m_Udp.Close();
+            }
+        }
+
+        private static SnmpAgent PrinterAgent()
+        {
+            SnmpAgent agent = new SnmpAgent();
+            agent.Mib["1.3.6.1.2.1.1.1.0"] = new OctetString("Printer stand-in");
+            agent.Mib["1.3.6.1.2.1.2.1.0"] = new Integer32(2);
+            agent.Mib["1.3.6.1.2.1.2.2.1.6.1"] = new OctetString(new byte[0]);
+            agent.Mib["1.3.6.1.2.1.2.2.1.6.2"] = new OctetString(new byte[] { 0x00, 0x11, 0x22, 0xAA, 0xBB, 0xCC });
+            agent.Mib["1.3.6.1.4.1.99999.1.1.0"] = new Integer32(0);
+            return agent;
+        }
+
+        [Fact]
+        public void SnmpBroadcastFindsAgentAndReadsItsMacAddress()
+        {
+            using (SnmpAgent agent = PrinterAgent())
+            {
+                Snmp snmp = new Snmp(agent.Port, 1, 1000, 4, 800);
+                List<DeviceNetDescription> reported = new List<DeviceNetDescription>();
+                snmp.SearchCallback += (s, e) => { lock (reported) { reported.Add(e.deviceInfo); } return 0; };
+
+                Assert.True(snmp.Broadcast(new[] { "127.0.0.1" }, "public", true));
+                WaitUntil(() => reported.Count > 0, 8000);
+
+                DeviceNetDescription device = Assert.Single(reported);
+                Assert.Equal("127.0.0.1", device.IPAddress);
+                Assert.Equal("001122AABBCC", device.MacAddress);
+                Assert.Single(snmp.GetDeviceList);
+            }
+        }
+
+        [Fact]
+        public void SnmpSetsAndReadsOpenAPIEnable()
+        {
+            using (SnmpAgent agent = PrinterAgent())
+            {
+                Snmp snmp = new Snmp();
+                const string oid = "1.3.6.1.4.1.99999.1.1.0";
+                Assert.Equal(0, snmp.SetOpenAPIEnableV1("127.0.0.1", agent.Port, 2000, "public", "1", oid));
+                int value = 0;
+                Assert.Equal(0, snmp.GetOpenAPIEnableV2("127.0.0.1", agent.Port, 2000, "public", oid, ref value));
+                Assert.Equal(1, value);
+                Assert.Equal(1, ((Integer32)agent.Mib[oid]).ToInt32());
+            }
+        }
+
+        [Fact]
+        public void SnmpOpenAPIEnableReportsAgentErrorsAndSilence()
+        {
+            using (SnmpAgent agent = PrinterAgent())
+            {
+                Snmp snmp = new Snmp();
+                // the agent refuses a SET of an unknown object with an error status
+                Assert.Equal(17, snmp.SetOpenAPIEnableV1("127.0.0.1", agent.Port, 2000, "public", "1", "1.3.6.1.4.1.99999.9.9.0"));
+                // a wrong community gets no answer at all
+                int value = 0;
+                Assert.Throws<DRADEVIO.OpenAPISDK.Common.SdkException.SdkException>(
+                    () => snmp.GetOpenAPIEnableV1("127.0.0.1", agent.Port, 500, "wrong", "1.3.6.1.4.1.99999.1.1.0", ref value));
             }
         }
     }

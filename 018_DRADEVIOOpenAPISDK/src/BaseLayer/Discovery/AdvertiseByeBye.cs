@@ -21,8 +21,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
     /// </summary>
 	public class AdvertiseByeBye
 	{
-		private const string	MULTICAST_ADDR		= "239.255.255.250";
-		private const int		MULTICAST_PORT		= 1900;
+		private static string	MULTICAST_ADDR		{ get { return DiscoverySetting.SsdpAddress; } }
+		private static int		MULTICAST_PORT		{ get { return DiscoverySetting.SsdpPort; } }
 		private const string	SERVICE_ID			= "http://www.dradevio.com/service/";
 		private const string	ADVERTISE_NTS		= "ssdp:alive";
 		private const string	BYEBYE_NTS			= "ssdp:byebye";
@@ -342,7 +342,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 s.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
 
                 s.Bind(remoteEp);
-                s.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, mcastOption);
+                if (DiscoverySetting.IsMulticast(mcastOption.Group))
+                {
+                    s.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, mcastOption);
+                }
 
                 ReceiveStateObject recObj = new ReceiveStateObject();
                 recObj.Socket = s;

@@ -14,9 +14,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
     /// </summary>
     public class AdvertiseByeByeV6 : AdvertiseByeBye
     {
-        private const string MULTICAST_ADDR_V6_LINK = "[ff02::c]";
-        private const string MULTICAST_ADDR_V6_SITE = "[ff05::c]";
-        private const int MULTICAST_PORT = 1900;
+        private static string MULTICAST_ADDR_V6_LINK { get { return DiscoverySetting.SsdpAddressV6Link; } }
+        private static string MULTICAST_ADDR_V6_SITE { get { return DiscoverySetting.SsdpAddressV6Site; } }
+        private static int MULTICAST_PORT { get { return DiscoverySetting.SsdpPort; } }
         private string MULTICAST_ADDR;
         private int m_IfNo;
         private bool m_IsSiteLocal;
@@ -142,7 +142,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 m_Socket.Bind(ep);
                 // Membership is joined after Bind; the group is read when the thread starts, so
                 // changing IsSiteLocal or IfNo later has no effect on a running listener.
-                m_Socket.SetSocketOption(SocketOptionLevel.IPv6, SocketOptionName.AddMembership, ipMulitiCast);
+                if (DiscoverySetting.IsMulticast(ipMulitiCast.Group))
+                {
+                    m_Socket.SetSocketOption(SocketOptionLevel.IPv6, SocketOptionName.AddMembership, ipMulitiCast);
+                }
 
                 ReceiveStateObject receiveStateObject = new ReceiveStateObject();
                 receiveStateObject.Socket = m_Socket;

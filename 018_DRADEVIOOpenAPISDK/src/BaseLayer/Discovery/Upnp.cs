@@ -21,11 +21,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 	/// </summary>
 	public class Upnp
 	{
-        private const string MULTICAST_ADDR = "239.255.255.250";	// IPv4のマルチキャストアドレス
-        private const string MULTICAST_ADDR_V6_LINK = "[ff02::c]";   // IPv6のLink Localマルチキャストアドレス
-        private const string MULTICAST_ADDR_V6_SITE = "[ff05::c]";   // IPv6のSite Localマルチキャストアドレス
+        private static string MULTICAST_ADDR { get { return DiscoverySetting.SsdpAddress; } }	// IPv4のマルチキャストアドレス
+        private static string MULTICAST_ADDR_V6_LINK { get { return DiscoverySetting.SsdpAddressV6Link; } }   // IPv6のLink Localマルチキャストアドレス
+        private static string MULTICAST_ADDR_V6_SITE { get { return DiscoverySetting.SsdpAddressV6Site; } }   // IPv6のSite Localマルチキャストアドレス
 
-        private const int MULTICAST_PORT = 1900;					// ポート番号	
+        private static int MULTICAST_PORT { get { return DiscoverySetting.SsdpPort; } }					// ポート番号	
 		private const string SEARCH_TARGET = "http://www.dradevio.com/service/OpenAPI-2-0";	// 探索対象（初代製品のOpenAPI）
 		private const string SEARCH_TARGET2 = "http://www.dradevio.com/service/OpenAPI-3-0";	// 探索対象（2代目製品のOpenAPI）
 
