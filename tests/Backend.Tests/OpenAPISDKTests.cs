@@ -714,5 +714,118 @@ namespace Backend.Tests
                     () => snmp.GetOpenAPIEnableV1("127.0.0.1", agent.Port, 500, "wrong", "1.3.6.1.4.1.99999.1.1.0", ref value));
             }
         }
+    
+        // ------------------------------------------------------------------ ParameterCheck
+
+        private const string Schema =
+            "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n"
+            + "<xs:schema targetNamespace=\"http://www.dradevio.com/service/OpenAPI-4-12\" xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">\n"
+            + "  <xs:element name=\"AppReqSetName\" type=\"TypeAppReqSetName\"/>\n"
+            + "  <xs:complexType name=\"TypeAppReqSetName\">\n"
+            + "    <xs:sequence>\n"
+            + "      <xs:element name=\"Name\" type=\"StrName\"/>\n"
+            + "      <xs:element name=\"Count\" type=\"IntCount\"/>\n"
+            + "    </xs:sequence>\n"
+            + "  </xs:complexType>\n"
+            + "  <xs:simpleType name=\"StrName\"><xs:restriction base=\"xs:string\"><xs:minLength value=\"1\"/><xs:maxLength value=\"8\"/></xs:restriction></xs:simpleType>\n"
+            + "  <xs:simpleType name=\"IntCount\"><xs:restriction base=\"xs:int\"><xs:minInclusive value=\"0\"/><xs:maxInclusive value=\"10\"/></xs:restriction></xs:simpleType>\n"
+            + "</xs:schema>\n";
+
+        private static XmlDocument SetNameMessage(string version, string name, string count)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.PreserveWhitespace = true;
+            doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><AppReqSetName xmlns=\"http://www.dradevio.com/service/OpenAPI-" + version + "\"><Name>" + name + "</Name><Count>" + count + "</Count></AppReqSetName>");
+            return doc;
+        }
+
+        private static string Describe(DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterError pe)
+        {
+            if (pe == null)
+            {
+                return "null";
+            }
+            string text = pe.ElementName + ":" + pe.ErrorCode;
+            if (pe.ParameterErrorLst != null)
+            {
+                foreach (DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterError child in pe.ParameterErrorLst)
+                {
+                    text += "(" + Describe(child) + ")";
+                }
+            }
+            return text;
+        }
+
+        private static string CheckSetName(System.Version version, string operation, string messageVersion, string name, string count)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "oapi-schema-" + Guid.NewGuid().ToString("N") + ".xsd");
+            File.WriteAllText(path, Schema);
+            try
+            {
+                var check = new DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterCheck();
+                return Describe(check.CheckData(version, path, operation, SetNameMessage(messageVersion, name, count)));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ParameterCheckFindsValuesOutsideTheSchema()
+        {
+            System.Version v412 = new System.Version(4, 12);
+            Assert.Equal("null", CheckSetName(v412, "AppReqSetName", "4-12", "abc", "5"));
+            Assert.Equal("AppReqSetName:LengthError(Name:LengthError)", CheckSetName(v412, "AppReqSetName", "4-12", "abcdefghij", "5"));
+            Assert.Equal("AppReqSetName:MaxError(Count:MaxError)", CheckSetName(v412, "AppReqSetName", "4-12", "abc", "11"));
+        }
+
+        [Fact]
+        public void ParameterCheckReportsVersionAndOperationMismatch()
+        {
+            Assert.Equal(":DataVersionError", CheckSetName(new System.Version(4, 12), "AppReqSetName", "4-11", "abc", "5"));
+            Assert.Equal(":WsdlVersionError", CheckSetName(new System.Version(4, 11), "AppReqSetName", "4-11", "abc", "5"));
+            Assert.Equal("AppReqOther:OperationNameUnmatch", CheckSetName(new System.Version(4, 12), "AppReqOther", "4-12", "abc", "5"));
+        }
+    
+        private const string ItemSchema =
+            "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n"
+            + "<xs:schema targetNamespace=\"http://www.dradevio.com/service/OpenAPI-4-12\" xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">\n"
+            + "  <xs:element name=\"AppReqSetItems\" type=\"TypeAppReqSetItems\"/>\n"
+            + "  <xs:complexType name=\"TypeAppReqSetItems\">\n"
+            + "    <xs:sequence>\n"
+            + "      <xs:element name=\"Item\" type=\"StrName\" minOccurs=\"0\" maxOccurs=\"2\"/>\n"
+            + "    </xs:sequence>\n"
+            + "  </xs:complexType>\n"
+            + "  <xs:simpleType name=\"StrName\"><xs:restriction base=\"xs:string\"><xs:minLength value=\"1\"/><xs:maxLength value=\"8\"/></xs:restriction></xs:simpleType>\n"
+            + "</xs:schema>\n";
+
+        [Fact]
+        public void ParameterCheckReportsTooManyArrayElements()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "oapi-schema-" + Guid.NewGuid().ToString("N") + ".xsd");
+            File.WriteAllText(path, ItemSchema);
+            try
+            {
+                var check = new DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterCheck();
+                Func<int, string> run = count =>
+                {
+                    StringBuilder items = new StringBuilder();
+                    for (int i = 0; i < count; i++)
+                    {
+                        items.Append("<Item>i").Append(i).Append("</Item>");
+                    }
+                    XmlDocument doc = new XmlDocument();
+                    doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><AppReqSetItems xmlns=\"http://www.dradevio.com/service/OpenAPI-4-12\">" + items + "</AppReqSetItems>");
+                    return Describe(check.CheckData(new System.Version(4, 12), path, "AppReqSetItems", doc));
+                };
+                Assert.Equal("null", run(2));
+                Assert.Equal("AppReqSetItems:ArrayError(Item:2:ArrayError)", run(3));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
