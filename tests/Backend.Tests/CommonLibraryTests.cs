@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Threading;
+using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// 019 DRADEVIO.OpenAPISDK.CommonLibrary: the SDK log the other parts write through
+    /// (MFPLogInfo / SDKTrace on the 018 logging base).
+    /// </summary>
+    public class CommonLibraryTests
+    {
+        private static string WaitForLog(string folder, string expected)
+        {
+            string path = Path.Combine(folder, "OpenAPISDK1.log");
+            DateTime end = DateTime.UtcNow.AddSeconds(10);
+            string text = string.Empty;
+            while (DateTime.UtcNow < end)
+            {
+                if (File.Exists(path))
+                {
+                    using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
+                    {
+                        text = new StreamReader(stream).ReadToEnd();
+                    }
+                    if (text.Contains(expected))
+                    {
+                        break;
+                    }
+                }
+                Thread.Sleep(50);
+            }
+            return text;
+        }
+
+        [Fact]
+        public void SdkTraceWritesLevelFilteredLinesWithPasswordsMasked()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "oapi-log-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                MFPLogInfo info = new MFPLogInfo(this, "CommonLibraryTests", "127.0.0.1", 6 /* Info */, folder, 1);
+
+                SDKTrace.Debug("debug line not written", info);
+                SDKTrace.Info("login <UserName>admin</UserName><Password>secret1</Password>", info);
+                SDKTrace.Error("end marker", info);
+                string text = WaitForLog(folder, "end marker");
+
+                Assert.Contains("\tI\tCommonLibraryTests\t127.0.0.1\tlogin <UserName>admin</UserName><Password>********</Password>", text);
+                Assert.Contains("\tCommonLibraryTests\t127.0.0.1\tend marker", text);
+                Assert.DoesNotContain("secret1", text);
+                Assert.DoesNotContain("debug line", text);
+            }
+            finally
+            {
+                try
+                {
+                    Directory.Delete(folder, true);
+                }
+                catch (IOException)
+                {
+                }
+            }
+        }
+    }
+}
