@@ -32,6 +32,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
         private int m_CallbackTimeout;
         private int m_KeepAliveTimeout;
         private Timer m_IdleTimer;
+        private int m_Closed;
 
         /// <summary>
         /// Constructor
@@ -168,6 +169,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
                 }
 
                 state.devStream.BeginRead(state.buffer, 0, state.buffer.Length, new AsyncCallback(ReceiveEvent), state);
+            }
+            catch (ObjectDisposedException)
+            {
+                // the idle keep-alive connection was closed by its timer
+                Close(state);
             }
             catch (Exception ex)
             {
@@ -467,6 +473,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
         private void Close(StateObject state)
         {
             StopIdleTimer();
+            if (Interlocked.Exchange(ref m_Closed, 1) == 1)
+            {
+                return;
+            }
             try
             {
                 if (state.devStream != null)
