@@ -404,6 +404,25 @@ namespace Backend.Tests
             }
         }
     
+        [Fact]
+        public void DevRequestAnswersFaultWhenCallbackOverrunsItsTime()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.Manager.SetCallBackTimeout(300);
+                receiver.Manager.AddDevReqCallback("DevReqExtNotify", new DevReqHandler((s, e) =>
+                {
+                    Thread.Sleep(2000);
+                    return new DevResponse("<DevResExtNotify/>", null, null);
+                }), receiver.Port);
+                DateTime start = DateTime.UtcNow;
+                string reply = SendRaw(receiver.Port, DevReqHttp("DevReqExtNotify", DevReqBody("DevReqExtNotify", "")))[0];
+                Assert.StartsWith("HTTP/1.1 500", reply);
+                Assert.Contains("Callback timeout", reply);
+                Assert.True(DateTime.UtcNow - start < TimeSpan.FromMilliseconds(1500));
+            }
+        }
+
         // ------------------------------------------------------------------ UPnP discovery
 
         private static int FreeUdpPort()
