@@ -616,7 +616,15 @@ namespace Backend.Tests
                         foreach (ISnmpMessage request in MessageFactory.ParseMessages(data, 0, data.Length, new Lextm.SharpSnmpLib.Security.UserRegistry()))
                         {
                             SnmpMessage message = (SnmpMessage)request;
-                            if (message.Community.ToString() != Community)
+                            if (request.Version == VersionCode.V3 && request.Pdu.Variables.Count == 0)
+                            {
+                                // engine discovery: report usmStatsUnknownEngineIDs with the engine values
+                                Sequence report = new Sequence(SnmpType.ReportPdu, new Integer32(request.RequestId), new Integer32(0), new Integer32(0),
+                                    new Sequence(SnmpType.Sequence, new Sequence(SnmpType.Sequence, new ObjectIdentifier("1.3.6.1.6.3.15.1.1.4.0"), new RawData(SnmpType.Counter32, new byte[] { 1 }))));
+                                SendV3(from, request.MessageId, report, new OctetString(string.Empty));
+                                continue;
+                            }
+                            if (request.Version != VersionCode.V3 && message.Community.ToString() != Community)
                             {
                                 continue;
                             }
@@ -650,8 +658,14 @@ namespace Backend.Tests
                                     bindings.Items.Add(new Sequence(SnmpType.Sequence, v.Id, value));
                                 }
                             }
-                            Sequence reply = new Sequence(SnmpType.Sequence, new Integer32((int)request.Version), message.Community,
-                                new Sequence(SnmpType.GetResponsePdu, new Integer32(request.RequestId), new Integer32(error), new Integer32(index), bindings));
+                            Sequence pdu = new Sequence(SnmpType.GetResponsePdu, new Integer32(request.RequestId), new Integer32(error), new Integer32(index), bindings);
+                            if (request.Version == VersionCode.V3)
+                            {
+                                ContextNames.Add(request.Scope.ContextName.ToString());
+                                SendV3(from, request.MessageId, pdu, request.Scope.ContextName);
+                                continue;
+                            }
+                            Sequence reply = new Sequence(SnmpType.Sequence, new Integer32((int)request.Version), message.Community, pdu);
                             byte[] bytes = Ber.ToBytes(reply);
                             m_Udp.Send(bytes, bytes.Length, from);
                         }
@@ -665,6 +679,20 @@ namespace Backend.Tests
                     }
                 }
             }
+
+            /// <summary>v3 reply without authentication or privacy (noAuthNoPriv).</summary>
+            private void SendV3(IPEndPoint to, int messageId, Sequence pdu, OctetString contextName)
+            {
+                byte[] engineId = { 0x80, 0x00, 0x1F, 0x88, 0x04, 0x73, 0x74, 0x61, 0x6E, 0x64 };
+                Sequence header = new Sequence(SnmpType.Sequence, new Integer32(messageId), new Integer32(65507), new OctetString(new byte[] { 0 }), new Integer32(3));
+                Sequence security = new Sequence(SnmpType.Sequence, new OctetString(engineId), new Integer32(1), new Integer32(100),
+                    new OctetString("operator"), new OctetString(new byte[0]), new OctetString(new byte[0]));
+                Sequence scoped = new Sequence(SnmpType.Sequence, new OctetString(engineId), contextName, pdu);
+                byte[] bytes = Ber.ToBytes(new Sequence(SnmpType.Sequence, new Integer32(3), header, new OctetString(Ber.ToBytes(security)), scoped));
+                m_Udp.Send(bytes, bytes.Length, to);
+            }
+
+            public readonly List<string> ContextNames = new List<string>();
 
             public void Dispose()
             {
@@ -716,6 +744,21 @@ namespace Backend.Tests
                 Assert.Equal(0, snmp.GetOpenAPIEnableV2("127.0.0.1", agent.Port, 2000, "public", oid, ref value));
                 Assert.Equal(1, value);
                 Assert.Equal(1, ((Integer32)agent.Mib[oid]).ToInt32());
+            }
+        }
+
+        [Fact]
+        public void SnmpV3SetsAndReadsOpenAPIEnableAfterEngineDiscovery()
+        {
+            using (SnmpAgent agent = PrinterAgent())
+            {
+                Snmp snmp = new Snmp();
+                const string oid = "1.3.6.1.4.1.99999.1.1.0";
+                Assert.Equal(0, snmp.SetOpenAPIEnableV3("127.0.0.1", agent.Port, 2000, "operator", "ctx1", null, null, null, null, "NoAuth", "1", oid));
+                int value = 0;
+                Assert.Equal(0, snmp.GetOpenAPIEnableV3("127.0.0.1", agent.Port, 2000, "operator", "ctx1", null, null, null, null, "NoAuth", oid, ref value));
+                Assert.Equal(1, value);
+                Assert.Equal(new[] { "ctx1", "ctx1" }, agent.ContextNames.ToArray());
             }
         }
 
