@@ -18,8 +18,11 @@ namespace Backend.Tests
 {
     /// <summary>
     /// 018 DRADEVIO.OpenAPISDK: AppRequest, DevReqManager/SoapServer/DevRequest, discovery, SNMP,
-    /// ParameterCheck, against loopback listeners started here.
+    /// ParameterCheck, against loopback listeners started here. Tests of other parts that change
+    /// the static DiscoverySetting join the "DiscoverySetting" collection so they never run
+    /// alongside these.
     /// </summary>
+    [Collection("DiscoverySetting")]
     public class OpenAPISDKTests
     {
         private const string SoapEnv = "http://schemas.xmlsoap.org/soap/envelope/";
