@@ -3,17 +3,12 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ReqAnonymousAuthNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResAnonymousAuthNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ReqAESDecryptDataNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResAESDecryptDataNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ReqMFPAuthDataNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResMFPAuthDataNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ReqTrustedUserDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 {

@@ -5,9 +5,9 @@ using System.Threading;
 
 using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
-using DRADEVIO.OpenAPISDK.BaseLayer.Protocol.SOAPProgram;
 using DRADEVIO.OpenAPISDK.Common.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
+using Logger = DRADEVIO.OpenAPISDK.CommonLibrary.Logging.Logger;
 
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS;

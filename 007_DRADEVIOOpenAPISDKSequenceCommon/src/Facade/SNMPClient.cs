@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceResultNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
 namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
