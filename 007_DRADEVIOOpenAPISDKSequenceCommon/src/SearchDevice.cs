@@ -168,6 +168,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					break;
 
 				default:
+					this.m_ThreadFlg = false;
 					resultStatus.ResultStatusInfo = "2";
 					resultStatus.Error = new Error();
 					resultStatus.Error.Code = "4";

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ReqAESDecryptDataNS;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResAESDecryptDataNS;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResultStatusNS;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS;
+using PrinterStandIn;
+using Xunit;
+using DeviceDescriptionData = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS.DeviceDescription;
+
+namespace Backend.Tests
+{
+    /// <summary>007 SequenceCommon: discovery, device description and decryption against the printer stand-in.</summary>
+    public class SequenceCommonTests : IDisposable
+    {
+        private readonly Printer m_Printer = new Printer();
+
+        public SequenceCommonTests()
+        {
+            m_Printer.Start();
+        }
+
+        public void Dispose()
+        {
+            m_Printer.Dispose();
+        }
+
+        /// <summary>Runs one search and collects what EventSearchDevice reports until the end event.</summary>
+        private static List<SearchDeviceInfo> Search(SearchDeviceSetting setting)
+        {
+            SearchDeviceManager manager = new SearchDeviceManager();
+            List<SearchDeviceInfo> found = new List<SearchDeviceInfo>();
+            ManualResetEvent ended = new ManualResetEvent(false);
+            manager.EventSearchDevice += (s, e) =>
+            {
+                if (e.EndFlg) ended.Set();
+                else lock (found) found.Add(e.SearchDeviceInfo);
+            };
+            ResultStatus status = manager.SearchDevice(setting);
+            Assert.Equal(EnumResultStatus.Succeed, status.ResultStatusInfo);
+            Assert.True(ended.WaitOne(20000), "no end event");
+            return found;
+        }
+
+        private SearchDeviceSetting SnmpSetting()
+        {
+            SearchDeviceSetting setting = new SearchDeviceSetting();
+            setting.Protocol = EnumProtocol.SNMP;
+            setting.SnmpSetting = new SnmpSetting();
+            setting.SnmpSetting.Port = (ushort)m_Printer.SnmpPort;
+            setting.SnmpSetting.RetryCount = 0;
+            setting.SnmpSetting.SessionTime = 900; // under 1000: Snmp waits 900 ms for answers and 1 s (its default) for each GET
+            setting.SnmpSetting.SnmpVerison = 1;
+            setting.SnmpSetting.Verison1Setting = new Verison1Setting();
+            setting.SnmpSetting.Verison1Setting.Community = m_Printer.Community;
+            return setting;
+        }
+
+        [Fact]
+        public void SnmpBroadcastSearchReportsThePrinterWithItsMacAddress()
+        {
+            SearchDeviceSetting setting = SnmpSetting();
+            setting.SnmpSetting.SearchType = 1;
+            setting.SnmpSetting.BroadcastSetting = new BroadcastSetting();
+            setting.SnmpSetting.BroadcastSetting.BroadcastList = new[] { "127.0.0.1" };
+            setting.SnmpSetting.BroadcastSetting.BroadCastTime = 1500;
+
+            SearchDeviceInfo device = Assert.Single(Search(setting));
+            Assert.Equal("127.0.0.1", device.IPAddress);
+            Assert.Equal("0011AABBCCDD", device.MacAddress);
+        }
+
+        [Fact]
+        public void SnmpPingSearchReportsThePrinterInTheRange()
+        {
+            SearchDeviceSetting setting = SnmpSetting();
+            setting.SnmpSetting.SearchType = 2;
+            setting.SnmpSetting.PingSetting = new PingSetting();
+            setting.SnmpSetting.PingSetting.StartIPAddress = "127.0.0.1";
+            setting.SnmpSetting.PingSetting.EndIPAddress = "127.0.0.1";
+
+            SearchDeviceInfo device = Assert.Single(Search(setting));
+            Assert.Equal("127.0.0.1", device.IPAddress);
+        }
+
+        [Fact]
+        public void SnmpWithAWrongCommunityFindsNothing()
+        {
+            SearchDeviceSetting setting = SnmpSetting();
+            setting.SnmpSetting.Verison1Setting.Community = "not-" + m_Printer.Community;
+            setting.SnmpSetting.SearchType = 1;
+            setting.SnmpSetting.BroadcastSetting = new BroadcastSetting();
+            setting.SnmpSetting.BroadcastSetting.BroadcastList = new[] { "127.0.0.1" };
+            setting.SnmpSetting.BroadcastSetting.BroadCastTime = 1000;
+
+            Assert.Empty(Search(setting));
+        }
+
+        [Fact]
+        public void UnknownProtocolIsRefusedWithCode4AndASecondSearchCanStart()
+        {
+            SearchDeviceSetting setting = new SearchDeviceSetting();
+            setting.Protocol = 3;
+            SearchDeviceManager manager = new SearchDeviceManager();
+            ResultStatus status = manager.SearchDevice(setting);
+            Assert.Equal(EnumResultStatus.Failed, status.ResultStatusInfo);
+            Assert.Equal("4", status.Error.Code);
+            // no search runs, so the manager is not left busy ("1" would mean a search is running)
+            Assert.False(manager.IsSearchRunning());
+            Assert.Equal("4", manager.SearchDevice(setting).Error.Code);
+        }
+
+        [Fact]
+        public void SnmpClientFacadeReportsThePrinterAndTheEnd()
+        {
+            SNMPClient client = new SNMPClient();
+            client.Port = (ushort)m_Printer.SnmpPort;
+            client.Version = SNMPVersion.V1;
+            client.Community = m_Printer.Community;
+            client.DiscoveryTimeout = 1500;
+            client.SessionTimeout = 900;
+            List<DiscoveredEventArgs> found = new List<DiscoveredEventArgs>();
+            ManualResetEvent ended = new ManualResetEvent(false);
+            client.DiscoveryEnded += (s, e) => ended.Set();
+            client.Search(new[] { "127.0.0.1" }, (s, e) => { lock (found) found.Add(e); });
+            Assert.True(ended.WaitOne(20000), "no end event");
+            DiscoveredEventArgs one = Assert.Single(found);
+            Assert.True(one.Result, one.Exception == null ? "" : one.Exception.ToString());
+            Assert.Equal("127.0.0.1", one.Device.IPAddress);
+        }
+
+        [Fact]
+        public void DeviceDescriptionIsReadFromThePrinter()
+        {
+            DeviceDescriptionSetting setting = new DeviceDescriptionSetting();
+            setting.IPAddress = m_Printer.HostPort;
+            DeviceDescriptionData description = null;
+            DeviceDescriptionManager manager = new DeviceDescriptionManager();
+            ResultStatus status = manager.GetDeviceDescription(setting, ref description);
+            Assert.Equal(EnumResultStatus.Succeed, status.ResultStatusInfo);
+            Assert.Equal(m_Printer.Udn, description.device.UDN);
+            Assert.Equal(m_Printer.ModelName, description.device.modelName);
+            Assert.Equal("00:11:AA:BB:CC:DD", manager.UdnToMacAddress(description.device.UDN));
+        }
+
+        [Fact]
+        public void DeviceDescriptionFromNoPrinterIsCode2()
+        {
+            DeviceDescriptionSetting setting = new DeviceDescriptionSetting();
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            setting.IPAddress = "127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port;
+            closed.Stop();
+            DeviceDescriptionData description = null;
+            ResultStatus status = new DeviceDescriptionManager().GetDeviceDescription(setting, ref description);
+            Assert.Equal(EnumResultStatus.Failed, status.ResultStatusInfo);
+            Assert.Equal("2", status.Error.Code);
+        }
+
+        [Fact]
+        public void AesDecryptionUndoesCbcWithTheDevicePadding()
+        {
+            byte[] key = new byte[32], iv = new byte[16];
+            for (int i = 0; i < key.Length; i++) key[i] = (byte)(i * 7 + 1);
+            for (int i = 0; i < iv.Length; i++) iv[i] = (byte)(0xF0 - i);
+            byte[] plain = Encoding.ASCII.GetBytes("device contents, 37 bytes long......");
+            // The device pads to the block size with n bytes of value n-1 (a full block when already aligned).
+            int pad = 16 - plain.Length % 16;
+            byte[] padded = new byte[plain.Length + pad];
+            Array.Copy(plain, padded, plain.Length);
+            for (int i = plain.Length; i < padded.Length; i++) padded[i] = (byte)(pad - 1);
+            byte[] cipher;
+            using (Aes aes = Aes.Create())
+            {
+                aes.Mode = CipherMode.CBC;
+                aes.Padding = PaddingMode.None;
+                cipher = aes.CreateEncryptor(key, iv).TransformFinalBlock(padded, 0, padded.Length);
+            }
+
+            ReqAESDecryptData request = new ReqAESDecryptData();
+            request.FileStream = new MemoryStream(cipher);
+            request.Key = BitConverter.ToString(key).Replace("-", "");
+            request.IV = BitConverter.ToString(iv).Replace("-", "").ToLowerInvariant();
+            ResAESDecryptData response = null;
+            ResultStatus status = new DecryptionManager().GetAESDecryptStream(request, ref response);
+
+            Assert.Equal(EnumResultStatus.Succeed, status.ResultStatusInfo);
+            Assert.Equal(plain, new BinaryReader(response.FileStream).ReadBytes(1000));
+        }
+    }
+}
