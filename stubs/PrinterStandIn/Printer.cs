@@ -137,14 +137,14 @@ namespace PrinterStandIn
             return Encoding.ASCII.GetBytes(reply);
         }
 
-        /// <summary>Sends one NOTIFY (ssdp:alive or ssdp:byebye) to a loopback listener.</summary>
-        public void SendNotify(IPEndPoint to, bool alive, string nt)
+        /// <summary>Sends one NOTIFY (ssdp:alive or ssdp:byebye) to a loopback listener; LOCATION defaults to the description URL.</summary>
+        public void SendNotify(IPEndPoint to, bool alive, string nt, string location = null)
         {
             CheckLoopback(to);
             string msg = "NOTIFY * HTTP/1.1\r\n" +
                          "HOST: " + to + "\r\n" +
                          "CACHE-CONTROL: max-age=1800\r\n" +
-                         "LOCATION: " + DescriptionUrl + "\r\n" +
+                         "LOCATION: " + (location ?? DescriptionUrl) + "\r\n" +
                          "NT: " + nt + "\r\n" +
                          "NTS: " + (alive ? "ssdp:alive" : "ssdp:byebye") + "\r\n" +
                          "SERVER: PrinterStandIn UPnP/1.0\r\n" +

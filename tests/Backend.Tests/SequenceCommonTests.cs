@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
+using DRADEVIO.OpenAPISDK.BaseLayer.Discovery;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionSettingNS;
@@ -36,7 +37,7 @@ namespace Backend.Tests
         }
 
         /// <summary>Runs one search and collects what EventSearchDevice reports until the end event.</summary>
-        private static List<SearchDeviceInfo> Search(SearchDeviceSetting setting)
+        internal static List<SearchDeviceInfo> Search(SearchDeviceSetting setting)
         {
             SearchDeviceManager manager = new SearchDeviceManager();
             List<SearchDeviceInfo> found = new List<SearchDeviceInfo>();
@@ -196,6 +197,135 @@ namespace Backend.Tests
 
             Assert.Equal(EnumResultStatus.Succeed, status.ResultStatusInfo);
             Assert.Equal(plain, new BinaryReader(response.FileStream).ReadBytes(1000));
+        }
+    }
+
+    /// <summary>The static SSDP settings of 018 are shared by every discovery test, so these run alone.</summary>
+    [CollectionDefinition("SSDP settings", DisableParallelization = true)]
+    public class SsdpSettingsCollection
+    {
+    }
+
+    /// <summary>007 UPnP search and advertise/bye-bye, with the SSDP group and port pointed at the printer stand-in.</summary>
+    [Collection("SSDP settings")]
+    public class SequenceCommonSsdpTests : IDisposable
+    {
+        private readonly Printer m_Printer = new Printer();
+        private readonly string m_Address = DiscoverySetting.SsdpAddress;
+        private readonly int m_Port = DiscoverySetting.SsdpPort;
+
+        public SequenceCommonSsdpTests()
+        {
+            m_Printer.Start();
+        }
+
+        public void Dispose()
+        {
+            DiscoverySetting.SsdpAddress = m_Address;
+            DiscoverySetting.SsdpPort = m_Port;
+            m_Printer.Dispose();
+        }
+
+        private static int FreeUdpPort()
+        {
+            using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                return ((IPEndPoint)udp.Client.LocalEndPoint).Port;
+            }
+        }
+
+        [Fact]
+        public void UpnpSearchReportsThePrinterThatAnswersMSearch()
+        {
+            DiscoverySetting.SsdpAddress = "127.0.0.1";
+            DiscoverySetting.SsdpPort = m_Printer.SsdpPort;
+            SearchDeviceSetting setting = new SearchDeviceSetting();
+            setting.Protocol = EnumProtocol.UPnP;
+            setting.UpnpSetting = new UpnpSetting();
+            setting.UpnpSetting.Timeout = 1500;
+            setting.UpnpSetting.IsSearchTargetDefault = true;
+
+            SearchDeviceInfo device = Assert.Single(SequenceCommonTests.Search(setting));
+            Assert.Equal("127.0.0.1", device.IPAddress);
+            Assert.Equal("00.11.AA.BB.CC.DD", device.MacAddress);
+        }
+
+        [Fact]
+        public void UpnpClientFacadeReportsThePrinterAndTheEnd()
+        {
+            DiscoverySetting.SsdpAddress = "127.0.0.1";
+            DiscoverySetting.SsdpPort = m_Printer.SsdpPort;
+            UpnpClient client = new UpnpClient();
+            client.TimeOut = 1500;
+            List<DiscoveredEventArgs> found = new List<DiscoveredEventArgs>();
+            ManualResetEvent ended = new ManualResetEvent(false);
+            client.DiscoveryEnded += (s, e) => ended.Set();
+            client.Search((s, e) => { lock (found) found.Add(e); });
+            Assert.True(ended.WaitOne(20000), "no end event");
+            DiscoveredEventArgs one = Assert.Single(found);
+            Assert.True(one.Result);
+            Assert.Equal("127.0.0.1", one.Device.IPAddress);
+        }
+
+        [Fact]
+        public void AdvertiseAndByeByeFromThePrinterAreReported()
+        {
+            int port = FreeUdpPort();
+            DiscoverySetting.SsdpAddress = "127.0.0.1";
+            DiscoverySetting.SsdpPort = port;
+            AdvertiseByeByeManager manager = new AdvertiseByeByeManager();
+            AdvertiseEventArgs alive = null;
+            ByeByeEventArgs byebye = null;
+            ManualResetEvent gotAlive = new ManualResetEvent(false), gotByeBye = new ManualResetEvent(false);
+            manager.EventAdvertise += (s, e) => { alive = e; gotAlive.Set(); };
+            manager.EventByeBye += (s, e) => { byebye = e; gotByeBye.Set(); };
+            manager.StartReceiveEventControl();
+            try
+            {
+                Thread.Sleep(300);
+                IPEndPoint listener = new IPEndPoint(IPAddress.Loopback, port);
+                m_Printer.SendNotify(listener, true, Printer.ExtServiceNs);
+                Assert.True(gotAlive.WaitOne(8000), "no advertise");
+                Assert.Equal("127.0.0.1", alive.SearchDeviceInfo.IPAddress);
+                Assert.Equal(m_Printer.DescriptionUrl, alive.DeviceDescriptionURI);
+
+                m_Printer.SendNotify(listener, false, Printer.ExtServiceNs);
+                Assert.True(gotByeBye.WaitOne(8000), "no bye-bye");
+                Assert.Equal("127.0.0.1", byebye.SearchDeviceInfo.IPAddress);
+            }
+            finally
+            {
+                manager.StopReceiveEventControl();
+            }
+        }
+
+        [Fact]
+        public void SsdpListenerFacadeReportsOnlyNoticesOfTheOpenApiService()
+        {
+            int port = FreeUdpPort();
+            DiscoverySetting.SsdpAddress = "127.0.0.1";
+            DiscoverySetting.SsdpPort = port;
+            SsdpListener listener = new SsdpListener();
+            List<DiscoveryEventArgs> notices = new List<DiscoveryEventArgs>();
+            ManualResetEvent got = new ManualResetEvent(false);
+            listener.AdvertiseNotify += (s, e) => { lock (notices) notices.Add(e); got.Set(); };
+            listener.ByeByeNotify += (s, e) => { lock (notices) notices.Add(e); got.Set(); };
+            listener.Start();
+            try
+            {
+                Thread.Sleep(300);
+                IPEndPoint to = new IPEndPoint(IPAddress.Loopback, port);
+                m_Printer.SendNotify(to, true, "urn:schemas-upnp-org:device:Printer:1", "http://127.0.0.1:1/other/");
+                m_Printer.SendNotify(to, true, Printer.ExtServiceNs);
+                Assert.True(got.WaitOne(8000), "no advertise");
+                Thread.Sleep(1200);
+                DiscoveryEventArgs one = Assert.Single(notices);
+                Assert.Equal(m_Printer.DescriptionUrl, one.DeviceDescriptionURI);
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
     }
 }
