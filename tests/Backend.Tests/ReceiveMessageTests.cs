@@ -187,6 +187,10 @@ namespace Backend.Tests
                 {
                     // nothing listens on the port any more
                 }
+                catch (System.IO.IOException)
+                {
+                    // or the listener dropped the connection
+                }
                 Assert.False(called, status);
             }
             finally
