@@ -18,8 +18,11 @@ namespace Backend.Tests
 {
     /// <summary>
     /// 018 DRADEVIO.OpenAPISDK: AppRequest, DevReqManager/SoapServer/DevRequest, discovery, SNMP,
-    /// ParameterCheck, against loopback listeners started here.
+    /// ParameterCheck, against loopback listeners started here. Tests of other parts that change
+    /// the static DiscoverySetting join the "DiscoverySetting" collection so they never run
+    /// alongside these.
     /// </summary>
+    [Collection("DiscoverySetting")]
     public class OpenAPISDKTests
     {
         private const string SoapEnv = "http://schemas.xmlsoap.org/soap/envelope/";
@@ -404,6 +407,25 @@ namespace Backend.Tests
             }
         }
     
+        [Fact]
+        public void DevRequestAnswersFaultWhenCallbackOverrunsItsTime()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.Manager.SetCallBackTimeout(300);
+                receiver.Manager.AddDevReqCallback("DevReqExtNotify", new DevReqHandler((s, e) =>
+                {
+                    Thread.Sleep(2000);
+                    return new DevResponse("<DevResExtNotify/>", null, null);
+                }), receiver.Port);
+                DateTime start = DateTime.UtcNow;
+                string reply = SendRaw(receiver.Port, DevReqHttp("DevReqExtNotify", DevReqBody("DevReqExtNotify", "")))[0];
+                Assert.StartsWith("HTTP/1.1 500", reply);
+                Assert.Contains("Callback timeout", reply);
+                Assert.True(DateTime.UtcNow - start < TimeSpan.FromMilliseconds(1500));
+            }
+        }
+
         // ------------------------------------------------------------------ UPnP discovery
 
         private static int FreeUdpPort()
@@ -597,7 +619,15 @@ namespace Backend.Tests
                         foreach (ISnmpMessage request in MessageFactory.ParseMessages(data, 0, data.Length, new Lextm.SharpSnmpLib.Security.UserRegistry()))
                         {
                             SnmpMessage message = (SnmpMessage)request;
-                            if (message.Community.ToString() != Community)
+                            if (request.Version == VersionCode.V3 && request.Pdu.Variables.Count == 0)
+                            {
+                                // engine discovery: report usmStatsUnknownEngineIDs with the engine values
+                                Sequence report = new Sequence(SnmpType.ReportPdu, new Integer32(request.RequestId), new Integer32(0), new Integer32(0),
+                                    new Sequence(SnmpType.Sequence, new Sequence(SnmpType.Sequence, new ObjectIdentifier("1.3.6.1.6.3.15.1.1.4.0"), new RawData(SnmpType.Counter32, new byte[] { 1 }))));
+                                SendV3(from, request.MessageId, report, new OctetString(string.Empty));
+                                continue;
+                            }
+                            if (request.Version != VersionCode.V3 && message.Community.ToString() != Community)
                             {
                                 continue;
                             }
@@ -631,8 +661,14 @@ namespace Backend.Tests
                                     bindings.Items.Add(new Sequence(SnmpType.Sequence, v.Id, value));
                                 }
                             }
-                            Sequence reply = new Sequence(SnmpType.Sequence, new Integer32((int)request.Version), message.Community,
-                                new Sequence(SnmpType.GetResponsePdu, new Integer32(request.RequestId), new Integer32(error), new Integer32(index), bindings));
+                            Sequence pdu = new Sequence(SnmpType.GetResponsePdu, new Integer32(request.RequestId), new Integer32(error), new Integer32(index), bindings);
+                            if (request.Version == VersionCode.V3)
+                            {
+                                ContextNames.Add(request.Scope.ContextName.ToString());
+                                SendV3(from, request.MessageId, pdu, request.Scope.ContextName);
+                                continue;
+                            }
+                            Sequence reply = new Sequence(SnmpType.Sequence, new Integer32((int)request.Version), message.Community, pdu);
                             byte[] bytes = Ber.ToBytes(reply);
                             m_Udp.Send(bytes, bytes.Length, from);
                         }
@@ -646,6 +682,20 @@ namespace Backend.Tests
                     }
                 }
             }
+
+            /// <summary>v3 reply without authentication or privacy (noAuthNoPriv).</summary>
+            private void SendV3(IPEndPoint to, int messageId, Sequence pdu, OctetString contextName)
+            {
+                byte[] engineId = { 0x80, 0x00, 0x1F, 0x88, 0x04, 0x73, 0x74, 0x61, 0x6E, 0x64 };
+                Sequence header = new Sequence(SnmpType.Sequence, new Integer32(messageId), new Integer32(65507), new OctetString(new byte[] { 0 }), new Integer32(3));
+                Sequence security = new Sequence(SnmpType.Sequence, new OctetString(engineId), new Integer32(1), new Integer32(100),
+                    new OctetString("operator"), new OctetString(new byte[0]), new OctetString(new byte[0]));
+                Sequence scoped = new Sequence(SnmpType.Sequence, new OctetString(engineId), contextName, pdu);
+                byte[] bytes = Ber.ToBytes(new Sequence(SnmpType.Sequence, new Integer32(3), header, new OctetString(Ber.ToBytes(security)), scoped));
+                m_Udp.Send(bytes, bytes.Length, to);
+            }
+
+            public readonly List<string> ContextNames = new List<string>();
 
             public void Dispose()
             {
@@ -701,6 +751,21 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SnmpV3SetsAndReadsOpenAPIEnableAfterEngineDiscovery()
+        {
+            using (SnmpAgent agent = PrinterAgent())
+            {
+                Snmp snmp = new Snmp();
+                const string oid = "1.3.6.1.4.1.99999.1.1.0";
+                Assert.Equal(0, snmp.SetOpenAPIEnableV3("127.0.0.1", agent.Port, 2000, "operator", "ctx1", null, null, null, null, "NoAuth", "1", oid));
+                int value = 0;
+                Assert.Equal(0, snmp.GetOpenAPIEnableV3("127.0.0.1", agent.Port, 2000, "operator", "ctx1", null, null, null, null, "NoAuth", oid, ref value));
+                Assert.Equal(1, value);
+                Assert.Equal(new[] { "ctx1", "ctx1" }, agent.ContextNames.ToArray());
+            }
+        }
+
+        [Fact]
         public void SnmpOpenAPIEnableReportsAgentErrorsAndSilence()
         {
             using (SnmpAgent agent = PrinterAgent())
@@ -712,6 +777,119 @@ namespace Backend.Tests
                 int value = 0;
                 Assert.Throws<DRADEVIO.OpenAPISDK.Common.SdkException.SdkException>(
                     () => snmp.GetOpenAPIEnableV1("127.0.0.1", agent.Port, 500, "wrong", "1.3.6.1.4.1.99999.1.1.0", ref value));
+            }
+        }
+    
+        // ------------------------------------------------------------------ ParameterCheck
+
+        private const string Schema =
+            "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n"
+            + "<xs:schema targetNamespace=\"http://www.dradevio.com/service/OpenAPI-4-12\" xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">\n"
+            + "  <xs:element name=\"AppReqSetName\" type=\"TypeAppReqSetName\"/>\n"
+            + "  <xs:complexType name=\"TypeAppReqSetName\">\n"
+            + "    <xs:sequence>\n"
+            + "      <xs:element name=\"Name\" type=\"StrName\"/>\n"
+            + "      <xs:element name=\"Count\" type=\"IntCount\"/>\n"
+            + "    </xs:sequence>\n"
+            + "  </xs:complexType>\n"
+            + "  <xs:simpleType name=\"StrName\"><xs:restriction base=\"xs:string\"><xs:minLength value=\"1\"/><xs:maxLength value=\"8\"/></xs:restriction></xs:simpleType>\n"
+            + "  <xs:simpleType name=\"IntCount\"><xs:restriction base=\"xs:int\"><xs:minInclusive value=\"0\"/><xs:maxInclusive value=\"10\"/></xs:restriction></xs:simpleType>\n"
+            + "</xs:schema>\n";
+
+        private static XmlDocument SetNameMessage(string version, string name, string count)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.PreserveWhitespace = true;
+            doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><AppReqSetName xmlns=\"http://www.dradevio.com/service/OpenAPI-" + version + "\"><Name>" + name + "</Name><Count>" + count + "</Count></AppReqSetName>");
+            return doc;
+        }
+
+        private static string Describe(DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterError pe)
+        {
+            if (pe == null)
+            {
+                return "null";
+            }
+            string text = pe.ElementName + ":" + pe.ErrorCode;
+            if (pe.ParameterErrorLst != null)
+            {
+                foreach (DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterError child in pe.ParameterErrorLst)
+                {
+                    text += "(" + Describe(child) + ")";
+                }
+            }
+            return text;
+        }
+
+        private static string CheckSetName(System.Version version, string operation, string messageVersion, string name, string count)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "oapi-schema-" + Guid.NewGuid().ToString("N") + ".xsd");
+            File.WriteAllText(path, Schema);
+            try
+            {
+                var check = new DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterCheck();
+                return Describe(check.CheckData(version, path, operation, SetNameMessage(messageVersion, name, count)));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ParameterCheckFindsValuesOutsideTheSchema()
+        {
+            System.Version v412 = new System.Version(4, 12);
+            Assert.Equal("null", CheckSetName(v412, "AppReqSetName", "4-12", "abc", "5"));
+            Assert.Equal("AppReqSetName:LengthError(Name:LengthError)", CheckSetName(v412, "AppReqSetName", "4-12", "abcdefghij", "5"));
+            Assert.Equal("AppReqSetName:MaxError(Count:MaxError)", CheckSetName(v412, "AppReqSetName", "4-12", "abc", "11"));
+        }
+
+        [Fact]
+        public void ParameterCheckReportsVersionAndOperationMismatch()
+        {
+            Assert.Equal(":DataVersionError", CheckSetName(new System.Version(4, 12), "AppReqSetName", "4-11", "abc", "5"));
+            Assert.Equal(":WsdlVersionError", CheckSetName(new System.Version(4, 11), "AppReqSetName", "4-11", "abc", "5"));
+            Assert.Equal("AppReqOther:OperationNameUnmatch", CheckSetName(new System.Version(4, 12), "AppReqOther", "4-12", "abc", "5"));
+        }
+    
+        private const string ItemSchema =
+            "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n"
+            + "<xs:schema targetNamespace=\"http://www.dradevio.com/service/OpenAPI-4-12\" xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">\n"
+            + "  <xs:element name=\"AppReqSetItems\" type=\"TypeAppReqSetItems\"/>\n"
+            + "  <xs:complexType name=\"TypeAppReqSetItems\">\n"
+            + "    <xs:sequence>\n"
+            + "      <xs:element name=\"Item\" type=\"StrName\" minOccurs=\"0\" maxOccurs=\"2\"/>\n"
+            + "    </xs:sequence>\n"
+            + "  </xs:complexType>\n"
+            + "  <xs:simpleType name=\"StrName\"><xs:restriction base=\"xs:string\"><xs:minLength value=\"1\"/><xs:maxLength value=\"8\"/></xs:restriction></xs:simpleType>\n"
+            + "</xs:schema>\n";
+
+        [Fact]
+        public void ParameterCheckReportsTooManyArrayElements()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "oapi-schema-" + Guid.NewGuid().ToString("N") + ".xsd");
+            File.WriteAllText(path, ItemSchema);
+            try
+            {
+                var check = new DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterCheck();
+                Func<int, string> run = count =>
+                {
+                    StringBuilder items = new StringBuilder();
+                    for (int i = 0; i < count; i++)
+                    {
+                        items.Append("<Item>i").Append(i).Append("</Item>");
+                    }
+                    XmlDocument doc = new XmlDocument();
+                    doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><AppReqSetItems xmlns=\"http://www.dradevio.com/service/OpenAPI-4-12\">" + items + "</AppReqSetItems>");
+                    return Describe(check.CheckData(new System.Version(4, 12), path, "AppReqSetItems", doc));
+                };
+                Assert.Equal("null", run(2));
+                Assert.Equal("AppReqSetItems:ArrayError(Item:2:ArrayError)", run(3));
+            }
+            finally
+            {
+                File.Delete(path);
             }
         }
     }
