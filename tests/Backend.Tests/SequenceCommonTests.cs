@@ -200,14 +200,14 @@ namespace Backend.Tests
         }
     }
 
-    /// <summary>The static SSDP settings of 018 are shared by every discovery test, so these run alone.</summary>
-    [CollectionDefinition("SSDP settings", DisableParallelization = true)]
+    /// <summary>The static DiscoverySetting of 018 is shared by every discovery test (018's too), so that collection runs alone.</summary>
+    [CollectionDefinition("DiscoverySetting", DisableParallelization = true)]
     public class SsdpSettingsCollection
     {
     }
 
     /// <summary>007 UPnP search and advertise/bye-bye, with the SSDP group and port pointed at the printer stand-in.</summary>
-    [Collection("SSDP settings")]
+    [Collection("DiscoverySetting")]
     public class SequenceCommonSsdpTests : IDisposable
     {
         private readonly Printer m_Printer = new Printer();
