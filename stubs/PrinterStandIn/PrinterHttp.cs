@@ -222,9 +222,8 @@ namespace PrinterStandIn
                 }
             }
             XmlNode noNode = message.SelectSingleNode(".//*[local-name()='No']");
-            int no;
+            int no = 0;
             bool hasNo = noNode != null && int.TryParse(noNode.InnerText, out no);
-            int.TryParse(noNode == null ? "" : noNode.InnerText, out no);
             lock (m_Lock)
             {
                 SortedDictionary<int, string> store;
