@@ -59,7 +59,7 @@ namespace Norrator.License
                 {
                     var endconnector = new EndConnector
                     {
-                        Guid = new Guid(guid),
+                        Guid = new Guid(guid).ToString(),
                         TimeLimited = true,
                         LimitDays = 30,
                         RegisterDate = registerDate

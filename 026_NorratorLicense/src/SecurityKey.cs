@@ -69,7 +69,7 @@ namespace Norrator.License
 			string signKey=AES256Unicode.EncryptText(Key3, sKeyMD5);
 
 
-			int offs=Convert.ToInt32(Math.Round((double)(signKey.Length/2), 0, MidpointRounding.ToEven));
+			int offs=System.Convert.ToInt32(Math.Round((double)(signKey.Length/2), 0, MidpointRounding.ToEven));
 			signKey=signKey.Insert(offs, sMD5+dt);
 
 			return Base64.StringToBase64(signKey);
@@ -81,8 +81,8 @@ namespace Norrator.License
 			key2=null;
 			timeStamp=null;
 			string curKey=Base64.Base64ToString(key.Trim());
-			int offs=Convert.ToInt32(Math.Round((double)((curKey.Length-68)/2), 0, MidpointRounding.ToEven));
-			string sKeyMD5=curKey.Substring(offs, 68);
+			int offs=System.Convert.ToInt32(Math.Round((double)((curKey.Length-72)/2), 0, MidpointRounding.ToEven));
+			string sKeyMD5=curKey.Substring(offs, 72);
 			curKey=curKey.Replace(sKeyMD5, string.Empty);
 			string dt=Base64.Base64ToString(sKeyMD5.Substring(44));
 			sKeyMD5=Base64.Base64ToString(sKeyMD5.Substring(0, 44));
