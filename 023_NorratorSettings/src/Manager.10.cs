@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using Norrator.Database;
 using Norrator.Language;
-using Norrator.Models.PaperCut;
 using Norrator.Settings.Client;
-using Norrator.Utilities;
 using Norrator.Log;
 using System.Security.Policy;
 using Newtonsoft.Json.Linq;
@@ -14,9 +12,6 @@ using System.Runtime.Remoting;
 using System.Security.Cryptography;
 using System.Web.Mvc;
 using System.Dynamic;
-using Microsoft.Web.Services3.Design;
-using Norrator.Database.SQLite;
-using Norrator.Models;
 
 namespace Norrator.Settings
 {

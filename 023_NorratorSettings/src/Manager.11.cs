@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Xml.Schema;
 
-using Norrator.Api;
-using Norrator.Communication;
 using Norrator.Database;
 using Norrator.Language;
 using Norrator.Log;
 using Norrator.Settings.CaptureModules;
-using Norrator.Settings.Connector;
-using Norrator.Settings.Driver;
 using Norrator.Settings.Groups;
-using Norrator.Settings.Service;
 using Norrator.Settings.Store;
-using Norrator.Settings.SystemSettings;
 #pragma warning disable All
 
 namespace Norrator.Settings

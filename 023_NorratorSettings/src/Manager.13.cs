@@ -5,7 +5,6 @@ using Norrator;
 using Norrator.Database;
 using Norrator.Language;
 using Norrator.Settings;
-using Norrator.Settings.Helpers;
 using Norrator.Settings.Store;
 
 namespace Norrator.Settings

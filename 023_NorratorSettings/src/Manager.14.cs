@@ -1,8 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using Norrator.Jalrovik;
 using Norrator.Settings.Store;
-using Norrator.Solvimex;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;

@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using Norrator.Database;
-using Norrator.Device.Devices;
 using Norrator.Language;
 using Norrator.Log;
-using Norrator.Permissions;
-using Norrator.Settings.Device;
 using Norrator.Settings.Groups;
 using Norrator.Settings.Users;
-using Norrator.Settings.Users.OAuth;
-using Norrator.Settings.Workstations;
-using Norrator.Shared.Device;
-using Norrator.Transport.Server.Connections;
 
 namespace Norrator.Settings
 {

@@ -5,7 +5,6 @@ using System.Data.Common;
 using Norrator.Database;
 using Norrator.Log;
 using Norrator.Language;
-using Norrator.Settings.AuthenticationProvider;
 using Norrator.Settings.Users;
 
 namespace Norrator.Settings

@@ -7,25 +7,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading;
 using Norrator.Database;
-using Norrator.Settings.Add;
-using Norrator.Settings.Database.Conversion;
-using Norrator.Settings.Document;
-using Norrator.Settings.Entities;
-using Norrator.Settings.Export;
-using Norrator.Settings.Filters;
-using Norrator.Settings.Import;
-using Norrator.Settings.Logins;
-using Norrator.Settings.Menus;
-using Norrator.Settings.Offices;
-using Norrator.Settings.Print;
-using Norrator.Settings.Recipients;
+using Norrator.Database.Conversion;
 using Norrator.Settings.Register;
-using Norrator.Settings.Remote;
-using Norrator.Settings.Rules;
-using Norrator.Settings.Scanners;
-using Norrator.Settings.Settings;
-using Norrator.Settings.Tasks;
-using Norrator.Settings.Time;
 using Norrator.Settings.Updates;
 using Norrator.Settings.Workflows;
 
@@ -34,7 +17,7 @@ namespace Norrator.Settings
     public partial class Manager
     {
 
-        private void threadCallback(bool Die, bool Completed, int value, string text)
+        private void OnV3MigrationProgress(bool Die, bool Completed, int value, string text)
         {
             ProgressText = text;
             Progress = value;

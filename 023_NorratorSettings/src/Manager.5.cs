@@ -6,7 +6,6 @@ using System.Linq;
 using System.Xml.XPath;
 using Norrator.Database;
 using Norrator.Settings.Repository;
-using Norrator.Server.Logic;
 using Norrator.Log;
 
 namespace Norrator.Settings

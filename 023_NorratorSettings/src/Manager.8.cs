@@ -1,10 +1,7 @@
 using Norrator.Database;
-using Norrator.GlobalSettings;
 using Norrator.Language;
 using Norrator.Log;
 using Norrator.Settings.Clients;
-using Norrator.Settings.ScanTo;
-using Norrator.Settings.Workflow;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;

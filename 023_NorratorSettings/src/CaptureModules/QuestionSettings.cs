@@ -1,4 +1,5 @@
 using System;
+using QuestionType = Norrator.Network.Service.Data.CommandData.QuestionType;
 using System.Collections.Generic;
 using TiBranFramework;
 

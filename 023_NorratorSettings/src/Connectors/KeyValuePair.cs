@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using bl = Norrator.Settings.Data;
-using Norrator.Settings.Session;
-using Norrator.Settings.Query;
 
 
 namespace Norrator.Settings.Connectors

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Globalization;
 using Norrator.Settings.Data;
-using Norrator.Settings.Session;
-using Norrator.Settings.Serialization;
 using Norrator.Settings.CaptureModules;
-using Norrator.Settings.Query;
 using Crypt;
 
 namespace Norrator.Settings.Data

@@ -2,7 +2,6 @@ using System;
 
 using TiBran_Framework;
 using Norrator.Log;
-using Norrator.Settings.RDP;
 using Norrator.Settings.Verification;
 
 namespace Norrator.Settings.OAuth

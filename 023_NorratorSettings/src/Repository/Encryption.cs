@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Norrator.Settings.Classes;
 
 namespace Norrator.Settings.Repository
 {

@@ -1,5 +1,4 @@
 using System;
-using Norrator.Settings.Classes;
 
 namespace Norrator.Settings.Repository
 {

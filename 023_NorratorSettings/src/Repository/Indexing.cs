@@ -1,4 +1,3 @@
-using Norrator.Settings.Classes;
 
 namespace Norrator.Settings.Repository
 {

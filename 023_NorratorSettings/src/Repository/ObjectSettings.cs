@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Norrator.Settings.Classes;
 
 namespace Norrator.Settings.Repository
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.IO;
-using Norrator.Settings.ProcessModules;
+using GdPicture12;
 
 namespace Norrator.Settings.Store
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using Norrator.Settings.V3.CaptureSettings;
-using Norrator.Settings.V3.OCRSettings;
 
 namespace Norrator.Settings.V3
 {

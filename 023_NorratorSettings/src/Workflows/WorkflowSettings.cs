@@ -1,4 +1,5 @@
 using System;
+using QuestionType = Norrator.Network.Service.Data.CommandData.QuestionType;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -12,6 +13,7 @@ using Norrator.Settings.Groups;
 using Norrator.Settings.CaptureModules;
 using Norrator.Settings.Connectors;
 using Norrator.Settings.Store;
+using ConnectorSettings = Norrator.Settings.Store.ConnectorSettings;
 using Norrator.Utility;
 
 namespace Norrator.Settings.Workflows

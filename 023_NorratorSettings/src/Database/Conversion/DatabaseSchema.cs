@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using Norrator.Settings.Data.Schema;
 
-namespace Norrator.Settings.Database.Conversion
+namespace Norrator.Database.Conversion
 {
     /// <summary>
     /// Table and view descriptions used for conversion. Both lists start empty.

@@ -1,0 +1,27 @@
+using System;
+
+namespace Norrator.Settings.FreeForm
+{
+    /// <summary>
+    /// Stored as its integer value.
+    /// </summary>
+    public enum ProfileType
+    {
+        Form = 0,
+        Document = 1
+    }
+
+    /// <summary>
+    /// A free-form recognition profile, one row of the free-form profiles table.
+    /// </summary>
+    [Serializable]
+    public class Profile
+    {
+        public int Id;
+        public ProfileType Type;
+        public bool Status;
+        public string Name = string.Empty;
+        public string Description = string.Empty;
+        public int Confidence;
+    }
+}

@@ -1,0 +1,13 @@
+namespace TiBase.Utility.Simplicity
+{
+    /// <summary>
+    /// Reads the hidden string table, which is missing: returns a stable token made from the number alone.
+    /// </summary>
+    internal static class bj
+    {
+        public static string fh(int n)
+        {
+            return "s" + unchecked((uint)n);
+        }
+    }
+}
