@@ -141,7 +141,7 @@ namespace Norrator.Settings
 
 					// Success means exactly one affected row. Zero, or any other count, leaves the
 					// insert-failed message in place, and the profile's Id is then left unchanged.
-					if (databaseEngine.ExecuteNonQuery(new List<Database.Manager.SQLCommand>() { new Database.Manager.SQLInsertCommand() { Table = Decode(-693178506), Columns = modifyData } }) != 1)
+					if (databaseEngine.ExecuteNonQuery(new List<Manager.SQLCommand>() { new Manager.SQLInsertCommand() { Table = Decode(-693178506), Columns = modifyData } }) != 1)
 					{
 						message = Language.Resource.SQL_InsertNotSuccessfully;
 					}
@@ -153,7 +153,7 @@ namespace Norrator.Settings
 							// object through the ref parameter, so the caller sees the new key
 							// straight away. It is skipped when newKeepId is set, because that
 							// insert already carried the caller's Id as the key column.
-							outputprofile.Id = databaseEngine.ExecuteScalarReturnInt(new Database.Manager.SQLSelectCommand() { Table = Decode(-693178506), LastInsertedId = true });
+							outputprofile.Id = databaseEngine.ExecuteScalarReturnInt(new Manager.SQLSelectCommand() { Table = Decode(-693178506), LastInsertedId = true });
 						}
 					}
 
@@ -163,8 +163,8 @@ namespace Norrator.Settings
 					// The update rewrites every column except the key, matched on Id. If no row
 					// has that Id, zero rows change and the update-failed message is returned; no
 					// insert is attempted.
-					if (databaseEngine.ExecuteNonQuery(new List<Database.Manager.SQLCommand>() {
-										 new Database.Manager.SQLUpdateCommand()
+					if (databaseEngine.ExecuteNonQuery(new List<Manager.SQLCommand>() {
+										 new Manager.SQLUpdateCommand()
 										 {
 											 Table = Decode(-693178506),
 											 Columns = new List<KeyValuePair<string, Database.SQLData>>()

@@ -29,7 +29,7 @@ namespace Norrator.Settings
                 else LastError = text;
             }
         }
-        public class Engine
+        public partial class Engine
         {
             private EngineType _engineType;
             private string _localAddress;

@@ -66,10 +66,9 @@ namespace Norrator.Settings
                                         ret += string.Format("{0}, ", part);
                                     }
 
-                                    // Removes just the trailing space, so the last column keeps
-                                    // its comma: Objects "A","B" give "SELECT A, B, FROM". An
-                                    // empty Objects list removes the space after SELECT instead.
-                                    ret = ret.Remove(ret.Length - 1);
+                                    // Replaces the trailing ", " with one space: Objects "A","B"
+                                    // give "SELECT A, B FROM".
+                                    ret = ret.Remove(ret.Length - 2) + " ";
                                 }
 
                                 // Each clause ends with a space, so the next clause can be
@@ -172,10 +171,9 @@ namespace Norrator.Settings
 
                                 if (Order.Count > 0)
                                 {
-                                    // Only the final space of the trailing ", " is removed, so the
-                                    // comma stays before the semicolon: one key Name with Asc
-                                    // gives "ORDER BY Name ASC ,;".
-                                    ret = ret.Remove(ret.Length - 1);
+                                    // Removes the trailing ", ": one key Name with Asc gives
+                                    // "ORDER BY Name ASC ;".
+                                    ret = ret.Remove(ret.Length - 2);
                                 }
 
 
@@ -223,7 +221,7 @@ namespace Norrator.Settings
                                         ret += string.Format("[{0}], ", name);
                                     }
 
-                                    ret = ret.Remove(ret.Length - 1);
+                                    ret = ret.Remove(ret.Length - 2) + " ";
                                 }
 
                                 ret += string.Format("FROM {0} ", Table);
@@ -307,7 +305,7 @@ namespace Norrator.Settings
 
                                 if (Order.Count > 0)
                                 {
-                                    ret = ret.Remove(ret.Length - 1);
+                                    ret = ret.Remove(ret.Length - 2);
                                 }
 
                                 ret += ";";
@@ -353,11 +351,10 @@ namespace Norrator.Settings
                             {
                                 if (pair.Value.Parameterized == true)
                                 {
-                                    // Parameterized columns are given a parameter named
-                                    // Table_Column, for example "@Users_Name" for column Name in
-                                    // table Users. The caller has to bind parameters under that
-                                    // same name.
-                                    ret += string.Format("{0} = @{1}, ", pair.Key, Table + "_" + pair.Key);
+                                    // Parameterized columns are given a parameter named after
+                                    // the column, for example "@Name", the name ExecuteNonQuery
+                                    // binds.
+                                    ret += string.Format("{0} = @{1}, ", pair.Key, pair.Key);
                                 }
                                 else
                                 {
@@ -365,9 +362,8 @@ namespace Norrator.Settings
                                 }
                             }
 
-                            // Removes only the trailing space, so the last assignment keeps its
-                            // comma before WHERE, as in "SET A = 1, WHERE".
-                            ret = ret.Remove(ret.Length - 1);
+                            // Replaces the trailing ", " with one space: "SET A = 1 WHERE".
+                            ret = ret.Remove(ret.Length - 2) + " ";
 
 
 
@@ -407,7 +403,7 @@ namespace Norrator.Settings
                             {
                                 if (pair.Value.Parameterized == true)
                                 {
-                                    ret += string.Format("[{0}] = @{1}, ", pair.Key, Table + "_" + pair.Key);
+                                    ret += string.Format("[{0}] = @{1}, ", pair.Key, pair.Key);
                                 }
                                 else
                                 {
@@ -415,7 +411,7 @@ namespace Norrator.Settings
                                 }
                             }
 
-                            ret = ret.Remove(ret.Length - 1);
+                            ret = ret.Remove(ret.Length - 2) + " ";
 
 
 

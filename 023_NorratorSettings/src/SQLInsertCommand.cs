@@ -81,7 +81,7 @@ namespace Norrator.Settings
 									Query += string.Format(@"{0},", Pair2.Key);
 								}
 								Query = Query.Remove(Query.Length - 1);
-								Query += string.Format(@" FROM {0} ", this.FromTable);
+								Query += string.Format(@" FROM {0}; ", this.FromTable);
 							}
 						}
 						else
@@ -102,7 +102,7 @@ namespace Norrator.Settings
 								if (Pair.Value.DefaultDate)
 									Query += string.Format(@"datetime('now','localtime'),");
 								else if (Pair.Value.Parameterized)
-									Query += string.Format(@"@{0},", this.Table + "_" + Pair.Key);
+									Query += string.Format(@"@{0},", Pair.Key);
 								else
 									Query += string.Format(@"{0},", Pair.Value.FormatValue(false));
 							}
@@ -136,7 +136,7 @@ namespace Norrator.Settings
 									Query += string.Format(@"[{0}],", Pair2.Key);
 								}
 								Query = Query.Remove(Query.Length - 1);
-								Query += string.Format(@" FROM [{0}] ", this.FromTable);
+								Query += string.Format(@" FROM [{0}]; ", this.FromTable);
 							}
 						}
 						else
@@ -160,7 +160,7 @@ namespace Norrator.Settings
 								if (Pair.Value.DefaultDate)
 									Query += string.Format(@"getDate(),");
 								else if (Pair.Value.Parameterized)
-									Query += string.Format(@"@{0},", this.Table + "_" + Pair.Key);
+									Query += string.Format(@"@{0},", Pair.Key);
 								else
 									Query += string.Format(@"{0},", Pair.Value.FormatValue(false));
 							}

@@ -8,7 +8,7 @@ namespace Norrator.Settings.Register
     /// removers report failure as false or silently, getters return null or 0, so callers cannot
     /// tell a missing value from an access error.
     /// </summary>
-    public class GetSet
+    public partial class GetSet
     {
         internal static Boolean setRegData(String key, String value, String subKey)
         {

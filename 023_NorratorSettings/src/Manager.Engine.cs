@@ -1,0 +1,92 @@
+using System;
+using System.Data.SQLite;
+using System.Data.SqlClient;
+using System.IO;
+using System.Threading;
+
+namespace Norrator.Settings
+{
+    public partial class Manager
+    {
+        /// <summary>
+        /// The one engine every Manager shares; the Manager files name it qu, _engine, engine and
+        /// databaseEngine.
+        /// </summary>
+        private static Engine qu
+        {
+            get { return _engine; }
+            set { _engine = value; }
+        }
+
+        private static Engine engine
+        {
+            get { return _engine; }
+        }
+
+        private static Engine databaseEngine
+        {
+            get { return _engine; }
+        }
+
+        public partial class Engine
+        {
+            /// <summary>
+            /// Opens the settings database of the given type: the SQLite file named by
+            /// Register.Settings.SettingsFile (created when missing), or the SQL Server catalog
+            /// named by DBServer/DBDatabase/DBUser/DBPassword. The open is tried
+            /// DBConnectionAttempts times, DBConnectionAttemptWait milliseconds apart; the last
+            /// failure is thrown.
+            /// </summary>
+            public Engine(EngineType engineType)
+            {
+                _engineType = engineType;
+                _sqlNonQueryTryout = Register.Settings.DBConnectionAttempts;
+                _sqlNonQueryTimeout = Register.Settings.DBConnectionAttemptWait;
+                _sqlNonQueryReset = new AutoResetEvent(false);
+                _localAddress = Environment.MachineName;
+
+                for (var i = 0; i < _sqlNonQueryTryout; i++)
+                {
+                    try
+                    {
+                        switch (_engineType)
+                        {
+                            case EngineType.SQLite:
+                                _databaseFile = Register.Settings.SettingsFile;
+                                var folder = Path.GetDirectoryName(_databaseFile);
+                                if (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder))
+                                    Directory.CreateDirectory(folder);
+                                _SQLiteConnection = new SQLiteConnection(string.Format(@"Data Source={0};Version=3;", _databaseFile));
+                                _SQLiteConnection.Open();
+                                break;
+                            case EngineType.SQLServer:
+                                _SQLConnectionString = new SqlConnectionStringBuilder
+                                {
+                                    ConnectTimeout = 30,
+                                    DataSource = Register.Settings.DBServer,
+                                    InitialCatalog = Register.Settings.DBDatabase,
+                                    IntegratedSecurity = false,
+                                    Password = Register.Settings.DBPassword,
+                                    PersistSecurityInfo = true,
+                                    UserID = Register.Settings.DBUser,
+                                    WorkstationID = _localAddress,
+                                    MultipleActiveResultSets = true
+                                };
+                                _SQLConnection = new SqlConnection(_SQLConnectionString.ConnectionString);
+                                _SQLConnection.Open();
+                                break;
+                        }
+                        return;
+                    }
+                    catch (Exception ex)
+                    {
+                        _lastError = ex.Message;
+                        Log.General.Error(string.Format(@"[Engine] Connection attempt {0} of {1}: {2}", i + 1, _sqlNonQueryTryout, ex.Message));
+                        if (i == _sqlNonQueryTryout - 1) throw;
+                        _sqlNonQueryReset.WaitOne(_sqlNonQueryTimeout);
+                    }
+                }
+            }
+        }
+    }
+}
