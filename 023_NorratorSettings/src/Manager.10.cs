@@ -392,7 +392,7 @@ namespace Norrator.Settings
 				{
 					// The id comes from the argument rather than from the row, so it is only set
 					// when a row exists.
-					settings.SetId(clientId);		
+					settings.SetClientId(clientId);		
 					settings.Serial = reader[DB.Column.Serial].ToString();		
 					settings.LastInstallResult = reader[DB.Column.LastInstallResult].ToString();		
 					settings.Username = reader[DB.Column.JalrovikUsername].ToString();		

@@ -376,7 +376,7 @@ namespace Norrator.Settings
                     // lists already gathered are returned without the remaining ids.
                     switch (itemList.Type)
                     {
-                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.StaticItems:
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.Static:
                             string[] strArray = itemList.StaticItems.Split(new string[1]
                             {
                                 bj.fh(-693183820)
@@ -451,7 +451,7 @@ namespace Norrator.Settings
                             // close the connection
                             client.CloseConnection();
                             continue;
-                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.VBScript:
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.Script:
                             // The script fills returned through an out parameter, so entries from
                             // earlier lists in the same call are replaced rather than added to.
                             // Putting a script list after other lists drops what they produced.
@@ -476,7 +476,7 @@ namespace Norrator.Settings
                             // filled in first.
                             parser.ParseItemList(ref variables, itemList.XmlFile, Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlDisplayed), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlReturned), out returned);
                             continue;
-                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.Connector:
+                        case Norrator.Settings.CaptureModules.ItemListSettings.ListType.FrontConnector:
                             try
                             {
                                 var connectors = MyData.Connectors;

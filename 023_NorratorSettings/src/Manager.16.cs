@@ -342,8 +342,9 @@ namespace Norrator.Settings
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
-                                        // Join the ItemListIds together using ","
-                                        Value = String.Join(",", question.ItemListIds),
+                                        // Join the ItemListIds together using ";", the separator
+                                        // GetWorkflowQuestion splits them on
+                                        Value = String.Join(";", question.ItemListIds),
                                         Parameterized = true,
                                     }
                                 ),

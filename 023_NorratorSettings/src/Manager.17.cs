@@ -46,7 +46,7 @@ namespace Norrator.Settings
                             Platform.Device.Protocol.Sso.Profiles.name,
                             new SQLData()
                             {
-                                DataType = DataType.String,
+                                DataType = DataType.Text,
                                 Value = profile.Name,
                                 ConvertToVarChar = true
                             }
@@ -706,7 +706,7 @@ namespace Norrator.Settings
 
             System.Collections.Generic.List<KeyValuePair<string, Norrator.Database.SQLData>> conditional = new System.Collections.Generic.List<KeyValuePair<string, SQLData>>();
 
-            if (type != Users.UserType.None)
+            if (type != Users.UserType.All)
             {
                 conditional.Add(new KeyValuePair<string, Database.SQLData>(Platform.Device.type, new SQLData()
                 {
@@ -786,7 +786,7 @@ namespace Norrator.Settings
 
             List<KeyValuePair<string, SQLData>> conditional = new List<KeyValuePair<string, SQLData>>();
 
-            if (type != Users.UserType.None)
+            if (type != Users.UserType.All)
             {
                 if(exclude)
                 {

@@ -67,11 +67,11 @@ namespace Norrator.Settings
                 // The workflow is inserted when no row has its Id, or always when newKeepId is
                 // set. With newKeepId the current Id is written explicitly, so an existing row
                 // with that Id makes the insert fail instead of updating.
-                if (Convert.ToInt32(this.qu.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>("id", new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } })) == 0 || newKeepId)
+                if (Convert.ToInt32(qu.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>("id", new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } })) == 0 || newKeepId)
                 {
                     // A new workflow is placed at the end of the order, taking the current
                     // workflow count as its index.
-                    workflow.OrderIndex = this.MyData.WorkflowsCount;
+                    workflow.OrderIndex = MyData.WorkflowsCount;
                     //Insert if new
                     Log.General.Detailed(string.Format("{0} new {1}", Language.Resource.Saving, Language.Resource.Workflow.ToLower()));
 
@@ -107,14 +107,14 @@ namespace Norrator.Settings
                     InsertColumns.Add(new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.DeleteInvalid, new SQLData() { DataType = DataType.Integer, Value = workflow.DeleteInvalid ? "1" : "0" }));
                     #endregion
 
-                    int tmpRows = this.qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand() { Table = "Workflows", Columns = InsertColumns } });
+                    int tmpRows = qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand() { Table = "Workflows", Columns = InsertColumns } });
 
                     // Exactly one affected row counts as success. Only then is the new Id fetched,
                     // and only when it was not supplied by the caller.
                     if (tmpRows.Equals(1))
                     {
                         if (!newKeepId)
-                            workflow.Id = this.qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", LastInsertedId = true });
+                            workflow.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", LastInsertedId = true });
                     }
                     else
                         res = Language.Resource.SQL_InsertNotSuccessfully;
@@ -288,7 +288,7 @@ namespace Norrator.Settings
             {
                 List<KeyValuePair<string, SQLData>> Where = new List<KeyValuePair<string, SQLData>>();
                 Where.Add(new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.GroupId, new SQLData() { DataType = DataType.Integer, Value = id.ToString() }));
-                res = this.qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = Where });
+                res = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = Where });
             }
             catch (Exception ex)
             {
@@ -365,7 +365,7 @@ namespace Norrator.Settings
             return res;
         }
         /// <summary>
-        /// Counts the statistics rows for a workflow. WorkflowStats.ALL omits the type filter and
+        /// Counts the statistics rows for a workflow. WorkflowStats.All omits the type filter and
         /// counts every type together. Exceptions are not caught here.
         /// </summary>
         public int GetStatistics(WorkflowStats type, int id)
@@ -374,10 +374,10 @@ namespace Norrator.Settings
 
             List<KeyValuePair<string, SQLData>> Where = new List<KeyValuePair<string, SQLData>>();
             Where.Add(new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = id.ToString() }));
-            if (!type.Equals(WorkflowStats.ALL))
+            if (!type.Equals(WorkflowStats.All))
                 Where.Add(new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.Type, new SQLData() { DataType = DataType.Text, Value = type.ToString() }));
 
-            return this.qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Statistics", CountObjects = true, Where = Where });
+            return qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Statistics", CountObjects = true, Where = Where });
         }
         #endregion
     }

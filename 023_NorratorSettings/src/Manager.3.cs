@@ -145,7 +145,7 @@ namespace Norrator.Settings
     /// <summary>
     /// Get count of repository objects per user
     /// </summary>
-    /// <param name="type">Object type, ObjectType.NotDefined for all types</param>
+    /// <param name="type">Object type, ObjectType.All for all types</param>
     /// <param name="userId">User id</param>
     /// <param name="parent">Object parent id</param>
     public int GetRepositoryObjectsCount(ObjectType type, int userId, int parent = -2)
@@ -155,7 +155,7 @@ namespace Norrator.Settings
       parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("user", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() }));
       parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)ObjectSubType.Private).ToString() }));
 
-      if (type != ObjectType.NotDefined)
+      if (type != ObjectType.All)
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString() }));
 
       if (parent > -2)
@@ -166,7 +166,7 @@ namespace Norrator.Settings
       parameters.Clear();
       parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)ObjectSubType.Public).ToString() }));
 
-      if (type != ObjectType.NotDefined)
+      if (type != ObjectType.All)
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString() }));
 
       if (parent > -2)
@@ -193,7 +193,7 @@ namespace Norrator.Settings
     /// <summary>
     /// Get repository objects
     /// </summary>
-    /// <param name="type">Object type, ObjectType.NotDefined for all types or folder only type</param>
+    /// <param name="type">Object type, ObjectType.All for all types or folder only type</param>
     /// <param name="userId">User id</param>
     /// <param name="exclude">Type excluded or included?</param>
     public List<ObjectSettings> GetRepositoryObjects(ObjectType type, int userId, bool exclude = false)
@@ -211,7 +211,7 @@ namespace Norrator.Settings
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)ObjectSubType.Private).ToString() }));
       }
 
-      if (type != ObjectType.NotDefined)
+      if (type != ObjectType.All)
       {
         // With exclude set, the type condition becomes "not equal", so every type except the given
         // one is returned. When type is NotDefined, exclude has no effect.
@@ -241,7 +241,7 @@ namespace Norrator.Settings
         parameters.Clear();
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)ObjectSubType.Public).ToString() }));
 
-        if (type != ObjectType.NotDefined)
+        if (type != ObjectType.All)
         {
           if (exclude)
             parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString(), NotEqual = true }));
@@ -267,7 +267,7 @@ namespace Norrator.Settings
     /// <summary>
     /// Get repository objects inside a folder by using the folder's id
     /// </summary>
-    /// <param name="type">Object type, ObjectType.NotDefined for all types</param>
+    /// <param name="type">Object type, ObjectType.All for all types</param>
     /// <param name="parent">Parent id</param>
     /// <param name="user">User Id</param>
     /// <param name="withCounter">Get counter of each object</param>
@@ -287,7 +287,7 @@ namespace Norrator.Settings
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)ObjectSubType.Private).ToString() }));
       }
 
-      if (type != ObjectType.NotDefined)
+      if (type != ObjectType.All)
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString() }));
 
       // A null filter means no name condition. Any other value, including an empty string, adds a
@@ -325,7 +325,7 @@ namespace Norrator.Settings
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("parent", new SQLData() { DataType = DataType.Integer, Value = parent.ToString() }));
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)ObjectSubType.Public).ToString() }));
 
-        if (type != ObjectType.NotDefined)
+        if (type != ObjectType.All)
           parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString() }));
 
         if (filter != null)

@@ -27,7 +27,7 @@ namespace Norrator.Settings
 			var dbManager = qu;
 
 			// Build Query Condition
-			Database.SQLSelectCommand selectCommand = new Database.SQLSelectCommand
+			SQLSelectCommand selectCommand = new SQLSelectCommand
 			{
 				Table = ObjectSettings.TABLENAME,
 				AllObjects = true
@@ -63,7 +63,7 @@ namespace Norrator.Settings
 				if (modifiedName)
 				{
 					// Build Query Condition
-					Database.SQLSelectCommand selectCommand = new Database.SQLSelectCommand
+					SQLSelectCommand selectCommand = new SQLSelectCommand
 					{
 						Table = ObjectSettings.TABLENAME,
 						AllObjects = true
@@ -91,8 +91,8 @@ namespace Norrator.Settings
 					General.Detailed(String.Format("{0} {1}", Resource.Saving, Resource.Entry.ToLower()));
 
 					var dbManager = qu;
-					List<Database.SQLCommand> arrInsertCommands = new List<Database.SQLCommand>();
-					Database.SQLInsertCommand insertCommand = new Database.SQLInsertCommand
+					List<SQLCommand> arrInsertCommands = new List<SQLCommand>();
+					SQLInsertCommand insertCommand = new SQLInsertCommand
 					{
 						Table = ObjectSettings.TABLENAME
 					};
@@ -116,7 +116,7 @@ namespace Norrator.Settings
 					Int32 executedResult = dbManager.ExecuteNonQuery(arrInsertCommands);
 					if (executedResult.Equals(1))
 					{
-						obj.Id = qu.ExecuteScalarReturnInt(new Database.SQLSelectCommand { Table = ObjectSettings.TABLENAME, LastInsertedId = true });
+						obj.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = ObjectSettings.TABLENAME, LastInsertedId = true });
 					}
 					else
 					{
@@ -129,8 +129,8 @@ namespace Norrator.Settings
 					General.Detailed(String.Format("{0} {1} (ID: {2})", Resource.Updating, Resource.Entry.ToLower(), obj.Id));
 
 					var dbManager = qu;
-					List<Database.SQLCommand> arrInsertCommands = new List<Database.SQLCommand>();
-					Database.SQLUpdateCommand updateCommand = new Database.SQLUpdateCommand
+					List<SQLCommand> arrInsertCommands = new List<SQLCommand>();
+					SQLUpdateCommand updateCommand = new SQLUpdateCommand
 					{
 						Table = ObjectSettings.TABLENAME
 					};
@@ -178,8 +178,8 @@ namespace Norrator.Settings
 			try
 			{
 				var dbManager = qu;
-				List<Database.SQLCommand> arrInsertCommands = new List<Database.SQLCommand>();
-				Database.SQLDeleteCommand deleteCommand = new Database.SQLDeleteCommand
+				List<SQLCommand> arrInsertCommands = new List<SQLCommand>();
+				SQLDeleteCommand deleteCommand = new SQLDeleteCommand
 				{
 					Table = ObjectSettings.TABLENAME
 				};
@@ -192,7 +192,7 @@ namespace Norrator.Settings
 				{
 					// Remove dependencies in blacklist
 					var dbManager1 = qu;
-					Database.SQLSelectCommand useQuery = new Database.SQLSelectCommand
+					SQLSelectCommand useQuery = new SQLSelectCommand
 					{
 						Table = BlacklistSettings.TABLENAME,
 						CountObjects = true
@@ -201,8 +201,8 @@ namespace Norrator.Settings
 					if (dbManager1.ExecuteScalarReturnInt(useQuery) > 0)
 					{
 						var dbManager2 = qu;
-						List<Database.SQLCommand> delCommands = new List<Database.SQLCommand>();
-						Database.SQLDeleteCommand deleteCommand1 = new Database.SQLDeleteCommand
+						List<SQLCommand> delCommands = new List<SQLCommand>();
+						SQLDeleteCommand deleteCommand1 = new SQLDeleteCommand
 						{
 							Table = BlacklistSettings.TABLENAME
 						};
@@ -217,7 +217,7 @@ namespace Norrator.Settings
 				if (String.IsNullOrEmpty(strReturn))
 				{
 					var dbManager1 = qu;
-					Database.SQLSelectCommand useQuery = new Database.SQLSelectCommand
+					SQLSelectCommand useQuery = new SQLSelectCommand
 					{
 						Table = HistorySettings.TABLENAME,
 						CountObjects = true
@@ -226,8 +226,8 @@ namespace Norrator.Settings
 					if (dbManager1.ExecuteScalarReturnInt(useQuery) > 0)
 					{
 						var dbManager2 = qu;
-						List<Database.SQLCommand> delCommands = new List<Database.SQLCommand>();
-						Database.SQLDeleteCommand deleteCommand1 = new Database.SQLDeleteCommand
+						List<SQLCommand> delCommands = new List<SQLCommand>();
+						SQLDeleteCommand deleteCommand1 = new SQLDeleteCommand
 						{
 							Table = HistorySettings.TABLENAME
 						};
@@ -242,7 +242,7 @@ namespace Norrator.Settings
 				if (String.IsNullOrEmpty(strReturn))
 				{
 					var dbManager1 = qu;
-					Database.SQLSelectCommand useQuery = new Database.SQLSelectCommand
+					SQLSelectCommand useQuery = new SQLSelectCommand
 					{
 						Table = TagSettings.TABLENAME,
 						CountObjects = true
@@ -251,8 +251,8 @@ namespace Norrator.Settings
 					if (dbManager1.ExecuteScalarReturnInt(useQuery) > 0)
 					{
 						var dbManager2 = qu;
-						List<Database.SQLCommand> delCommands = new List<Database.SQLCommand>();
-						Database.SQLDeleteCommand deleteCommand1 = new Database.SQLDeleteCommand
+						List<SQLCommand> delCommands = new List<SQLCommand>();
+						SQLDeleteCommand deleteCommand1 = new SQLDeleteCommand
 						{
 							Table = TagSettings.TABLENAME
 						};

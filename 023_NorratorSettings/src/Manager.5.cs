@@ -69,9 +69,9 @@ namespace Norrator.Settings
 
                 // When switching to user -1, the root public folder is skipped so its ownership
                 // marker stays untouched. That folder has an empty Path and is a Folder with the
-                // Default subtype and the RootPublic special type.
+                // Public subtype and the RootPublic special type.
                 if (userId == -1 && String.IsNullOrEmpty(entry.Path) &&
-                    entry.Type == ObjectType.Folder && entry.SubType == ObjectSubType.Default &&
+                    entry.Type == ObjectType.Folder && entry.SubType == ObjectSubType.Public &&
                     entry.SpecialType == ObjectSpecialType.RootPublic)
                 {
                     continue;

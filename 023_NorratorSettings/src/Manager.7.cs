@@ -281,9 +281,9 @@ namespace Norrator.Settings
             try
             {
                 var where = new List<KeyValuePair<string, SQLData>>();
-                // ALL_USERS adds no filter, so every session is counted. Any other type counts
+                // All adds no filter, so every session is counted. Any other type counts
                 // only sessions stored with that numeric UserType.
-                if (type != UserType.ALL_USERS)
+                if (type != UserType.All)
                 {
                     where.Add(new KeyValuePair<string, SQLData>("UserType", new SQLData()
                     {

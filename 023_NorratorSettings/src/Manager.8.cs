@@ -145,32 +145,32 @@ namespace Norrator.Settings
                         case Norrator.Settings.Clients.ClientType.OlivettiOpenAPI:
                         case Norrator.Settings.Clients.ClientType.Develop:
                             General.Debug(String.Format("{0} {1}", Norrator.Language.Resource.Loading, Resource.OpenAPI));
-                            settings.ExtraSettingsOpenApi = this.GetExtraSettingsOpenApi(settings.Id);
+                            settings.ExtraSettingsOpenApi = this.GetClientExtraSettingsOpenAPI(settings.Id);
                             break;
                         case Norrator.Settings.Clients.ClientType.Ricoh:
                             General.Debug(String.Format("{0} {1}", Norrator.Language.Resource.Loading, Resource.Ricoh));
-                            settings.ExtrasettingsRicoh = this.GetExtraSettingsRicoh(settings.Id);
+                            settings.ExtrasettingsRicoh = this.GetClientExtraSettingsRicoh(settings.Id);
                             break;
                         case Norrator.Settings.Clients.ClientType.Samsung:
                             General.Debug(String.Format("{0} {1}", Norrator.Language.Resource.Loading, Resource.Samsung));
-                            settings.ExtrasettingsSamsung = this.GetExtraSettingsSamsung(settings.Id);
+                            settings.ExtrasettingsSamsung = this.GetClientExtraSettingsSamsung(settings.Id);
                             break;
                         case Norrator.Settings.Clients.ClientType.Jalrovik:
                         case Norrator.Settings.Clients.ClientType.Olivetti:
                             General.Debug(String.Format("{0} {1}", Norrator.Language.Resource.Loading, Resource.Jalrovik));
-                            settings.ExtrasettingsJalrovik = this.GetExtrasettingsJalrovik(settings.Id);
+                            settings.ExtrasettingsJalrovik = this.GetClientExtraSettingsJalrovik(settings.Id);
                             break;
                         case Norrator.Settings.Clients.ClientType.Xerox:
                             General.Debug(String.Format("{0} {1}", Norrator.Language.Resource.Loading, Resource.Xerox));
-                            settings.ExtraSettingsXerox = this.GetExtraSettingsXerox(settings.Id);
+                            settings.ExtraSettingsXerox = this.LoadXeroxExtraSettings(settings.Id);
                             break;
                         case Norrator.Settings.Clients.ClientType.Sharp:
                             General.Debug(String.Format("{0} {1}", Norrator.Language.Resource.Loading, Resource.Sharp));
-                            settings.ExtrasettingsSharp = this.GetExtraSettingsSharp(settings.Id);
+                            settings.ExtrasettingsSharp = this.LoadSharpExtraSettings(settings.Id);
                             break;
                         case Norrator.Settings.Clients.ClientType.Lexmark:
                             General.Debug(String.Format("{0} {1}", Norrator.Language.Resource.Loading, Resource.LexmarkBestAPI));
-                            settings.ExtrasettingsLexmark = this.GetExtraSettingsLexmark(settings.Id);
+                            settings.ExtrasettingsLexmark = this.LoadLexmarkExtraSettings(settings.Id);
                             break;
                     }
                 }

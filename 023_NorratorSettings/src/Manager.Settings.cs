@@ -64,10 +64,9 @@ namespace Norrator.Settings
             {
                 while (reader.Read())
                 {
-                    // LoadDefaults runs only when a row exists and before the stored fields are
-                    // applied, so stored values win; when no row exists the object is returned
-                    // without defaults.
-                    settings.LoadDefaults(id);
+                    // The client id is set only when a row exists, before the stored fields are
+                    // applied; when no row exists the object is returned with its defaults.
+                    settings.SetClientId(id);
                     settings.ModelName = reader["Model_Name"].ToString();
                     settings.Serial = reader["Serial"].ToString();
                     settings.LastInstallResult = reader["Last_Install_Result"].ToString();
@@ -119,7 +118,7 @@ namespace Norrator.Settings
             using (System.Data.Common.DbDataReader reader = engine.ExecuteReader(command))
             {
                 // With no row for this id the settings come back fresh from the constructor, and
-                // Xerox never calls LoadDefaults, unlike Sharp and Lexmark.
+                // Xerox never sets the client id here, unlike Sharp and Lexmark.
                 while (reader.Read())
                 {
                     settings.ModelName = reader["Model_Name"].ToString();
@@ -166,7 +165,7 @@ namespace Norrator.Settings
                 {
                     // Same order as the Sharp load: defaults first, then the stored columns on
                     // top, and only when a row is found.
-                    settings.LoadDefaults(id);
+                    settings.SetClientId(id);
                     settings.Username = reader["Username"].ToString();
                     settings.Password = reader["Password"].ToString();
                     settings.LastInstallResult = reader["Last_Install_Result"].ToString();

@@ -27,12 +27,11 @@ using Norrator.Settings.Register;
 using Norrator.Settings.NUANCE;
 using Norrator.Settings.OAuth;
 using Norrator.Settings.Users.SSO;
-using Norrator.CalriRex.Register;
 using Norrator.Language;
 
 namespace Norrator.Settings
 {
-    public static class MyData
+    public static partial class MyData
     {
         public static System.Globalization.CultureInfo CurrentLanguage = new System.Globalization.CultureInfo(Settings.Register.Settings.ServerLanguage);
 
@@ -49,7 +48,7 @@ namespace Norrator.Settings
         static Repository.Indexing _repositoryIndexing = null;
         
         // CalriRex
-        public static CalriRex.Settings CalriRex = CalriRex.Settings.Load();
+        public static CalriRex.Settings CalriRex = Norrator.CalriRex.Settings.Load();
 
         // Sharp Settings
         public static Sharp.Settings.Settings SharpMFPSettings = Sharp.Settings.Settings.Load();
@@ -192,7 +191,7 @@ namespace Norrator.Settings
                             {
                                 String domain = ads.Substring(ads.IndexOf(',') + 1);
 
-                                if (!(ssoProfile.Permissions.FindIndex(w => w.Ldap == domain) > -1))
+                                if (!(ssoProfile.Permissions.FindIndex(w => w.Item == domain) > -1))
                                 {
                                     continue;
                                 }

@@ -340,7 +340,7 @@ namespace Norrator.Settings
     {
         public const string ModifiedDate = "ModifiedDate";
         public const string No = "No";
-        public const string ObjectId = "ObjectId";
+        public const string ObjectId = "OId";
         public const string Table = "History";
         public const string User = "User";
     }
@@ -348,7 +348,7 @@ namespace Norrator.Settings
     {
         public const string Id = "Id";
         public const string Name = "Name";
-        public const string ObjectId = "ObjectId";
+        public const string ObjectId = "OId";
         public const string Table = "Properties";
         public const string Value = "Value";
     }
@@ -356,7 +356,7 @@ namespace Norrator.Settings
     {
         public const string Hits = "Hits";
         public const string Id = "Id";
-        public const string ObjectId = "ObjectId";
+        public const string ObjectId = "OId";
         public const string Table = "Shares";
         public const string URL = "URL";
     }

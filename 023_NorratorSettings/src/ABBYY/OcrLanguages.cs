@@ -96,9 +96,9 @@ namespace Norrator.Settings.ABBYY
             };
 
             // string.CompareTo compares by the current culture, not ordinally, so the order can
-            // vary with the server culture. Sorting ignores Value, and equal names keep no
-            // guaranteed relative order.
-            langs.Sort((a, b) => a.Name.CompareTo(b.Name));
+            // vary with the server culture. Sorting is by the display name only, and equal names
+            // keep no guaranteed relative order.
+            langs.Sort((a, b) => a.Language.CompareTo(b.Language));
 
             return langs;
         }

@@ -1,7 +1,6 @@
 using System;
 using QuestionType = Norrator.Network.Service.Data.CommandData.QuestionType;
 using System.Collections.Generic;
-using TiBranFramework;
 
 namespace Norrator.Settings.CaptureModules
 {

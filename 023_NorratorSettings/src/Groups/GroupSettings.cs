@@ -22,6 +22,16 @@ namespace Norrator.Settings.Groups
         /// <summary>
         /// Allowed workflow ids as stored: separated by semicolons.
         /// </summary>
+        /// <summary>
+        /// A copy that shares nothing with this group.
+        /// </summary>
+        public GroupSettings Clone()
+        {
+            var copy = (GroupSettings)MemberwiseClone();
+            copy.AllowedWorkflows = new List<int>(AllowedWorkflows);
+            return copy;
+        }
+
         public string AllowedWorkflowsAsString
         {
             get { return string.Join(";", AllowedWorkflows.Select(x => x.ToString())); }

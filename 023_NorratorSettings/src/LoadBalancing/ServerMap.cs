@@ -25,6 +25,7 @@ namespace Norrator.Settings.LoadBalancing
         public string Ip = string.Empty;
         public int Port;
         public bool Active;
+        public bool Alive;
     }
 
     [Serializable]

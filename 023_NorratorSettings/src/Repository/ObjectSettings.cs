@@ -6,7 +6,7 @@ namespace Norrator.Settings.Repository
     /// <summary>
     /// Class for save object.
     /// </summary>
-    public class ObjectSettings
+    public partial class ObjectSettings
     {
         /// <summary>
         /// Id.

@@ -14,6 +14,13 @@ namespace Norrator.Settings.Store
         private int workflowId;
         private Guid connectorGuid;
 
+        /// <summary>
+        /// An empty connector, filled in from a stored row.
+        /// </summary>
+        public ConnectorSettings() : this(Guid.Empty, 0)
+        {
+        }
+
         public ConnectorSettings(Guid connectorguid, int workflowid)
         {
             id = string.Empty;

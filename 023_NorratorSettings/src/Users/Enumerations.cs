@@ -12,7 +12,8 @@ namespace Norrator.Settings.Users {
 		Administrator,
 		Regular,
 		OAuth,
-		License
+		License,
+		Deleted
 	}
 }
 

@@ -221,6 +221,7 @@ namespace Norrator.Language
         public static string Shares { get { return ResourceManager.GetString("Shares", resourceCulture); } }
         public static string Sharp { get { return ResourceManager.GetString("Sharp", resourceCulture); } }
         public static string Status { get { return ResourceManager.GetString("Status", resourceCulture); } }
+        public static string Template { get { return ResourceManager.GetString("Template", resourceCulture); } }
         public static string Templates { get { return ResourceManager.GetString("Templates", resourceCulture); } }
         public static string Trigger { get { return ResourceManager.GetString("Trigger", resourceCulture); } }
         public static string Trigger_Condition_Evaluating { get { return ResourceManager.GetString("Trigger_Condition_Evaluating", resourceCulture); } }
