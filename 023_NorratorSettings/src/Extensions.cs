@@ -8,7 +8,7 @@ namespace Norrator.Settings
     /// { key, value } in collection initializers, and binary serialization to and from text
     /// (Norrator.Utility.BinarySerialization).
     /// </summary>
-    public static class Extensions
+    public static partial class Extensions
     {
         public static void Add(this List<KeyValuePair<string, SQLData>> list, string key, SQLData value)
         {

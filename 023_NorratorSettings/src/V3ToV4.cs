@@ -23,6 +23,7 @@ using PicklistSettings = Norrator.Settings.V3.PicklistSettings;
 using Connector = Norrator.Settings.V3.Connector;
 using CaptureSettings = Norrator.Settings.V3.CaptureSettings;
 using QuestionType = Norrator.Settings.V3.QuestionType;
+using Property = Norrator.Settings.V3.Property;
 
 namespace Norrator.Settings
 {
@@ -145,7 +146,7 @@ namespace Norrator.Settings
 								// Reading Id then throws, and the empty catch drops that
 								// permission, so a group never refers to a workflow that does not
 								// exist.
-								WorkflowSettings workflow = workflows.Find( x => x.Name == permission.Template );
+								WorkflowSettings workflow = workflows.Find( x => x.Name == permission.Name );
 
 								groupSettingsNew.AllowedWorkflows.Add( workflow.Id );
 							}
@@ -215,7 +216,7 @@ namespace Norrator.Settings
 					clientSettingsNew.Name = clientSettingsV3.Name;
 					// Find gives null when no client group has this name, so the client is saved
 					// without a group.
-					clientSettingsNew.Group = clientGroups.Find( x => x.Name == clientSettingsV3.Group );
+					clientSettingsNew.Group = clientGroups.Find( x => x.Name == clientSettingsV3.Groupid );
 
 					type = clientSettingsV3.Type;
 
@@ -262,7 +263,7 @@ namespace Norrator.Settings
 					{
 						try
 						{
-							WorkflowSettings workflow = workflows.Find( x => x.Name == permission.Template );
+							WorkflowSettings workflow = workflows.Find( x => x.Name == permission.Name );
 							clientSettingsNew.AllowedWorkflows.Add( workflow.Id );
 						}
 						catch { }
@@ -316,7 +317,7 @@ namespace Norrator.Settings
 					userSettingsNew.Status = userSettingsV3.Active;
 					userSettingsNew.Description = userSettingsV3.Description;
 					userSettingsNew.Email = userSettingsV3.Email;
-					userSettingsNew.Group = userGroups.Find( x => x.Name == userSettingsV3.Group );
+					userSettingsNew.Group = userGroups.Find( x => x.Name == userSettingsV3.Groupid );
 					userSettingsNew.HomeFolder = userSettingsV3.Homefolder;
 					// Login name and display name are kept identical, and the rename retry below
 					// changes both together.
@@ -327,7 +328,7 @@ namespace Norrator.Settings
 					{
 						try
 						{
-							WorkflowSettings workflow = workflows.Find( x => x.Name == permission.Template );
+							WorkflowSettings workflow = workflows.Find( x => x.Name == permission.Name );
 							userSettingsNew.AllowedWorkflows.Add( workflow.Id );
 						}
 						catch { }
@@ -1007,43 +1008,43 @@ namespace Norrator.Settings
 						switch( questionOld.Type )
 						{
 							case QuestionType.Typed:
-								question.Type = CaptureModules.QuestionType.Typed;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.Typed;
 								break;
 
 							case QuestionType.TypedAndSelected:
-								question.Type = CaptureModules.QuestionType.TypedOrSelected;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.TypedOrSelected;
 								break;
 
 							case QuestionType.TypedAndSelectedWithFilter:
-								question.Type = CaptureModules.QuestionType.SelectedWithFilter;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.SelectedWithFilter;
 								break;
 
 							case QuestionType.Toggle:
-								question.Type = CaptureModules.QuestionType.Toggle;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.Toggle;
 								break;
 
 							case QuestionType.Selected:
-								question.Type = CaptureModules.QuestionType.Selected;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.Selected;
 								break;
 
 							case QuestionType.SearchWhileTyping:
-								question.Type = CaptureModules.QuestionType.SearchWhileTyping;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.SearchWhileTyping;
 								break;
 
 							case QuestionType.Password:
-								question.Type = CaptureModules.QuestionType.Password;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.Password;
 								break;
 
 							case QuestionType.Numeric:
-								question.Type = CaptureModules.QuestionType.Numeric;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.Numeric;
 								break;
 
 							case QuestionType.Label:
-								question.Type = CaptureModules.QuestionType.Label;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.Label;
 								break;
 
 							case QuestionType.DateTime:
-								question.Type = CaptureModules.QuestionType.DateTime;
+								question.Type = Norrator.Network.Service.Data.CommandData.QuestionType.DateTime;
 								break;
 						}
 

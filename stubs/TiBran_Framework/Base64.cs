@@ -16,6 +16,14 @@ namespace TiBran_Framework
             return Encoding.UTF8.GetString(System.Convert.FromBase64String(base64));
         }
 
+        /// <summary>
+        /// Base64 (UTF-8) back to text, as the V3 settings store it; empty for empty input.
+        /// </summary>
+        public static string DecodeFrom64(string base64)
+        {
+            return string.IsNullOrEmpty(base64) ? string.Empty : Base64ToString(base64);
+        }
+
         public static string UnicodeStringToBase64(string text)
         {
             return System.Convert.ToBase64String(Encoding.Unicode.GetBytes(text));

@@ -7,7 +7,7 @@ using TiBran_Framework;
 
 namespace Norrator.Settings.CaptureModules
 {
-    public class ItemListSettings
+    public partial class ItemListSettings
     {
         #region Members
         int id;

@@ -12,7 +12,7 @@ namespace Norrator.Settings.CaptureModules
     /// in SetOriginals and OnPropertyChanged, or it will never count as changed.
     /// </summary>
     [Serializable]
-    public class QuestionSettings
+    public partial class QuestionSettings
     {
         private int id;
         /// <summary>

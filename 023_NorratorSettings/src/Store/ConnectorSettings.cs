@@ -9,7 +9,7 @@ namespace Norrator.Settings.Store
     /// This class is used to store the settings for a specific output profile.
     /// </summary>
     [Serializable()]
-    public class ConnectorSettings
+    public partial class ConnectorSettings
     {
         private int workflowId;
         private Guid connectorGuid;

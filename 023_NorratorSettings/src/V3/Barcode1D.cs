@@ -1,4 +1,5 @@
 using System;
+using Base64 = TiBran_Framework.Base64;
 using Norrator.Settings.V3;
 
 namespace Norrator.Settings.V3

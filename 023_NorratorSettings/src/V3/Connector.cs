@@ -6,7 +6,7 @@ namespace Norrator.Settings.V3
     /// Connector section read from "Global_Connector_Cabinet_{id}_" or
     /// "Global_Connector_File_{id}_", depending on the picklist flag.
     /// </summary>
-    public class Connector
+    public partial class Connector
     {
         #region Public Fields
 

@@ -407,7 +407,7 @@ namespace Norrator.Settings.V3
             //IWeb
             try { _CaptureSettingsKM = new DradeVio(e); }catch { }
             try { _CaptureSettingsSolvimex = new Solvimex(e); }catch { }
-            try { _CaptureSettingsSharp = new Sharp(e);}catch { }
+            try { _CaptureSettingsSharp = new CaptureSettings.Sharp(e);}catch { }
 
             //Question
             this._QuestionCount = 0;

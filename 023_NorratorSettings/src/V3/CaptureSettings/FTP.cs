@@ -1,4 +1,5 @@
 using System;
+using Base64 = TiBran_Framework.Base64;
 
 namespace Norrator.Settings.V3.CaptureSettings
 {
