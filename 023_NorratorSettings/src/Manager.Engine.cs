@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Data.SqlClient;
 using System.IO;
@@ -86,6 +87,34 @@ namespace Norrator.Settings
                         _sqlNonQueryReset.WaitOne(_sqlNonQueryTimeout);
                     }
                 }
+            }
+
+            /// <summary>
+            /// The column names of a table, empty when the table does not exist.
+            /// </summary>
+            internal List<string> TableColumns(string table)
+            {
+                var result = new List<string>();
+                switch (_engineType)
+                {
+                    case EngineType.SQLite:
+                        using (var command = new SQLiteCommand(@"SELECT name FROM pragma_table_info(@table);", _SQLiteConnection))
+                        {
+                            command.Parameters.AddWithValue(@"@table", table);
+                            using (var reader = command.ExecuteReader())
+                                while (reader.Read()) result.Add(reader.GetString(0));
+                        }
+                        break;
+                    case EngineType.SQLServer:
+                        using (var command = new SqlCommand(@"SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @table;", _SQLConnection))
+                        {
+                            command.Parameters.AddWithValue(@"@table", table);
+                            using (var reader = command.ExecuteReader())
+                                while (reader.Read()) result.Add(reader.GetString(0));
+                        }
+                        break;
+                }
+                return result;
             }
         }
     }
