@@ -354,11 +354,11 @@ namespace Norrator.Settings
                                     // Parameterized columns are given a parameter named after
                                     // the column, for example "@Name", the name ExecuteNonQuery
                                     // binds.
-                                    ret += string.Format("{0} = @{1}, ", pair.Key, pair.Key);
+                                    ret += string.Format("[{0}] = @{1}, ", pair.Key, pair.Key);
                                 }
                                 else
                                 {
-                                    ret += string.Format("{0} = {1}, ", pair.Key, pair.Value.FormatValue(false));
+                                    ret += string.Format("[{0}] = {1}, ", pair.Key, pair.Value.FormatValue(false));
                                 }
                             }
 

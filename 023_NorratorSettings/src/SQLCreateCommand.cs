@@ -31,7 +31,7 @@ namespace Norrator.Settings
 						foreach (KeyValuePair<string, SQLData> pair in this.Columns)
 						{
 							data = pair;
-							Query += string.Format(@"{0} {1} ", data.Key, data.Value.DataType.ToString().ToUpper());
+							Query += string.Format(@"[{0}] {1} ", data.Key, data.Value.DataType.ToString().ToUpper());
 
 							if (!string.IsNullOrEmpty(data.Value.DataSize))
 								Query += string.Format(@"( {0} ) ", data.Value.DataSize);
