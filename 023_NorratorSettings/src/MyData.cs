@@ -9,37 +9,29 @@ using Norrator.Sharp.Settings;
 using Norrator.CalriRex;
 using Norrator.Log;
 using Norrator.Utility;
-using Norrator.PluginLoading;
 using Norrator.Settings.Connectors;
+using ConnectorSettings = Norrator.Settings.Connectors.ConnectorSettings;
 using Norrator.Settings.Modules;
 using Norrator.Settings.Store;
 using Norrator.Settings.Users;
 using Norrator.Settings.CaptureModules;
 using Norrator.Settings.Repository;
 using System.Linq;
-using Norrator.Settings.WindowsSCSI;
 using Norrator.Settings.Verification;
 using Norrator.Settings.Triggers;
 using Norrator.Settings.LoadBalancing;
 using Norrator.Settings.Clients;
 using Norrator.Settings.Workflows;
 using Newtonsoft.Json;
-using Norrator.Settings.MSDelve;
 using Norrator.Settings.Register;
 using Norrator.Settings.NUANCE;
-using Norrator.Settings.WIA;
-using Norrator.Settings.TWAIN;
-using Norrator.Settings.ANDROID;
-using Norrator.Settings.IOS;
-using Norrator.Settings.GLOBAL_PRINT_DRIVER;
 using Norrator.Settings.OAuth;
 using Norrator.Settings.Users.SSO;
-using Norrator.CalriRex.Register;
 using Norrator.Language;
 
 namespace Norrator.Settings
 {
-    public static class MyData
+    public static partial class MyData
     {
         public static System.Globalization.CultureInfo CurrentLanguage = new System.Globalization.CultureInfo(Settings.Register.Settings.ServerLanguage);
 
@@ -56,7 +48,7 @@ namespace Norrator.Settings
         static Repository.Indexing _repositoryIndexing = null;
         
         // CalriRex
-        public static CalriRex.Settings CalriRex = CalriRex.Settings.Load();
+        public static CalriRex.Settings CalriRex = Norrator.CalriRex.Settings.Load();
 
         // Sharp Settings
         public static Sharp.Settings.Settings SharpMFPSettings = Sharp.Settings.Settings.Load();
@@ -199,7 +191,7 @@ namespace Norrator.Settings
                             {
                                 String domain = ads.Substring(ads.IndexOf(',') + 1);
 
-                                if (!(ssoProfile.Permissions.FindIndex(w => w.Ldap == domain) > -1))
+                                if (!(ssoProfile.Permissions.FindIndex(w => w.Item == domain) > -1))
                                 {
                                     continue;
                                 }

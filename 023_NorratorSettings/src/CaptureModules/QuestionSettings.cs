@@ -1,6 +1,6 @@
 using System;
+using QuestionType = Norrator.Network.Service.Data.CommandData.QuestionType;
 using System.Collections.Generic;
-using TiBranFramework;
 
 namespace Norrator.Settings.CaptureModules
 {
@@ -12,7 +12,7 @@ namespace Norrator.Settings.CaptureModules
     /// in SetOriginals and OnPropertyChanged, or it will never count as changed.
     /// </summary>
     [Serializable]
-    public class QuestionSettings
+    public partial class QuestionSettings
     {
         private int id;
         /// <summary>

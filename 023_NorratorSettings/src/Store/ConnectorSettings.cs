@@ -9,10 +9,17 @@ namespace Norrator.Settings.Store
     /// This class is used to store the settings for a specific output profile.
     /// </summary>
     [Serializable()]
-    public class ConnectorSettings
+    public partial class ConnectorSettings
     {
         private int workflowId;
         private Guid connectorGuid;
+
+        /// <summary>
+        /// An empty connector, filled in from a stored row.
+        /// </summary>
+        public ConnectorSettings() : this(Guid.Empty, 0)
+        {
+        }
 
         public ConnectorSettings(Guid connectorguid, int workflowid)
         {
