@@ -130,6 +130,11 @@ namespace Norrator.License
             private string name;
             private object value;
 
+            // The licence storage serializes to XML, which builds an Option through a parameterless constructor.
+            private Option()
+            {
+            }
+
             public Option(string name, object value)
             {
                 this.Name = name;
