@@ -1,9 +1,12 @@
 using System;
+using System.Data.SQLite;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using LicenseServer;
 using Norrator.Language;
 using Norrator.License;
+using Norrator.Settings;
 using Norrator.Settings.Register;
 using TiBran_Framework;
 using Xunit;
@@ -15,6 +18,7 @@ namespace Backend.Tests
     /// 026: licences are built in memory for the rule checks only; no key or licence blob that
     /// passes a check is made.
     /// </summary>
+    [Collection("SettingsDatabase")]
     public class LicenseTests
     {
         private static DateTime Now
@@ -152,6 +156,35 @@ namespace Backend.Tests
                 Load.RemoveTrial();
                 Assert.Null(RegisterSettings.ApplicationTrial);
             });
+        }
+
+        [Fact]
+        public void OnAClusterNodeTheLicenceIsKeptInTheSettingsDatabase()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "licence-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string file = RegisterSettings.SettingsFile;
+            bool clusterNode = RegisterSettings.ClusterNode;
+            RegisterSettings.SettingsFile = Path.Combine(folder, "settings.db");
+            RegisterSettings.ClusterNode = true;
+            try
+            {
+                MyData.settingsManager.OpenAndUpdate();
+                // The licence rows exist once saved; storing updates them.
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveLicenseData(new Manager.ApplicationData { Data = string.Empty, Allowance = string.Empty }));
+                License license = Generate.EmptyLicense(true);
+                Assert.True(Load.StoreLicense(license, new UpdateAllowance { Version = "4.2.0.0" }));
+                Assert.Equal(Load.ToString(license), Load.ToString(Load.FromRegistry()));
+                Assert.Equal("4.2.0.0", Load.UpdateAllowanceFromRegistry().Version);
+            }
+            finally
+            {
+                MyData.settingsManager.CloseConnection();
+                SQLiteConnection.ClearAllPools();
+                RegisterSettings.ClusterNode = clusterNode;
+                RegisterSettings.SettingsFile = file;
+                try { Directory.Delete(folder, true); } catch { }
+            }
         }
 
         [Fact]
