@@ -95,11 +95,11 @@ namespace Norrator.Settings
 
             using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
             {
-                Table = Resource.Client,
+                Table = "Clients",
                 AllObjects = true,
                 Where = new List<KeyValuePair<string, SQLData>>()
                 {
-                    new KeyValuePair<string, SQLData>(Resource.Id, (new SQLData(){DataType = DataType.Integer, Value = id.ToString()}))
+                    new KeyValuePair<string, SQLData>("ID", (new SQLData(){DataType = DataType.Integer, Value = id.ToString()}))
                 }
             }))
             {
@@ -109,13 +109,13 @@ namespace Norrator.Settings
                 // values.
                 while (dr.Read())
                 {
-                    settings.Id = Convert.ToInt32(dr[Resource.Id]);
+                    settings.Id = Convert.ToInt32(dr["ID"]);
                     settings.Type = (ClientType)Convert.ToInt32(dr[Resource.Type]);
-                    settings.Group = GetGroup(Convert.ToInt32(dr[Resource.Group]));
-                    // A flag is true only when the stored text equals Resource.On exactly; any
+                    settings.Group = GetGroup(Convert.ToInt32(dr["Group_ID"]));
+                    // A flag is true only when the stored text equals ValueStatusEnable ("1"); any
                     // other value, including empty, gives false.
-                    settings.Status = dr[Resource.Status].ToString().Equals(Resource.On);
-                    settings.Authentication = dr[Resource.Authentication].ToString().Equals(Resource.On);
+                    settings.Status = dr[Resource.Status].ToString().Equals(ValueStatusEnable);
+                    settings.Authentication = dr[Resource.Authentication].ToString().Equals(ValueStatusEnable);
                     settings.Username = dr[Resource.Username].ToString();
                     settings.Password = dr[Resource.Password].ToString();
                     settings.Name = dr[Resource.Name].ToString();
@@ -127,7 +127,7 @@ namespace Norrator.Settings
                     // failed read leaves the property at its default instead of aborting the load.
                     try
                     {
-                        settings.AllowedWorkflowsFromString = dr[Resource.AllowedWorkflowsFromString].ToString();
+                        settings.AllowedWorkflowsFromString = dr["AllowedWorkflows"].ToString();
                     }
                     catch
                     {
@@ -185,7 +185,7 @@ namespace Norrator.Settings
 
             using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
             {
-                Table = Resource.Client,
+                Table = "Clients",
                 AllObjects = true,
                 Where = new List<KeyValuePair<string, SQLData>>()
                 {
@@ -198,7 +198,7 @@ namespace Norrator.Settings
                 // returned.
                 while (dr.Read())
                 {
-                    settings.Id = Convert.ToInt32(dr[Resource.Id]);
+                    settings.Id = Convert.ToInt32(dr["ID"]);
                     // This replaces the object assigned on the previous line, so the id set there
                     // is used only as the lookup key.
                     settings = this.GetClient(settings.Id);
@@ -224,7 +224,7 @@ namespace Norrator.Settings
 
             return qu.ExecuteScalarReturnInt(new SQLSelectCommand()
             {
-                Table = Resource.Client,
+                Table = "Clients",
                 CountObjects = true,
                 Where = where
             });
@@ -249,7 +249,7 @@ namespace Norrator.Settings
 
             using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
             {
-                Table = Resource.Client,
+                Table = "Clients",
                 AllObjects = true,
                 Where = where
             }))
@@ -257,7 +257,7 @@ namespace Norrator.Settings
                 while (dr.Read())
                 {
                     var client = new ClientSettings();
-                    client.Id = Convert.ToInt32(dr[Resource.Id]);
+                    client.Id = Convert.ToInt32(dr["ID"]);
                     // Each row is reloaded through GetClient, which runs one more query per client
                     // plus any extra-settings query. That is N+1 round trips in all, and each
                     // nests inside the open reader.
@@ -315,7 +315,7 @@ namespace Norrator.Settings
             // name, IP, description or type matches.
             using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
             {
-                Table = Resource.Client,
+                Table = "Clients",
                 AllObjects = true,
                 Where = where
             }))
@@ -323,7 +323,7 @@ namespace Norrator.Settings
                 while (dr.Read())
                 {
                     var client = new ClientSettings();
-                    client.Id = Convert.ToInt32(dr[Resource.Id]);
+                    client.Id = Convert.ToInt32(dr["ID"]);
                     // Each hit is reloaded in full by id, so the search returns the same fully
                     // populated objects as GetClient, at the cost of one extra query per result.
                     client = this.GetClient(client.Id);

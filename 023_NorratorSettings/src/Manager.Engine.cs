@@ -57,7 +57,9 @@ namespace Norrator.Settings
                                 var folder = Path.GetDirectoryName(_databaseFile);
                                 if (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder))
                                     Directory.CreateDirectory(folder);
-                                _SQLiteConnection = new SQLiteConnection(string.Format(@"Data Source={0};Version=3;", _databaseFile));
+                                // Dates are read in the invariant culture, so the stored forms "yyyy/MM/dd HH:mm:ss" and
+                                // "yyyy-MM-dd HH:mm:ss" both read back.
+                                _SQLiteConnection = new SQLiteConnection(string.Format(@"Data Source={0};Version=3;DateTimeFormat=InvariantCulture;", _databaseFile));
                                 _SQLiteConnection.Open();
                                 break;
                             case EngineType.SQLServer:

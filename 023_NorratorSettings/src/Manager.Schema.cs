@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Norrator.Database;
+using Norrator.Language;
 using Norrator.Settings.Repository;
 using static StringDecoder;
 
@@ -38,16 +39,31 @@ namespace Norrator.Settings
                 list.RemoveAll(x => string.Equals(x.Key, c, StringComparison.OrdinalIgnoreCase));
                 list.Insert(0, new KeyValuePair<string, SQLData>(c, new SQLData { DataType = DataType.Integer, PrimaryKey = true, AutoIncrement = true }));
             };
-            Action<string, string, DataType> column = (t, c, type) =>
+            // A column a writer names takes the writer's type; one only read takes the type its
+            // reader converts it to. Every column has a default, so a row a writer fills in part
+            // reads back: 0, '' or the time of the insert.
+            var guessed = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            Func<DataType, SQLData> data = type => type == DataType.Integer ? new SQLData { DataType = type, Default = "0" }
+                : type == DataType.Datetime ? new SQLData { DataType = type, DefaultDate = true }
+                : new SQLData { DataType = type, DefaultEmpty = true };
+            Action<string, string, DataType, bool> add = (t, c, type, read) =>
             {
                 table(t);
                 var list = tables[t];
-                if (!list.Exists(x => string.Equals(x.Key, c, StringComparison.OrdinalIgnoreCase)))
-                    list.Add(new KeyValuePair<string, SQLData>(c, new SQLData { DataType = type }));
+                var index = list.FindIndex(x => string.Equals(x.Key, c, StringComparison.OrdinalIgnoreCase));
+                if (index < 0)
+                {
+                    list.Add(new KeyValuePair<string, SQLData>(c, data(type)));
+                    if (read) guessed.Add(t + "\n" + c);
+                }
+                else if (!read && !list[index].Value.PrimaryKey && guessed.Remove(t + "\n" + c))
+                    list[index] = new KeyValuePair<string, SQLData>(list[index].Key, data(type));
             };
+            Action<string, string, DataType> column = (t, c, type) => add(t, c, type, false);
+            Action<string, string, DataType> read = (t, c, type) => add(t, c, type, true);
 
             table("Attributes");
-            column("Attributes", "OId", DataType.Text);
+            read("Attributes", "OId", DataType.Integer);
             table("ClientSettingsJalrovik");
             key("ClientSettingsJalrovik", "ID");
             table("ClientSettingsOpenAPI");
@@ -73,6 +89,15 @@ namespace Norrator.Settings
             column("Clients", "InstallResult", DataType.Text);
             column("Clients", "AllowedWorkflows", DataType.Text);
             column("Clients", "Authentication", DataType.Integer);
+            column("Clients", Resource.Type, DataType.Integer);
+            column("Clients", Resource.Name, DataType.VarChar);
+            column("Clients", Resource.IP, DataType.Text);
+            column("Clients", Resource.Description, DataType.Text);
+            read("Clients", Resource.Status, DataType.Text);
+            read("Clients", Resource.Authentication, DataType.Text);
+            read("Clients", Resource.Username, DataType.Text);
+            read("Clients", Resource.Password, DataType.Text);
+            read("Clients", Resource.InstallResult, DataType.Text);
             table("ClientsSettingsLexmark");
             key("ClientsSettingsLexmark", "ID");
             table("NorratorClientLexmark");
@@ -111,27 +136,27 @@ namespace Norrator.Settings
             column("NorratorClientXerox", "Password", DataType.Text);
             column("NorratorClientXerox", "Last_Install_Result", DataType.Text);
             column("NorratorClientXerox", "OverrideDefaultLogin", DataType.Integer);
-            column("NorratorClientXerox", "Device_Name", DataType.Text);
+            read("NorratorClientXerox", "Device_Name", DataType.Text);
             table("NorratorWorkflowsConnectors");
             column("NorratorWorkflowsConnectors", "workflowid", DataType.Integer);
             column("NorratorWorkflowsConnectors", "connectorid", DataType.Text);
-            column("NorratorWorkflowsConnectors", "active", DataType.Text);
-            column("NorratorWorkflowsConnectors", "outputprofile", DataType.Text);
-            column("NorratorWorkflowsConnectors", "description", DataType.Text);
-            column("NorratorWorkflowsConnectors", "connectorguid", DataType.Text);
-            column("NorratorWorkflowsConnectors", "connectorsettingsstring", DataType.Text);
+            read("NorratorWorkflowsConnectors", "active", DataType.Text);
+            read("NorratorWorkflowsConnectors", "outputprofile", DataType.Integer);
+            read("NorratorWorkflowsConnectors", "description", DataType.Text);
+            read("NorratorWorkflowsConnectors", "connectorguid", DataType.Text);
+            read("NorratorWorkflowsConnectors", "connectorsettingsstring", DataType.Text);
             table("Properties");
-            column("Properties", "OId", DataType.Text);
-            column("Properties", "Name", DataType.Text);
+            read("Properties", "OId", DataType.Integer);
+            read("Properties", "Name", DataType.Text);
             table("Questions");
             column("Questions", SQLN.WorkflowSettings.WorkflowId, DataType.Integer);
             table("Settings_Indexing");
             column("Settings_Indexing", "Port", DataType.Integer);
-            column("Settings_Indexing", "OId", DataType.Text);
-            column("Settings_Indexing", "Active", DataType.Text);
+            read("Settings_Indexing", "OId", DataType.Integer);
+            read("Settings_Indexing", "Active", DataType.Text);
             table("Shares");
-            column("Shares", "OId", DataType.Text);
-            column("Shares", "URL", DataType.Text);
+            read("Shares", "OId", DataType.Integer);
+            read("Shares", "URL", DataType.Text);
             table("Statistics");
             column("Statistics", SQLN.WorkflowSettings.WorkflowId, DataType.Integer);
             column("Statistics", SQLN.WorkflowSettings.Type, DataType.Text);
@@ -155,16 +180,16 @@ namespace Norrator.Settings
             column("Users", "SubType", DataType.Integer);
             column("Users", "SID", DataType.Integer);
             table("Users_SSO_Profiles");
-            column("Users_SSO_Profiles", "Id", DataType.Text);
-            column("Users_SSO_Profiles", "Status", DataType.Text);
-            column("Users_SSO_Profiles", "Name", DataType.Text);
-            column("Users_SSO_Profiles", "Type", DataType.Text);
-            column("Users_SSO_Profiles", "Server", DataType.Text);
-            column("Users_SSO_Profiles", "Domain", DataType.Text);
-            column("Users_SSO_Profiles", "Username", DataType.Text);
-            column("Users_SSO_Profiles", "Password", DataType.Text);
-            column("Users_SSO_Profiles", "Permissions", DataType.Text);
-            column("Users_SSO_Profiles", "UsernameAuthentication", DataType.Text);
+            key("Users_SSO_Profiles", "Id");
+            read("Users_SSO_Profiles", "Status", DataType.Text);
+            read("Users_SSO_Profiles", "Name", DataType.Text);
+            read("Users_SSO_Profiles", "Type", DataType.Text);
+            read("Users_SSO_Profiles", "Server", DataType.Text);
+            read("Users_SSO_Profiles", "Domain", DataType.Text);
+            read("Users_SSO_Profiles", "Username", DataType.Text);
+            read("Users_SSO_Profiles", "Password", DataType.Text);
+            read("Users_SSO_Profiles", "Permissions", DataType.Text);
+            read("Users_SSO_Profiles", "UsernameAuthentication", DataType.Text);
             table("WorkflowConnector");
             column("WorkflowConnector", SQLN.WorkflowSettings.WorkflowId, DataType.Integer);
             table("Workflows");
@@ -190,18 +215,18 @@ namespace Norrator.Settings
             column("Workflows", "OrderIndex", DataType.Integer);
             column("Workflows", "Id", DataType.Integer);
             column("Workflows", "Description", DataType.Text);
-            column("Workflows", "Icon", DataType.Text);
-            column("Workflows", "IdGroup", DataType.Text);
-            column("Workflows", "Interval", DataType.Text);
-            column("Workflows", "CreateTimestamp", DataType.Text);
-            column("Workflows", "WorkflowCurrentModules", DataType.Text);
-            column("Workflows", "FixedInterval", DataType.Text);
-            column("Workflows", "RejectCount", DataType.Text);
-            column("Workflows", "SkipProcessing", DataType.Text);
-            column("Workflows", "SaveTimestamp", DataType.Text);
-            column("Workflows", "AutoLink", DataType.Text);
-            column("Workflows", "RasterResolution", DataType.Text);
-            column("Workflows", "DeleteInvalid", DataType.Text);
+            read("Workflows", "Icon", DataType.Text);
+            read("Workflows", "IdGroup", DataType.Text);
+            read("Workflows", "Interval", DataType.Integer);
+            read("Workflows", "CreateTimestamp", DataType.Datetime);
+            read("Workflows", "WorkflowCurrentModules", DataType.Text);
+            read("Workflows", "FixedInterval", DataType.Integer);
+            read("Workflows", "RejectCount", DataType.Integer);
+            read("Workflows", "SkipProcessing", DataType.Text);
+            read("Workflows", "SaveTimestamp", DataType.Datetime);
+            read("Workflows", "AutoLink", DataType.Text);
+            read("Workflows", "RasterResolution", DataType.Integer);
+            read("Workflows", "DeleteInvalid", DataType.Text);
             table("l9995__freeform_profiles");
             key("l9995__freeform_profiles", "id_profile");
             column("l9995__freeform_profiles", "status", DataType.Integer);
@@ -215,12 +240,12 @@ namespace Norrator.Settings
             column("l9995__licensing", "description", DataType.Text);
             column("l9995__licensing", "timestamp", DataType.Datetime);
             table("l9995__server_maps");
-            key("l9995__server_maps", "id_map");
-            column("l9995__server_maps", "active", DataType.Text);
-            column("l9995__server_maps", "ip", DataType.Text);
-            column("l9995__server_maps", "port", DataType.Text);
-            column("l9995__server_maps", "modules", DataType.Text);
-            column("l9995__server_maps", "clusters", DataType.Text);
+            key("l9995__server_maps", Strings.cln_name_id);
+            read("l9995__server_maps", "active", DataType.Text);
+            read("l9995__server_maps", "ip", DataType.Text);
+            read("l9995__server_maps", "port", DataType.Integer);
+            read("l9995__server_maps", "modules", DataType.Text);
+            read("l9995__server_maps", "clusters", DataType.Text);
             table("prj_outputprofile");
             key("prj_outputprofile", "id");
             table("prj_wf_question");
@@ -245,18 +270,18 @@ namespace Norrator.Settings
             column("prj_wf_question", "numeric_nomax", DataType.Integer);
             column("prj_wf_question", "numeric_nomin", DataType.Integer);
             column("prj_wf_question", "numeric_regularexpression", DataType.Text);
-            column("prj_wf_question", "itemlistid", DataType.Text);
-            column("prj_wf_question", "datetime_between", DataType.Text);
-            column("prj_wf_question", "datetime_default", DataType.Text);
+            column("prj_wf_question", "itemlistid", DataType.Integer);
+            column("prj_wf_question", "datetime_between", DataType.Integer);
+            column("prj_wf_question", "datetime_default", DataType.Integer);
             column("prj_wf_question", "datetime_defaultcustom", DataType.Text);
             column("prj_wf_question", "datetime_format", DataType.Text);
-            column("prj_wf_question", "datetime_max", DataType.Text);
+            column("prj_wf_question", "datetime_max", DataType.Integer);
             column("prj_wf_question", "datetime_maxcustom", DataType.Text);
-            column("prj_wf_question", "datetime_min", DataType.Text);
+            column("prj_wf_question", "datetime_min", DataType.Integer);
             column("prj_wf_question", "datetime_mincustom", DataType.Text);
             column("prj_wf_question", "toggle_truevalue", DataType.Text);
             column("prj_wf_question", "toggle_falsevalue", DataType.Text);
-            column("prj_wf_question", "toggle_default", DataType.Text);
+            column("prj_wf_question", "toggle_default", DataType.Integer);
             column("prj_wf_question", "itemlistids", DataType.Text);
             table("repository");
             key("repository", "id");
@@ -265,16 +290,16 @@ namespace Norrator.Settings
             column("repository", "parent", DataType.Integer);
             column("repository", "subType", DataType.Integer);
             column("repository", "type", DataType.Integer);
-            column("repository", "Id", DataType.Text);
-            column("repository", "path", DataType.Text);
-            column("repository", "createDate", DataType.Text);
-            column("repository", "modifiedDate", DataType.Text);
-            column("repository", "description", DataType.Text);
-            column("repository", "length", DataType.Text);
-            column("repository", "checksum", DataType.Text);
-            column("repository", "history", DataType.Text);
-            column("repository", "hits", DataType.Text);
-            column("repository", "specialType", DataType.Text);
+            read("repository", "Id", DataType.Integer);
+            read("repository", "path", DataType.Text);
+            read("repository", "createDate", DataType.Text);
+            read("repository", "modifiedDate", DataType.Text);
+            read("repository", "description", DataType.Text);
+            read("repository", "length", DataType.Integer);
+            read("repository", "checksum", DataType.Text);
+            read("repository", "history", DataType.Integer);
+            read("repository", "hits", DataType.Integer);
+            read("repository", "specialType", DataType.Integer);
             table("settingsSession");
             key("settingsSession", "Id");
             column("settingsSession", "SessionId", DataType.Text);
@@ -293,8 +318,8 @@ namespace Norrator.Settings
             column(DB.Default.Group.Table, DB.Default.Group.AllowedWorkflows, DataType.Text);
             column(DB.Default.Group.Table, DB.Default.Group.Authentication, DataType.Integer);
             table(DB.Default.ItemList.Table);
+            key(DB.Default.ItemList.Table, DB.Default.ItemList.ID);
             column(DB.Default.ItemList.Table, DB.Default.ItemList.Name, DataType.Text);
-            column(DB.Default.ItemList.Table, DB.Default.ItemList.ID, DataType.Text);
             table(DB.Table.MachinesInGroups);
             column(DB.Table.MachinesInGroups, DB.Column.GroupId, DataType.Integer);
             table(DB.Table.ModelJalrovikExtra);
@@ -316,8 +341,8 @@ namespace Norrator.Settings
             column(DB.Table.ModelOpenAPI, DB.Column.UseSSL, DataType.Integer);
             column(DB.Table.ModelOpenAPI, DB.Column.OpenApiUsername, DataType.Text);
             column(DB.Table.ModelOpenAPI, DB.Column.LastInstallResult, DataType.Text);
-            column(DB.Table.ModelOpenAPI, DB.Column.UseWebClient, DataType.Text);
-            column(DB.Table.ModelOpenAPI, DB.Column.UseAuthentication, DataType.Text);
+            column(DB.Table.ModelOpenAPI, DB.Column.UseWebClient, DataType.Integer);
+            column(DB.Table.ModelOpenAPI, DB.Column.UseAuthentication, DataType.Integer);
             column(DB.Table.ModelOpenAPI, DB.Column.ButtonName, DataType.Text);
             table(DB.Table.ModelRicohExtra);
             column(DB.Table.ModelRicohExtra, DB.Column.ClientId, DataType.Integer);
@@ -327,13 +352,13 @@ namespace Norrator.Settings
             column(DB.Table.ModelRicohExtra, DB.Column.LastInstallResult, DataType.Text);
             table(DB.Table.ModelSamsungExtra);
             column(DB.Table.ModelSamsungExtra, DB.Column.ClientId, DataType.Integer);
-            column(DB.Table.ModelSamsungExtra, DB.Column.ModelName, DataType.Text);
-            column(DB.Table.ModelSamsungExtra, DB.Column.Serial, DataType.Text);
-            column(DB.Table.ModelSamsungExtra, DB.Column.WebUsername, DataType.Text);
-            column(DB.Table.ModelSamsungExtra, DB.Column.WebPassword, DataType.Text);
-            column(DB.Table.ModelSamsungExtra, DB.Column.LastInstallResult, DataType.Text);
-            column(DB.Table.ModelSamsungExtra, DB.Column.UseWebClient, DataType.Text);
-            column(DB.Table.ModelSamsungExtra, DB.Column.UseSmartUX, DataType.Text);
+            read(DB.Table.ModelSamsungExtra, DB.Column.ModelName, DataType.Text);
+            read(DB.Table.ModelSamsungExtra, DB.Column.Serial, DataType.Text);
+            read(DB.Table.ModelSamsungExtra, DB.Column.WebUsername, DataType.Text);
+            read(DB.Table.ModelSamsungExtra, DB.Column.WebPassword, DataType.Text);
+            read(DB.Table.ModelSamsungExtra, DB.Column.LastInstallResult, DataType.Text);
+            read(DB.Table.ModelSamsungExtra, DB.Column.UseWebClient, DataType.Text);
+            read(DB.Table.ModelSamsungExtra, DB.Column.UseSmartUX, DataType.Text);
             table(DB.Table.Statistics);
             column(DB.Table.Statistics, DB.Column.ClientId, DataType.Integer);
             column(DB.Table.Statistics, DB.Column.Type, DataType.Text);
@@ -357,6 +382,42 @@ namespace Norrator.Settings
             column(Decode(-693178506), Decode(-693179208), DataType.Integer);
             column(Decode(-693178506), Decode(-693179159), DataType.Text);
             column(Decode(-693178506), Decode(-693179096), DataType.Text);
+            column(Decode(-693178506), Decode(-693179074), DataType.Text);
+            column(Decode(-693178506), Decode(-693179118), DataType.Text);
+            column(Decode(-693178506), Decode(-693179053), DataType.Text);
+            column(Decode(-693178506), Decode(-693179010), DataType.Integer);
+            column(Decode(-693178506), Decode(-693179031), DataType.Integer);
+            column(Decode(-693178506), Decode(-693178982), DataType.Integer);
+            column(Decode(-693178506), Decode(-693179004), DataType.Integer);
+            column(Decode(-693178506), Decode(-693178952), DataType.Integer);
+            column(Decode(-693178506), Decode(-693178976), DataType.Integer);
+            column(Decode(-693178506), Decode(-693178934), DataType.Text);
+            column(Decode(-693178506), Decode(-693178901), DataType.Integer);
+            column(Decode(-693178506), Decode(-693202729), DataType.Integer);
+            column(Decode(-693178506), Decode(-693202690), DataType.Integer);
+            column(Decode(-693178506), Decode(-693202714), DataType.Text);
+            column(Decode(-693178506), Decode(-693202672), DataType.Text);
+            column(Decode(-693178506), Decode(-693201256), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201296), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201218), DataType.Text);
+            column(Decode(-693178506), Decode(-693201246), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201207), DataType.Integer);
+            column(Decode(-693178506), Decode(-693200933), DataType.Integer);
+            column(Decode(-693178506), Decode(-693200955), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201791), DataType.Integer);
+            column(Decode(-693178506), Decode(-693200914), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201894), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201911), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201870), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201825), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201854), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201812), DataType.Text);
+            column(Decode(-693178506), Decode(-693201769), DataType.Text);
+            column(Decode(-693178506), Decode(-693201744), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201701), DataType.Integer);
+            column(Decode(-693178506), Decode(-693201473), DataType.Text);
+            column(Decode(-693178506), Decode(-693201439), DataType.Integer);
+            column(Decode(-693178506), Decode(-693176790), DataType.Integer);
             table(HistorySettings.TABLENAME);
             column(HistorySettings.TABLENAME, HistorySettings.Columns.ObjectId, DataType.Integer);
             table(MyData._TABLE_NAME_TRIGGERS);
@@ -370,19 +431,19 @@ namespace Norrator.Settings
             column(MyData._TABLE_NAME_TRIGGERS, MyData._COLUMN_NAME_TRIGGERS_SETTINGS, DataType.Text);
             table(MyData._TABLE_NAME_UPDATE);
             column(MyData._TABLE_NAME_UPDATE, MyData.PK_UPDATE, DataType.Text);
-            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_NAME, DataType.Text);
-            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_DESCRIPTION, DataType.Text);
-            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_VERSION, DataType.Text);
-            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_INSTALLDATE, DataType.Text);
+            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_NAME, DataType.Text);
+            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_DESCRIPTION, DataType.Text);
+            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_VERSION, DataType.Text);
+            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_INSTALLDATE, DataType.Datetime);
             table(MyData._TABLE_NAME_USERSESSIONS);
             key(MyData._TABLE_NAME_USERSESSIONS, MyData.PK_USERSESSIONS);
-            column(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_USERID, DataType.Text);
-            column(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_USERTYPE, DataType.Text);
-            column(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_SESSIONID, DataType.Text);
-            column(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_WEBSESSION, DataType.Text);
-            column(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_LASTUSED, DataType.Text);
+            read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_USERID, DataType.Integer);
+            read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_USERTYPE, DataType.Integer);
+            read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_SESSIONID, DataType.Text);
+            read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_WEBSESSION, DataType.Text);
+            read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_LASTUSED, DataType.Datetime);
             table(Norrator.DB.Default.ItemList.Table);
-            column(Norrator.DB.Default.ItemList.Table, DB.Default.ItemList.ID, DataType.Text);
+            key(Norrator.DB.Default.ItemList.Table, DB.Default.ItemList.ID);
             table(Norrator.DB.Default.Workflow_Connector.Table);
             column(Norrator.DB.Default.Workflow_Connector.Table, Norrator.DB.Default.Workflow_Connector.ID, DataType.Text);
             column(Norrator.DB.Default.Workflow_Connector.Table, Norrator.DB.Default.Workflow_Connector.Active, DataType.Integer);
@@ -410,50 +471,53 @@ namespace Norrator.Settings
             column(ObjectSettings.TABLENAME, ObjectSettings.Columns.SpecialType, DataType.Integer);
             table(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization]);
             key(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.id);
-            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.name, DataType.Text);
+            read(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.name, DataType.Text);
             table(Platform.Device.Users.user);
+            key(Platform.Device.Users.user, Platform.Device.Id);
             column(Platform.Device.Users.user, Platform.Device.type, DataType.Integer);
             column(Platform.Device.Users.user, Platform.Device.Users.subtype, DataType.Integer);
-            column(Platform.Device.Users.user, Platform.Device.Id, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.group, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.status, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.username, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.password, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.name, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.description, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.email, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.home_folder, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Workflow.allowed_workflows, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.sso_profile_id, DataType.Text);
-            column(Platform.Device.Users.user, Platform.Device.Users.permissions, DataType.Text);
-            column(Platform.Device.Users.user, "sid", DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Users.group, DataType.Integer);
+            read(Platform.Device.Users.user, Platform.Device.Users.status, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Users.username, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Users.password, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.name, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.description, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Users.email, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Users.home_folder, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Workflow.allowed_workflows, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Users.sso_profile_id, DataType.Text);
+            read(Platform.Device.Users.user, Platform.Device.Users.permissions, DataType.Text);
+            read(Platform.Device.Users.user, "sid", DataType.Text);
             table(Platform.Device.Workflow.templates);
-            column(Platform.Device.Workflow.templates, Platform.Device.Id, DataType.Text);
-            column(Platform.Device.Workflow.templates, Platform.Device.name, DataType.Text);
-            column(Platform.Device.Workflow.templates, Platform.Device.Workflow.modules, DataType.Text);
+            read(Platform.Device.Workflow.templates, Platform.Device.Id, DataType.Text);
+            read(Platform.Device.Workflow.templates, Platform.Device.name, DataType.Text);
+            read(Platform.Device.Workflow.templates, Platform.Device.Workflow.modules, DataType.Text);
             table(RepositoryFields.Table);
-            column(RepositoryFields.Table, RepositoryFields.Id, DataType.Text);
+            key(RepositoryFields.Table, RepositoryFields.Id);
             table(RepositoryHistoryFields.Table);
             key(RepositoryHistoryFields.Table, RepositoryFields.Id);
-            column(RepositoryHistoryFields.Table, RepositoryHistoryFields.No, DataType.Text);
-            column(RepositoryHistoryFields.Table, RepositoryHistoryFields.ObjectId, DataType.Text);
-            column(RepositoryHistoryFields.Table, RepositoryHistoryFields.ModifiedDate, DataType.Text);
-            column(RepositoryHistoryFields.Table, RepositoryFields.User, DataType.Text);
+            read(RepositoryHistoryFields.Table, RepositoryHistoryFields.No, DataType.Integer);
+            read(RepositoryHistoryFields.Table, RepositoryHistoryFields.ObjectId, DataType.Integer);
+            read(RepositoryHistoryFields.Table, RepositoryHistoryFields.ModifiedDate, DataType.Text);
+            read(RepositoryHistoryFields.Table, RepositoryFields.User, DataType.Integer);
             table(RepositoryPropertiesFields.Table);
-            column(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.Id, DataType.Text);
-            column(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.ObjectId, DataType.Text);
-            column(RepositoryPropertiesFields.Table, RepositoryFields.User, DataType.Text);
-            column(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.Name, DataType.Text);
-            column(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.Value, DataType.Text);
+            key(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.Id);
+            read(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.ObjectId, DataType.Integer);
+            read(RepositoryPropertiesFields.Table, RepositoryFields.User, DataType.Integer);
+            read(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.Name, DataType.Text);
+            read(RepositoryPropertiesFields.Table, RepositoryPropertiesFields.Value, DataType.Text);
             table(RepositorySharesFields.Table);
-            column(RepositorySharesFields.Table, RepositorySharesFields.Id, DataType.Text);
-            column(RepositorySharesFields.Table, RepositorySharesFields.ObjectId, DataType.Text);
-            column(RepositorySharesFields.Table, RepositorySharesFields.URL, DataType.Text);
-            column(RepositorySharesFields.Table, RepositoryFields.User, DataType.Text);
-            column(RepositorySharesFields.Table, RepositoryFields.ModifiedDate, DataType.Text);
-            column(RepositorySharesFields.Table, RepositorySharesFields.Hits, DataType.Text);
+            key(RepositorySharesFields.Table, RepositorySharesFields.Id);
+            read(RepositorySharesFields.Table, RepositorySharesFields.ObjectId, DataType.Integer);
+            read(RepositorySharesFields.Table, RepositorySharesFields.URL, DataType.Text);
+            read(RepositorySharesFields.Table, RepositoryFields.User, DataType.Integer);
+            read(RepositorySharesFields.Table, RepositoryFields.ModifiedDate, DataType.Text);
+            read(RepositorySharesFields.Table, RepositorySharesFields.Hits, DataType.Integer);
+            table(Resource.Global);
+            column(Resource.Global, Resource.Key, DataType.Text);
+            column(Resource.Global, Resource.Value, DataType.VarChar);
             table(ScanBranFramework.C.VW_SETTINGS);
-            key(ScanBranFramework.C.VW_SETTINGS, "id");
+            column(ScanBranFramework.C.VW_SETTINGS, "id", DataType.Integer);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SMTPSERVERADDRESS, DataType.VarChar);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SMTPSERVERPORT, DataType.Integer);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SMTPSERVERUSEAUTHENTICATION, DataType.Integer);
@@ -475,15 +539,23 @@ namespace Norrator.Settings
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SSODOMAIN, DataType.Text);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SSOUSERNAME, DataType.Text);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SSOPASSWORD, DataType.Text);
-            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_PROTOCOL, DataType.Text);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_PROTOCOL, DataType.Integer);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SMTPSERVERDOMAIN, DataType.Text);
-            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_MINCONFIDENCEKNOWNFORM, DataType.Text);
-            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_MINCONFIDENCERECOGNIZE, DataType.Text);
-            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_FIRSTPAGERECOGNITION, DataType.Text);
-            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_ABBYYFIRSTPAGERECOGNITION, DataType.Text);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_MINCONFIDENCEKNOWNFORM, DataType.Integer);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_MINCONFIDENCERECOGNIZE, DataType.Integer);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_FIRSTPAGERECOGNITION, DataType.Integer);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_ABBYYFIRSTPAGERECOGNITION, DataType.Integer);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_AUTOCLEANUP, DataType.Text);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_USEOCR, DataType.Text);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_USEBARCODE, DataType.Text);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_RASTERRESOLUTION, DataType.Integer);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_TRADEOFF, DataType.Integer);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_DESKEW, DataType.Text);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_AUTOORIENT, DataType.Text);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_MODE2, DataType.Integer);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_LANGUAGES, DataType.Text);
+            column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_EMBEDDEDSSO, DataType.Integer);
+            column(ScanBranFramework.C.VW_SETTINGS, "checkcredentials", DataType.Integer);
             table(Strings.tbl_name_OAuthProfiles);
             key(Strings.tbl_name_OAuthProfiles, Strings.cln_name_id);
             column(Strings.tbl_name_OAuthProfiles, Strings.cln_name_username, DataType.Text);
@@ -507,27 +579,27 @@ namespace Norrator.Settings
             table(Tables.OUTPUT_PROFILES);
             key(Tables.OUTPUT_PROFILES, Columns.ID);
             column(Tables.OUTPUT_PROFILES, Columns.OUTPUTFORMAT, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.NAME, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.IMAGEBITS, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.TITLE, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.AUTHOR, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.SUBJECT, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.KEYWORDS, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.PDFA, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.OCR, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.OCRLANGUAGE, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.AUTOROTATION, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.AUTOROTATIONLEVEL, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.WRITEPICTURES, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.KEEPTEXTCOLOR, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.JPEG_QUALITY, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.CONVERTSTRINGSTONUMBERS, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.ONEPAGEPERWORKSHEET, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_TITLE, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_AUTHOR, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_SUBJECT, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_KEYWORDS, DataType.Text);
-            column(Tables.OUTPUT_PROFILES, Columns.ABBYY_LANGUAGE, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.NAME, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.IMAGEBITS, DataType.Integer);
+            read(Tables.OUTPUT_PROFILES, Columns.TITLE, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.AUTHOR, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.SUBJECT, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.KEYWORDS, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.PDFA, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.OCR, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.OCRLANGUAGE, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.AUTOROTATION, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.AUTOROTATIONLEVEL, DataType.Integer);
+            read(Tables.OUTPUT_PROFILES, Columns.WRITEPICTURES, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.KEEPTEXTCOLOR, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.JPEG_QUALITY, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.CONVERTSTRINGSTONUMBERS, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.ONEPAGEPERWORKSHEET, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_TITLE, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_AUTHOR, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_SUBJECT, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.DOCUMENT_KEYWORDS, DataType.Text);
+            read(Tables.OUTPUT_PROFILES, Columns.ABBYY_LANGUAGE, DataType.Text);
             table(TagSettings.TABLENAME);
             column(TagSettings.TABLENAME, TagSettings.Columns.ObjectId, DataType.Integer);
             table(bj.fh(-693178506));
@@ -569,16 +641,21 @@ namespace Norrator.Settings
                 }
             }
 
-            if (qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = ScanBranFramework.C.VW_SETTINGS, CountObjects = true }) == 0)
+            // The one-row tables: the server settings and the load-balancing map are only read and
+            // updated, at id 1.
+            foreach (var single in new[] { new KeyValuePair<string, string>(ScanBranFramework.C.VW_SETTINGS, "id"), new KeyValuePair<string, string>(Strings.tbl_name_ServerMap, Strings.cln_name_id) })
             {
-                QueryCreateOrUpdateTable(new List<SQLCommand>
+                if (qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = single.Key, CountObjects = true }) == 0)
                 {
-                    new SQLInsertCommand
+                    QueryCreateOrUpdateTable(new List<SQLCommand>
                     {
-                        Table = ScanBranFramework.C.VW_SETTINGS,
-                        Columns = { new KeyValuePair<string, SQLData>("id", new SQLData { DataType = DataType.Integer, Value = "1", AutoIncrement = true }) }
-                    }
-                });
+                        new SQLInsertCommand
+                        {
+                            Table = single.Key,
+                            Columns = { new KeyValuePair<string, SQLData>(single.Value, new SQLData { DataType = DataType.Integer, Value = "1", AutoIncrement = true }) }
+                        }
+                    });
+                }
             }
         }
     }

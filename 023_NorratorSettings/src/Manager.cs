@@ -404,13 +404,13 @@ namespace Norrator.Settings
             var result = new LoadBalancing.ServerMap();
 
             var sqlCommand = new SQLSelectCommand() { Table = "l9995__server_maps", AllObjects = true };
-            sqlCommand.Where.Add(new KeyValuePair<string, Database.SQLData>("id_map", new Database.SQLData { DataType = Database.DataType.Integer, Value = "1" }));
+            sqlCommand.Where.Add(new KeyValuePair<string, Database.SQLData>(Strings.cln_name_id, new Database.SQLData { DataType = Database.DataType.Integer, Value = "1" }));
 
             using (var sqlReader = _engine.ExecuteReader(sqlCommand))
             {
                 while (sqlReader.Read())
                 {
-                    result.Id = Convert.ToInt32(sqlReader["id_map"]);
+                    result.Id = Convert.ToInt32(sqlReader[Strings.cln_name_id]);
                     result.Active = sqlReader["active"].ToString().Equals("1");                    
                     result.Ip = sqlReader["ip"].ToString();
                     // Port is parsed from text, so a null or non-numeric column throws here and

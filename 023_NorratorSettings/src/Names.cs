@@ -313,12 +313,12 @@ namespace Norrator.Settings
             public const string DeleteInvalid = "DeleteInvalid";
             public const string Description = "Description";
             public const string FixedInterval = "FixedInterval";
-            public const string GroupId = "GroupId";
-            public const string ID = "ID";
+            public const string GroupId = "IdGroup";
+            public const string ID = "Id";
             public const string Icon = "Icon";
             public const string Interval = "Interval";
-            public const string LastUsed = "LastUsed";
-            public const string Modules = "Modules";
+            public const string LastUsed = "SaveTimestamp";
+            public const string Modules = "WorkflowCurrentModules";
             public const string Name = "Name";
             public const string OrderIndex = "OrderIndex";
             public const string RasterResolution = "RasterResolution";

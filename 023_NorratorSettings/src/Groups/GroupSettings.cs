@@ -20,7 +20,7 @@ namespace Norrator.Settings.Groups
         public List<int> AllowedWorkflows = new List<int>();
 
         /// <summary>
-        /// Allowed workflow ids as stored: separated by semicolons.
+        /// Allowed workflow ids as stored: separated by commas, as a client's are.
         /// </summary>
         /// <summary>
         /// A copy that shares nothing with this group.
@@ -34,7 +34,7 @@ namespace Norrator.Settings.Groups
 
         public string AllowedWorkflowsAsString
         {
-            get { return string.Join(";", AllowedWorkflows.Select(x => x.ToString())); }
+            get { return string.Join(",", AllowedWorkflows.Select(x => x.ToString())); }
         }
 
         public string AllowedWorkflowsFromString
@@ -43,7 +43,7 @@ namespace Norrator.Settings.Groups
             {
                 AllowedWorkflows = new List<int>();
                 if (string.IsNullOrEmpty(value)) return;
-                foreach (var part in value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (var part in value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                     AllowedWorkflows.Add(Convert.ToInt32(part));
             }
         }
