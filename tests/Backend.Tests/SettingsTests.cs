@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using Norrator.Database;
 using Norrator.Settings;
 using Norrator.Settings.Groups;
+using Norrator.Settings.Users;
 using Xunit;
 
 namespace Backend.Tests
@@ -11,7 +13,7 @@ namespace Backend.Tests
     /// <summary>
     /// The settings database on a SQLite file each test makes. The file's path is the registry
     /// setting Register.Settings.SettingsFile (Mono's emulated registry); the tests point it at a
-    /// temporary file and put the previous value back.
+    /// temporary file, open it through MyData.settingsManager, and put the previous values back.
     /// </summary>
     [Collection("SettingsDatabase")]
     public class SettingsTests : IDisposable
@@ -28,9 +30,9 @@ namespace Backend.Tests
             m_PreviousFile = Norrator.Settings.Register.Settings.SettingsFile;
             m_PreviousAttempts = Norrator.Settings.Register.Settings.DBConnectionAttempts;
             m_PreviousWait = Norrator.Settings.Register.Settings.DBConnectionAttemptWait;
-            Norrator.Settings.Register.Settings.SettingsFile = Path.Combine(m_Folder, "settings.db");
+            Norrator.Settings.Register.Settings.SettingsFile = DatabaseFile;
             Norrator.Settings.Register.Settings.DBConnectionAttempts = 2;
-            Norrator.Settings.Register.Settings.DBConnectionAttemptWait = 100;
+            Norrator.Settings.Register.Settings.DBConnectionAttemptWait = 50;
         }
 
         public void Dispose()
@@ -43,37 +45,86 @@ namespace Backend.Tests
             try { Directory.Delete(m_Folder, true); } catch { }
         }
 
-        private static List<string> Names(string file, string type)
+        private string DatabaseFile { get { return Path.Combine(m_Folder, "settings.db"); } }
+
+        private static object Scalar(string file, string sql)
         {
-            var result = new List<string>();
             using (var connection = new SQLiteConnection("Data Source=" + file + ";Version=3;"))
             {
                 connection.Open();
-                using (var command = new SQLiteCommand("SELECT name FROM sqlite_master WHERE type = @type", connection))
-                {
-                    command.Parameters.AddWithValue("@type", type);
-                    using (var reader = command.ExecuteReader())
-                        while (reader.Read()) result.Add(reader.GetString(0));
-                }
+                using (var command = new SQLiteCommand(sql, connection))
+                    return command.ExecuteScalar();
             }
-            return result;
         }
 
+        private static void Execute(string file, string sql)
+        {
+            using (var connection = new SQLiteConnection("Data Source=" + file + ";Version=3;"))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                    command.ExecuteNonQuery();
+            }
+        }
+
+        private static KeyValuePair<string, SQLData> Pair(string key, SQLData data)
+        {
+            return new KeyValuePair<string, SQLData>(key, data);
+        }
+
+        // Job 1: open or create the database.
         [Fact]
         public void OpenAndUpdateCreatesTheDatabaseWithItsSchema()
         {
-            var file = Norrator.Settings.Register.Settings.SettingsFile;
             MyData.settingsManager.OpenAndUpdate();
 
-            Assert.True(File.Exists(file));
             Assert.True(MyData.settingsManager.IsAlive());
-            var tables = Names(file, "table");
-            Assert.Contains("Users", tables);
-            Assert.Contains("Workflows", tables);
-            Assert.Contains("VW_SETTINGS", tables);
-            Assert.True(tables.Count >= 40, "tables: " + tables.Count);
+            Assert.True(MyData.settingsManager.CheckConnection(Manager.EngineType.SQLite, null, null, null, null));
+            Assert.True(Convert.ToInt32(Scalar(DatabaseFile, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'")) >= 40);
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM VW_SETTINGS WHERE id = 1"));
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM l9995__server_maps"));
+
+            // A second open finds everything in place and adds nothing.
+            MyData.settingsManager.OpenAndUpdate();
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM VW_SETTINGS"));
         }
 
+        [Fact]
+        public void OpenAndUpdateAddsTheColumnsAnOlderTableLacks()
+        {
+            Execute(DatabaseFile, "CREATE TABLE Users (ID INTEGER PRIMARY KEY AUTOINCREMENT, Username TEXT); INSERT INTO Users (Username) VALUES ('old');");
+
+            MyData.settingsManager.OpenAndUpdate();
+
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM pragma_table_info('Users') WHERE name = 'Email'"));
+            var user = MyData.settingsManager.GetUser(1);
+            Assert.Equal("old", user.Username);
+        }
+
+        [Fact]
+        public void OpenAndUpdateThrowsWhenTheFileCannotBeMade()
+        {
+            // The database's folder would have to be made where a file stands.
+            File.WriteAllText(Path.Combine(m_Folder, "blocker"), "x");
+            Norrator.Settings.Register.Settings.SettingsFile = Path.Combine(m_Folder, "blocker", "settings.db");
+
+            Assert.ThrowsAny<Exception>(() => MyData.settingsManager.OpenAndUpdate());
+        }
+
+        [Fact]
+        public void BackupCopiesTheDatabaseIntoAnotherFile()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var profile = new Norrator.Settings.FreeForm.Profile { Name = "invoices", Confidence = 80, Status = true };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveFreeFormProfile(ref profile));
+
+            var backup = Path.Combine(m_Folder, "backup.db");
+            MyData.settingsManager.BackupSQLiteDatabase(backup, null, true);
+
+            Assert.Equal("invoices", Scalar(backup, "SELECT name FROM l9995__freeform_profiles"));
+        }
+
+        // Job 2: settings kept in the database.
         [Fact]
         public void GroupIsSavedListedLoadedAndDeleted()
         {
@@ -89,8 +140,122 @@ namespace Backend.Tests
             Assert.Equal(GroupType.User, loaded.Type);
             Assert.Equal(new List<int> { 3 }, loaded.AllowedWorkflows);
             Assert.Single(MyData.settingsManager.GetGroups(GroupType.User));
+            Assert.Empty(MyData.settingsManager.GetGroups(GroupType.Client));
+
+            var twin = new GroupSettings { Type = GroupType.User, Name = "Sales" };
+            Assert.NotEqual(string.Empty, MyData.settingsManager.SaveGroup(ref twin));
+
             Assert.Equal(string.Empty, MyData.settingsManager.DeleteGroup(loaded));
             Assert.Empty(MyData.settingsManager.GetGroups(GroupType.Undefined));
+        }
+
+        [Fact]
+        public void UserIsVerifiedByItsPasswordWhichIsNotStoredInPlainText()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var group = new GroupSettings { Type = GroupType.User, Name = "Staff" };
+            MyData.settingsManager.SaveGroup(ref group);
+            var user = new UserSettings { Username = "anna", Name = "Anna", Password = "s3cret", Group = group, Status = true, Type = UserType.Regular };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveUser(ref user));
+
+            Assert.NotEqual("s3cret", Scalar(DatabaseFile, "SELECT Password FROM Users WHERE Username = 'anna'"));
+            Assert.Equal("anna", MyData.settingsManager.VerifyUser("anna", "s3cret").Username);
+            Assert.Null(MyData.settingsManager.VerifyUser("anna", "wrong"));
+            var twin = new UserSettings { Username = "anna", Name = "Other", Password = "x", Group = group };
+            Assert.NotEqual(string.Empty, MyData.settingsManager.SaveUser(ref twin));
+        }
+
+        [Fact]
+        public void SessionKeepsItsLastUseTime()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var used = new DateTime(2024, 3, 5, 14, 7, 9);
+            var session = new UserSession { UserId = 7, UserType = UserType.Regular, SessionId = "s-1", WebSession = "w-1", LastUsed = used };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveSession(ref session));
+
+            var loaded = MyData.settingsManager.GetSessionById("s-1");
+            Assert.Equal(7, loaded.UserId);
+            Assert.Equal(used, loaded.LastUsed);
+            Assert.Equal(1, MyData.settingsManager.CountSessions(UserType.All));
+        }
+
+        [Fact]
+        public void WorkflowIsCreatedSavedAndFoundByName()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var workflow = MyData.settingsManager.CreateNewWorkflow("Scan to mail");
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
+
+            Assert.Equal(workflow.Id, MyData.settingsManager.GetWorkflowByName("Scan to mail").Id);
+            Assert.Equal(1, MyData.settingsManager.GetWorkflowsCount());
+            Assert.Equal(string.Empty, MyData.settingsManager.DeleteWorkflow(workflow));
+            Assert.Equal(0, MyData.settingsManager.GetWorkflowsCount());
+        }
+
+        [Fact]
+        public void LicenceDataAndServerMapRoundTrip()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveLicenseData(new Manager.ApplicationData { Data = "licence", Allowance = "allowance" }));
+            var data = MyData.settingsManager.GetLicenseData();
+            Assert.Equal("licence", data.Data);
+            Assert.Equal("allowance", data.Allowance);
+
+            var map = MyData.settingsManager.GetServerMap();
+            map.Ip = "127.0.0.1";
+            map.Port = 8095;
+            map.Clusters.Add(new Norrator.Settings.LoadBalancing.ServerCluster { Name = "127.0.0.1" });
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveServerMap(ref map));
+            var loaded = MyData.settingsManager.GetServerMap();
+            Assert.Equal(8095, loaded.Port);
+            Assert.Equal("127.0.0.1", loaded.Clusters[0].Name);
+        }
+
+        // Job 6: the server settings from the settings view.
+        [Fact]
+        public void ServerSettingsAreSavedAndLoadedAgain()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var settings = ServerSettings.Load();
+            settings.SmtpServerAddress = "127.0.0.1";
+            settings.SmtpServerPort = 2525;
+
+            Assert.Equal(string.Empty, settings.Save());
+
+            var loaded = ServerSettings.Load();
+            Assert.Equal("127.0.0.1", loaded.SmtpServerAddress);
+            Assert.Equal(2525, loaded.SmtpServerPort);
+        }
+
+        // The SQL builders.
+        [Fact]
+        public void SelectListsColumnsAndOrderWithoutAStrayComma()
+        {
+            var select = new Manager.SQLSelectCommand { Table = "Users", Objects = { "ID", "Name" } };
+            select.Where.Add(Pair("Type", new SQLData { DataType = DataType.Integer, Value = "2" }));
+            select.Order.Add(Pair("Name", new SQLData { Asc = true }));
+
+            Assert.Equal("SELECT ID, Name FROM Users WHERE Type = 2 ORDER BY Name ASC ;", select.ToString(Manager.EngineType.SQLite));
+            Assert.Equal("SELECT [ID], [Name] FROM Users WHERE \"Type\" = 2 ORDER BY \"Name\" ASC ;", select.ToString(Manager.EngineType.SQLServer));
+        }
+
+        [Fact]
+        public void UpdateAndInsertNameParametersAfterTheirColumns()
+        {
+            var update = new Manager.SQLUpdateCommand { Table = "Users" };
+            update.Columns.Add(Pair("Name", new SQLData { DataType = DataType.Text, Value = "Anna", Parameterized = true }));
+            update.Columns.Add(Pair("Type", new SQLData { DataType = DataType.Integer, Value = "2" }));
+            update.Where.Add(Pair("ID", new SQLData { DataType = DataType.Integer, Value = "5" }));
+            var insert = new Manager.SQLInsertCommand { Table = "Users" };
+            insert.Columns.Add(Pair("Name", new SQLData { DataType = DataType.Text, Value = "Anna", Parameterized = true }));
+            insert.Columns.Add(Pair("Type", new SQLData { DataType = DataType.Integer, Value = "2" }));
+
+            Assert.Equal("UPDATE Users SET [Name] = @Name, [Type] = 2 WHERE ID = 5 ;", update.ToString(Manager.EngineType.SQLite));
+            Assert.Equal("INSERT INTO Users ( [Name],[Type] ) VALUES( @Name,2 );", insert.ToString(Manager.EngineType.SQLite));
         }
     }
 }
