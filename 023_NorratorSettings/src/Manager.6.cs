@@ -70,8 +70,8 @@ namespace Norrator.Settings
                 {
                     Log.General.Detailed(string.Format("{0} {1}", Resource.Saving, Resource.Share.ToLower()));
 
-                    // ModifiedDate is written with the invariant culture as "yyyy-MM-dd HH:mm:ss",
-                    // for example 2:05 pm on 3 March 2014 becomes "2014-03-03 14:05:00". The
+                    // ModifiedDate is written with the invariant culture in the DateTimeFormat_FileName format the readers parse,
+                    // for example 2:05 pm on 3 March 2014 becomes "20140303140500". The
                     // stored text then does not depend on the server's regional settings.
                     int rowsAffected = qu.ExecuteNonQuery(new List<SQLCommand>
                     {
@@ -82,7 +82,7 @@ namespace Norrator.Settings
                             {
                                 new KeyValuePair<string, SQLData>( "ObjectId", new SQLData() { DataType = DataType.Integer, Value = share.ObjectId.ToString() } ),
                                 new KeyValuePair<string, SQLData>( "User", new SQLData() { DataType = DataType.Integer, Value = share.User.ToString() } ),
-                                new KeyValuePair<string, SQLData>( "ModifiedDate", new SQLData() { DataType = DataType.Text, Value = share.ModifiedDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) } ),
+                                new KeyValuePair<string, SQLData>( "ModifiedDate", new SQLData() { DataType = DataType.Text, Value = share.ModifiedDate.ToString(Norrator.Log.Validation.DateTimeFormat_FileName, CultureInfo.InvariantCulture) } ),
                                 new KeyValuePair<string, SQLData>( "URL", new SQLData() { DataType = DataType.Text, Value = share.URL.ToString() } ),
                                 new KeyValuePair<string, SQLData>( "Hits", new SQLData() { DataType = DataType.Integer, Value = share.Hits.ToString() } ),
                             },
@@ -120,7 +120,7 @@ namespace Norrator.Settings
                             {
                                 new KeyValuePair<string, SQLData>( "ObjectId", new SQLData() { DataType = DataType.Integer, Value = share.ObjectId.ToString() } ),
                                 new KeyValuePair<string, SQLData>( "User", new SQLData() { DataType = DataType.Integer, Value = share.User.ToString() } ),
-                                new KeyValuePair<string, SQLData>( "ModifiedDate", new SQLData() { DataType = DataType.Text, Value = share.ModifiedDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) } ),
+                                new KeyValuePair<string, SQLData>( "ModifiedDate", new SQLData() { DataType = DataType.Text, Value = share.ModifiedDate.ToString(Norrator.Log.Validation.DateTimeFormat_FileName, CultureInfo.InvariantCulture) } ),
                                 new KeyValuePair<string, SQLData>( "URL", new SQLData() { DataType = DataType.Text, Value = share.URL.ToString() } ),
                                 new KeyValuePair<string, SQLData>( "Hits", new SQLData() { DataType = DataType.Integer, Value = share.Hits.ToString() } )
                             },

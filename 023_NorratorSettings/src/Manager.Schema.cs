@@ -63,6 +63,10 @@ namespace Norrator.Settings
             Action<string, string, DataType> read = (t, c, type) => add(t, c, type, true);
 
             table("Attributes");
+            column("Attributes", "Name", DataType.Text);
+            column("Attributes", "Value", DataType.Text);
+            column("Attributes", "Description", DataType.Text);
+            column("Attributes", "User", DataType.Integer);
             read("Attributes", "OId", DataType.Integer);
             table("ClientSettingsJalrovik");
             key("ClientSettingsJalrovik", "ID");
@@ -146,17 +150,24 @@ namespace Norrator.Settings
             read("NorratorWorkflowsConnectors", "connectorguid", DataType.Text);
             read("NorratorWorkflowsConnectors", "connectorsettingsstring", DataType.Text);
             table("Properties");
-            read("Properties", "OId", DataType.Integer);
-            read("Properties", "Name", DataType.Text);
+            column("Properties", "Name", DataType.Text);
+            column("Properties", "ObjectId", DataType.Integer);
+            column("Properties", "User", DataType.Integer);
+            column("Properties", "Value", DataType.Text);
+            column("Properties", "OId", DataType.Integer);
             table("Questions");
             column("Questions", SQLN.WorkflowSettings.WorkflowId, DataType.Integer);
             table("Settings_Indexing");
+            column("Settings_Indexing", "OId", DataType.Integer);
+            column("Settings_Indexing", "Active", DataType.Integer);
             column("Settings_Indexing", "Port", DataType.Integer);
-            read("Settings_Indexing", "OId", DataType.Integer);
-            read("Settings_Indexing", "Active", DataType.Text);
             table("Shares");
-            read("Shares", "OId", DataType.Integer);
-            read("Shares", "URL", DataType.Text);
+            column("Shares", "URL", DataType.Text);
+            column("Shares", "ObjectId", DataType.Integer);
+            column("Shares", "User", DataType.Integer);
+            column("Shares", "ModifiedDate", DataType.Text);
+            column("Shares", "Hits", DataType.Integer);
+            column("Shares", "OId", DataType.Integer);
             table("Statistics");
             column("Statistics", SQLN.WorkflowSettings.WorkflowId, DataType.Integer);
             column("Statistics", SQLN.WorkflowSettings.Type, DataType.Text);
@@ -181,11 +192,11 @@ namespace Norrator.Settings
             column("Users", "SID", DataType.Integer);
             table("Users_SSO_Profiles");
             key("Users_SSO_Profiles", "Id");
+            column("Users_SSO_Profiles", "Type", DataType.Integer);
+            column("Users_SSO_Profiles", "Name", DataType.Text);
+            column("Users_SSO_Profiles", "Server", DataType.Text);
+            column("Users_SSO_Profiles", "Domain", DataType.Text);
             read("Users_SSO_Profiles", "Status", DataType.Text);
-            read("Users_SSO_Profiles", "Name", DataType.Text);
-            read("Users_SSO_Profiles", "Type", DataType.Text);
-            read("Users_SSO_Profiles", "Server", DataType.Text);
-            read("Users_SSO_Profiles", "Domain", DataType.Text);
             read("Users_SSO_Profiles", "Username", DataType.Text);
             read("Users_SSO_Profiles", "Password", DataType.Text);
             read("Users_SSO_Profiles", "Permissions", DataType.Text);
@@ -227,6 +238,41 @@ namespace Norrator.Settings
             read("Workflows", "AutoLink", DataType.Text);
             read("Workflows", "RasterResolution", DataType.Integer);
             read("Workflows", "DeleteInvalid", DataType.Text);
+            table("Workflows_Questions");
+            key("Workflows_Questions", "Id");
+            column("Workflows_Questions", "Active", DataType.Integer);
+            column("Workflows_Questions", "Default", DataType.Text);
+            column("Workflows_Questions", "Description", DataType.Text);
+            column("Workflows_Questions", "Example", DataType.Text);
+            column("Workflows_Questions", "OrderIndex", DataType.Integer);
+            column("Workflows_Questions", "Question", DataType.Text);
+            column("Workflows_Questions", "QuestionButton", DataType.Text);
+            column("Workflows_Questions", "RegularExpression", DataType.Text);
+            column("Workflows_Questions", "Required", DataType.Integer);
+            column("Workflows_Questions", "SizeMax", DataType.Integer);
+            column("Workflows_Questions", "SizeMin", DataType.Integer);
+            column("Workflows_Questions", "Type", DataType.Integer);
+            column("Workflows_Questions", "Variable", DataType.Text);
+            column("Workflows_Questions", "WorkflowId", DataType.Integer);
+            column("Workflows_Questions", "NumericDefault", DataType.Integer);
+            column("Workflows_Questions", "NumericMin", DataType.Integer);
+            column("Workflows_Questions", "NumericMax", DataType.Integer);
+            column("Workflows_Questions", "NumericNoMaximum", DataType.Integer);
+            column("Workflows_Questions", "NumericNoMinimum", DataType.Integer);
+            column("Workflows_Questions", "NumericRegularExpression", DataType.Text);
+            column("Workflows_Questions", "ItemListId", DataType.Integer);
+            column("Workflows_Questions", "DatetimeBetween", DataType.Integer);
+            column("Workflows_Questions", "DatetimeDefault", DataType.Integer);
+            column("Workflows_Questions", "DatetimeDefaultCustom", DataType.Text);
+            column("Workflows_Questions", "DatetimeFormat", DataType.Text);
+            column("Workflows_Questions", "DatetimeMax", DataType.Integer);
+            column("Workflows_Questions", "DatetimeMaxCustom", DataType.Text);
+            column("Workflows_Questions", "DatetimeMin", DataType.Integer);
+            column("Workflows_Questions", "DatetimeMinCustom", DataType.Text);
+            column("Workflows_Questions", "ToggleTrueValue", DataType.Text);
+            column("Workflows_Questions", "ToggleFalseValue", DataType.Text);
+            column("Workflows_Questions", "ToggleDefaultValue", DataType.Integer);
+            column("Workflows_Questions", "ItemListIds", DataType.Text);
             table("l9995__freeform_profiles");
             key("l9995__freeform_profiles", "id_profile");
             column("l9995__freeform_profiles", "status", DataType.Integer);
@@ -431,10 +477,10 @@ namespace Norrator.Settings
             column(MyData._TABLE_NAME_TRIGGERS, MyData._COLUMN_NAME_TRIGGERS_SETTINGS, DataType.Text);
             table(MyData._TABLE_NAME_UPDATE);
             column(MyData._TABLE_NAME_UPDATE, MyData.PK_UPDATE, DataType.Text);
-            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_NAME, DataType.Text);
-            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_DESCRIPTION, DataType.Text);
-            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_VERSION, DataType.Text);
-            read(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_INSTALLDATE, DataType.Datetime);
+            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_NAME, DataType.Text);
+            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_DESCRIPTION, DataType.Text);
+            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_VERSION, DataType.Text);
+            column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_INSTALLDATE, DataType.Text);
             table(MyData._TABLE_NAME_USERSESSIONS);
             key(MyData._TABLE_NAME_USERSESSIONS, MyData.PK_USERSESSIONS);
             read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_USERID, DataType.Integer);
@@ -471,7 +517,15 @@ namespace Norrator.Settings
             column(ObjectSettings.TABLENAME, ObjectSettings.Columns.SpecialType, DataType.Integer);
             table(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization]);
             key(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.id);
-            read(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.name, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.name, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.status, DataType.Integer);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.type, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.server, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.domain, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.user, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.password, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.permissions, DataType.Text);
+            column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.user_authentication, DataType.Integer);
             table(Platform.Device.Users.user);
             key(Platform.Device.Users.user, Platform.Device.Id);
             column(Platform.Device.Users.user, Platform.Device.type, DataType.Integer);
@@ -517,7 +571,7 @@ namespace Norrator.Settings
             column(Resource.Global, Resource.Key, DataType.Text);
             column(Resource.Global, Resource.Value, DataType.VarChar);
             table(ScanBranFramework.C.VW_SETTINGS);
-            column(ScanBranFramework.C.VW_SETTINGS, "id", DataType.Integer);
+            key(ScanBranFramework.C.VW_SETTINGS, "id");
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SMTPSERVERADDRESS, DataType.VarChar);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SMTPSERVERPORT, DataType.Integer);
             column(ScanBranFramework.C.VW_SETTINGS, ScanBranFramework.C.SETTING_SMTPSERVERUSEAUTHENTICATION, DataType.Integer);
@@ -641,9 +695,9 @@ namespace Norrator.Settings
                 }
             }
 
-            // The one-row tables: the server settings and the load-balancing map are only read and
-            // updated, at id 1.
-            foreach (var single in new[] { new KeyValuePair<string, string>(ScanBranFramework.C.VW_SETTINGS, "id"), new KeyValuePair<string, string>(Strings.tbl_name_ServerMap, Strings.cln_name_id) })
+            // The one-row tables: the server settings, the load-balancing map and the repository
+            // settings are only read and updated, at id 1.
+            foreach (var single in new[] { new KeyValuePair<string, string>(ScanBranFramework.C.VW_SETTINGS, "id"), new KeyValuePair<string, string>(Strings.tbl_name_ServerMap, Strings.cln_name_id), new KeyValuePair<string, string>(Strings.tbl_name_repositorySettings, Strings.cln_name_id) })
             {
                 if (qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = single.Key, CountObjects = true }) == 0)
                 {

@@ -340,23 +340,23 @@ namespace Norrator.Settings
     {
         public const string ModifiedDate = "ModifiedDate";
         public const string No = "No";
-        public const string ObjectId = "OId";
+        public const string ObjectId = "ObjectId";
         public const string Table = "History";
         public const string User = "User";
     }
     public static partial class RepositoryPropertiesFields
     {
-        public const string Id = "Id";
+        public const string Id = "OId";
         public const string Name = "Name";
-        public const string ObjectId = "OId";
+        public const string ObjectId = "ObjectId";
         public const string Table = "Properties";
         public const string Value = "Value";
     }
     public static partial class RepositorySharesFields
     {
         public const string Hits = "Hits";
-        public const string Id = "Id";
-        public const string ObjectId = "OId";
+        public const string Id = "OId";
+        public const string ObjectId = "ObjectId";
         public const string Table = "Shares";
         public const string URL = "URL";
     }

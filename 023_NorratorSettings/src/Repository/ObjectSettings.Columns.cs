@@ -52,7 +52,7 @@ namespace Norrator.Settings.Repository
 
         public static class Columns
         {
-            public const string ObjectId = "OId";
+            public const string ObjectId = "ObjectId";
         }
     }
 
@@ -65,7 +65,7 @@ namespace Norrator.Settings.Repository
 
         public static class Columns
         {
-            public const string ObjectId = "OId";
+            public const string ObjectId = "ObjectId";
         }
     }
 }
@@ -77,6 +77,6 @@ namespace Norrator.Settings
     /// </summary>
     public static class Global
     {
-        public const string DATEFORMAT = "yyyy-MM-dd HH:mm:ss";
+        public const string DATEFORMAT = "dd/MM/yyyy HH:mm:ss";
     }
 }
