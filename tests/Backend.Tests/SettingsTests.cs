@@ -215,6 +215,32 @@ namespace Backend.Tests
             Assert.Equal("127.0.0.1", loaded.Clusters[0].Name);
         }
 
+        // Job 3: the document repository index.
+        [Fact]
+        public void RepositoryObjectKeepsItsSharesAndProperties()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var when = new DateTime(2024, 3, 5, 14, 7, 9);
+            var obj = new Norrator.Settings.Repository.ObjectSettings { Name = "invoice.pdf", Path = "/", Type = Norrator.Settings.Repository.ObjectType.File, User = 1, Parent = 0, CreateDate = when, ModifiedDate = when, Length = 10, Checksum = "abc" };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryObject(ref obj));
+            var share = new Norrator.Settings.Repository.Share { ObjectId = obj.Id, User = 1, URL = "share-1", ModifiedDate = when };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryShare(ref share));
+            var property = new Norrator.Settings.Repository.Property { ObjectId = obj.Id, User = 1, Name = "customer", Value = "ACME" };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryProperty(ref property));
+
+            var loaded = MyData.settingsManager.GetRepositoryObject(obj.Id);
+            Assert.Equal("invoice.pdf", loaded.Name);
+            Assert.Equal(when, loaded.ModifiedDate);
+            MyData.settingsManager.GetRepositoryShares(ref loaded);
+            MyData.settingsManager.GetRepositoryProperties(ref loaded);
+            Assert.Equal("share-1", Assert.Single(loaded.Shares).URL);
+            Assert.Equal("ACME", Assert.Single(loaded.Properties).Value);
+            Assert.Equal(obj.Id, MyData.settingsManager.GetRepositoryShare("share-1").ObjectId);
+            Assert.Equal(string.Empty, MyData.settingsManager.DeleteRepositoryObject(loaded));
+            Assert.Equal(0, MyData.settingsManager.GetRepositoryObjectsCount(Norrator.Settings.Repository.ObjectType.All, 1, 0));
+        }
+
         // Job 6: the server settings from the settings view.
         [Fact]
         public void ServerSettingsAreSavedAndLoadedAgain()
