@@ -241,6 +241,32 @@ namespace Backend.Tests
             Assert.Equal(0, MyData.settingsManager.GetRepositoryObjectsCount(Norrator.Settings.Repository.ObjectType.All, 1, 0));
         }
 
+        // Job 4: V3 settings migrated into the database.
+        [Fact]
+        public void V3ClientGroupIsMigrated()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var v3 = Path.Combine(m_Folder, "v3");
+            foreach (var folder in new[] { "client", "user", "group", "group/client", "group/user", "picklist", "template", "workflow" })
+                Directory.CreateDirectory(Path.Combine(v3, folder));
+            File.WriteAllText(Path.Combine(v3, "group", "client", "1.ini"), string.Join(Environment.NewLine, new[]
+            {
+                "[Global_WeConnect_Groups]", "Active=True", "Name=Printers", "Description=floor 2", "Guid=g-1", "Type=0", "Group=False"
+            }));
+
+            MyData.settingsManager.MigrateV3Settings(v3, false, true, false, false, false, false, false, false);
+
+            GroupSettings migrated = null;
+            for (var i = 0; i < 100 && migrated == null; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                migrated = MyData.settingsManager.GetGroup("Printers");
+            }
+            Assert.NotNull(migrated);
+            Assert.Equal(GroupType.Client, migrated.Type);
+            Assert.True(migrated.Status);
+        }
+
         // Job 6: the server settings from the settings view.
         [Fact]
         public void ServerSettingsAreSavedAndLoadedAgain()
