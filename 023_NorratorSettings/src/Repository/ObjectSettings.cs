@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Norrator.Settings.Classes;
 
 namespace Norrator.Settings.Repository
 {
     /// <summary>
     /// Class for save object.
     /// </summary>
-    public class ObjectSettings
+    public partial class ObjectSettings
     {
         /// <summary>
         /// Id.

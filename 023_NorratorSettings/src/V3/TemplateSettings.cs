@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using Norrator.Settings.V3.CaptureSettings;
-using Norrator.Settings.V3.OCRSettings;
 
 namespace Norrator.Settings.V3
 {
@@ -408,7 +407,7 @@ namespace Norrator.Settings.V3
             //IWeb
             try { _CaptureSettingsKM = new DradeVio(e); }catch { }
             try { _CaptureSettingsSolvimex = new Solvimex(e); }catch { }
-            try { _CaptureSettingsSharp = new Sharp(e);}catch { }
+            try { _CaptureSettingsSharp = new CaptureSettings.Sharp(e);}catch { }
 
             //Question
             this._QuestionCount = 0;
