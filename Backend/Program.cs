@@ -23,6 +23,20 @@ namespace Backend
             }
 
             Norrator.Log.General.Information("Back end started");
+
+            // The licence state, loaded as 011's Data.LoadLicense loads it (026's own load until 011 builds).
+            try
+            {
+                Norrator.License.License license = Norrator.License.Load.FromRegistry();
+                Norrator.Log.General.Information(license == null
+                    ? "Licence: none stored, running unlicensed"
+                    : string.Format("Licence: serial {0}, factory trial {1}, NFR {2}, {3}", license.Serial, license.FactoryTrial, license.NFR,
+                        license.TimeLimited ? "runs out " + license.RegisterDate.AddDays(license.LimitDays).ToString("yyyy-MM-dd HH:mm:ss") : "not time-limited"));
+            }
+            catch (Exception ex)
+            {
+                Norrator.Log.General.Error("Licence: the stored licence could not be read: " + ex.Message);
+            }
             Console.WriteLine("Back end started; Ctrl+C or end of input stops it.");
             stop.WaitOne();
             Norrator.Log.General.Information("Back end stopped");
