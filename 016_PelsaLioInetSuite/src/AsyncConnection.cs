@@ -94,7 +94,7 @@ namespace PelsaLio.InetSuite
 
 				if ((totalWriteBytes < writeData.Length) && !NeedStop())
 				{
-					Debug.Assert(owner != null);
+					System.Diagnostics.Debug.Assert(owner != null);
 					BeginWrite();
 				}
 				else
@@ -238,7 +238,7 @@ namespace PelsaLio.InetSuite
 				StreamUtils.Copy(data, writeData, 0);
 				writeData.Position = pos;
 
-				Debug.Assert(owner != null);
+				System.Diagnostics.Debug.Assert(owner != null);
 				if (!sendNow)
 				{
 					InitProgress(0, 0);

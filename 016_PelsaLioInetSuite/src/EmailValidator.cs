@@ -155,7 +155,7 @@ namespace PelsaLio.InetSuite
 					break;
 				default:
 					// Any level not listed here leaves the chain null.
-					Debug.Assert(false, "Not Implemented");
+					System.Diagnostics.Debug.Assert(false, "Not Implemented");
 					break;
 			}
 			return result;

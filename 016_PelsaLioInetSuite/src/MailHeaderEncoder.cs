@@ -163,7 +163,7 @@ namespace PelsaLio.InetSuite
 		public string EncodeField(string fieldValue, string charSet, 
 			EncodeMethod defaultEncoding, int charsPerLine)
 		{
-			Debug.Assert(charsPerLine > 0);
+			System.Diagnostics.Debug.Assert(charsPerLine > 0);
 			
 			// An empty value, or a UUEncode request, is returned unchanged.
 			if (StringUtils.IsEmpty(fieldValue) || defaultEncoding == EncodeMethod.UUEncode) 

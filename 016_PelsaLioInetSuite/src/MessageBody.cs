@@ -457,7 +457,7 @@ namespace PelsaLio.InetSuite
 		protected virtual void CreateBody(ref MessageBody clone)
 		{
 			// The clone must already exist. This check is active only in debug builds.
-			Debug.Assert(clone != null);
+			System.Diagnostics.Debug.Assert(clone != null);
 
 			// Only the array reference is copied, so the clone and this body share the same
 			// ExtraFields array.

@@ -418,7 +418,7 @@ namespace PelsaLio.InetSuite {
 			get {
 				// The assert fires only in debug builds. In release builds a missing connection
 				// comes back as null.
-				Debug.Assert(connection != null);
+				System.Diagnostics.Debug.Assert(connection != null);
 				return connection;
 			}
 		}

@@ -101,7 +101,7 @@ namespace PelsaLio.InetSuite
 		{
 			get
 			{
-				Debug.Assert(lexems.Count == endLexems.Count);
+				System.Diagnostics.Debug.Assert(lexems.Count == endLexems.Count);
 				return lexems.Count;
 			}
 		}

@@ -1,0 +1,13 @@
+namespace PelsaLio.InetSuite
+{
+	/// <summary>
+	/// The FTP transfer mode. The order follows Ftp.Modes ("B", "C", "S", "Z").
+	/// </summary>
+	public enum FtpTransferMode
+	{
+		Block,
+		Compressed,
+		Stream,
+		Z
+	}
+}

@@ -1,0 +1,12 @@
+namespace PelsaLio.InetSuite
+{
+	/// <summary>
+	/// The FTP file structure. The order follows Ftp.Structures ("F", "R", "P").
+	/// </summary>
+	public enum FtpTransferStructure
+	{
+		File,
+		Record,
+		Page
+	}
+}

@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using PelsaLio.InetSuite;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// 016 PelsaLio.InetSuite. The FTP cases need vsftpd on 127.0.0.1:2121 with user ftptest/ftptest
+    /// (tests/servers/start-ftp.sh, run by .ci/run).
+    /// </summary>
+    public class InetSuiteTests
+    {
+        private const string FtpHost = "127.0.0.1";
+        private const int FtpPort = 2121;
+
+        private static Ftp NewFtp()
+        {
+            Ftp ftp = new Ftp();
+            ftp.Server = FtpHost;
+            ftp.Port = FtpPort;
+            ftp.UserName = "ftptest";
+            ftp.Password = "ftptest";
+            ftp.TimeOut = 10000;
+            return ftp;
+        }
+
+        private static void RunFtpJob(bool passive)
+        {
+            string dir = "job" + (passive ? "pasv" : "port") + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string local = Path.GetTempFileName();
+            string back = Path.GetTempFileName();
+            byte[] payload = new byte[70000];
+            new Random(7).NextBytes(payload);
+            File.WriteAllBytes(local, payload);
+
+            bool opened = false, closed = false;
+            var listed = new List<string>();
+            Ftp ftp = NewFtp();
+            ftp.PassiveMode = passive;
+            ftp.Opened += (s, e) => opened = true;
+            ftp.Closed += (s, e) => closed = true;
+            ftp.DirectoryListing += (s, e) =>
+                listed.Add((e.FileInfo.IsDirectory ? "d:" : "f:") + e.FileInfo.FileName + ":" + e.FileInfo.Size);
+            try
+            {
+                ftp.Open();
+                Assert.True(ftp.Active);
+                Assert.True(opened);
+
+                ftp.MakeDir(dir);
+                ftp.ChangeCurrentDir(dir);
+                Assert.EndsWith("/" + dir, ftp.CurrentDir);
+
+                ftp.TransferType = FtpTransferType.Binary;
+                ftp.PutFile(local, "data.bin");
+                ftp.PutFile("text.txt", new MemoryStream(Encoding.ASCII.GetBytes("one\ntwo\n")));
+                ftp.MakeDir("sub");
+
+                ftp.GetDirectoryListing();
+                listed.Sort();
+                Assert.Equal(new[] { "d:sub:4096", "f:data.bin:70000", "f:text.txt:8" }, listed.ToArray());
+
+                ftp.GetFile("data.bin", back);
+                Assert.Equal(payload, File.ReadAllBytes(back));
+                Assert.Equal(70000, ftp.GetFileSize("data.bin"));
+
+                // ASCII type: the server sends text lines with CRLF.
+                ftp.TransferType = FtpTransferType.Ascii;
+                var text = new MemoryStream();
+                ftp.GetFile("text.txt", text);
+                Assert.Equal("one\r\ntwo\r\n", Encoding.ASCII.GetString(text.ToArray()));
+
+                ftp.Delete("data.bin");
+                ftp.Delete("text.txt");
+                ftp.RemoveDir("sub");
+                Assert.False(ftp.FileExists("data.bin"));
+                ftp.ChangeToParentDir();
+                ftp.RemoveDir(dir);
+            }
+            finally
+            {
+                ftp.Close();
+                File.Delete(local);
+                File.Delete(back);
+            }
+            Assert.False(ftp.Active);
+            Assert.True(closed);
+        }
+
+        [Fact]
+        public void FtpJobPassive()
+        {
+            RunFtpJob(true);
+        }
+
+        [Fact]
+        public void FtpJobActive()
+        {
+            RunFtpJob(false);
+        }
+
+        [Fact]
+        public void FtpErrorRepliesThrowWithTheirCode()
+        {
+            Ftp bad = NewFtp();
+            bad.Password = "wrong";
+            TcpClientError login = Assert.ThrowsAny<TcpClientError>(() => bad.Open());
+            Assert.Equal(530, login.ErrorCode);
+            Assert.False(bad.Active);
+
+            Ftp ftp = NewFtp();
+            ftp.Open();
+            try
+            {
+                SocketError cwd = Assert.ThrowsAny<SocketError>(() => ftp.ChangeCurrentDir("no-such-dir"));
+                Assert.Equal(550, cwd.ErrorCode);
+                TcpClientError get = Assert.ThrowsAny<TcpClientError>(() => ftp.GetFile("no-such-file", new MemoryStream()));
+                Assert.Equal(550, get.ErrorCode);
+                // the session is still usable after the failed transfer
+                ftp.Noop();
+            }
+            finally
+            {
+                ftp.Close();
+            }
+        }
+
+        [Fact]
+        public void UnixListingLinesParse()
+        {
+            FtpFileInfo info = new FtpFileInfo();
+            info.Parse("-rw-r--r--    1 1000     1000         1024 Jan 05  2020 my file.txt");
+            Assert.Equal("my file.txt", info.FileName);
+            Assert.Equal(1024, info.Size);
+            Assert.Equal(new DateTime(2020, 1, 5), info.ModifiedDate);
+            Assert.False(info.IsDirectory);
+            Assert.Equal(FtpFilePermissions.Read | FtpFilePermissions.Write, info.Owner);
+            Assert.Equal(FtpFilePermissions.Read, info.Other);
+
+            info.Parse("lrwxrwxrwx 1 root root 7 Mar 10 12:30 bin -> usr/bin");
+            Assert.True(info.IsLink);
+            Assert.Equal("bin", info.FileName);
+            Assert.Equal(12, info.ModifiedDate.Hour);
+
+            // no owner/group columns
+            info.Parse("drwxr-xr-x 2 4096 Dec 01 2019 pub");
+            Assert.True(info.IsDirectory);
+            Assert.Equal("pub", info.FileName);
+        }
+
+        [Fact]
+        public void MsDosListingLinesParse()
+        {
+            FtpFileInfo info = new FtpFileInfo();
+            info.Parse("11-06-02  03:05PM                 2048 report 1.doc");
+            Assert.Equal("report 1.doc", info.FileName);
+            Assert.Equal(2048, info.Size);
+            Assert.Equal(new DateTime(2002, 11, 6, 15, 5, 0), info.ModifiedDate);
+
+            info.Parse("01-02-99  12:10AM       <DIR>          old");
+            Assert.True(info.IsDirectory);
+            Assert.Equal(new DateTime(1999, 1, 2, 0, 10, 0), info.ModifiedDate);
+        }
+
+        [Fact]
+        public void As400ListingLinesParse()
+        {
+            FtpFileInfo info = new FtpFileInfo();
+            info.Parse("QSYS          10792  12/10/2001  18:35:29 *FILE      DSPFCFS");
+            Assert.Equal("DSPFCFS", info.FileName);
+            Assert.Equal(10792, info.Size);
+            Assert.True(info.IsDirectory);
+            Assert.Equal(new DateTime(2001, 10, 12, 18, 35, 29), info.ModifiedDate);
+
+            // the short form without a date
+            info.Parse("0                      *DIR           /trunk/tips");
+            Assert.Equal("/trunk/tips", info.FileName);
+            Assert.Equal(DateTime.MinValue, info.ModifiedDate);
+        }
+
+        [Fact]
+        public void UnrecognizedListingLineLeavesNothingBehind()
+        {
+            FtpFileInfo info = new FtpFileInfo();
+            info.Parse("-rw-r--r-- 1 a b 5 Jan 05 2020 x");
+            info.Parse("total 8");
+            Assert.Equal(string.Empty, info.FileName);
+            Assert.Equal(0, info.Size);
+        }
+    }
+}
