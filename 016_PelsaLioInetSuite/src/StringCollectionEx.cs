@@ -26,6 +26,18 @@ namespace PelsaLio.InetSuite
 			return false;
 		}
 
+		/// <summary>
+		/// Replaces the content of destination with the items.
+		/// </summary>
+		public void CopyTo(StringCollectionEx destination)
+		{
+			destination.Clear();
+			foreach (string item in this)
+			{
+				destination.Add(item);
+			}
+		}
+
 		public string[] ToArray()
 		{
 			string[] result = new string[Count];

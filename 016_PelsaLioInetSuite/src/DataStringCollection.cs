@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Text;
+
+namespace PelsaLio.InetSuite
+{
+	/// <summary>
+	/// The lines of a message or other protocol data, with the character set their bytes use.
+	/// </summary>
+	[Serializable]
+	public class DataStringCollection : StringCollectionEx
+	{
+		private string charSet;
+
+		public DataStringCollection()
+		{
+			charSet = string.Empty;
+		}
+
+		public DataStringCollection(string charSet)
+		{
+			this.charSet = charSet;
+		}
+
+		private Encoding GetEncoding()
+		{
+			return StringUtils.IsEmpty(charSet) ? Encoding.Default : Translator.GetEncoding(charSet);
+		}
+
+		/// <summary>
+		/// Writes every line followed by CRLF.
+		/// </summary>
+		public void SaveToStream(Stream destination)
+		{
+			Encoding encoding = GetEncoding();
+			foreach (string line in this)
+			{
+				byte[] bytes = encoding.GetBytes(line + "\r\n");
+				destination.Write(bytes, 0, bytes.Length);
+			}
+		}
+
+		/// <summary>
+		/// Replaces the lines with the text of source, from its position, split at line breaks.
+		/// </summary>
+		public void LoadFromStream(Stream source)
+		{
+			Clear();
+			MemoryStream buffer = new MemoryStream();
+			StreamUtils.Copy(source, buffer, 0);
+			AddRange(StringUtils.GetStringArray(GetEncoding().GetString(buffer.ToArray())));
+		}
+
+		public string CharSet
+		{
+			get { return charSet; }
+			set { charSet = value; }
+		}
+
+		/// <summary>
+		/// The size in bytes of the lines as <see cref="SaveToStream"/> writes them.
+		/// </summary>
+		public int StringsSize
+		{
+			get
+			{
+				Encoding encoding = GetEncoding();
+				int size = 0;
+				foreach (string line in this)
+				{
+					size += encoding.GetByteCount(line) + 2;
+				}
+				return size;
+			}
+		}
+	}
+}
