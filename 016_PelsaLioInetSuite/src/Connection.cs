@@ -240,6 +240,7 @@ namespace PelsaLio.InetSuite
 		public Socket Socket
 		{
 			get { return socket; }
+			set { socket = value; }
 		}
 
 		public NetworkStream NetworkStream

@@ -1,4 +1,3 @@
-using PelsaLio.InetSuite.Certificates;
 
 namespace PelsaLio.InetSuite
 {

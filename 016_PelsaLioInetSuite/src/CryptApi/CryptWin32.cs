@@ -26,6 +26,8 @@ namespace PelsaLio.InetSuite.CryptApi
         /// X509_ASN_ENCODING (1) ORed with PKCS_7_ASN_ENCODING (0x10000).
         /// </summary>
         public const int DefaultEncoding = 0x10001;
+        public const int X509_ASN_ENCODING = 0x00000001;
+        public const int PKCS_7_ASN_ENCODING = 0x00010000;
         public const int EXPORT_PRIVATE_KEYS = 4;
         public const int CERT_NAME_SIMPLE_DISPLAY_TYPE = 4;
         public const int CERT_NAME_ISSUER_FLAG = 0x1;

@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+
+namespace PelsaLio.InetSuite
+{
+	/// <summary>
+	/// One client connection of a <see cref="TcpServer"/>. The server thread hands it the accepted
+	/// socket; reads and writes run asynchronously and end in the thread's callbacks.
+	/// </summary>
+	public class UserConnection : Connection
+	{
+		private byte[] readBuffer;
+		private int readBytes;
+		private int timeTicks;
+
+		internal bool needClose;
+
+		/// <summary>
+		/// Called when a send ends; the server thread reports the write and closes the connection
+		/// when <see cref="WriteDataAndClose"/> asked for it.
+		/// </summary>
+		protected virtual void WriteCallback(IAsyncResult ar)
+		{
+		}
+
+		#region Inherited members
+
+		protected internal override bool NetworkStreamConnect(EndPoint endPoint)
+		{
+			throw new SocketError("A server connection cannot connect", -7);
+		}
+
+		protected internal override void NetworkStreamAccept()
+		{
+			// The socket was accepted by the server thread and assigned before Accept.
+			timeTicks = Environment.TickCount;
+		}
+
+		protected internal override bool NetworkStreamRead(Stream data)
+		{
+			lock (this)
+			{
+				if (readBytes > 0)
+				{
+					if (data != null)
+					{
+						data.Write(readBuffer, 0, readBytes);
+					}
+					NetworkStream.UpdateProgress(readBytes);
+					DoSleep(readBytes);
+					readBytes = 0;
+					return true;
+				}
+			}
+			return false;
+		}
+
+		protected internal override bool NetworkStreamWrite(Stream data)
+		{
+			// The whole rest of data goes in one send; WriteCallback reports its end.
+			byte[] buffer = new byte[data.Length - data.Position];
+			int count = data.Read(buffer, 0, buffer.Length);
+			timeTicks = Environment.TickCount;
+			Socket.BeginSend(buffer, 0, count, SocketFlags.None, new AsyncCallback(WriteCallback), this);
+			DoSleep(count);
+			return true;
+		}
+
+		protected internal override bool NetworkStreamReadFrom(Stream data, ref EndPoint peerEP)
+		{
+			return false;
+		}
+
+		protected internal override bool NetworkStreamWriteTo(Stream data, EndPoint peerEP)
+		{
+			return false;
+		}
+
+		#endregion
+
+		public UserConnection()
+		{
+			timeTicks = Environment.TickCount;
+		}
+
+		/// <summary>
+		/// Takes over the accepted socket: reads the addresses and opens the stream's server session.
+		/// </summary>
+		public void Accept()
+		{
+			NetworkStream.Accept();
+			SetActive(true);
+		}
+
+		/// <summary>
+		/// Runs what the stream still needs after accepting and raises Ready.
+		/// </summary>
+		public void AcceptDone()
+		{
+			DispatchNextAction();
+			NetworkStream.StreamReady();
+		}
+
+		public void BeginRead(AsyncCallback callback)
+		{
+			lock (this)
+			{
+				int bufSize = BatchSize > 0 ? BatchSize : 8192;
+				readBuffer = new byte[bufSize];
+				readBytes = 0;
+				Socket.BeginReceive(readBuffer, 0, bufSize, SocketFlags.None, callback, this);
+			}
+		}
+
+		/// <summary>
+		/// Ends a receive; false when the client closed the connection.
+		/// </summary>
+		public bool EndRead(IAsyncResult ar)
+		{
+			lock (this)
+			{
+				if (Socket == null) return false;
+				readBytes = Socket.EndReceive(ar);
+				timeTicks = Environment.TickCount;
+				return readBytes > 0;
+			}
+		}
+
+		public bool EndWrite(IAsyncResult ar)
+		{
+			if (Socket == null) return false;
+			int sent = Socket.EndSend(ar);
+			NetworkStream.UpdateProgress(sent);
+			return true;
+		}
+
+		public override NetworkStreamAction ReadData(Stream data)
+		{
+			NetworkStream.Read(data);
+			return NetworkStream.NextAction;
+		}
+
+		public override NetworkStreamAction WriteData(Stream data)
+		{
+			NetworkStream.Write(data);
+			return NetworkStream.NextAction;
+		}
+
+		/// <summary>
+		/// Sends data, then closes the connection once it is written.
+		/// </summary>
+		public void WriteDataAndClose(Stream data)
+		{
+			needClose = true;
+			WriteData(data);
+		}
+
+		/// <summary>
+		/// Environment.TickCount of the last activity, for the session timeout.
+		/// </summary>
+		public int TimeTicks
+		{
+			get { return timeTicks; }
+		}
+	}
+}
