@@ -136,6 +136,12 @@ namespace PelsaLio.InetSuite
 			return Translator.GetString(bytes, charSet);
 		}
 
+		private static void WritePlainText(Stream decodedStream, string text)
+		{
+			byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
+			decodedStream.Write(bytes, 0, bytes.Length);
+		}
+
 		private EncodeMethod EncodingNameToType(char encodingName)
 		{
 			// Only Q and B are recognised, in either case; anything else means no encoding.
@@ -232,7 +238,14 @@ namespace PelsaLio.InetSuite
 			
 				while (encodedPath >= 0)
 				{
-					decodedField += buff.Substring(currentIndex, encodedPath - currentIndex);
+					// Plain text goes into the utf-8 buffer too, so it survives when the words are
+					// translated as one buffer. Blanks between two encoded words are dropped (RFC 2047).
+					string plain = buff.Substring(currentIndex, encodedPath - currentIndex);
+					if (!isUtf8 || plain.Trim().Length > 0)
+					{
+						decodedField += plain;
+						WritePlainText(decodedStream, plain);
+					}
 					currentIndex = encodedPath;
 				
 					int charsetNameEnd = buff.IndexOf("?", encodedPath + 2);
@@ -272,12 +285,18 @@ namespace PelsaLio.InetSuite
 									// scanning resumes just past it.
 									currentIndex = encodedPath + 2;
 									decodedField += "=?";
+									WritePlainText(decodedStream, "=?");
 								}
 
 								// Scanning continues on the remainder, so indexes restart at 0.
 								buff = buff.Substring(currentIndex);
 								encodedPath = buff.IndexOf("=?");
 								currentIndex = 0;
+								if (encodedPath < 0)
+								{
+									decodedField += buff;
+									WritePlainText(decodedStream, buff);
+								}
 								continue;
 							}
 						}
@@ -285,6 +304,7 @@ namespace PelsaLio.InetSuite
 
 					encodedPath = -1;
 					decodedField += buff.Substring(currentIndex);
+					WritePlainText(decodedStream, buff.Substring(currentIndex));
 				}
 				
 				// When every word is utf-8, the bytes of all words are translated as one buffer. A

@@ -38,6 +38,7 @@ namespace PelsaLio.InetSuite
 		private TcpClientConnection connection;
 		private StringCollectionEx response;
 		private int lastResponseCode;
+		private int lastReplyIndex;
 		private MemoryStream responseBuffer;
 
 		private Encoding GetLineEncoding()
@@ -137,6 +138,7 @@ namespace PelsaLio.InetSuite
 			responseBuffer.SetLength(0);
 			response.Clear();
 			lastResponseCode = 0;
+			lastReplyIndex = -1;
 
 			connection.Open(PelsaLio.InetSuite.Connection.GetIPAddress(host), hostPort);
 		}
@@ -222,6 +224,7 @@ namespace PelsaLio.InetSuite
 					int idx = ParseResponse(checkedCount, okResponses);
 					if (idx > -1)
 					{
+						lastReplyIndex = idx;
 						return idx;
 					}
 					if (lastResponseCode != 0)
@@ -245,12 +248,17 @@ namespace PelsaLio.InetSuite
 
 		/// <summary>
 		/// Reads the lines of a multi-line reply up to the line holding a single dot, undoing the
-		/// dot-stuffing. Response then holds the data lines only.
+		/// dot-stuffing. Response then holds the data lines only: the status reply before them is
+		/// dropped, while data lines that arrived together with it are kept.
 		/// </summary>
 		/// <param name="totalBytes">The expected size for the progress report; 0 if unknown.</param>
 		protected void WaitMultipleLines(long totalBytes)
 		{
-			response.Clear();
+			for (int i = Math.Min(lastReplyIndex, response.Count - 1); i >= 0; i--)
+			{
+				response.RemoveAt(i);
+			}
+			lastReplyIndex = -1;
 			long received = 0;
 			int pos = 0;
 			while (true)
@@ -436,6 +444,7 @@ namespace PelsaLio.InetSuite
 			connection = new TcpClientConnection();
 			response = new StringCollectionEx();
 			responseBuffer = new MemoryStream();
+			lastReplyIndex = -1;
 		}
 
 		/// <summary>

@@ -9,7 +9,8 @@ namespace Backend.Tests
 {
     /// <summary>
     /// 016 PelsaLio.InetSuite. The FTP cases need vsftpd on 127.0.0.1:2121 with user ftptest/ftptest
-    /// (tests/servers/start-ftp.sh, run by .ci/run).
+    /// (tests/servers/start-ftp.sh), the POP3 cases dovecot on 127.0.0.1:1110 with user mailtest/mailtest
+    /// and its Maildir (tests/servers/start-pop3.sh); .ci/run starts both.
     /// </summary>
     public class InetSuiteTests
     {
@@ -190,5 +191,139 @@ namespace Backend.Tests
             Assert.Equal(string.Empty, info.FileName);
             Assert.Equal(0, info.Size);
         }
-    }
+    
+        private const string Pop3Maildir = "/var/mail-test/mailtest/Maildir";
+
+        private static readonly string[] SampleMessage = new[]
+        {
+            "From: \"Ann Sender\" <ann@example.com>",
+            "To: bob@example.com, \"Doe, Carl\" <carl@example.com>",
+            "Subject: =?utf-8?B?R3LDvMOfZQ==?= report",
+            "Date: Sun, 13 Dec 2026 14:08:50 +0000",
+            "Message-ID: <m1@example.com>",
+            "MIME-Version: 1.0",
+            "Content-Type: multipart/mixed; boundary=\"b1\"",
+            "",
+            "preamble",
+            "--b1",
+            "Content-Type: text/plain; charset=utf-8",
+            "Content-Transfer-Encoding: quoted-printable",
+            "",
+            "Caf=C3=A9 total: 42",
+            "..dot line",
+            "--b1",
+            "Content-Type: application/octet-stream; name=\"data.bin\"",
+            "Content-Transfer-Encoding: base64",
+            "Content-Disposition: attachment; filename=\"data.bin\"",
+            "",
+            "AAECAwQ=",
+            "--b1--",
+        };
+
+        private static void DeliverToMaildir(string[] lines)
+        {
+            string name = Guid.NewGuid().ToString("N") + ".test";
+            string tmp = Path.Combine(Pop3Maildir, "tmp", name);
+            File.WriteAllText(tmp, string.Join("\r\n", lines).Replace("\r\n..dot", "\r\n.dot") + "\r\n");
+            File.Move(tmp, Path.Combine(Pop3Maildir, "new", name));
+        }
+
+        private static Pop3 NewPop3()
+        {
+            Pop3 pop3 = new Pop3();
+            pop3.Server = "127.0.0.1";
+            pop3.Port = 1110;
+            pop3.UserName = "mailtest";
+            pop3.Password = "mailtest";
+            pop3.TimeOut = 10000;
+            return pop3;
+        }
+
+        private static void EmptyMailbox(Pop3 pop3)
+        {
+            for (int i = pop3.MessageCount; i > 0; i--)
+            {
+                pop3.Delete(i);
+            }
+        }
+
+        [Fact]
+        public void Pop3JobListRetrieveDelete()
+        {
+            Pop3 pop3 = NewPop3();
+            pop3.Open();
+            EmptyMailbox(pop3);
+            pop3.Close();
+
+            // the server numbers messages in the order it first sees them
+            DeliverToMaildir(SampleMessage);
+            pop3 = NewPop3();
+            pop3.Open();
+            Assert.Equal(1, pop3.MessageCount);
+            pop3.Close();
+            DeliverToMaildir(new[] { "From: x@example.com", "Subject: second", "", "body two" });
+
+            pop3 = NewPop3();
+            pop3.Open();
+            try
+            {
+                Assert.Equal(2, pop3.MessageCount);
+                string[] uids = pop3.GetUIDList();
+                Assert.Equal(2, uids.Length);
+                Assert.Equal(uids[0], pop3.GetUID(1));
+                Assert.True(pop3.GetSize(1) > 400);
+
+                MailMessage message = new MailMessage();
+                pop3.Retrieve(1, message);
+                Assert.Equal("Grüße report", message.Subject);
+                Assert.Equal("Ann Sender <ann@example.com>", message.From);
+                Assert.Equal("bob@example.com, \"Doe, Carl\" <carl@example.com>", message.To);
+                Assert.Equal(new DateTime(2026, 12, 13, 14, 8, 50, DateTimeKind.Utc), message.Date.ToUniversalTime());
+                Assert.Equal(2, message.Bodies.Count);
+                TextBody text = Assert.IsType<TextBody>(message.Bodies[0]);
+                Assert.Equal("Café total: 42\r\n.dot line", text.Text);
+                AttachmentBody file = Assert.IsType<AttachmentBody>(message.Bodies[1]);
+                Assert.Equal("data.bin", file.FileName);
+                Assert.Equal(new byte[] { 0, 1, 2, 3, 4 }, file.Data);
+
+                pop3.RetrieveHeader(2, message);
+                Assert.Equal("second", message.Subject);
+
+                pop3.Delete(1);
+            }
+            finally
+            {
+                pop3.Close();
+            }
+
+            pop3 = NewPop3();
+            pop3.Open();
+            try
+            {
+                Assert.Equal(1, pop3.MessageCount);
+                EmptyMailbox(pop3);
+            }
+            finally
+            {
+                pop3.Close();
+            }
+        }
+
+        [Fact]
+        public void Pop3ApopLoginAndBadPassword()
+        {
+            Pop3 pop3 = NewPop3();
+            pop3.UseSasl = true; // the server offers no NTLM/CRAM-MD5, so the client logs in with APOP
+            pop3.Open();
+            Assert.True(pop3.Active);
+            pop3.Noop();
+            pop3.Close();
+
+            Pop3 bad = NewPop3();
+            bad.Password = "wrong";
+            TcpClientError error = Assert.ThrowsAny<TcpClientError>(() => bad.Open());
+            Assert.Equal(Pop3.POP3_ERR, error.ErrorCode);
+            Assert.False(bad.Active);
+        }
+}
 }
