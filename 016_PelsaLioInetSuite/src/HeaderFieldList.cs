@@ -170,6 +170,19 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
+		/// Adds "name: value" at the end of the header (before its empty line) when the header
+		/// has no such field and value is not empty.
+		/// </summary>
+		public static void InsertHeaderFieldIfNeed(IList source, string name, string value)
+		{
+			if (StringUtils.IsEmpty(value)) return;
+			HeaderFieldList fields = new HeaderFieldList();
+			int end = GetHeaderFields(source, 0, fields);
+			if (fields.IndexOf(name) > -1) return;
+			source.Insert(end, name + ": " + value);
+		}
+
+		/// <summary>
 		/// Adds "name: value"; an empty value adds nothing.
 		/// </summary>
 		public static void AddHeaderField(IList destination, string name, string value)

@@ -88,6 +88,21 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
+		/// Joins lines into text, each line followed by CRLF.
+		/// </summary>
+		public static string GetStringsAsString(string[] lines)
+		{
+			if (lines == null) return string.Empty;
+			System.Text.StringBuilder result = new System.Text.StringBuilder();
+			foreach (string line in lines)
+			{
+				result.Append(line);
+				result.Append("\r\n");
+			}
+			return result.ToString();
+		}
+
+		/// <summary>
 		/// Splits source at the delimiter, keeping empty words.
 		/// </summary>
 		public static string[] GetStringArray(string source, char delimiter)

@@ -238,10 +238,12 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
-		/// Waits for a reply with one of okResponses.
+		/// Waits for a reply with one of okResponses. Replies accepted before are dropped from
+		/// Response first.
 		/// </summary>
 		protected void WaitResponse(params int[] okResponses)
 		{
+			DropConsumedLines();
 			InternalWaitResponse(0, okResponses);
 			OnResponseReceived(new TcpListEventArgs(Response));
 		}
@@ -254,11 +256,7 @@ namespace PelsaLio.InetSuite
 		/// <param name="totalBytes">The expected size for the progress report; 0 if unknown.</param>
 		protected void WaitMultipleLines(long totalBytes)
 		{
-			for (int i = Math.Min(lastReplyIndex, response.Count - 1); i >= 0; i--)
-			{
-				response.RemoveAt(i);
-			}
-			lastReplyIndex = -1;
+			DropConsumedLines();
 			long received = 0;
 			int pos = 0;
 			while (true)
@@ -285,6 +283,19 @@ namespace PelsaLio.InetSuite
 				}
 			}
 			OnResponseReceived(new TcpListEventArgs(Response));
+		}
+
+		/// <summary>
+		/// Removes the reply lines up to the last one a wait accepted, keeping lines that arrived
+		/// after it.
+		/// </summary>
+		private void DropConsumedLines()
+		{
+			for (int i = Math.Min(lastReplyIndex, response.Count - 1); i >= 0; i--)
+			{
+				response.RemoveAt(i);
+			}
+			lastReplyIndex = -1;
 		}
 
 		protected void WaitMultipleLines()
@@ -314,6 +325,7 @@ namespace PelsaLio.InetSuite
 		protected virtual void InternalSendCommandSync(string command, int[] okResponses)
 		{
 			response.Clear();
+			lastReplyIndex = -1;
 			SendCommand(command);
 			WaitResponse(okResponses);
 		}
@@ -325,7 +337,35 @@ namespace PelsaLio.InetSuite
 
 		public void SendCommandSync(string format, int[] okResponses, params object[] args)
 		{
-			InternalSendCommandSync(String.Format(format, args), okResponses);
+			InternalSendCommandSync(args.Length > 0 ? String.Format(format, args) : format, okResponses);
+		}
+
+		public void SendCommandSync(string format, int okResponse, params object[] args)
+		{
+			SendCommandSync(format, new int[] { okResponse }, args);
+		}
+
+		/// <summary>
+		/// Sends data lines followed by a terminator line, as POST or DATA do. With the "."
+		/// terminator a line that starts with a dot gets a second one.
+		/// </summary>
+		protected void SendMultipleData(System.Collections.IList lines, string terminator)
+		{
+			CheckActive();
+			Encoding encoding = GetLineEncoding();
+			using (MemoryStream stream = new MemoryStream())
+			{
+				foreach (string line in lines)
+				{
+					string text = (terminator == "." && line.StartsWith(".")) ? "." + line : line;
+					byte[] bytes = encoding.GetBytes(text + "\r\n");
+					stream.Write(bytes, 0, bytes.Length);
+				}
+				byte[] end = encoding.GetBytes(terminator + "\r\n");
+				stream.Write(end, 0, end.Length);
+				stream.Position = 0;
+				Connection.WriteData(stream);
+			}
 		}
 
 		/// <summary>
@@ -344,7 +384,7 @@ namespace PelsaLio.InetSuite
 
 		protected void SendSilentCommand(string format, int[] okResponses, params object[] args)
 		{
-			SendSilentCommand(String.Format(format, args), okResponses);
+			SendSilentCommand(args.Length > 0 ? String.Format(format, args) : format, okResponses);
 		}
 
 		protected bool HasProgressEventHandlers()

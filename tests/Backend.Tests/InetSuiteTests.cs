@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Text;
 using PelsaLio.InetSuite;
 using Xunit;
@@ -116,7 +119,7 @@ namespace Backend.Tests
             ftp.Open();
             try
             {
-                SocketError cwd = Assert.ThrowsAny<SocketError>(() => ftp.ChangeCurrentDir("no-such-dir"));
+                PelsaLio.InetSuite.SocketError cwd = Assert.ThrowsAny<PelsaLio.InetSuite.SocketError>(() => ftp.ChangeCurrentDir("no-such-dir"));
                 Assert.Equal(550, cwd.ErrorCode);
                 TcpClientError get = Assert.ThrowsAny<TcpClientError>(() => ftp.GetFile("no-such-file", new MemoryStream()));
                 Assert.Equal(550, get.ErrorCode);
@@ -324,6 +327,119 @@ namespace Backend.Tests
             TcpClientError error = Assert.ThrowsAny<TcpClientError>(() => bad.Open());
             Assert.Equal(Pop3.POP3_ERR, error.ErrorCode);
             Assert.False(bad.Active);
+        }
+
+        /// <summary>
+        /// A scripted NNTP server on a loopback port: answers LIST, GROUP, ARTICLE, POST and QUIT the
+        /// way RFC 977 servers do and records what was posted.
+        /// </summary>
+        private sealed class NntpStandIn : IDisposable
+        {
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly Thread thread;
+            public readonly List<string> Posted = new List<string>();
+
+            public NntpStandIn()
+            {
+                listener.Start();
+                thread = new Thread(Serve) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+            }
+
+            private void Serve()
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                using (StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII))
+                using (StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true })
+                {
+                    client.ReceiveTimeout = 10000;
+                    writer.WriteLine("200 stand-in ready, posting ok");
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        if (line == "LIST")
+                        {
+                            writer.Write("215 list follows\r\nmisc.test 3 1 y\r\nalt.empty 0 1 n\r\n.\r\n");
+                        }
+                        else if (line == "GROUP misc.test")
+                        {
+                            writer.WriteLine("211 3 1 3 misc.test");
+                        }
+                        else if (line == "ARTICLE 1")
+                        {
+                            writer.Write("220 1 <a1@example.com> article\r\nFrom: ann@example.com\r\nNewsgroups: misc.test\r\n"
+                                + "Subject: first post\r\nMessage-ID: <a1@example.com>\r\n\r\nhello\r\n..dotted\r\n.\r\n");
+                        }
+                        else if (line == "POST")
+                        {
+                            writer.WriteLine("340 send article");
+                            while ((line = reader.ReadLine()) != null && line != ".")
+                            {
+                                Posted.Add(line);
+                            }
+                            writer.WriteLine("240 article posted");
+                        }
+                        else if (line == "QUIT")
+                        {
+                            writer.WriteLine("205 bye");
+                            return;
+                        }
+                        else
+                        {
+                            writer.WriteLine("500 unknown command");
+                        }
+                    }
+                }
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+                thread.Join(5000);
+            }
+        }
+
+        [Fact]
+        public void NntpJobGroupsArticlePost()
+        {
+            using (NntpStandIn server = new NntpStandIn())
+            {
+                Nntp nntp = new Nntp();
+                nntp.Server = "127.0.0.1";
+                nntp.Port = server.Port;
+                nntp.TimeOut = 10000;
+                nntp.Open();
+                Assert.True(nntp.CanPost);
+
+                Assert.Equal(new[] { "misc.test", "alt.empty" }, nntp.GetGroups());
+                nntp.SelectGroup("misc.test");
+                Assert.Equal(3, nntp.CurrentGroup.ArticleCount);
+                Assert.Equal(3, nntp.CurrentGroup.LastArticle);
+
+                MailMessage article = new MailMessage();
+                nntp.GetArticle(1, article);
+                Assert.Equal("first post", article.Subject);
+                Assert.Equal(new[] { "misc.test" }, article.NewsGroups);
+                Assert.Equal("hello\r\n.dotted", ((TextBody)article.Bodies[0]).Text);
+
+                MailMessage post = new MailMessage();
+                post.From = "bob@example.com";
+                post.Subject = "reply";
+                post.Bodies.Add(new TextBody(".starts with a dot"));
+                nntp.PostArticle(post, "<a1@example.com>", "misc.test");
+                nntp.Close();
+
+                Assert.Contains("Subject: reply", server.Posted);
+                Assert.Contains("Newsgroups: misc.test", server.Posted);
+                Assert.Contains("References: <a1@example.com>", server.Posted);
+                Assert.Contains("..starts with a dot", server.Posted);
+                Assert.Contains(server.Posted, l => l.StartsWith("X-Newsreader: "));
+            }
         }
 }
 }
