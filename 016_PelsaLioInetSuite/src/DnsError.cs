@@ -61,6 +61,10 @@ namespace PelsaLio.InetSuite
 		/// The size of the datagram is invalid
 		/// </summary>
 		public const int DnsDatagramInvalidCode = -1;
+		/// <summary>
+		/// A zone record with missing or unknown parts; reported like a malformed message.
+		/// </summary>
+		public const int InvalidRecord = DnsFormatErrorCode;
 
 		/// <summary>
 		/// Maps codes 1 to 5, the DNS response codes, to their descriptions. Any other code,

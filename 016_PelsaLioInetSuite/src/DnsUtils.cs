@@ -53,5 +53,13 @@ namespace PelsaLio.InetSuite {
 
 
         public static int DefaultDnsPort = 53;
+
+        public const int DnsRecordTypeA = (int)DnsRecordTypes.A;
+        public const int DnsRecordTypeNS = (int)DnsRecordTypes.NS;
+        public const int DnsRecordTypeCNAME = (int)DnsRecordTypes.CNAME;
+        public const int DnsRecordTypeSOA = (int)DnsRecordTypes.SOA;
+        public const int DnsRecordTypePTR = (int)DnsRecordTypes.PTR;
+        public const int DnsRecordTypeMX = (int)DnsRecordTypes.MX;
+        public const int DnsRecordTypeTXT = (int)DnsRecordTypes.TXT;
     }
 }

@@ -87,6 +87,108 @@ namespace PelsaLio.InetSuite
 			return (string[]) list.ToArray(typeof(string));
 		}
 
+		public static string UpperCase(string s)
+		{
+			return s == null ? string.Empty : s.ToUpper(CultureInfo.InvariantCulture);
+		}
+
+		public static string LowerCase(string s)
+		{
+			return s == null ? string.Empty : s.ToLower(CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// Splits source at blanks; a word in double quotes may hold blanks and loses its quotes.
+		/// </summary>
+		public static string[] ExtractQuotedWords(string source)
+		{
+			return ExtractQuotedWords(source, ' ', new char[] { '"' }, new char[] { '"' }, true);
+		}
+
+		public static string[] ExtractQuotedWords(string source, char delimiter)
+		{
+			return ExtractQuotedWords(source, delimiter, new char[] { '"' }, new char[] { '"' }, true);
+		}
+
+		/// <summary>
+		/// Splits source at delimiter outside quoted parts. A quoted part opens with a character of
+		/// openQuotes and closes with the matching one of closeQuotes; parts nest, so "(a (b c))"
+		/// stays one word. removeQuotes takes the quote characters off a word that is wholly quoted.
+		/// Empty words are dropped.
+		/// </summary>
+		public static string[] ExtractQuotedWords(string source, char delimiter, char[] openQuotes, char[] closeQuotes, bool removeQuotes)
+		{
+			ArrayList list = new ArrayList();
+			if (IsEmpty(source)) return new string[0];
+
+			System.Text.StringBuilder word = new System.Text.StringBuilder();
+			System.Collections.Stack open = new System.Collections.Stack();
+			foreach (char c in source)
+			{
+				if (open.Count > 0)
+				{
+					int q = (int) open.Peek();
+					if (c == closeQuotes[q])
+					{
+						open.Pop();
+					}
+					else if (Array.IndexOf(openQuotes, c) > -1 && openQuotes[Array.IndexOf(openQuotes, c)] != closeQuotes[Array.IndexOf(openQuotes, c)])
+					{
+						open.Push(Array.IndexOf(openQuotes, c));
+					}
+					word.Append(c);
+					continue;
+				}
+				if (c == delimiter)
+				{
+					AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, removeQuotes);
+					word.Length = 0;
+					continue;
+				}
+				int o = Array.IndexOf(openQuotes, c);
+				if (o > -1) open.Push(o);
+				word.Append(c);
+			}
+			AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, removeQuotes);
+			return (string[]) list.ToArray(typeof(string));
+		}
+
+		private static void AddQuotedWord(ArrayList list, string word, char[] openQuotes, char[] closeQuotes, bool removeQuotes)
+		{
+			if (word.Length == 0) return;
+			if (removeQuotes && word.Length > 1)
+			{
+				int o = Array.IndexOf(openQuotes, word[0]);
+				if (o > -1 && word[word.Length - 1] == closeQuotes[o])
+				{
+					word = word.Substring(1, word.Length - 2);
+				}
+			}
+			list.Add(word);
+		}
+
+		/// <summary>
+		/// Joins words with blanks, putting double quotes around a word that is empty or holds a
+		/// blank, so ExtractQuotedWords gives the words back.
+		/// </summary>
+		public static string ProduceQuotedWordsString(IList words)
+		{
+			System.Text.StringBuilder result = new System.Text.StringBuilder();
+			foreach (string word in words)
+			{
+				if (result.Length > 0) result.Append(' ');
+				if (IsEmpty(word) || word.IndexOfAny(new char[] { ' ', '\t' }) > -1)
+				{
+					result.Append('"').Append(word).Append('"');
+				}
+				else
+				{
+					result.Append(word);
+				}
+			}
+			return result.ToString();
+		}
+
 		/// <summary>
 		/// Joins lines into text, each line followed by CRLF.
 		/// </summary>

@@ -53,21 +53,21 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
-		/// Writes a 32-bit value in network byte order.
+		/// Writes the low 32 bits of value in network byte order.
 		/// </summary>
-		public static void ByteArrayWriteDWord(int value, byte[] destination, ref int index)
+		public static void ByteArrayWriteDWord(long value, byte[] destination, ref int index)
 		{
-			ByteArrayWriteWord((value >> 16) & 0xffff, destination, ref index);
-			ByteArrayWriteWord(value & 0xffff, destination, ref index);
+			ByteArrayWriteWord((int) ((value >> 16) & 0xffff), destination, ref index);
+			ByteArrayWriteWord((int) (value & 0xffff), destination, ref index);
 		}
 
 		/// <summary>
-		/// Reads a 32-bit value stored in network byte order.
+		/// Reads an unsigned 32-bit value stored in network byte order.
 		/// </summary>
-		public static int ByteArrayReadDWord(byte[] source, ref int index)
+		public static long ByteArrayReadDWord(byte[] source, ref int index)
 		{
-			int hi = ByteArrayReadWord(source, ref index);
-			int lo = ByteArrayReadWord(source, ref index);
+			long hi = ByteArrayReadWord(source, ref index);
+			long lo = ByteArrayReadWord(source, ref index);
 			return (hi << 16) | lo;
 		}
 	}

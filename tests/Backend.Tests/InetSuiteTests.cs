@@ -441,5 +441,133 @@ namespace Backend.Tests
                 Assert.Contains(server.Posted, l => l.StartsWith("X-Newsreader: "));
             }
         }
+
+        /// <summary>
+        /// A DNS server stand-in on a loopback UDP port: answers MX questions for example.com from
+        /// the library's own message builder, and "No such name" for anything else.
+        /// </summary>
+        private sealed class DnsStandIn : IDisposable
+        {
+            private readonly UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            private readonly Thread thread;
+
+            public DnsStandIn()
+            {
+                thread = new Thread(Serve) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)udp.Client.LocalEndPoint).Port; }
+            }
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        IPEndPoint peer = new IPEndPoint(IPAddress.Any, 0);
+                        byte[] data = udp.Receive(ref peer);
+                        DnsMessage query = new DnsMessage();
+                        query.Parse(new MemoryStream(data));
+
+                        DnsMessage reply = new DnsMessage();
+                        reply.Header.ID = query.Header.ID;
+                        reply.Header.IsQuery = false;
+                        reply.Header.IsRecursionDesired = query.Header.IsRecursionDesired;
+                        DnsRecord question = query.Queries[0];
+                        reply.Queries.Add(question);
+                        if (question.Name == "example.com" && question.RecordType == (int)DnsRecordTypes.MX)
+                        {
+                            reply.Answers.Add(new DnsMXRecord { Name = "example.com", TTL = 3600, Preference = 20, MailServer = "mx2.example.com" });
+                            reply.Answers.Add(new DnsMXRecord { Name = "example.com", TTL = 3600, Preference = 10, MailServer = "mx1.example.com" });
+                            reply.AdditionalRecords.Add(new DnsARecord { Name = "mx1.example.com", TTL = 3600, IPAddress = "127.0.0.1" });
+                        }
+                        else
+                        {
+                            reply.Header.ResponseCode = (int)DnsErrorCode.NameError;
+                        }
+                        MemoryStream output = new MemoryStream();
+                        reply.Build(output);
+                        udp.Send(output.ToArray(), (int)output.Length, peer);
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+            }
+
+            public void Dispose()
+            {
+                udp.Close();
+                thread.Join(5000);
+            }
+        }
+
+        [Fact]
+        public void DnsQueryResolvesMxFromLoopbackServer()
+        {
+            using (DnsStandIn server = new DnsStandIn())
+            {
+                DnsQuery dns = new DnsQuery();
+                dns.Server = "127.0.0.1";
+                dns.Port = server.Port;
+                dns.TimeOut = 5000;
+                dns.ResolveMX("someone@example.com");
+                Assert.Equal(2, dns.MailServers.Count);
+                Assert.Equal("mx1.example.com", dns.MailServers[0].Name);
+                Assert.Equal("127.0.0.1", dns.MailServers[0].IPAddress);
+                Assert.Equal(20, dns.MailServers[1].Preference);
+
+                DnsError error = Assert.Throws<DnsError>(() => dns.ResolveMX("nobody.invalid"));
+                Assert.Equal(DnsError.DnsNameErrorCode, error.ErrorCode);
+            }
+        }
+
+        [Fact]
+        public void DnsMessageReadsCompressedNames()
+        {
+            // A reply for "a.example.com" whose answer names the question by a pointer (0xC00C)
+            // and whose CNAME target reuses "example.com" by another pointer.
+            byte[] packet =
+            {
+                0x12, 0x34, 0x81, 0x80, 0, 1, 0, 1, 0, 0, 0, 0,
+                1, (byte)'a', 7, (byte)'e', (byte)'x', (byte)'a', (byte)'m', (byte)'p', (byte)'l', (byte)'e', 3, (byte)'c', (byte)'o', (byte)'m', 0,
+                0, 5, 0, 1,
+                0xC0, 0x0C, 0, 5, 0, 1, 0, 0, 0x0E, 0x10, 0, 5,
+                2, (byte)'w', (byte)'w', 0xC0, 0x0E,
+            };
+            DnsMessage message = new DnsMessage();
+            message.Parse(new MemoryStream(packet));
+            Assert.Equal(0x1234, message.Header.ID);
+            Assert.False(message.Header.IsQuery);
+            Assert.Equal("a.example.com", message.Queries[0].Name);
+            DnsCNAMERecord cname = Assert.IsType<DnsCNAMERecord>(message.Answers[0]);
+            Assert.Equal("a.example.com", cname.Name);
+            Assert.Equal(3600, cname.TTL);
+            Assert.Equal("ww.example.com", cname.PrimaryName);
+        }
+
+        [Fact]
+        public void DnsZoneTextRecordsLoadAndSave()
+        {
+            DnsRecordPersisterFactory factory = new DnsRecordPersisterFactory();
+            DnsMXRecord mx = Assert.IsType<DnsMXRecord>(factory.LoadRecord("example.com mx 3600 10 mx1.example.com"));
+            Assert.Equal(10, mx.Preference);
+            Assert.Equal("mx1.example.com", mx.MailServer);
+            Assert.Equal("example.com MX 3600 10 mx1.example.com", factory.SaveRecord(mx));
+
+            DnsTXTRecord txt = Assert.IsType<DnsTXTRecord>(factory.LoadRecord("example.com TXT 60 \"v=spf1 -all\""));
+            Assert.Equal("v=spf1 -all", txt.Text);
+            Assert.Equal("example.com TXT 60 \"v=spf1 -all\"", factory.SaveRecord(txt));
+
+            DnsServerError error = Assert.Throws<DnsServerError>(() => factory.LoadRecord("example.com MX 3600 10"));
+            Assert.Equal(DnsError.InvalidRecord, error.ErrorCode);
+        }
 }
 }
