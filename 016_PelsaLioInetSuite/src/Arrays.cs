@@ -4,8 +4,6 @@ namespace PelsaLio.InetSuite {
     public delegate void UdpPacketEventHandler(object sender, UdpPacketEventArgs e);
     public delegate void UdpServerErrorEventHandler(object sender, UdpServerErrorEventArgs e);
     public delegate void UpdateCookieEventHandler(object sender, UpdateCookieEventArgs args);
-    public delegate void ValidationMessageEventHandler(object sender, ValidationMessageEventArgs e);
-    public delegate void ValidationSentEventHandler(object sender, ValidationSentEventArgs e);
     public delegate void VerifyClientEventHandler(object sender, VerifyClientEventArgs e);
     public delegate void VerifyPeerEventHandler(object sender, VerifyPeerEventArgs e);
     public delegate void WebDavPropertyEventHandler(object sender, WebDavPropertyEventArgs e);

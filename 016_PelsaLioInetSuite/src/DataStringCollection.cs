@@ -51,6 +51,24 @@ namespace PelsaLio.InetSuite
 			AddRange(StringUtils.GetStringArray(GetEncoding().GetString(buffer.ToArray())));
 		}
 
+		/// <summary>
+		/// Adds the lines of text. With appendToLast the first line continues the last one.
+		/// </summary>
+		public void AddTextStr(string text, bool appendToLast)
+		{
+			string[] lines = StringUtils.GetStringArray(text);
+			int start = 0;
+			if (appendToLast && Count > 0 && lines.Length > 0)
+			{
+				this[Count - 1] = this[Count - 1] + lines[0];
+				start = 1;
+			}
+			for (int i = start; i < lines.Length; i++)
+			{
+				Add(lines[i]);
+			}
+		}
+
 		public string CharSet
 		{
 			get { return charSet; }

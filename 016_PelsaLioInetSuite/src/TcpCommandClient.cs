@@ -36,7 +36,7 @@ namespace PelsaLio.InetSuite
 		private FirewallSettings firewallSettings;
 
 		private TcpClientConnection connection;
-		private StringCollectionEx response;
+		private DataStringCollection response;
 		private int lastResponseCode;
 		private int lastReplyIndex;
 		private MemoryStream responseBuffer;
@@ -482,7 +482,7 @@ namespace PelsaLio.InetSuite
 			useTls = ClientTlsMode.None;
 			firewallSettings = new FirewallSettings();
 			connection = new TcpClientConnection();
-			response = new StringCollectionEx();
+			response = new DataStringCollection();
 			responseBuffer = new MemoryStream();
 			lastReplyIndex = -1;
 		}
@@ -548,7 +548,7 @@ namespace PelsaLio.InetSuite
 		}
 
 		[Browsable(false)]
-		public StringCollectionEx Response
+		public DataStringCollection Response
 		{
 			get { return response; }
 		}

@@ -479,7 +479,11 @@ namespace Backend.Tests
                         reply.Header.IsRecursionDesired = query.Header.IsRecursionDesired;
                         DnsRecord question = query.Queries[0];
                         reply.Queries.Add(question);
-                        if (question.Name == "example.com" && question.RecordType == (int)DnsRecordTypes.MX)
+                        if (question.Name == "mail.test" && question.RecordType == (int)DnsRecordTypes.MX)
+                        {
+                            reply.Answers.Add(new DnsMXRecord { Name = "mail.test", TTL = 60, Preference = 10, MailServer = "localhost" });
+                        }
+                        else if (question.Name == "example.com" && question.RecordType == (int)DnsRecordTypes.MX)
                         {
                             reply.Answers.Add(new DnsMXRecord { Name = "example.com", TTL = 3600, Preference = 20, MailServer = "mx2.example.com" });
                             reply.Answers.Add(new DnsMXRecord { Name = "example.com", TTL = 3600, Preference = 10, MailServer = "mx1.example.com" });
@@ -568,6 +572,157 @@ namespace Backend.Tests
 
             DnsServerError error = Assert.Throws<DnsServerError>(() => factory.LoadRecord("example.com MX 3600 10"));
             Assert.Equal(DnsError.InvalidRecord, error.ErrorCode);
+        }
+
+        /// <summary>
+        /// An SMTP server stand-in on a loopback port: accepts known@mail.test, refuses other
+        /// recipients with 550 and records the messages it takes.
+        /// </summary>
+        private sealed class SmtpStandIn : IDisposable
+        {
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly Thread thread;
+            public readonly List<List<string>> Messages = new List<List<string>>();
+            public readonly List<string> Commands = new List<string>();
+
+            public SmtpStandIn()
+            {
+                listener.Start();
+                thread = new Thread(Serve) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+            }
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        using (TcpClient client = listener.AcceptTcpClient())
+                        {
+                            client.ReceiveTimeout = 10000;
+                            StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                            StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                            writer.WriteLine("220 stand-in ESMTP");
+                            string line;
+                            while ((line = reader.ReadLine()) != null)
+                            {
+                                lock (Commands) Commands.Add(line);
+                                string verb = line.Split(' ')[0].ToUpperInvariant();
+                                if (verb == "EHLO") writer.Write("250-stand-in\r\n250 8BITMIME\r\n");
+                                else if (verb == "HELO" || verb == "MAIL" || verb == "RSET" || verb == "NOOP") writer.WriteLine("250 ok");
+                                else if (verb == "RCPT") writer.WriteLine(line.IndexOf("<known@mail.test>", StringComparison.OrdinalIgnoreCase) > 0 ? "250 ok" : "550 5.1.1 User unknown");
+                                else if (verb == "DATA")
+                                {
+                                    writer.WriteLine("354 go ahead");
+                                    List<string> message = new List<string>();
+                                    while ((line = reader.ReadLine()) != null && line != ".") message.Add(line);
+                                    lock (Messages) Messages.Add(message);
+                                    writer.WriteLine("250 queued");
+                                }
+                                else if (verb == "QUIT")
+                                {
+                                    writer.WriteLine("221 bye");
+                                    break;
+                                }
+                                else writer.WriteLine("502 not implemented");
+                            }
+                        }
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (IOException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+                thread.Join(5000);
+            }
+        }
+
+        [Fact]
+        public void EmailValidatorChecksSyntaxDomainAndMailbox()
+        {
+            using (DnsStandIn dns = new DnsStandIn())
+            using (SmtpStandIn smtp = new SmtpStandIn())
+            using (EmailValidator validator = new EmailValidator())
+            {
+                validator.DnsServer = "127.0.0.1";
+                validator.Dns.Port = dns.Port;
+                validator.SmtpClient.Port = smtp.Port;
+                validator.TimeOut = 5000;
+                validator.EmailFrom = "checker@example.com";
+                validator.BlackList = new[] { "banned@mail.test" };
+                validator.ValidationLevel = EmailValidationLevel.Mailbox;
+
+                Assert.Equal(EmailValidationResult.MailboxOk, validator.Validate("known@mail.test"));
+                Assert.Equal(EmailValidationResult.SmtpOk, validator.Validate("nobody@mail.test"));
+                // the result is the furthest check passed
+                Assert.Equal(EmailValidationResult.BlacklistOk, validator.Validate("not an address"));
+                Assert.Equal(EmailValidationResult.Invalid, validator.Validate("banned@mail.test"));
+                Assert.Contains("RCPT TO:<known@mail.test>", smtp.Commands);
+                Assert.Contains("MAIL FROM:<checker@example.com>", smtp.Commands);
+
+                validator.ValidationLevel = EmailValidationLevel.Domain;
+                Assert.Equal(EmailValidationResult.DnsOk, validator.Validate("anyone@mail.test"));
+                Assert.Equal(EmailValidationResult.SyntaxOk, validator.Validate("anyone@unknown.invalid"));
+            }
+        }
+
+        [Fact]
+        public void BounceCheckerSendsThroughRelayAndFindsBounceOverPop3()
+        {
+            using (DnsStandIn dns = new DnsStandIn())
+            using (SmtpStandIn smtp = new SmtpStandIn())
+            using (SmtpRelay relay = new SmtpRelay())
+            {
+                relay.DnsServer = "127.0.0.1";
+                relay.Dns.Port = dns.Port;
+                relay.Port = smtp.Port;
+                relay.TimeOut = 5000;
+                BounceChecker checker = new BounceChecker();
+                checker.Send(new[] { "known@mail.test" }, "checker@example.com", relay);
+                Assert.Single(smtp.Messages);
+                Assert.Contains("X-BounceCheck: known@mail.test", smtp.Messages[0]);
+                Assert.Contains("To: known@mail.test", smtp.Messages[0]);
+            }
+
+            Pop3 pop3 = NewPop3();
+            pop3.Open();
+            EmptyMailbox(pop3);
+            pop3.Close();
+            DeliverToMaildir(new[]
+            {
+                "From: MAILER-DAEMON@example.com", "Subject: Undelivered Mail Returned to Sender", "",
+                "This is the mail system.", "<gone@mail.test>: host said: 550 5.1.1 User unknown", "",
+            });
+
+            BounceChecker bounces = new BounceChecker();
+            bounces.DeleteMessages = BounceDeleteFlags.Failed;
+            Assert.False(bounces.CheckBounced(new[] { "gone@mail.test", "fine@mail.test" }, NewPop3()));
+            Assert.Equal(new[] { "gone@mail.test" }, bounces.BouncedEmails.Failed.ToArray());
+            Assert.Equal(new[] { "gone@mail.test" }, bounces.BouncedEmails.All.ToArray());
+
+            pop3 = NewPop3();
+            pop3.Open();
+            Assert.Equal(0, pop3.MessageCount);
+            pop3.Close();
         }
 }
 }
