@@ -724,5 +724,53 @@ namespace Backend.Tests
             Assert.Equal(0, pop3.MessageCount);
             pop3.Close();
         }
+
+        [Fact]
+        public void HtmlParserCollectsFormsTablesLinksAndRaisesEvents()
+        {
+            const string html = "<!DOCTYPE html><html><head><title>Report page</title>"
+                + "<meta name=\"author\" content=\"Ann\"><meta name='keywords' content='a, b'></head><body>"
+                + "<!-- <a href=\"hidden\">no</a> -->"
+                + "<form action=\"/send\" method=post><input type=text name=user value=\"x y\"><select name=s></select>"
+                + "<textarea name=t></textarea></form>"
+                + "<table border=1><tr><td>A1</td><td><b>B1</b></td></tr><tr><td>A2</td></tr></table>"
+                + "<a href=\"http://example.com/x?a=1&b=2\">Go <i>here</i></a><img src=pic.png alt='P'/><iframe src=f.html></iframe>"
+                + "</body></html>";
+            HtmlParser parser = new HtmlParser();
+            parser.ParseMethod = ParseMethod.TagsAndText;
+            var events = new List<string>();
+            parser.ParseForm += (s, e) => events.Add("form");
+            parser.ParseFormControl += (s, e) => events.Add("control:" + e.Control.Attributes.AttributeValue("name"));
+            parser.ParseTableCell += (s, e) => events.Add("cell");
+            parser.ParseLink += (s, e) => events.Add("link");
+            parser.Parse(html);
+
+            Assert.Equal("Report page", parser.Title);
+            Assert.Equal("Ann", parser.Author);
+            Assert.Equal("a, b", parser.Keywords);
+
+            Assert.Equal(1, parser.Forms.Count);
+            HtmlForm form = parser.Forms[0];
+            Assert.Equal("/send", form.Action);
+            Assert.Equal("post", form.Method);
+            Assert.Equal(3, form.Controls.Count);
+            Assert.Equal("x y", form.Controls[0].Attributes.AttributeValue("value"));
+
+            HtmlTable table = parser.Tables[0];
+            Assert.Equal(2, table.Rows.Count);
+            HtmlTableRow row = (HtmlTableRow)table.Rows[0];
+            Assert.Equal(2, row.Cells.Count);
+            Assert.Equal("A1", ((HtmlTableCell)row.Cells[0]).CellText);
+            Assert.Equal("B1", ((HtmlTableCell)row.Cells[1]).CellText);
+
+            Assert.Equal(1, parser.Links.Count);
+            Assert.Equal("http://example.com/x?a=1&b=2", parser.Links[0].Href);
+            Assert.Equal("Go here", parser.Links[0].LinkText);
+            Assert.Equal("pic.png", parser.Images[0].Src);
+            Assert.Equal("P", parser.Images[0].Alt);
+            Assert.Equal("f.html", parser.Frames[0].Src);
+
+            Assert.Equal(new[] { "form", "control:user", "control:s", "control:t", "cell", "cell", "cell", "link" }, events.ToArray());
+        }
 }
 }
