@@ -35,6 +35,33 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
+		/// Parses an integer in the given radix (2, 8, 10 or 16; a "0x" prefix is allowed for 16);
+		/// text that does not parse gives defaultValue.
+		/// </summary>
+		public static int StrToIntDef(string s, int radix, int defaultValue)
+		{
+			if (IsEmpty(s)) return defaultValue;
+			string text = s.Trim();
+			if (radix == 16 && text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) text = text.Substring(2);
+			try
+			{
+				return Convert.ToInt32(text, radix);
+			}
+			catch (FormatException)
+			{
+				return defaultValue;
+			}
+			catch (OverflowException)
+			{
+				return defaultValue;
+			}
+			catch (ArgumentException)
+			{
+				return defaultValue;
+			}
+		}
+
+		/// <summary>
 		/// Parses a decimal long integer; text that does not parse gives defaultValue.
 		/// </summary>
 		public static long StrToInt64Def(string s, long defaultValue)

@@ -772,5 +772,199 @@ namespace Backend.Tests
 
             Assert.Equal(new[] { "form", "control:user", "control:s", "control:t", "cell", "cell", "cell", "link" }, events.ToArray());
         }
+
+        private const string SampleFeed = "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
+            + "<rss version=\"2.0\"><channel><title>News</title><link>http://example.com/</link>"
+            + "<description>Latest</description><language>en</language><ttl>30</ttl>"
+            + "<pubDate>Sun, 13 Dec 2026 14:08:50 +0000</pubDate>"
+            + "<image><url>http://example.com/logo.png</url><title>News</title><link>http://example.com/</link><width>88</width></image>"
+            + "<item><title>First</title><link>http://example.com/1</link><description><![CDATA[<b>bold</b> text]]></description>"
+            + "<category domain=\"http://example.com/cats\">tech</category><guid isPermaLink=\"false\">id-1</guid>"
+            + "<enclosure url=\"http://example.com/a.mp3\" length=\"1234\" type=\"audio/mpeg\"/></item>"
+            + "<item><title>Second</title><link>http://example.com/2</link></item>"
+            + "</channel></rss>";
+
+        [Fact]
+        public void RssLoadsFromFileValidatesAndSaves()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, SampleFeed);
+            try
+            {
+                Rss rss = new Rss();
+                using (FileStream stream = File.OpenRead(file))
+                {
+                    rss.Load(stream);
+                }
+                Assert.Equal(RssVersion.Rss20, rss.Version);
+                Assert.Equal("utf-8", rss.CharSet);
+                Assert.Equal("News", rss.Channel.Title);
+                Assert.Equal(30, rss.Channel.Ttl);
+                Assert.Equal(88, rss.Channel.Image.Width);
+                Assert.Equal(new DateTime(2026, 12, 13, 14, 8, 50, DateTimeKind.Utc), rss.Channel.PubDate.ToUniversalTime());
+                Assert.Equal(2, rss.Items.Count);
+                RssItem item = rss.Items[0];
+                Assert.Equal("<b>bold</b> text", item.Description);
+                Assert.Equal("tech", item.Category.Value);
+                Assert.Equal("http://example.com/cats", item.Category.Domain);
+                Assert.False(item.Guid.IsPermaLink);
+                Assert.Equal(1234, item.Enclosure.Length);
+
+                rss.Encoding = RssTextEncoding.UseCData;
+                MemoryStream saved = new MemoryStream();
+                rss.Save(saved);
+                saved.Position = 0;
+                Rss again = new Rss();
+                again.Load(saved);
+                Assert.Equal("<b>bold</b> text", again.Items[0].Description);
+                Assert.Equal("id-1", again.Items[0].Guid.Value);
+                Assert.False(again.Items[0].Guid.IsPermaLink);
+
+                rss.Channel.Link = "mailto:x@example.com";
+                RssValidateError error = Assert.Throws<RssValidateError>(() => rss.Save(new MemoryStream()));
+                Assert.Equal("link", error.Field);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>
+        /// An HTTP server stand-in on a loopback port: asks for Basic credentials, sets a session
+        /// cookie, serves the feed (chunked) and takes PUT bodies.
+        /// </summary>
+        private sealed class HttpStandIn : IDisposable
+        {
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly Thread thread;
+            public readonly List<List<string>> Requests = new List<List<string>>();
+            public string PutBody;
+
+            public HttpStandIn()
+            {
+                listener.Start();
+                thread = new Thread(Serve) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+            }
+
+            private static string ReadLine(Stream stream)
+            {
+                StringBuilder line = new StringBuilder();
+                int b;
+                while ((b = stream.ReadByte()) != -1 && b != '\n')
+                {
+                    if (b != '\r') line.Append((char)b);
+                }
+                return line.ToString();
+            }
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        using (TcpClient client = listener.AcceptTcpClient())
+                        {
+                            client.ReceiveTimeout = 10000;
+                            System.Net.Sockets.NetworkStream stream = client.GetStream();
+                            List<string> request = new List<string>();
+                            string line;
+                            while ((line = ReadLine(stream)).Length > 0) request.Add(line);
+                            lock (Requests) Requests.Add(request);
+                            int length = 0;
+                            foreach (string h in request)
+                            {
+                                if (h.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase)) length = int.Parse(h.Substring(15).Trim());
+                            }
+                            byte[] body = new byte[length];
+                            for (int read = 0; read < length; ) read += stream.Read(body, read, length - read);
+
+                            string reply;
+                            if (!request.Contains("Authorization: Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("reader:secret"))))
+                            {
+                                reply = "HTTP/1.1 401 Unauthorized\r\nWWW-Authenticate: Basic realm=\"feeds\"\r\nContent-Length: 6\r\n\r\ndenied";
+                            }
+                            else if (request[0].StartsWith("GET /feed.xml "))
+                            {
+                                byte[] feed = Encoding.UTF8.GetBytes(SampleFeed);
+                                int half = feed.Length / 2;
+                                reply = "HTTP/1.1 200 OK\r\nContent-Type: application/rss+xml\r\nSet-Cookie: session=abc123; Path=/\r\n"
+                                    + "Transfer-Encoding: chunked\r\n\r\n"
+                                    + half.ToString("x") + "\r\n" + Encoding.UTF8.GetString(feed, 0, half) + "\r\n"
+                                    + (feed.Length - half).ToString("x") + "\r\n" + Encoding.UTF8.GetString(feed, half, feed.Length - half) + "\r\n0\r\n\r\n";
+                            }
+                            else if (request[0].StartsWith("PUT /feed.xml "))
+                            {
+                                PutBody = Encoding.UTF8.GetString(body);
+                                reply = "HTTP/1.1 204 No Content\r\n\r\n";
+                            }
+                            else
+                            {
+                                reply = "HTTP/1.1 404 Not Found\r\nContent-Length: 0\r\n\r\n";
+                            }
+                            byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                            stream.Write(bytes, 0, bytes.Length);
+                            client.Client.Shutdown(SocketShutdown.Send);
+                        }
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (IOException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+                thread.Join(5000);
+            }
+        }
+
+        [Fact]
+        public void RssOverHttpWithBasicAuthorizationAndCookies()
+        {
+            using (HttpStandIn server = new HttpStandIn())
+            {
+                string url = "http://127.0.0.1:" + server.Port + "/feed.xml";
+                Http http = new Http();
+                http.TimeOut = 5000;
+                http.UserName = "reader";
+                http.Password = "secret";
+                http.CookieManager = new CookieManager();
+                Rss rss = new Rss();
+                rss.Http = http;
+
+                rss.Get(url);
+                Assert.Equal("News", rss.Channel.Title);
+                Assert.Equal(2, rss.Items.Count);
+                Assert.Equal(1, http.CookieManager.Cookies.Count);
+                Assert.Equal("abc123", http.CookieManager.Cookies[0].Value);
+                Assert.DoesNotContain(server.Requests[0], h => h.StartsWith("Authorization:"));
+
+                rss.Channel.Title = "Renamed";
+                rss.Put(url);
+                Assert.Contains("<title>Renamed</title>", server.PutBody);
+                Assert.Contains("Cookie: session=abc123", server.Requests[server.Requests.Count - 1]);
+
+                HttpError error = Assert.Throws<HttpError>(() => http.Get("http://127.0.0.1:" + server.Port + "/none", new MemoryStream()));
+                Assert.Equal(404, error.ErrorCode);
+            }
+        }
 }
 }
