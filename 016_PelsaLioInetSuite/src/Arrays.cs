@@ -435,7 +435,13 @@ namespace PelsaLio.InetSuite.Sspi {
         MoreDataNeeded = 9,
         EncodeNeeded = 10,
         ContinueAndMoreDataNeeded = 11,
-        CredentialNeeded = 12
+        CredentialNeeded = 12,
+        // Raw SSPI status codes (winerror.h) the TLS handshake compares its status with.
+        CompAndContinue = 0x00090314,
+        CredentialUnknown = unchecked((int)0x8009030D),
+        CredNotFound = unchecked((int)0x8009030E),
+        IncompleteMessage = unchecked((int)0x80090318),
+        NoCertificate = unchecked((int)0x80090327)
     }
 
     /// <summary>

@@ -181,7 +181,10 @@ namespace PelsaLio.InetSuite
 		/// <returns>True, if the next action is to read, or false, if the write action should be launched.</returns>
 		protected internal override bool NetworkStreamConnect(EndPoint endPoint)
 		{
-			// Completes in ConnectCallback. Returning true asks for a read first.
+			// Completes in ConnectCallback. Returning true asks for a read first. The socket is
+			// bound first, as Windows does inside BeginConnect, so the local end point can be read
+			// right after this call on every platform.
+			if (Socket.LocalEndPoint == null) Socket.Bind(new IPEndPoint(IPAddress.Any, 0));
 			Socket.BeginConnect(endPoint, new AsyncCallback(ConnectCallback), this);
 			return true;
 		}

@@ -39,15 +39,18 @@ namespace PelsaLio.InetSuite {
 		/// This method fills peer info in the current stack.
 		/// </summary>
 		private void FillPeerInfo() {
-			// If RemoteEndPoint throws, the peer becomes null and 0. It is still pushed to
+			// If RemoteEndPoint throws, or gives nothing as Mono does before an asynchronous
+			// connect completes, the peer becomes null and 0. It is still pushed to
 			// Connection so older peer values do not linger.
 			IPAddress newIP = null;
 			int newPort = 0;
 			try {
 				
 				IPEndPoint peerEndPoint = (IPEndPoint) this.Connection.Socket.RemoteEndPoint;
-				newPort = peerEndPoint.Port;
-				newIP = peerEndPoint.Address;
+				if (peerEndPoint != null) {
+					newPort = peerEndPoint.Port;
+					newIP = peerEndPoint.Address;
+				}
 				
 			}
 			catch(SocketException) {

@@ -966,5 +966,55 @@ namespace Backend.Tests
                 Assert.Equal(404, error.ErrorCode);
             }
         }
+
+        [Fact]
+        public void AsyncClientConnectsWritesAndReadsEcho()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Thread echo = new Thread(() =>
+            {
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    peer.ReceiveTimeout = 5000;
+                    Stream stream = peer.GetStream();
+                    byte[] buffer = new byte[64];
+                    int n = stream.Read(buffer, 0, buffer.Length);
+                    stream.Write(buffer, 0, n);
+                    Thread.Sleep(200);
+                }
+            }) { IsBackground = true };
+            echo.Start();
+            try
+            {
+                using (AsyncClient client = new AsyncClient())
+                using (ManualResetEvent connected = new ManualResetEvent(false))
+                using (ManualResetEvent received = new ManualResetEvent(false))
+                {
+                    MemoryStream data = new MemoryStream();
+                    client.Server = "127.0.0.1";
+                    client.Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                    client.Connected += (s, e) => connected.Set();
+                    client.Read += (s, e) =>
+                    {
+                        lock (data)
+                        {
+                            client.ReadData(data);
+                            if (Encoding.ASCII.GetString(data.ToArray()) == "ping") received.Set();
+                        }
+                    };
+                    client.Open();
+                    Assert.True(connected.WaitOne(5000));
+                    client.WriteData(new MemoryStream(Encoding.ASCII.GetBytes("ping")));
+                    Assert.True(received.WaitOne(5000));
+                    client.Close();
+                }
+            }
+            finally
+            {
+                listener.Stop();
+                echo.Join(5000);
+            }
+        }
 }
 }

@@ -20,11 +20,11 @@ namespace PelsaLio.InetSuite.Sspi
 		public IntPtr aphMappers;
 		public int cSupportedAlgs;
 		public IntPtr palgSupportedAlgs;
-		public int grbitEnabledProtocols;
+		public uint grbitEnabledProtocols;
 		public int dwMinimumCipherStrength;
 		public int dwMaximumCipherStrength;
 		public int dwSessionLifespan;
-		public int dwFlags;
+		public uint dwFlags;
 		public int dwCredFormat;
 
 		public SChannelCred(int version)

@@ -60,6 +60,15 @@ namespace PelsaLio.InetSuite.Sspi
 		public IntPtr pBuffer
 		{
 			get { return pvBuffer; }
+			set { pvBuffer = value; }
+		}
+
+		/// <summary>
+		/// The size of the data (cbBuffer).
+		/// </summary>
+		public int cBuffer
+		{
+			get { return cbBuffer; }
 		}
 
 		/// <summary>
