@@ -15,14 +15,19 @@ namespace PelsaLio.InetSuite
 		private int readBytes;
 		private int timeTicks;
 
+		internal ServerThread owner;
 		internal bool needClose;
 
 		/// <summary>
 		/// Called when a send ends; the server thread reports the write and closes the connection
 		/// when <see cref="WriteDataAndClose"/> asked for it.
 		/// </summary>
-		protected virtual void WriteCallback(IAsyncResult ar)
+		private void WriteCallback(IAsyncResult ar)
 		{
+			if (owner != null)
+			{
+				owner.WriteCallback(ar);
+			}
 		}
 
 		#region Inherited members
@@ -134,6 +139,16 @@ namespace PelsaLio.InetSuite
 			int sent = Socket.EndSend(ar);
 			NetworkStream.UpdateProgress(sent);
 			return true;
+		}
+
+		/// <summary>
+		/// Closes the stream and frees the socket.
+		/// </summary>
+		public override NetworkStreamAction Close(bool notifyPeer)
+		{
+			base.Close(notifyPeer);
+			CloseEnd();
+			return NetworkStreamAction.None;
 		}
 
 		public override NetworkStreamAction ReadData(Stream data)

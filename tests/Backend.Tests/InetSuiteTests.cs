@@ -1016,5 +1016,72 @@ namespace Backend.Tests
                 echo.Join(5000);
             }
         }
+
+        private static int FreeLoopbackPort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void Pop3ServerServesFileMailboxToPop3Client()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "pop3srv" + Guid.NewGuid().ToString("N"));
+            string box = Path.Combine(root, "ann");
+            Directory.CreateDirectory(box);
+            File.WriteAllText(Path.Combine(box, "m1.MSG"), "From: bob@example.com\r\nSubject: hello ann\r\n\r\nfirst body\r\n.dot line\r\n");
+            File.WriteAllText(Path.Combine(box, "m2.MSG"), "From: bob@example.com\r\nSubject: again\r\n\r\nsecond\r\n");
+
+            using (Pop3Server server = new Pop3Server())
+            using (Pop3FileHandler handler = new Pop3FileHandler())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.UserAccounts.Add(new MailUserAccountItem("ann", "secret"));
+                handler.MailBoxDir = root;
+                handler.Server = server;
+                server.Start();
+                try
+                {
+                    Pop3 client = new Pop3();
+                    client.Server = "127.0.0.1";
+                    client.Port = server.Port;
+                    client.UserName = "ann";
+                    client.Password = "secret";
+                    client.TimeOut = 5000;
+                    client.Open();
+                    Assert.Equal(2, client.MessageCount);
+                    Assert.Equal(2, client.GetUIDList().Length);
+
+                    int first = client.GetUID(1).StartsWith("M1:") ? 1 : 2;
+                    MailMessage message = new MailMessage();
+                    client.Retrieve(first, message);
+                    Assert.Equal("hello ann", message.Subject);
+                    Assert.Equal("first body\r\n.dot line", ((TextBody)message.Bodies[0]).Text);
+                    client.Delete(first);
+                    client.Close();
+                    Assert.False(File.Exists(Path.Combine(box, "m1.MSG")));
+                    Assert.True(File.Exists(Path.Combine(box, "m2.MSG")));
+
+                    client.UseSasl = true; // the server has no AUTH, so the client falls back to APOP
+                    client.Open();
+                    Assert.Equal(1, client.MessageCount);
+                    client.Close();
+
+                    client.UseSasl = false;
+                    client.Password = "wrong";
+                    TcpClientError error = Assert.ThrowsAny<TcpClientError>(() => client.Open());
+                    Assert.Equal(Pop3.POP3_ERR, error.ErrorCode);
+                }
+                finally
+                {
+                    server.Stop();
+                    Directory.Delete(root, true);
+                }
+            }
+        }
 }
 }

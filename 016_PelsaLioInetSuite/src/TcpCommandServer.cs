@@ -1,0 +1,142 @@
+using System;
+using System.Collections;
+using System.IO;
+
+namespace PelsaLio.InetSuite
+{
+	/// <summary>
+	/// A line-based command server: each received line is split into a command name and its
+	/// parameters and handed to the command registered under that name. A command refused with
+	/// <see cref="TcpCommandServerError"/> is answered with the protocol's error reply.
+	/// </summary>
+	public abstract class TcpCommandServer : TcpServer
+	{
+		private Hashtable commands;
+
+		/// <summary>
+		/// Registers the protocol's commands with <see cref="AddCommand"/>.
+		/// </summary>
+		protected abstract void RegisterCommands();
+
+		protected abstract CommandConnection CreateDefaultConnection();
+
+		/// <summary>
+		/// Sends the greeting to a new client.
+		/// </summary>
+		protected abstract void DoAcceptConnection(CommandConnection connection);
+
+		/// <summary>
+		/// Answers a refused command.
+		/// </summary>
+		protected abstract void SendErrorResponse(CommandConnection connection, TcpCommandServerError error);
+
+		/// <summary>
+		/// Answers a command no one registered.
+		/// </summary>
+		protected virtual void DoUnknownCommand(CommandConnection connection, TcpCommandParams parameters)
+		{
+			throw new TcpCommandServerError(parameters.Command, "Unknown command", 500);
+		}
+
+		protected void AddCommand(TcpCommandInfo command)
+		{
+			command.server = this;
+			commands[command.Name.ToUpper(System.Globalization.CultureInfo.InvariantCulture)] = command;
+		}
+
+		public TcpCommandInfo FindCommand(string name)
+		{
+			return (TcpCommandInfo) commands[name.ToUpper(System.Globalization.CultureInfo.InvariantCulture)];
+		}
+
+		private void ProcessLine(CommandConnection connection, byte[] line)
+		{
+			TcpCommandParams parameters = new TcpCommandParams();
+			TcpCommandInfo command = null;
+			try
+			{
+				if (connection.lineContext != null)
+				{
+					ProcessLineContext context = connection.lineContext;
+					context.Line = line;
+					connection.lineContext = null;
+					command = context.Command;
+					parameters.FromRawLine(context, connection.CharSet);
+					command.Execute(connection, parameters);
+				}
+				else if (connection.multiLineContext != null)
+				{
+					string text = Translator.GetString(line, connection.CharSet);
+					if (text == ".")
+					{
+						ProcessMultiLineContext context = connection.multiLineContext;
+						connection.multiLineContext = null;
+						command = context.Command;
+						parameters.FromRawMultiLine(context, connection.CharSet);
+						command.Execute(connection, parameters);
+					}
+					else
+					{
+						connection.multiLineContext.Data.Add(text.StartsWith("..") ? text.Substring(1) : text);
+					}
+				}
+				else
+				{
+					parameters.FromRawCommand(Translator.GetString(line, connection.CharSet));
+					if (parameters.Command.Length == 0) return;
+					command = FindCommand(parameters.Command);
+					if (command == null)
+					{
+						DoUnknownCommand(connection, parameters);
+					}
+					else
+					{
+						command.Execute(connection, parameters);
+					}
+				}
+			}
+			catch (TcpCommandServerError e)
+			{
+				// Set before the reply goes out, so the connection closes once it is written.
+				if (e.NeedClose)
+				{
+					connection.needClose = true;
+				}
+				SendErrorResponse(connection, e);
+			}
+		}
+
+		protected override void ProcessData(UserConnection connection, MemoryStream data)
+		{
+			CommandConnection commandConnection = (CommandConnection) connection;
+			commandConnection.AddData(data.ToArray(), (int) data.Length);
+			byte[] line;
+			while (!commandConnection.needClose && (line = commandConnection.ExtractLine()) != null)
+			{
+				ProcessLine(commandConnection, line);
+			}
+		}
+
+		protected internal override UserConnection CreateNewConnection()
+		{
+			return CreateDefaultConnection();
+		}
+
+		protected internal override void OnConnectionAccepted(ConnectionEventArgs e)
+		{
+			base.OnConnectionAccepted(e);
+			DoAcceptConnection((CommandConnection) e.Connection);
+		}
+
+		protected internal override void OnConnectionWrite(ConnectionEventArgs e)
+		{
+			base.OnConnectionWrite(e);
+		}
+
+		protected TcpCommandServer() : base()
+		{
+			commands = new Hashtable();
+			RegisterCommands();
+		}
+	}
+}

@@ -1,0 +1,258 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Net;
+
+namespace PelsaLio.InetSuite
+{
+	/// <summary>
+	/// The base of the servers: a listening socket on <see cref="Port"/> whose connections are
+	/// served asynchronously by a <see cref="ServerThread"/>.
+	/// </summary>
+	public abstract class TcpServer : Component
+	{
+		private static readonly object connectionAccepted = new object();
+		private static readonly object connectionClosed = new object();
+		private static readonly object serverError = new object();
+		private static readonly object started = new object();
+		private static readonly object stopped = new object();
+
+		private int port;
+		private string localBinding;
+		private int maxConnectionQueue;
+		private int sessionTimeOut;
+		private int batchSize;
+		private int bitsPerSec;
+		private ServerTlsMode useTls;
+		private ServerGuard guard;
+		private ServerThread serverThread;
+
+		protected abstract int GetDefaultPort();
+
+		/// <summary>
+		/// The connection object for a new client.
+		/// </summary>
+		protected internal virtual UserConnection CreateNewConnection()
+		{
+			return new UserConnection();
+		}
+
+		/// <summary>
+		/// Handles what a client sent; the data of one receive is in data.
+		/// </summary>
+		protected virtual void ProcessData(UserConnection connection, MemoryStream data)
+		{
+		}
+
+		/// <summary>
+		/// Takes the received data from the connection, handles it, and posts the next receive.
+		/// </summary>
+		protected internal virtual void ReadConnection(UserConnection connection)
+		{
+			MemoryStream data = new MemoryStream();
+			lock (connection)
+			{
+				connection.ReadData(data);
+			}
+			data.Position = 0;
+			ProcessData(connection, data);
+			if (connection.Active && !connection.needClose && serverThread != null)
+			{
+				connection.BeginRead(new AsyncCallback(serverThread.ReadCallback));
+			}
+		}
+
+		/// <summary>
+		/// Secures a connection with the Windows SSPI stream.
+		/// </summary>
+		protected internal virtual void AssignTlsStream(UserConnection connection)
+		{
+			connection.NetworkStream = new TlsNetworkStream();
+		}
+
+		/// <summary>
+		/// Closes one client connection.
+		/// </summary>
+		protected void CloseConnection(UserConnection connection)
+		{
+			if (serverThread != null)
+			{
+				serverThread.CloseConnection(connection);
+			}
+		}
+
+		protected internal virtual void OnConnectionAccepted(ConnectionEventArgs e)
+		{
+			ConnectionEventHandler handler = (ConnectionEventHandler) Events[connectionAccepted];
+			if (handler != null) handler(this, e);
+		}
+
+		protected internal virtual void OnConnectionClosed(ConnectionEventArgs e)
+		{
+			ConnectionEventHandler handler = (ConnectionEventHandler) Events[connectionClosed];
+			if (handler != null) handler(this, e);
+		}
+
+		protected internal virtual void OnConnectionWrite(ConnectionEventArgs e)
+		{
+		}
+
+		protected internal virtual void OnServerError(ServerErrorEventArgs e)
+		{
+			ServerErrorEventHandler handler = (ServerErrorEventHandler) Events[serverError];
+			if (handler != null) handler(this, e);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				Stop();
+			}
+			base.Dispose(disposing);
+		}
+
+		protected TcpServer()
+		{
+			port = GetDefaultPort();
+			localBinding = string.Empty;
+			maxConnectionQueue = 100;
+			sessionTimeOut = 0;
+			batchSize = 8192;
+			bitsPerSec = 0;
+			useTls = ServerTlsMode.None;
+		}
+
+		/// <summary>
+		/// Starts listening; connections are served until <see cref="Stop"/>.
+		/// </summary>
+		public void Start()
+		{
+			if (serverThread != null) return;
+			ServerThread thread = new ServerThread(this);
+			thread.Start();
+			serverThread = thread;
+			EventHandler handler = (EventHandler) Events[started];
+			if (handler != null) handler(this, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// Stops listening and closes every client connection.
+		/// </summary>
+		public void Stop()
+		{
+			ServerThread thread = serverThread;
+			if (thread == null) return;
+			serverThread = null;
+			thread.Dispose();
+			EventHandler handler = (EventHandler) Events[stopped];
+			if (handler != null) handler(this, EventArgs.Empty);
+		}
+
+		[Browsable(false)]
+		public bool Active
+		{
+			get { return serverThread != null; }
+		}
+
+		[Browsable(false)]
+		public int ConnectionCount
+		{
+			get { return serverThread != null ? serverThread.Connections.Count : 0; }
+		}
+
+		public int Port
+		{
+			get { return port; }
+			set { port = value; }
+		}
+
+		[DefaultValue("")]
+		public string LocalBinding
+		{
+			get { return localBinding; }
+			set { localBinding = value; }
+		}
+
+		[Browsable(false)]
+		public IPAddress LocalBindingIP
+		{
+			get { return Connection.GetBindingIPAddress(localBinding); }
+		}
+
+		[DefaultValue(100)]
+		public int MaxConnectionQueue
+		{
+			get { return maxConnectionQueue; }
+			set { maxConnectionQueue = value; }
+		}
+
+		/// <summary>
+		/// Milliseconds a client may stay idle before it is disconnected; 0 turns the check off.
+		/// </summary>
+		[DefaultValue(0)]
+		public int SessionTimeOut
+		{
+			get { return sessionTimeOut; }
+			set { sessionTimeOut = value; }
+		}
+
+		[DefaultValue(8192)]
+		public int BatchSize
+		{
+			get { return batchSize; }
+			set { batchSize = value; }
+		}
+
+		[DefaultValue(0)]
+		public int BitsPerSec
+		{
+			get { return bitsPerSec; }
+			set { bitsPerSec = value; }
+		}
+
+		[DefaultValue(ServerTlsMode.None)]
+		public ServerTlsMode UseTls
+		{
+			get { return useTls; }
+			set { useTls = value; }
+		}
+
+		[DefaultValue(null)]
+		public ServerGuard Guard
+		{
+			get { return guard; }
+			set { guard = value; }
+		}
+
+		public event ConnectionEventHandler ConnectionAccepted
+		{
+			add { Events.AddHandler(connectionAccepted, value); }
+			remove { Events.RemoveHandler(connectionAccepted, value); }
+		}
+
+		public event ConnectionEventHandler ConnectionClosed
+		{
+			add { Events.AddHandler(connectionClosed, value); }
+			remove { Events.RemoveHandler(connectionClosed, value); }
+		}
+
+		public event ServerErrorEventHandler ServerError
+		{
+			add { Events.AddHandler(serverError, value); }
+			remove { Events.RemoveHandler(serverError, value); }
+		}
+
+		public event EventHandler Started
+		{
+			add { Events.AddHandler(started, value); }
+			remove { Events.RemoveHandler(started, value); }
+		}
+
+		public event EventHandler Stopped
+		{
+			add { Events.AddHandler(stopped, value); }
+			remove { Events.RemoveHandler(stopped, value); }
+		}
+	}
+}
