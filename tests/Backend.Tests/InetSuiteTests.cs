@@ -1083,5 +1083,61 @@ namespace Backend.Tests
                 }
             }
         }
+
+        [Fact]
+        public void SmtpServerTakesMailFromSmtpClientWithAuthLogin()
+        {
+            using (SmtpServer server = new SmtpServer())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.RequireAuthentication = true;
+                server.UserAccounts.Add(new MailUserAccountItem("ann", "secret", "Ann", "ann@example.com"));
+                var delivered = new List<string>();
+                DataStringCollection lastMessage = null;
+                server.MessageDelivered += (s, e) => { lock (delivered) { delivered.Add(e.Recipient + "|" + e.Account.UserName); lastMessage = e.Message; } };
+                server.Start();
+                try
+                {
+                    Smtp smtp = new Smtp();
+                    smtp.Server = "127.0.0.1";
+                    smtp.Port = server.Port;
+                    smtp.UserName = "ann";
+                    smtp.Password = "secret";
+                    smtp.TimeOut = 5000;
+                    smtp.Open();
+
+                    MailMessage message = new MailMessage();
+                    message.From = "bob@example.com";
+                    message.To = "Ann <ann@example.com>";
+                    message.Subject = "Grüße";
+                    message.CharSet = "utf-8";
+                    message.Bodies.Add(new TextBody("line one\r\n.leading dot"));
+                    smtp.Send(message);
+                    Assert.Equal(new[] { "ann@example.com|ann" }, delivered.ToArray());
+                    MailMessage received = new MailMessage();
+                    received.LoadMessage(lastMessage);
+                    Assert.Equal("Grüße", received.Subject);
+                    Assert.Equal("line one\r\n.leading dot", ((TextBody)received.Bodies[0]).Text);
+
+                    TcpClientError refused = Assert.ThrowsAny<TcpClientError>(
+                        () => smtp.Send("bob@example.com", new[] { "nobody@example.com" }, new DataStringCollection()));
+                    Assert.Equal(550, refused.ErrorCode);
+                    smtp.Close();
+
+                    Smtp anonymous = new Smtp();
+                    anonymous.Server = "127.0.0.1";
+                    anonymous.Port = server.Port;
+                    anonymous.TimeOut = 5000;
+                    TcpClientError denied = Assert.ThrowsAny<TcpClientError>(
+                        () => anonymous.Send("bob@example.com", new[] { "ann@example.com" }, new DataStringCollection()));
+                    Assert.Equal(530, denied.ErrorCode);
+                }
+                finally
+                {
+                    server.Stop();
+                }
+            }
+        }
 }
 }
