@@ -1139,5 +1139,60 @@ namespace Backend.Tests
                 }
             }
         }
+
+        [Fact]
+        public void NntpServerStoresPostsInFoldersForNntpClient()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "nntpsrv" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            using (NntpServer server = new NntpServer())
+            using (NntpFileHandler handler = new NntpFileHandler())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.NewsGroups.Add(new NntpGroupItem("local.test", true));
+                server.NewsGroups.Add(new NntpGroupItem("local.readonly", false));
+                handler.RootDir = root;
+                handler.Server = server;
+                server.Start();
+                try
+                {
+                    Nntp nntp = new Nntp();
+                    nntp.Server = "127.0.0.1";
+                    nntp.Port = server.Port;
+                    nntp.TimeOut = 5000;
+                    nntp.Open();
+
+                    MailMessage post = new MailMessage();
+                    post.From = "ann@example.com";
+                    post.Subject = "first";
+                    post.MessageID = "<t1@example.com>";
+                    post.Bodies.Add(new TextBody("hello group\r\n.dot"));
+                    nntp.PostArticle(post, null, "local.test");
+
+                    Assert.Equal(new[] { "local.test", "local.readonly" }, nntp.GetGroups());
+                    nntp.SelectGroup("local.test");
+                    Assert.Equal(1, nntp.CurrentGroup.ArticleCount);
+                    Assert.Equal(1, nntp.CurrentGroup.FirstArticle);
+
+                    MailMessage article = new MailMessage();
+                    nntp.GetArticle(1, article);
+                    Assert.Equal("first", article.Subject);
+                    Assert.Equal("hello group\r\n.dot", ((TextBody)article.Bodies[0]).Text);
+                    MailMessage byId = new MailMessage();
+                    nntp.GetArticle("<t1@example.com>", byId);
+                    Assert.Equal("first", byId.Subject);
+
+                    TcpClientError error = Assert.ThrowsAny<TcpClientError>(() => nntp.SelectGroup("no.such.group"));
+                    Assert.Equal(411, error.ErrorCode);
+                    nntp.Close();
+                }
+                finally
+                {
+                    server.Stop();
+                    Directory.Delete(root, true);
+                }
+            }
+        }
 }
 }
