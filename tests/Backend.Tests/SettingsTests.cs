@@ -245,6 +245,38 @@ namespace Backend.Tests
             Assert.Equal(0, MyData.settingsManager.GetRepositoryObjectsCount(Norrator.Settings.Repository.ObjectType.All, 1, 0));
         }
 
+        [Fact]
+        public void ChangeEncryptionReencryptsRepositoryFilesUnderTheNewPassword()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var previousLocation = Norrator.Settings.Register.Settings.RepositoryLocation;
+            var location = Path.Combine(m_Folder, "repository") + "/";
+            Directory.CreateDirectory(location);
+            Norrator.Settings.Register.Settings.RepositoryLocation = location;
+            try
+            {
+                var when = DateTime.Now;
+                var obj = new Norrator.Settings.Repository.ObjectSettings { Name = "letter.txt", Path = string.Empty, Type = Norrator.Settings.Repository.ObjectType.File, User = 4, Parent = 0, CreateDate = when, ModifiedDate = when };
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryObject(ref obj));
+                var plain = Path.Combine(m_Folder, "plain.txt");
+                File.WriteAllText(plain, "dear customer");
+                var start = Norrator.Settings.Register.Statics.FileEncryptionStart;
+                Crypt.AES256Unicode.EncryptFile(plain, location + "letter.txt", start + "4" + Norrator.Settings.Register.Statics.FileEncryptionSeperator + obj.Id);
+
+                Norrator.Settings.Repository.Encryption.Instance.ChangeEncryption("new-password", null);
+                for (var i = 0; i < 100 && (Norrator.Settings.Repository.Encryption.Instance.Progress < 100 || Norrator.Settings.Repository.Encryption.ThreadIsRunning); i++)
+                    System.Threading.Thread.Sleep(50);
+
+                var back = Path.Combine(m_Folder, "back.txt");
+                Crypt.AES256Unicode.DecryptFile(location + "letter.txt", back, start + "new-password");
+                Assert.Equal("dear customer", File.ReadAllText(back));
+            }
+            finally
+            {
+                Norrator.Settings.Register.Settings.RepositoryLocation = previousLocation;
+            }
+        }
+
         // Job 4: V3 settings migrated into the database.
         [Fact]
         public void V3ClientGroupIsMigrated()
