@@ -409,6 +409,7 @@ namespace Norrator.Settings
             column(DB.Table.Statistics, DB.Column.ClientId, DataType.Integer);
             column(DB.Table.Statistics, DB.Column.Type, DataType.Text);
             table(Decode(-693178506));
+            key(Decode(-693178506), Decode(-693176790));
             column(Decode(-693178506), Decode(-693190166), DataType.Text);
             column(Decode(-693178506), Decode(-693178525), DataType.Integer);
             column(Decode(-693178506), Decode(-693178482), DataType.Integer);
@@ -463,7 +464,6 @@ namespace Norrator.Settings
             column(Decode(-693178506), Decode(-693201701), DataType.Integer);
             column(Decode(-693178506), Decode(-693201473), DataType.Text);
             column(Decode(-693178506), Decode(-693201439), DataType.Integer);
-            column(Decode(-693178506), Decode(-693176790), DataType.Integer);
             table(HistorySettings.TABLENAME);
             column(HistorySettings.TABLENAME, HistorySettings.Columns.ObjectId, DataType.Integer);
             table(MyData._TABLE_NAME_TRIGGERS);
@@ -528,11 +528,12 @@ namespace Norrator.Settings
             column(Platform.Device.Protocol.Sso.Profiles.schema[Platform.Device.Protocol.Sso.Profiles.synchronization], Platform.Device.Protocol.Sso.Profiles.user_authentication, DataType.Integer);
             table(Platform.Device.Users.user);
             key(Platform.Device.Users.user, Platform.Device.Id);
+            column(Platform.Device.Users.user, "sid", DataType.Integer);
+            column(Platform.Device.Users.user, Platform.Device.Users.username, DataType.Text);
             column(Platform.Device.Users.user, Platform.Device.type, DataType.Integer);
             column(Platform.Device.Users.user, Platform.Device.Users.subtype, DataType.Integer);
             read(Platform.Device.Users.user, Platform.Device.Users.group, DataType.Integer);
             read(Platform.Device.Users.user, Platform.Device.Users.status, DataType.Text);
-            read(Platform.Device.Users.user, Platform.Device.Users.username, DataType.Text);
             read(Platform.Device.Users.user, Platform.Device.Users.password, DataType.Text);
             read(Platform.Device.Users.user, Platform.Device.name, DataType.Text);
             read(Platform.Device.Users.user, Platform.Device.description, DataType.Text);
@@ -541,9 +542,8 @@ namespace Norrator.Settings
             read(Platform.Device.Users.user, Platform.Device.Workflow.allowed_workflows, DataType.Text);
             read(Platform.Device.Users.user, Platform.Device.Users.sso_profile_id, DataType.Text);
             read(Platform.Device.Users.user, Platform.Device.Users.permissions, DataType.Text);
-            read(Platform.Device.Users.user, "sid", DataType.Text);
             table(Platform.Device.Workflow.templates);
-            read(Platform.Device.Workflow.templates, Platform.Device.Id, DataType.Text);
+            column(Platform.Device.Workflow.templates, Platform.Device.Id, DataType.Text);
             read(Platform.Device.Workflow.templates, Platform.Device.name, DataType.Text);
             read(Platform.Device.Workflow.templates, Platform.Device.Workflow.modules, DataType.Text);
             table(RepositoryFields.Table);
@@ -632,8 +632,8 @@ namespace Norrator.Settings
             column(Strings.tbl_name_users, Strings.cln_name_idUser, DataType.Integer);
             table(Tables.OUTPUT_PROFILES);
             key(Tables.OUTPUT_PROFILES, Columns.ID);
+            column(Tables.OUTPUT_PROFILES, Columns.NAME, DataType.Text);
             column(Tables.OUTPUT_PROFILES, Columns.OUTPUTFORMAT, DataType.Text);
-            read(Tables.OUTPUT_PROFILES, Columns.NAME, DataType.Text);
             read(Tables.OUTPUT_PROFILES, Columns.IMAGEBITS, DataType.Integer);
             read(Tables.OUTPUT_PROFILES, Columns.TITLE, DataType.Text);
             read(Tables.OUTPUT_PROFILES, Columns.AUTHOR, DataType.Text);
@@ -660,11 +660,13 @@ namespace Norrator.Settings
             column(bj.fh(-693178506), bj.fh(-693190166), DataType.Text);
             column(bj.fh(-693178506), bj.fh(-693176790), DataType.Text);
             table(bj.fh(-693178838));
-            column(bj.fh(-693178838), bj.fh(-693176790), DataType.Integer);
+            key(bj.fh(-693178838), bj.fh(-693176790));
+            column(bj.fh(-693178838), bj.fh(-693174524), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178790), DataType.Integer);
             column(bj.fh(-693178838), bj.fh(-693190166), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178757), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178783), DataType.Text);
+            column(bj.fh(-693178838), bj.fh(-693178736), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178689), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178803), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178707), DataType.Text);
@@ -676,7 +678,6 @@ namespace Norrator.Settings
             column(bj.fh(-693178838), bj.fh(-693178575), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178536), DataType.Text);
             column(bj.fh(-693178838), bj.fh(-693178549), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693174524), DataType.Text);
 
             foreach (var name in order)
             {

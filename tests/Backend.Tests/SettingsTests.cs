@@ -303,6 +303,21 @@ namespace Backend.Tests
             Assert.True(migrated.Status);
         }
 
+        // Job 5: picklist values.
+        [Fact]
+        public void XmlItemListGivesItsValues()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var xml = Path.Combine(m_Folder, "customers.xml");
+            File.WriteAllText(xml, "<customers><c><name>ACME</name><no>17</no></c><c><name>Globex</name><no>42</no></c></customers>");
+            var list = new Norrator.Settings.CaptureModules.ItemListSettings { Name = "customers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.XML, XmlFile = xml, XmlDisplayed = "/customers/c/name", XmlReturned = "/customers/c/no" };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref list));
+
+            var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>>());
+            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
+        }
+
         // Job 6: the server settings from the settings view.
         [Fact]
         public void ServerSettingsAreSavedAndLoadedAgain()
