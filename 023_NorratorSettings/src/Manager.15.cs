@@ -23,10 +23,10 @@ namespace Norrator.Settings
             var result = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand> {
                 new SQLDeleteCommand
                 {
-                     Table = "prj_outputprofile",
+                     Table = Tables.OUTPUT_PROFILES,
                      Where = new List<KeyValuePair<string, Database.SQLData>>
                      {
-                         new KeyValuePair<string,Database.SQLData>("id", new Database.SQLData { DataType = Database.DataType.Integer, Value = outputprofile.Id.ToString() })
+                         new KeyValuePair<string,Database.SQLData>(Columns.ID, new Database.SQLData { DataType = Database.DataType.Integer, Value = outputprofile.Id.ToString() })
                      }
                 },
             }));

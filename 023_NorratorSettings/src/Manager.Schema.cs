@@ -292,8 +292,6 @@ namespace Norrator.Settings
             read("l9995__server_maps", "port", DataType.Integer);
             read("l9995__server_maps", "modules", DataType.Text);
             read("l9995__server_maps", "clusters", DataType.Text);
-            table("prj_outputprofile");
-            key("prj_outputprofile", "id");
             table("prj_wf_question");
             key("prj_wf_question", "id");
             column("prj_wf_question", "workflowid", DataType.Integer);

@@ -1,11 +1,12 @@
 namespace Norrator.Settings
 {
     /// <summary>
-    /// Tables the output profiles are read from.
+    /// The table output profiles are read from: SaveOutputProfile names it through the hidden
+    /// string table (StringDecoder.Decode(-693178506)), so the readers use the same token.
     /// </summary>
     public static class Tables
     {
-        public const string OUTPUT_PROFILES = "prj_outputprofile";
+        public const string OUTPUT_PROFILES = "s3601788790";
     }
 
     /// <summary>
