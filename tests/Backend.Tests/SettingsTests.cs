@@ -347,6 +347,21 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void CreateAndAlterWriteTheSchemaForEitherEngine()
+        {
+            var create = new Manager.SQLCreateCommand { Table = "Questions" };
+            create.Columns.Add(Pair("id", new SQLData { DataType = DataType.Integer, PrimaryKey = true, AutoIncrement = true }));
+            create.Columns.Add(Pair("default", new SQLData { DataType = DataType.Text, DefaultEmpty = true }));
+            var alter = new Manager.SQLAlterCommand { Table = "Questions" };
+            alter.Add.Add(Pair("sizemax", new SQLData { DataType = DataType.Integer, Default = "0" }));
+
+            Assert.Equal("CREATE TABLE IF NOT EXISTS Questions ( [id] INTEGER PRIMARY KEY AUTOINCREMENT ,[default] TEXT DEFAULT ''  );", create.ToString(Manager.EngineType.SQLite));
+            Assert.Equal("if object_id(N'Questions') is not null DROP TABLE [Questions];CREATE TABLE [Questions] ([id] INTEGER PRIMARY KEY IDENTITY(1,1) ,[default] NTEXT DEFAULT ''  );", create.ToString(Manager.EngineType.SQLServer));
+            Assert.Equal("ALTER TABLE [Questions] ADD COLUMN [sizemax] [INTEGER] DEFAULT(0);", alter.ToString(Manager.EngineType.SQLite));
+            Assert.Equal("ALTER TABLE [Questions] ADD [sizemax] INTEGER DEFAULT(0);", alter.ToString(Manager.EngineType.SQLServer));
+        }
+
+        [Fact]
         public void UpdateAndInsertNameParametersAfterTheirColumns()
         {
             var update = new Manager.SQLUpdateCommand { Table = "Users" };
