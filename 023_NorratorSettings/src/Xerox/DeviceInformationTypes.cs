@@ -4,11 +4,6 @@ namespace Norrator.Settings.Xerox
     // generated proxies name but the first commit lacks; members are added as callers need them.
     [System.Serializable]
     [System.Xml.Serialization.XmlType(Namespace = "http://schemas.xerox.com/office/cui/deviceinformation/1")]
-    public partial class SchemaVersionType
-    {
-    }
-    [System.Serializable]
-    [System.Xml.Serialization.XmlType(Namespace = "http://schemas.xerox.com/office/cui/deviceinformation/1")]
     public partial class graphicSizeType
     {
     }

@@ -1,0 +1,25 @@
+// Stands in for Microsoft.Web.Services3.Security.Tokens (WSE 3.0): a username token and how its
+// password is sent (as a SHA-1 digest, as text, or not at all).
+namespace Microsoft.Web.Services3.Security.Tokens
+{
+    public enum PasswordOption
+    {
+        SendNone,
+        SendHashed,
+        SendPlainText
+    }
+
+    public class UsernameToken
+    {
+        public UsernameToken(string username, string password, PasswordOption passwordOption)
+        {
+            Username = username;
+            Password = password;
+            PasswordOption = passwordOption;
+        }
+
+        public string Username { get; private set; }
+        public string Password { get; private set; }
+        public PasswordOption PasswordOption { get; private set; }
+    }
+}
