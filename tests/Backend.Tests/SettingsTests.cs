@@ -334,6 +334,48 @@ namespace Backend.Tests
             Assert.Equal(2525, loaded.SmtpServerPort);
         }
 
+        // Job 7: Xerox device registration, against a loopback listener answering as the device.
+        [Fact]
+        public void XeroxRegistrationIsSentWithAUsernameTokenAndGivesTheChecksum()
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            var number = ((System.Net.IPEndPoint)port.LocalEndpoint).Port;
+            port.Stop();
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + number + "/WebService/");
+            listener.Start();
+            string request = null;
+            var device = new System.Threading.Thread(() =>
+            {
+                var context = listener.GetContext();
+                using (var reader = new StreamReader(context.Request.InputStream)) request = reader.ReadToEnd();
+                var answer = System.Text.Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                    + "<ChecksumResponse xmlns=\"http://www.xerox.com/webservices/office/cuiregistration/1\"><Checksum>4711</Checksum></ChecksumResponse></soap:Body></soap:Envelope>");
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.OutputStream.Write(answer, 0, answer.Length);
+                context.Response.Close();
+            }) { IsBackground = true };
+            device.Start();
+            try
+            {
+                var helper = new Norrator.Settings.Xerox.RegistrationHelper("127.0.0.1:" + number, "admin", "1111", false);
+
+                var checksum = helper.PutRegistration(new Norrator.Settings.Xerox.Service.Registration { Name = "Norrator" });
+
+                Assert.Equal(4711, checksum);
+                Assert.True(device.Join(5000));
+                Assert.Contains("<wsse:Username>admin</wsse:Username>", request);
+                Assert.Contains("#PasswordDigest", request);
+                Assert.DoesNotContain("1111", request);
+                Assert.Contains("Norrator", request);
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
+
         // The SQL builders.
         [Fact]
         public void SelectListsColumnsAndOrderWithoutAStrayComma()
