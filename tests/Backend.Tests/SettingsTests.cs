@@ -376,6 +376,18 @@ namespace Backend.Tests
             }
         }
 
+        [Fact]
+        public void XeroxDeviceInformationIsRead()
+        {
+            var xml = "<DeviceInformation xmlns=\"http://schemas.xerox.com/office/cui/deviceinformation/1\"><device>"
+                + "<name>floor-2</name><mac>00:00:aa:bb:cc:dd</mac><serial>X123</serial><model>WorkCentre</model></device></DeviceInformation>";
+
+            var info = new Norrator.Settings.Client.ClientSettingsXerox().ParseDeviceInformation(xml);
+
+            Assert.Equal("X123", info.device.serial);
+            Assert.Equal("WorkCentre", info.device.model);
+        }
+
         // The SQL builders.
         [Fact]
         public void SelectListsColumnsAndOrderWithoutAStrayComma()
