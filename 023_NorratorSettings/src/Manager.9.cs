@@ -355,7 +355,7 @@ namespace Norrator.Settings
                         rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
-                                Table = "ClientSettingsSamsung",
+                                Table = "NorratorClientSamsung",
                                 Where = new List<KeyValuePair<string, SQLData>>() {
                                     new KeyValuePair<string, SQLData>("ID", new SQLData() { DataType = DataType.Integer, Value = client.Id.ToString() })
                                 }
@@ -370,7 +370,7 @@ namespace Norrator.Settings
                         rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
-                                Table = "ClientSettingsSharp",
+                                Table = "NorratorClientSharp",
                                 Where = new List<KeyValuePair<string, SQLData>>() {
                                     new KeyValuePair<string, SQLData>("ID", new SQLData() { DataType = DataType.Integer, Value = client.Id.ToString() })
                                 }
@@ -385,7 +385,7 @@ namespace Norrator.Settings
                         rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
-                                Table = "ClientSettingsXerox",
+                                Table = "NorratorClientXerox",
                                 Where = new List<KeyValuePair<string, SQLData>>() {
                                     new KeyValuePair<string, SQLData>("ID", new SQLData() { DataType = DataType.Integer, Value = client.Id.ToString() })
                                 }
@@ -402,7 +402,7 @@ namespace Norrator.Settings
                             {
                                 // The table name here is spelled ClientsSettingsLexmark. The
                                 // delete targets exactly this name.
-                                Table = "ClientsSettingsLexmark",
+                                Table = "NorratorClientLexmark",
                                 Where = new List<KeyValuePair<string, SQLData>>() {
                                     new KeyValuePair<string, SQLData>("ID", new SQLData() { DataType = DataType.Integer, Value = client.Id.ToString() })
                                 }

@@ -39,6 +39,14 @@ namespace Norrator.Settings
                 list.RemoveAll(x => string.Equals(x.Key, c, StringComparison.OrdinalIgnoreCase));
                 list.Insert(0, new KeyValuePair<string, SQLData>(c, new SQLData { DataType = DataType.Integer, PrimaryKey = true, AutoIncrement = true }));
             };
+            // A key the writers give themselves (marked PrimaryKey in their commands).
+            Action<string, string, DataType> primary = (t, c, type) =>
+            {
+                var list = tables[t];
+                if (list.Exists(x => x.Value.PrimaryKey)) return;
+                list.RemoveAll(x => string.Equals(x.Key, c, StringComparison.OrdinalIgnoreCase));
+                list.Insert(0, new KeyValuePair<string, SQLData>(c, new SQLData { DataType = type, PrimaryKey = true }));
+            };
             // A column a writer names takes the writer's type; one only read takes the type its
             // reader converts it to. Every column has a default, so a row a writer fills in part
             // reads back: 0, '' or the time of the insert.
@@ -69,17 +77,11 @@ namespace Norrator.Settings
             column("Attributes", "User", DataType.Integer);
             read("Attributes", "OId", DataType.Integer);
             table("ClientSettingsJalrovik");
-            key("ClientSettingsJalrovik", "ID");
+            column("ClientSettingsJalrovik", "ID", DataType.Integer);
             table("ClientSettingsOpenAPI");
-            key("ClientSettingsOpenAPI", "ID");
+            column("ClientSettingsOpenAPI", "ID", DataType.Integer);
             table("ClientSettingsRicoh");
-            key("ClientSettingsRicoh", "ID");
-            table("ClientSettingsSamsung");
-            key("ClientSettingsSamsung", "ID");
-            table("ClientSettingsSharp");
-            key("ClientSettingsSharp", "ID");
-            table("ClientSettingsXerox");
-            key("ClientSettingsXerox", "ID");
+            column("ClientSettingsRicoh", "ID", DataType.Integer);
             table("Clients");
             key("Clients", "ID");
             column("Clients", "IP", DataType.Text);
@@ -102,15 +104,15 @@ namespace Norrator.Settings
             read("Clients", Resource.Username, DataType.Text);
             read("Clients", Resource.Password, DataType.Text);
             read("Clients", Resource.InstallResult, DataType.Text);
-            table("ClientsSettingsLexmark");
-            key("ClientsSettingsLexmark", "ID");
             table("NorratorClientLexmark");
-            key("NorratorClientLexmark", "id");
+            primary("NorratorClientLexmark", "id", DataType.Integer);
+            column("NorratorClientLexmark", "ID", DataType.Integer);
             column("NorratorClientLexmark", "Username", DataType.Text);
             column("NorratorClientLexmark", "Password", DataType.Text);
             column("NorratorClientLexmark", "Last_Install_Result", DataType.Text);
             table("NorratorClientSamsung");
-            key("NorratorClientSamsung", "id");
+            primary("NorratorClientSamsung", "id", DataType.Integer);
+            column("NorratorClientSamsung", "ID", DataType.Integer);
             column("NorratorClientSamsung", "Model_Name", DataType.Text);
             column("NorratorClientSamsung", "Serial", DataType.Text);
             column("NorratorClientSamsung", "Web_Username", DataType.Text);
@@ -119,12 +121,14 @@ namespace Norrator.Settings
             column("NorratorClientSamsung", "Web_Client", DataType.Integer);
             column("NorratorClientSamsung", "Smart_UX", DataType.Integer);
             table("NorratorClientSharp");
-            key("NorratorClientSharp", "id");
+            primary("NorratorClientSharp", "id", DataType.Integer);
+            column("NorratorClientSharp", "ID", DataType.Integer);
             column("NorratorClientSharp", "Model_Name", DataType.Text);
             column("NorratorClientSharp", "Serial", DataType.Text);
             column("NorratorClientSharp", "Last_Install_Result", DataType.Text);
             table("NorratorClientXerox");
-            key("NorratorClientXerox", "id");
+            primary("NorratorClientXerox", "id", DataType.Integer);
+            column("NorratorClientXerox", "ID", DataType.Integer);
             column("NorratorClientXerox", "Model_Name", DataType.Text);
             column("NorratorClientXerox", "Serial", DataType.Text);
             column("NorratorClientXerox", "Mac_Address", DataType.Text);
@@ -204,9 +208,9 @@ namespace Norrator.Settings
             table("WorkflowConnector");
             column("WorkflowConnector", SQLN.WorkflowSettings.WorkflowId, DataType.Integer);
             table("Workflows");
-            key("Workflows", "id");
+            key("Workflows", SQLN.WorkflowSettings.ID);
             column("Workflows", "Name", DataType.Text);
-            column("Workflows", SQLN.WorkflowSettings.ID, DataType.Integer);
+            column("Workflows", "id", DataType.Integer);
             column("Workflows", SQLN.WorkflowSettings.GroupId, DataType.Integer);
             column("Workflows", SQLN.WorkflowSettings.Name, DataType.Text);
             column("Workflows", SQLN.WorkflowSettings.Description, DataType.Text);
@@ -281,7 +285,7 @@ namespace Norrator.Settings
             column("l9995__freeform_profiles", "type", DataType.Integer);
             column("l9995__freeform_profiles", "confidence", DataType.Integer);
             table("l9995__licensing");
-            column("l9995__licensing", "name", DataType.VarChar);
+            primary("l9995__licensing", "name", DataType.VarChar);
             column("l9995__licensing", "value", DataType.Text);
             column("l9995__licensing", "description", DataType.Text);
             column("l9995__licensing", "timestamp", DataType.Datetime);
@@ -367,13 +371,13 @@ namespace Norrator.Settings
             table(DB.Table.MachinesInGroups);
             column(DB.Table.MachinesInGroups, DB.Column.GroupId, DataType.Integer);
             table(DB.Table.ModelJalrovikExtra);
-            column(DB.Table.ModelJalrovikExtra, DB.Column.ClientId, DataType.Integer);
+            primary(DB.Table.ModelJalrovikExtra, DB.Column.ClientId, DataType.Integer);
             column(DB.Table.ModelJalrovikExtra, DB.Column.Serial, DataType.Text);
             column(DB.Table.ModelJalrovikExtra, DB.Column.LastInstallResult, DataType.Text);
             column(DB.Table.ModelJalrovikExtra, DB.Column.JalrovikUsername, DataType.Text);
             column(DB.Table.ModelJalrovikExtra, DB.Column.Passsword, DataType.Text);
             table(DB.Table.ModelOpenAPI);
-            column(DB.Table.ModelOpenAPI, DB.Column.ClientId, DataType.Integer);
+            primary(DB.Table.ModelOpenAPI, DB.Column.ClientId, DataType.Integer);
             column(DB.Table.ModelOpenAPI, DB.Column.MachinePassword, DataType.Text);
             column(DB.Table.ModelOpenAPI, DB.Column.MachineUsername, DataType.Text);
             column(DB.Table.ModelOpenAPI, DB.Column.ModelName, DataType.Text);
@@ -389,7 +393,7 @@ namespace Norrator.Settings
             column(DB.Table.ModelOpenAPI, DB.Column.UseAuthentication, DataType.Integer);
             column(DB.Table.ModelOpenAPI, DB.Column.ButtonName, DataType.Text);
             table(DB.Table.ModelRicohExtra);
-            column(DB.Table.ModelRicohExtra, DB.Column.ClientId, DataType.Integer);
+            primary(DB.Table.ModelRicohExtra, DB.Column.ClientId, DataType.Integer);
             column(DB.Table.ModelRicohExtra, DB.Column.Serial, DataType.Text);
             column(DB.Table.ModelRicohExtra, DB.Column.WebUsername, DataType.Text);
             column(DB.Table.ModelRicohExtra, DB.Column.WebPassword, DataType.Text);
@@ -487,7 +491,7 @@ namespace Norrator.Settings
             read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_WEBSESSION, DataType.Text);
             read(MyData._TABLE_NAME_USERSESSIONS, MyData._COLUMN_NAME_USERSESSIONS_LASTUSED, DataType.Datetime);
             table(Norrator.DB.Default.ItemList.Table);
-            key(Norrator.DB.Default.ItemList.Table, DB.Default.ItemList.ID);
+            read(Norrator.DB.Default.ItemList.Table, DB.Default.ItemList.ID, DataType.Integer);
             table(Norrator.DB.Default.Workflow_Connector.Table);
             column(Norrator.DB.Default.Workflow_Connector.Table, Norrator.DB.Default.Workflow_Connector.ID, DataType.Text);
             column(Norrator.DB.Default.Workflow_Connector.Table, Norrator.DB.Default.Workflow_Connector.Active, DataType.Integer);
@@ -545,7 +549,7 @@ namespace Norrator.Settings
             read(Platform.Device.Workflow.templates, Platform.Device.name, DataType.Text);
             read(Platform.Device.Workflow.templates, Platform.Device.Workflow.modules, DataType.Text);
             table(RepositoryFields.Table);
-            key(RepositoryFields.Table, RepositoryFields.Id);
+            read(RepositoryFields.Table, RepositoryFields.Id, DataType.Integer);
             table(RepositoryHistoryFields.Table);
             key(RepositoryHistoryFields.Table, RepositoryFields.Id);
             read(RepositoryHistoryFields.Table, RepositoryHistoryFields.No, DataType.Integer);

@@ -9,15 +9,15 @@ namespace Norrator
         public static partial class Column
         {
             public const string ButtonName = "ButtonName";
-            public const string ClientId = "ClientId";
+            public const string ClientId = "id";
             public const string GroupId = "GroupId";
             public const string ISetupAppVersion = "ISetupAppVersion";
             public const string InstalledScanAppVersion = "InstalledScanAppVersion";
             public const string JalrovikUsername = "JalrovikUsername";
-            public const string LastInstallResult = "LastInstallResult";
+            public const string LastInstallResult = "Last_Install_Result";
             public const string MachinePassword = "MachinePassword";
             public const string MachineUsername = "MachineUsername";
-            public const string ModelName = "ModelName";
+            public const string ModelName = "Model_Name";
             public const string OpenApiPassword = "OpenApiPassword";
             public const string OpenApiUsername = "OpenApiUsername";
             public const string Passsword = "Passsword";
@@ -27,10 +27,10 @@ namespace Norrator
             public const string Type = "Type";
             public const string UseAuthentication = "UseAuthentication";
             public const string UseSSL = "UseSSL";
-            public const string UseSmartUX = "UseSmartUX";
-            public const string UseWebClient = "UseWebClient";
-            public const string WebPassword = "WebPassword";
-            public const string WebUsername = "WebUsername";
+            public const string UseSmartUX = "Smart_UX";
+            public const string UseWebClient = "Web_Client";
+            public const string WebPassword = "Web_Password";
+            public const string WebUsername = "Web_Username";
         }
         public static partial class Default
         {
@@ -69,7 +69,7 @@ namespace Norrator
             public const string ModelJalrovikExtra = "ClientSettingsJalrovik";
             public const string ModelOpenAPI = "ClientSettingsOpenAPI";
             public const string ModelRicohExtra = "ClientSettingsRicoh";
-            public const string ModelSamsungExtra = "ClientSettingsSamsung";
+            public const string ModelSamsungExtra = "NorratorClientSamsung";
             public const string Statistics = "Statistics";
         }
     }

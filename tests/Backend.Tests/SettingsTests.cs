@@ -171,6 +171,27 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ClientKeepsItsVendorSettingsUntilDeleted()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var group = new GroupSettings { Type = GroupType.Client, Name = "Printers" };
+            MyData.settingsManager.SaveGroup(ref group);
+            var client = new Norrator.Settings.Clients.ClientSettings { Name = "mfp-1", IP = "127.0.0.1", Type = Norrator.Settings.Clients.ClientType.Samsung, Group = group, Status = true };
+            client.ExtrasettingsSamsung = new Norrator.Settings.Client.ClientSettingsSamsung { Serial = "S-1", WebUsername = "web" };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveClient(ref client));
+            client.ExtrasettingsSamsung.Serial = "S-2";
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveClient(ref client, false));
+
+            var loaded = MyData.settingsManager.GetClientByIP("127.0.0.1");
+            Assert.Equal("mfp-1", loaded.Name);
+            Assert.Equal("S-2", loaded.ExtrasettingsSamsung.Serial);
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM NorratorClientSamsung"));
+            Assert.Equal(string.Empty, MyData.settingsManager.DeleteClient(loaded));
+            Assert.Equal(0L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM NorratorClientSamsung"));
+        }
+
+        [Fact]
         public void SessionKeepsItsLastUseTime()
         {
             MyData.settingsManager.OpenAndUpdate();
