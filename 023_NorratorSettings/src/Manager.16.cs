@@ -41,7 +41,7 @@ namespace Norrator.Settings
                         new SQLInsertCommand()
                         {
                             // Table
-                            Table = "Workflows_Questions",
+                            Table = "prj_wf_question",
                             // Columns
                             Columns = new List<KeyValuePair<string, SQLData>>()
                             {
@@ -105,7 +105,7 @@ namespace Norrator.Settings
                                 ),
                                 // QuestionButton
                                 new KeyValuePair<string, SQLData>(
-                                    "QuestionButton",
+                                    "question_button",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -180,7 +180,7 @@ namespace Norrator.Settings
                                 ),
                                 // NumericDefault
                                 new KeyValuePair<string, SQLData>(
-                                    "NumericDefault",
+                                    "numeric_default",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -189,7 +189,7 @@ namespace Norrator.Settings
                                 ),
                                 // NumericMin
                                 new KeyValuePair<string, SQLData>(
-                                    "NumericMin",
+                                    "numeric_min",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -198,7 +198,7 @@ namespace Norrator.Settings
                                 ),
                                 // NumericMax
                                 new KeyValuePair<string, SQLData>(
-                                    "NumericMax",
+                                    "numeric_max",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -207,7 +207,7 @@ namespace Norrator.Settings
                                 ),
                                 // NumericNoMaximum
                                 new KeyValuePair<string, SQLData>(
-                                    "NumericNoMaximum",
+                                    "numeric_nomax",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -216,7 +216,7 @@ namespace Norrator.Settings
                                 ),
                                 // NumericNoMinimum
                                 new KeyValuePair<string, SQLData>(
-                                    "NumericNoMinimum",
+                                    "numeric_nomin",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -225,7 +225,7 @@ namespace Norrator.Settings
                                 ),
                                 // NumericRegularExpression
                                 new KeyValuePair<string, SQLData>(
-                                    "NumericRegularExpression",
+                                    "numeric_regularexpression",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -244,7 +244,7 @@ namespace Norrator.Settings
                                 ),
                                 // DatetimeBetween
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeBetween",
+                                    "datetime_between",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -253,7 +253,7 @@ namespace Norrator.Settings
                                 ),
                                 // DatetimeDefault
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeDefault",
+                                    "datetime_default",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -262,7 +262,7 @@ namespace Norrator.Settings
                                 ),
                                 // DatetimeDefaultCustom
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeDefaultCustom",
+                                    "datetime_defaultcustom",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -270,7 +270,7 @@ namespace Norrator.Settings
                                     }
                                 ),
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeFormat",
+                                    "datetime_format",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -279,7 +279,7 @@ namespace Norrator.Settings
                                     }
                                 ),
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeMax",
+                                    "datetime_max",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -287,7 +287,7 @@ namespace Norrator.Settings
                                     }
                                 ),
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeMaxCustom",
+                                    "datetime_maxcustom",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -295,7 +295,7 @@ namespace Norrator.Settings
                                     }
                                 ),
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeMin",
+                                    "datetime_min",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -303,7 +303,7 @@ namespace Norrator.Settings
                                     }
                                 ),
                                 new KeyValuePair<string, SQLData>(
-                                    "DatetimeMinCustom",
+                                    "datetime_mincustom",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -311,7 +311,7 @@ namespace Norrator.Settings
                                     }
                                 ),
                                 new KeyValuePair<string, SQLData>(
-                                    "ToggleTrueValue",
+                                    "toggle_truevalue",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -321,7 +321,7 @@ namespace Norrator.Settings
                                 ),
                                 // ToggleFalseValue
                                 new KeyValuePair<string, SQLData>(
-                                    "ToggleFalseValue",
+                                    "toggle_falsevalue",
                                     new SQLData()
                                     {
                                         DataType = DataType.Text,
@@ -330,7 +330,7 @@ namespace Norrator.Settings
                                     }
                                 ),
                                 new KeyValuePair<string, SQLData>(
-                                    "ToggleDefaultValue",
+                                    "toggle_default",
                                     new SQLData()
                                     {
                                         DataType = DataType.Integer,
@@ -360,7 +360,7 @@ namespace Norrator.Settings
                         new SQLSelectCommand()
                         {
                             // Table
-                            Table = "Workflows_Questions",
+                            Table = "prj_wf_question",
                             LastInsertedId = true,
                         }
                     );
@@ -393,7 +393,7 @@ namespace Norrator.Settings
                     new SQLDeleteCommand()
                     {
                         // Table
-                        Table = "Workflows_Questions",
+                        Table = "prj_wf_question",
                         // Columns
                         Where = new List<KeyValuePair<string, SQLData>>()
                         {

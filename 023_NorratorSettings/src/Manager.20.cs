@@ -312,8 +312,8 @@ namespace Norrator.Settings
                 // Connectors, questions and statistics are keyed by workflow Id and removed
                 // separately after the workflow row. An exception partway through leaves the later
                 // tables untouched.
-                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "WorkflowConnector", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
-                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Questions", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
+                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = Norrator.DB.Default.Workflow_Connector.Table, Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
+                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "prj_wf_question", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
                 Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Statistics", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
             }
             catch (Exception ex)

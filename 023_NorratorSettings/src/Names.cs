@@ -53,14 +53,14 @@ namespace Norrator
             }
             public static partial class Workflow_Connector
             {
-                public const string Active = "Active";
-                public const string Description = "Description";
-                public const string GUID = "Guid";
-                public const string ID = "ID";
-                public const string OutputProfile = "OutputProfile";
-                public const string Settings = "Settings";
-                public const string Table = "WorkflowConnector";
-                public const string Workflow = "Workflow";
+                public const string Active = "active";
+                public const string Description = "description";
+                public const string GUID = "connectorguid";
+                public const string ID = "connectorid";
+                public const string OutputProfile = "outputprofile";
+                public const string Settings = "connectorsettingsstring";
+                public const string Table = "NorratorWorkflowsConnectors";
+                public const string Workflow = "workflowid";
             }
         }
         public static partial class Table

@@ -221,6 +221,32 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void WorkflowKeepsItsQuestionsAndConnectorsUntilDeleted()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var workflow = MyData.settingsManager.CreateNewWorkflow("Invoices");
+            MyData.settingsManager.SaveWorkflow(ref workflow, false);
+            var question = new Norrator.Settings.CaptureModules.QuestionSettings { WorkflowId = workflow.Id, Question = "Customer?", Variable = "customer", Active = true };
+            question.ItemListIds.Add("3");
+            question.ItemListIds.Add("4");
+            var connector = new Norrator.Settings.Store.ConnectorSettings(Guid.NewGuid(), -1) { Id = Guid.NewGuid().ToString(), Active = true, Description = "to the archive" };
+
+            question.Id = MyData.settingsManager.CreateWorkFlowQuestion(question);
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflowConnector(workflow.Id, ref connector));
+
+            var loaded = Assert.Single(MyData.settingsManager.GetWorkflowQuestions(workflow.Id));
+            Assert.Equal("Customer?", loaded.Question);
+            Assert.Equal(new List<string> { "3", "4" }, loaded.ItemListIds);
+            var link = Assert.Single(MyData.settingsManager.GetWorkflowConnectors(workflow.Id));
+            Assert.Equal("to the archive", link.Description);
+            Assert.Equal(connector.ConnectorGuid, link.ConnectorGuid);
+
+            Assert.Equal(string.Empty, MyData.settingsManager.DeleteWorkflow(workflow));
+            Assert.Empty(MyData.settingsManager.GetWorkflowQuestions(workflow.Id));
+            Assert.Empty(MyData.settingsManager.GetWorkflowConnectors(workflow.Id));
+        }
+
+        [Fact]
         public void LicenceDataAndServerMapRoundTrip()
         {
             MyData.settingsManager.OpenAndUpdate();
