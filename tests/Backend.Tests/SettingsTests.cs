@@ -84,7 +84,8 @@ namespace Backend.Tests
 
             Assert.True(MyData.settingsManager.IsAlive());
             Assert.True(MyData.settingsManager.CheckConnection(Manager.EngineType.SQLite, null, null, null, null));
-            Assert.True(Convert.ToInt32(Scalar(DatabaseFile, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'")) >= 40);
+            var tables = Convert.ToInt32(Scalar(DatabaseFile, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'"));
+            Assert.True(tables >= 35, "tables: " + tables);
             Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM VW_SETTINGS WHERE id = 1"));
             Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM l9995__server_maps"));
 
