@@ -45,11 +45,12 @@ namespace Norrator
                 public const string Table = "Groups";
                 public const string Type = "Type";
             }
+            // Item lists are saved under hidden-string names (bj.fh, Manager.12): the same tokens.
             public static partial class ItemList
             {
-                public const string ID = "ID";
-                public const string Name = "Name";
-                public const string Table = "ItemLists";
+                public const string ID = "s3601790506";
+                public const string Name = "s3601777130";
+                public const string Table = "s3601788458";
             }
             public static partial class Workflow_Connector
             {

@@ -361,6 +361,8 @@ namespace Backend.Tests
             var list = new Norrator.Settings.CaptureModules.ItemListSettings { Name = "customers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.XML, XmlFile = xml, XmlDisplayed = "/customers/c/name", XmlReturned = "/customers/c/no" };
 
             Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref list));
+            Assert.Equal(list.Id, MyData.settingsManager.GetItemListByName("customers").Id);
+            Assert.Single(MyData.settingsManager.GetItemLists());
 
             var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>>());
             Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
