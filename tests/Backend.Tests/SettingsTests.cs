@@ -193,6 +193,19 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void OAuthProfileIsFoundByUsernameAndPin()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var profile = new Norrator.Settings.OAuth.Profile { Name = "mail", Username = "anna", Pin = "1234", Type = "imap", Active = true, Data = "{}" };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveOAuthProfile(ref profile));
+
+            Assert.NotEqual("1234", Scalar(DatabaseFile, "SELECT pin FROM OAuthProfiles"));
+            Assert.Equal("mail", MyData.settingsManager.VerifyOAuthProfile("anna", "1234").Name);
+            Assert.Null(MyData.settingsManager.VerifyOAuthProfile("anna", "9999"));
+        }
+
+        [Fact]
         public void SessionKeepsItsLastUseTime()
         {
             MyData.settingsManager.OpenAndUpdate();
