@@ -360,6 +360,9 @@ namespace Backend.Tests
                 migrated = MyData.settingsManager.GetGroup("Printers");
             }
             Assert.NotNull(migrated);
+            // The migration goes on to the (empty) client folder on its own thread; let it end
+            // before the database is closed.
+            System.Threading.Thread.Sleep(300);
             Assert.Equal(GroupType.Client, migrated.Type);
             Assert.True(migrated.Status);
         }
