@@ -9,15 +9,15 @@ namespace Norrator
         public static partial class Column
         {
             public const string ButtonName = "ButtonName";
-            public const string ClientId = "ClientId";
+            public const string ClientId = "id";
             public const string GroupId = "GroupId";
             public const string ISetupAppVersion = "ISetupAppVersion";
             public const string InstalledScanAppVersion = "InstalledScanAppVersion";
             public const string JalrovikUsername = "JalrovikUsername";
-            public const string LastInstallResult = "LastInstallResult";
+            public const string LastInstallResult = "Last_Install_Result";
             public const string MachinePassword = "MachinePassword";
             public const string MachineUsername = "MachineUsername";
-            public const string ModelName = "ModelName";
+            public const string ModelName = "Model_Name";
             public const string OpenApiPassword = "OpenApiPassword";
             public const string OpenApiUsername = "OpenApiUsername";
             public const string Passsword = "Passsword";
@@ -27,10 +27,10 @@ namespace Norrator
             public const string Type = "Type";
             public const string UseAuthentication = "UseAuthentication";
             public const string UseSSL = "UseSSL";
-            public const string UseSmartUX = "UseSmartUX";
-            public const string UseWebClient = "UseWebClient";
-            public const string WebPassword = "WebPassword";
-            public const string WebUsername = "WebUsername";
+            public const string UseSmartUX = "Smart_UX";
+            public const string UseWebClient = "Web_Client";
+            public const string WebPassword = "Web_Password";
+            public const string WebUsername = "Web_Username";
         }
         public static partial class Default
         {
@@ -45,22 +45,23 @@ namespace Norrator
                 public const string Table = "Groups";
                 public const string Type = "Type";
             }
+            // Item lists are saved under hidden-string names (bj.fh, Manager.12): the same tokens.
             public static partial class ItemList
             {
-                public const string ID = "ID";
-                public const string Name = "Name";
-                public const string Table = "ItemLists";
+                public const string ID = "s3601790506";
+                public const string Name = "s3601777130";
+                public const string Table = "s3601788458";
             }
             public static partial class Workflow_Connector
             {
-                public const string Active = "Active";
-                public const string Description = "Description";
-                public const string GUID = "Guid";
-                public const string ID = "ID";
-                public const string OutputProfile = "OutputProfile";
-                public const string Settings = "Settings";
-                public const string Table = "WorkflowConnector";
-                public const string Workflow = "Workflow";
+                public const string Active = "active";
+                public const string Description = "description";
+                public const string GUID = "connectorguid";
+                public const string ID = "connectorid";
+                public const string OutputProfile = "outputprofile";
+                public const string Settings = "connectorsettingsstring";
+                public const string Table = "NorratorWorkflowsConnectors";
+                public const string Workflow = "workflowid";
             }
         }
         public static partial class Table
@@ -69,7 +70,7 @@ namespace Norrator
             public const string ModelJalrovikExtra = "ClientSettingsJalrovik";
             public const string ModelOpenAPI = "ClientSettingsOpenAPI";
             public const string ModelRicohExtra = "ClientSettingsRicoh";
-            public const string ModelSamsungExtra = "ClientSettingsSamsung";
+            public const string ModelSamsungExtra = "NorratorClientSamsung";
             public const string Statistics = "Statistics";
         }
     }
@@ -233,77 +234,79 @@ namespace Norrator.Settings
             public const string type = "Type";
         }
     }
+    // The output profile columns: SaveOutputProfile names them through the hidden string table
+    // (StringDecoder.Decode), so the readers use the same tokens.
     public static partial class Columns
     {
-        public const string ABBYY_LANGUAGE = "ABBYYLANGUAGE";
-        public const string ANNOTATIONENABLED = "Annotationenabled";
-        public const string AUTHOR = "Author";
-        public const string AUTOROTATION = "Autorotation";
-        public const string AUTOROTATIONLEVEL = "Autorotationlevel";
-        public const string CERTIFICATEPASSWORD = "Certificatepassword";
-        public const string CERTIFICATEPATH = "Certificatepath";
-        public const string CONVERTSTRINGSTONUMBERS = "Convertstringstonumbers";
-        public const string COPYENABLED = "Copyenabled";
-        public const string CUSTOMCERTIFICATE = "Customcertificate";
+        public const string ABBYY_LANGUAGE = "s3601788243";
+        public const string ANNOTATIONENABLED = "s3601765471";
+        public const string AUTHOR = "s3601788842";
+        public const string AUTOROTATION = "s3601787981";
+        public const string AUTOROTATIONLEVEL = "s3601788024";
+        public const string CERTIFICATEPASSWORD = "s3601764624";
+        public const string CERTIFICATEPATH = "s3601764582";
+        public const string CONVERTSTRINGSTONUMBERS = "s3601788065";
+        public const string COPYENABLED = "s3601765385";
+        public const string CUSTOMCERTIFICATE = "s3601764606";
         public const string Checksum = "Checksum";
         public const string CreateDate = "CreateDate";
-        public const string DESKEW = "Deskew";
-        public const string DIGITALSIGNATURE = "Digitalsignature";
-        public const string DOCUMENT_AUTHOR = "DOCUMENTAUTHOR";
-        public const string DOCUMENT_KEYWORDS = "DOCUMENTKEYWORDS";
-        public const string DOCUMENT_SUBJECT = "DOCUMENTSUBJECT";
-        public const string DOCUMENT_TITLE = "DOCUMENTTITLE";
+        public const string DESKEW = "s3601788265";
+        public const string DIGITALSIGNATURE = "s3601764567";
+        public const string DOCUMENT_AUTHOR = "s3601788137";
+        public const string DOCUMENT_KEYWORDS = "s3601788200";
+        public const string DOCUMENT_SUBJECT = "s3601788222";
+        public const string DOCUMENT_TITLE = "s3601788178";
         public const string Description = "Description";
-        public const string EDITENABLED = "Editenabled";
-        public const string ENHANCELOCALCONTRAST = "Enhancelocalcontrast";
-        public const string FORCEMRC = "Forcemrc";
-        public const string FORCE_DEFAULT_OCR = "FORCEDEFAULTOCR";
+        public const string EDITENABLED = "s3601765426";
+        public const string ENHANCELOCALCONTRAST = "s3601766050";
+        public const string FORCEMRC = "s3601765505";
+        public const string FORCE_DEFAULT_OCR = "s3601788314";
         public const string History = "History";
         public const string Hits = "Hits";
-        public const string ID = "ID";
-        public const string IMAGEBITS = "Imagebits";
-        public const string IMAGECOMPRESSION = "Imagecompression";
-        public const string JPEG_QUALITY = "JPEGQUALITY";
-        public const string KEEPTEXTCOLOR = "Keeptextcolor";
-        public const string KEYWORDS = "Keywords";
-        public const string LAYOUTRETENTION = "Layoutretention";
-        public const string LINEARIZED = "Linearized";
+        public const string ID = "s3601790506";
+        public const string IMAGEBITS = "s3601788814";
+        public const string IMAGECOMPRESSION = "s3601765552";
+        public const string JPEG_QUALITY = "s3601788088";
+        public const string KEEPTEXTCOLOR = "s3601788044";
+        public const string KEYWORDS = "s3601788875";
+        public const string LAYOUTRETENTION = "s3601766363";
+        public const string LINEARIZED = "s3601766382";
         public const string ModifiedDate = "ModifiedDate";
-        public const string NAME = "Name";
-        public const string NATIVEMODE = "Nativemode";
+        public const string NAME = "s3601777130";
+        public const string NATIVEMODE = "s3601766040";
         public const string Name = "Name";
-        public const string OCR = "OCR";
-        public const string OCRLANGUAGE = "Ocrlanguage";
-        public const string OCR_ENGINE = "OCRENGINE";
+        public const string OCR = "s3601787929";
+        public const string OCRLANGUAGE = "s3601787947";
+        public const string OCR_ENGINE = "s3601788395";
         public const string OCR_LANGUAGES = "OCRLANGUAGES";
-        public const string ONEPAGEPERWORKSHEET = "Onepageperworksheet";
-        public const string OUTPUTFORMAT = "Outputformat";
-        public const string OWNERPASSWORD = "Ownerpassword";
+        public const string ONEPAGEPERWORKSHEET = "s3601788099";
+        public const string OUTPUTFORMAT = "s3601788771";
+        public const string OWNERPASSWORD = "s3601765484";
         public const string ObjectId = "ObjectId";
-        public const string PDFA = "Pdfa";
-        public const string PDFACOMPLIANCEMODE = "Pdfacompliancemode";
-        public const string PDFPROPERTIES = "Pdfproperties";
-        public const string PDFVERSION = "Pdfversion";
-        public const string PRINTENABLED = "Printenabled";
-        public const string PROTECTED = "Protected";
+        public const string PDFA = "s3601787956";
+        public const string PDFACOMPLIANCEMODE = "s3601766341";
+        public const string PDFPROPERTIES = "s3601765823";
+        public const string PDFVERSION = "s3601765595";
+        public const string PRINTENABLED = "s3601765442";
+        public const string PROTECTED = "s3601765402";
         public const string Parent = "Parent";
         public const string Path = "Path";
-        public const string REMOVENOISE = "Removenoise";
-        public const string REMOVE_EMPTY_PAGES = "REMOVEEMPTYPAGES";
-        public const string REMOVE_EMPTY_PAGES_CONFIDENCE = "REMOVEEMPTYPAGESCONFIDENCE";
-        public const string SPLIT = "Split";
-        public const string SPLIT_ON_WHITE_PAGES = "SPLITONWHITEPAGES";
-        public const string SPLIT_PAGENUMBER = "SPLITPAGENUMBER";
-        public const string SUBJECT = "Subject";
+        public const string REMOVENOISE = "s3601766089";
+        public const string REMOVE_EMPTY_PAGES = "s3601788286";
+        public const string REMOVE_EMPTY_PAGES_CONFIDENCE = "s3601788362";
+        public const string SPLIT = "s3601788292";
+        public const string SPLIT_ON_WHITE_PAGES = "s3601788344";
+        public const string SPLIT_PAGENUMBER = "s3601788320";
+        public const string SUBJECT = "s3601788890";
         public const string SpecialType = "SpecialType";
         public const string SubType = "SubType";
-        public const string TEXTOVERIMAGEMODE = "Textoverimagemode";
-        public const string TITLE = "Title";
+        public const string TEXTOVERIMAGEMODE = "s3601766000";
+        public const string TITLE = "s3601788805";
         public const string Type = "Type";
-        public const string USEFRAMES = "Useframes";
-        public const string USERPASSWORD = "Userpassword";
+        public const string USEFRAMES = "s3601765857";
+        public const string USERPASSWORD = "s3601765527";
         public const string User = "User";
-        public const string WRITEPICTURES = "Writepictures";
+        public const string WRITEPICTURES = "s3601788000";
     }
     public static partial class SQLN
     {

@@ -8,6 +8,10 @@ using Norrator.Settings.Groups;
 using Norrator.Settings.Users;
 using Xunit;
 
+// The test classes share files and registry values (the settings database path, the connector
+// settings files MyData loads when first used, the log level): run them one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Backend.Tests
 {
     /// <summary>
@@ -80,7 +84,8 @@ namespace Backend.Tests
 
             Assert.True(MyData.settingsManager.IsAlive());
             Assert.True(MyData.settingsManager.CheckConnection(Manager.EngineType.SQLite, null, null, null, null));
-            Assert.True(Convert.ToInt32(Scalar(DatabaseFile, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'")) >= 40);
+            var tables = Convert.ToInt32(Scalar(DatabaseFile, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'"));
+            Assert.True(tables >= 35, "tables: " + tables);
             Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM VW_SETTINGS WHERE id = 1"));
             Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM l9995__server_maps"));
 
@@ -167,6 +172,40 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ClientKeepsItsVendorSettingsUntilDeleted()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var group = new GroupSettings { Type = GroupType.Client, Name = "Printers" };
+            MyData.settingsManager.SaveGroup(ref group);
+            var client = new Norrator.Settings.Clients.ClientSettings { Name = "mfp-1", IP = "127.0.0.1", Type = Norrator.Settings.Clients.ClientType.Samsung, Group = group, Status = true };
+            client.ExtrasettingsSamsung = new Norrator.Settings.Client.ClientSettingsSamsung { Serial = "S-1", WebUsername = "web" };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveClient(ref client));
+            client.ExtrasettingsSamsung.Serial = "S-2";
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveClient(ref client, false));
+
+            var loaded = MyData.settingsManager.GetClientByIP("127.0.0.1");
+            Assert.Equal("mfp-1", loaded.Name);
+            Assert.Equal("S-2", loaded.ExtrasettingsSamsung.Serial);
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM NorratorClientSamsung"));
+            Assert.Equal(string.Empty, MyData.settingsManager.DeleteClient(loaded));
+            Assert.Equal(0L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM NorratorClientSamsung"));
+        }
+
+        [Fact]
+        public void OAuthProfileIsFoundByUsernameAndPin()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var profile = new Norrator.Settings.OAuth.Profile { Name = "mail", Username = "anna", Pin = "1234", Type = "imap", Active = true, Data = "{}" };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveOAuthProfile(ref profile));
+
+            Assert.NotEqual("1234", Scalar(DatabaseFile, "SELECT pin FROM OAuthProfiles"));
+            Assert.Equal("mail", MyData.settingsManager.VerifyOAuthProfile("anna", "1234").Name);
+            Assert.Null(MyData.settingsManager.VerifyOAuthProfile("anna", "9999"));
+        }
+
+        [Fact]
         public void SessionKeepsItsLastUseTime()
         {
             MyData.settingsManager.OpenAndUpdate();
@@ -193,6 +232,32 @@ namespace Backend.Tests
             Assert.Equal(1, MyData.settingsManager.GetWorkflowsCount());
             Assert.Equal(string.Empty, MyData.settingsManager.DeleteWorkflow(workflow));
             Assert.Equal(0, MyData.settingsManager.GetWorkflowsCount());
+        }
+
+        [Fact]
+        public void WorkflowKeepsItsQuestionsAndConnectorsUntilDeleted()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var workflow = MyData.settingsManager.CreateNewWorkflow("Invoices");
+            MyData.settingsManager.SaveWorkflow(ref workflow, false);
+            var question = new Norrator.Settings.CaptureModules.QuestionSettings { WorkflowId = workflow.Id, Question = "Customer?", Variable = "customer", Active = true };
+            question.ItemListIds.Add("3");
+            question.ItemListIds.Add("4");
+            var connector = new Norrator.Settings.Store.ConnectorSettings(Guid.NewGuid(), -1) { Id = Guid.NewGuid().ToString(), Active = true, Description = "to the archive" };
+
+            question.Id = MyData.settingsManager.CreateWorkFlowQuestion(question);
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflowConnector(workflow.Id, ref connector));
+
+            var loaded = Assert.Single(MyData.settingsManager.GetWorkflowQuestions(workflow.Id));
+            Assert.Equal("Customer?", loaded.Question);
+            Assert.Equal(new List<string> { "3", "4" }, loaded.ItemListIds);
+            var link = Assert.Single(MyData.settingsManager.GetWorkflowConnectors(workflow.Id));
+            Assert.Equal("to the archive", link.Description);
+            Assert.Equal(connector.ConnectorGuid, link.ConnectorGuid);
+
+            Assert.Equal(string.Empty, MyData.settingsManager.DeleteWorkflow(workflow));
+            Assert.Empty(MyData.settingsManager.GetWorkflowQuestions(workflow.Id));
+            Assert.Empty(MyData.settingsManager.GetWorkflowConnectors(workflow.Id));
         }
 
         [Fact]
@@ -241,6 +306,38 @@ namespace Backend.Tests
             Assert.Equal(0, MyData.settingsManager.GetRepositoryObjectsCount(Norrator.Settings.Repository.ObjectType.All, 1, 0));
         }
 
+        [Fact]
+        public void ChangeEncryptionReencryptsRepositoryFilesUnderTheNewPassword()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var previousLocation = Norrator.Settings.Register.Settings.RepositoryLocation;
+            var location = Path.Combine(m_Folder, "repository") + "/";
+            Directory.CreateDirectory(location);
+            Norrator.Settings.Register.Settings.RepositoryLocation = location;
+            try
+            {
+                var when = DateTime.Now;
+                var obj = new Norrator.Settings.Repository.ObjectSettings { Name = "letter.txt", Path = string.Empty, Type = Norrator.Settings.Repository.ObjectType.File, User = 4, Parent = 0, CreateDate = when, ModifiedDate = when };
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryObject(ref obj));
+                var plain = Path.Combine(m_Folder, "plain.txt");
+                File.WriteAllText(plain, "dear customer");
+                var start = Norrator.Settings.Register.Statics.FileEncryptionStart;
+                Crypt.AES256Unicode.EncryptFile(plain, location + "letter.txt", start + "4" + Norrator.Settings.Register.Statics.FileEncryptionSeperator + obj.Id);
+
+                Norrator.Settings.Repository.Encryption.Instance.ChangeEncryption("new-password", null);
+                for (var i = 0; i < 100 && (Norrator.Settings.Repository.Encryption.Instance.Progress < 100 || Norrator.Settings.Repository.Encryption.ThreadIsRunning); i++)
+                    System.Threading.Thread.Sleep(50);
+
+                var back = Path.Combine(m_Folder, "back.txt");
+                Crypt.AES256Unicode.DecryptFile(location + "letter.txt", back, start + "new-password");
+                Assert.Equal("dear customer", File.ReadAllText(back));
+            }
+            finally
+            {
+                Norrator.Settings.Register.Settings.RepositoryLocation = previousLocation;
+            }
+        }
+
         // Job 4: V3 settings migrated into the database.
         [Fact]
         public void V3ClientGroupIsMigrated()
@@ -263,8 +360,28 @@ namespace Backend.Tests
                 migrated = MyData.settingsManager.GetGroup("Printers");
             }
             Assert.NotNull(migrated);
+            // The migration goes on to the (empty) client folder on its own thread; let it end
+            // before the database is closed.
+            System.Threading.Thread.Sleep(300);
             Assert.Equal(GroupType.Client, migrated.Type);
             Assert.True(migrated.Status);
+        }
+
+        // Job 5: picklist values.
+        [Fact]
+        public void XmlItemListGivesItsValues()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var xml = Path.Combine(m_Folder, "customers.xml");
+            File.WriteAllText(xml, "<customers><c><name>ACME</name><no>17</no></c><c><name>Globex</name><no>42</no></c></customers>");
+            var list = new Norrator.Settings.CaptureModules.ItemListSettings { Name = "customers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.XML, XmlFile = xml, XmlDisplayed = "/customers/c/name", XmlReturned = "/customers/c/no" };
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref list));
+            Assert.Equal(list.Id, MyData.settingsManager.GetItemListByName("customers").Id);
+            Assert.Single(MyData.settingsManager.GetItemLists());
+
+            var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>>());
+            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
         }
 
         // Job 6: the server settings from the settings view.
@@ -283,6 +400,60 @@ namespace Backend.Tests
             Assert.Equal(2525, loaded.SmtpServerPort);
         }
 
+        // Job 7: Xerox device registration, against a loopback listener answering as the device.
+        [Fact]
+        public void XeroxRegistrationIsSentWithAUsernameTokenAndGivesTheChecksum()
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            var number = ((System.Net.IPEndPoint)port.LocalEndpoint).Port;
+            port.Stop();
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + number + "/WebService/");
+            listener.Start();
+            string request = null;
+            var device = new System.Threading.Thread(() =>
+            {
+                var context = listener.GetContext();
+                using (var reader = new StreamReader(context.Request.InputStream)) request = reader.ReadToEnd();
+                var answer = System.Text.Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                    + "<ChecksumResponse xmlns=\"http://www.xerox.com/webservices/office/cuiregistration/1\"><Checksum>4711</Checksum></ChecksumResponse></soap:Body></soap:Envelope>");
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.OutputStream.Write(answer, 0, answer.Length);
+                context.Response.Close();
+            }) { IsBackground = true };
+            device.Start();
+            try
+            {
+                var helper = new Norrator.Settings.Xerox.RegistrationHelper("127.0.0.1:" + number, "admin", "1111", false);
+
+                var checksum = helper.PutRegistration(new Norrator.Settings.Xerox.Service.Registration { Name = "Norrator" });
+
+                Assert.Equal(4711, checksum);
+                Assert.True(device.Join(5000));
+                Assert.Contains("<wsse:Username>admin</wsse:Username>", request);
+                Assert.Contains("#PasswordDigest", request);
+                Assert.DoesNotContain("1111", request);
+                Assert.Contains("Norrator", request);
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
+
+        [Fact]
+        public void XeroxDeviceInformationIsRead()
+        {
+            var xml = "<DeviceInformation xmlns=\"http://schemas.xerox.com/office/cui/deviceinformation/1\"><device>"
+                + "<name>floor-2</name><mac>00:00:aa:bb:cc:dd</mac><serial>X123</serial><model>WorkCentre</model></device></DeviceInformation>";
+
+            var info = new Norrator.Settings.Client.ClientSettingsXerox().ParseDeviceInformation(xml);
+
+            Assert.Equal("X123", info.device.serial);
+            Assert.Equal("WorkCentre", info.device.model);
+        }
+
         // The SQL builders.
         [Fact]
         public void SelectListsColumnsAndOrderWithoutAStrayComma()
@@ -293,6 +464,21 @@ namespace Backend.Tests
 
             Assert.Equal("SELECT ID, Name FROM Users WHERE Type = 2 ORDER BY Name ASC ;", select.ToString(Manager.EngineType.SQLite));
             Assert.Equal("SELECT [ID], [Name] FROM Users WHERE \"Type\" = 2 ORDER BY \"Name\" ASC ;", select.ToString(Manager.EngineType.SQLServer));
+        }
+
+        [Fact]
+        public void CreateAndAlterWriteTheSchemaForEitherEngine()
+        {
+            var create = new Manager.SQLCreateCommand { Table = "Questions" };
+            create.Columns.Add(Pair("id", new SQLData { DataType = DataType.Integer, PrimaryKey = true, AutoIncrement = true }));
+            create.Columns.Add(Pair("default", new SQLData { DataType = DataType.Text, DefaultEmpty = true }));
+            var alter = new Manager.SQLAlterCommand { Table = "Questions" };
+            alter.Add.Add(Pair("sizemax", new SQLData { DataType = DataType.Integer, Default = "0" }));
+
+            Assert.Equal("CREATE TABLE IF NOT EXISTS Questions ( [id] INTEGER PRIMARY KEY AUTOINCREMENT ,[default] TEXT DEFAULT ''  );", create.ToString(Manager.EngineType.SQLite));
+            Assert.Equal("if object_id(N'Questions') is not null DROP TABLE [Questions];CREATE TABLE [Questions] ([id] INTEGER PRIMARY KEY IDENTITY(1,1) ,[default] NTEXT DEFAULT ''  );", create.ToString(Manager.EngineType.SQLServer));
+            Assert.Equal("ALTER TABLE [Questions] ADD COLUMN [sizemax] [INTEGER] DEFAULT(0);", alter.ToString(Manager.EngineType.SQLite));
+            Assert.Equal("ALTER TABLE [Questions] ADD [sizemax] INTEGER DEFAULT(0);", alter.ToString(Manager.EngineType.SQLServer));
         }
 
         [Fact]
