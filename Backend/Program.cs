@@ -15,14 +15,21 @@ namespace Backend
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             new Thread(() => { while (Console.In.ReadLine() != null) { } stop.Set(); }) { IsBackground = true }.Start();
 
-            // The data folders the parts write to (the logs among them), as the settings part's
-            // DataLocation.CheckLocations makes them.
-            foreach (string directory in Norrator.Naming.Path.Directories)
-            {
-                System.IO.Directory.CreateDirectory(directory);
-            }
+            // The data folders the parts write to (the logs among them).
+            Norrator.Settings.DataLocation.CheckLocations();
 
             Norrator.Log.General.Information("Back end started");
+
+            // The settings database: SQLite or SQL Server as the registry says, created or upgraded.
+            try
+            {
+                Norrator.Settings.MyData.settingsManager.OpenAndUpdate();
+                Norrator.Log.General.Information("Settings database open");
+            }
+            catch (Exception ex)
+            {
+                Norrator.Log.General.Error("Settings database: could not be opened: " + ex.Message);
+            }
 
             // The licence state, loaded as 011's Data.LoadLicense loads it (026's own load until 011 builds).
             try
@@ -39,6 +46,7 @@ namespace Backend
             }
             Console.WriteLine("Back end started; Ctrl+C or end of input stops it.");
             stop.WaitOne();
+            Norrator.Settings.MyData.settingsManager.CloseConnection();
             Norrator.Log.General.Information("Back end stopped");
             Console.WriteLine("Back end stopped.");
             return 0;

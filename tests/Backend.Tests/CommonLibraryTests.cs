@@ -36,18 +36,29 @@ namespace Backend.Tests
             return text;
         }
 
+        // The SDK log has one static writer thread per process, bound to the folder of the first writer made, so the
+        // lines are written in a fresh application domain where this test's writer is the first.
+        private static void WriteSdkLogInFreshDomain()
+        {
+            string folder = (string)AppDomain.CurrentDomain.GetData("folder");
+            MFPLogInfo info = new MFPLogInfo(new CommonLibraryTests(), "CommonLibraryTests", "127.0.0.1", 6 /* Info */, folder, 1);
+
+            SDKTrace.Debug("debug line not written", info);
+            SDKTrace.Info("login <UserName>admin</UserName><Password>secret1</Password>", info);
+            SDKTrace.Error("end marker", info);
+            AppDomain.CurrentDomain.SetData("text", WaitForLog(folder, "end marker"));
+        }
+
         [Fact]
         public void SdkTraceWritesLevelFilteredLinesWithPasswordsMasked()
         {
             string folder = Path.Combine(Path.GetTempPath(), "oapi-log-" + Guid.NewGuid().ToString("N"));
+            AppDomain domain = AppDomain.CreateDomain("sdk-log", null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
-                MFPLogInfo info = new MFPLogInfo(this, "CommonLibraryTests", "127.0.0.1", 6 /* Info */, folder, 1);
-
-                SDKTrace.Debug("debug line not written", info);
-                SDKTrace.Info("login <UserName>admin</UserName><Password>secret1</Password>", info);
-                SDKTrace.Error("end marker", info);
-                string text = WaitForLog(folder, "end marker");
+                domain.SetData("folder", folder);
+                domain.DoCallBack(WriteSdkLogInFreshDomain);
+                string text = (string)domain.GetData("text");
 
                 Assert.Contains("\tI\tCommonLibraryTests\t127.0.0.1\tlogin <UserName>admin</UserName><Password>********</Password>", text);
                 Assert.Contains("\tCommonLibraryTests\t127.0.0.1\tend marker", text);
@@ -56,6 +67,7 @@ namespace Backend.Tests
             }
             finally
             {
+                AppDomain.Unload(domain);
                 try
                 {
                     Directory.Delete(folder, true);

@@ -8,10 +8,6 @@ using Norrator.Settings.Groups;
 using Norrator.Settings.Users;
 using Xunit;
 
-// The test classes share files and registry values (the settings database path, the connector
-// settings files MyData loads when first used, the log level): run them one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Backend.Tests
 {
     /// <summary>
