@@ -105,6 +105,33 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SettingsClientUsesTheRegistryAddressPortAndToken()
+        {
+            string address = Norrator.Settings.Register.Settings.bESTLinkAddress;
+            int port = Norrator.Settings.Register.Settings.bESTLinkPort;
+            string token = Norrator.Settings.Register.Settings.bESTLinkSecurityToken;
+            try
+            {
+                Norrator.Settings.Register.Settings.bESTLinkAddress = "127.0.0.1";
+                Norrator.Settings.Register.Settings.bESTLinkPort = m_Fixture.Server.Port;
+                Norrator.Settings.Register.Settings.bESTLinkSecurityToken = bESTLinkServerFixture.Token;
+
+                var client = new Norrator.Settings.bESTLink.Client();
+                Assert.True(client.Connect(), client.ErrorMessage);
+                AuthDetailsResponse response;
+                Assert.True(client.RequestUserData(new AuthDetailsRequest { Username = "alice" }, out response), response.ErrorMessage);
+                Assert.Equal("CARD-0001", response.LoginDetails[0].User.CardData);
+                client.Disconnect();
+            }
+            finally
+            {
+                Norrator.Settings.Register.Settings.bESTLinkAddress = address;
+                Norrator.Settings.Register.Settings.bESTLinkPort = port;
+                Norrator.Settings.Register.Settings.bESTLinkSecurityToken = token;
+            }
+        }
+
+        [Fact]
         public void ServerAdditionalDataKeepsNumericTypes()
         {
             var server = new ServerInformation { Address = "10.0.0.1", Type = "LDAP" };

@@ -405,7 +405,7 @@ namespace Norrator.Settings.V3
             }
 
             //IWeb
-            try { _CaptureSettingsKM = new DradeVio(e); }catch { }
+            try { _CaptureSettingsKM = new CaptureSettings.DradeVio(e); }catch { }
             try { _CaptureSettingsSolvimex = new Solvimex(e); }catch { }
             try { _CaptureSettingsSharp = new CaptureSettings.Sharp(e);}catch { }
 
