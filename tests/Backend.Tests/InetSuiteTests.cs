@@ -1194,5 +1194,115 @@ namespace Backend.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A SOCKS 4 proxy stand-in on a loopback port: grants CONNECT requests to 127.0.0.1 and
+        /// relays the bytes both ways.
+        /// </summary>
+        private sealed class Socks4StandIn : IDisposable
+        {
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly Thread thread;
+            public readonly List<string> Requests = new List<string>();
+
+            public Socks4StandIn()
+            {
+                listener.Start();
+                thread = new Thread(Serve) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+            }
+
+            private static void Pump(Stream from, Stream to, TcpClient a, TcpClient b)
+            {
+                byte[] buffer = new byte[8192];
+                try
+                {
+                    int n;
+                    while ((n = from.Read(buffer, 0, buffer.Length)) > 0) to.Write(buffer, 0, n);
+                }
+                catch (IOException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                try { b.Client.Shutdown(SocketShutdown.Send); } catch (SocketException) { } catch (ObjectDisposedException) { }
+            }
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        TcpClient client = listener.AcceptTcpClient();
+                        Stream stream = client.GetStream();
+                        byte[] head = new byte[8];
+                        for (int read = 0; read < 8; ) read += stream.Read(head, read, 8 - read);
+                        string user = string.Empty;
+                        int b;
+                        while ((b = stream.ReadByte()) > 0) user += (char)b;
+                        int port = (head[2] << 8) | head[3];
+                        string ip = head[4] + "." + head[5] + "." + head[6] + "." + head[7];
+                        lock (Requests) Requests.Add(head[0] + " " + head[1] + " " + ip + ":" + port + " " + user);
+                        TcpClient target = new TcpClient();
+                        target.Connect(IPAddress.Parse(ip), port);
+                        stream.Write(new byte[] { 0, 0x5a, head[2], head[3], head[4], head[5], head[6], head[7] }, 0, 8);
+                        Stream targetStream = target.GetStream();
+                        new Thread(() => Pump(stream, targetStream, client, target)) { IsBackground = true }.Start();
+                        new Thread(() => Pump(targetStream, stream, target, client)) { IsBackground = true }.Start();
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+                thread.Join(5000);
+            }
+        }
+
+        [Fact]
+        public void FtpThroughSocks4Firewall()
+        {
+            using (Socks4StandIn socks = new Socks4StandIn())
+            {
+                Ftp ftp = NewFtp();
+                ftp.PassiveMode = true;
+                ftp.FirewallSettings.Server = "127.0.0.1";
+                ftp.FirewallSettings.Port = socks.Port;
+                ftp.FirewallSettings.UserName = "fwuser";
+                ftp.Open();
+                try
+                {
+                    string name = "socks" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt";
+                    ftp.PutFile(name, new MemoryStream(Encoding.ASCII.GetBytes("through the proxy")));
+                    MemoryStream back = new MemoryStream();
+                    ftp.GetFile(name, back);
+                    Assert.Equal("through the proxy", Encoding.ASCII.GetString(back.ToArray()));
+                    ftp.Delete(name);
+                }
+                finally
+                {
+                    ftp.Close();
+                }
+                Assert.Equal("4 1 127.0.0.1:2121 fwuser", socks.Requests[0]);
+                Assert.True(socks.Requests.Count >= 3);
+            }
+        }
 }
 }
