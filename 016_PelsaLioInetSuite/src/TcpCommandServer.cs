@@ -97,11 +97,6 @@ namespace PelsaLio.InetSuite
 			}
 			catch (TcpCommandServerError e)
 			{
-				// Set before the reply goes out, so the connection closes once it is written.
-				if (e.NeedClose)
-				{
-					connection.needClose = true;
-				}
 				SendErrorResponse(connection, e);
 			}
 		}
@@ -111,7 +106,7 @@ namespace PelsaLio.InetSuite
 			CommandConnection commandConnection = (CommandConnection) connection;
 			commandConnection.AddData(data.ToArray(), (int) data.Length);
 			byte[] line;
-			while (!commandConnection.needClose && (line = commandConnection.ExtractLine()) != null)
+			while (!commandConnection.closing && (line = commandConnection.ExtractLine()) != null)
 			{
 				ProcessLine(commandConnection, line);
 			}

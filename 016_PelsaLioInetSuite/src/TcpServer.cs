@@ -56,7 +56,7 @@ namespace PelsaLio.InetSuite
 			}
 			data.Position = 0;
 			ProcessData(connection, data);
-			if (connection.Active && !connection.needClose && serverThread != null)
+			if (connection.Active && !connection.closing && serverThread != null)
 			{
 				connection.BeginRead(new AsyncCallback(serverThread.ReadCallback));
 			}

@@ -14,9 +14,14 @@ namespace PelsaLio.InetSuite
 		private byte[] readBuffer;
 		private int readBytes;
 		private int timeTicks;
+		private MemoryStream writeQueue;
+		private bool sending;
 
 		internal ServerThread owner;
+		// needClose tells the server thread to close once a write has ended; it is set only when
+		// the last queued byte of a WriteDataAndClose is out. closing stops reading before that.
 		internal bool needClose;
+		internal bool closing;
 
 		/// <summary>
 		/// Called when a send ends; the server thread reports the write and closes the connection
@@ -62,14 +67,32 @@ namespace PelsaLio.InetSuite
 			return false;
 		}
 
+		/// <summary>
+		/// Sends what is queued; one send runs at a time, so replies leave in the order they
+		/// were written.
+		/// </summary>
+		private void BeginSendQueued()
+		{
+			byte[] buffer = writeQueue.ToArray();
+			writeQueue.SetLength(0);
+			sending = true;
+			Socket.BeginSend(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(WriteCallback), this);
+			DoSleep(buffer.Length);
+		}
+
 		protected internal override bool NetworkStreamWrite(Stream data)
 		{
-			// The whole rest of data goes in one send; WriteCallback reports its end.
-			byte[] buffer = new byte[data.Length - data.Position];
-			int count = data.Read(buffer, 0, buffer.Length);
-			timeTicks = Environment.TickCount;
-			Socket.BeginSend(buffer, 0, count, SocketFlags.None, new AsyncCallback(WriteCallback), this);
-			DoSleep(count);
+			// The data joins the queue. The server thread hears of the write only when the queue
+			// has run empty, so a close asked for with WriteDataAndClose waits for every reply.
+			lock (this)
+			{
+				StreamUtils.Copy(data, writeQueue, 0);
+				timeTicks = Environment.TickCount;
+				if (!sending && Socket != null)
+				{
+					BeginSendQueued();
+				}
+			}
 			return true;
 		}
 
@@ -88,6 +111,7 @@ namespace PelsaLio.InetSuite
 		public UserConnection()
 		{
 			timeTicks = Environment.TickCount;
+			writeQueue = new MemoryStream();
 		}
 
 		/// <summary>
@@ -133,12 +157,25 @@ namespace PelsaLio.InetSuite
 			}
 		}
 
+		/// <summary>
+		/// Ends a send; false while more queued data is still going out.
+		/// </summary>
 		public bool EndWrite(IAsyncResult ar)
 		{
-			if (Socket == null) return false;
-			int sent = Socket.EndSend(ar);
-			NetworkStream.UpdateProgress(sent);
-			return true;
+			lock (this)
+			{
+				if (Socket == null) return false;
+				int sent = Socket.EndSend(ar);
+				NetworkStream.UpdateProgress(sent);
+				if (writeQueue.Length > 0)
+				{
+					BeginSendQueued();
+					return false;
+				}
+				sending = false;
+				needClose = closing;
+				return true;
+			}
 		}
 
 		/// <summary>
@@ -168,8 +205,11 @@ namespace PelsaLio.InetSuite
 		/// </summary>
 		public void WriteDataAndClose(Stream data)
 		{
-			needClose = true;
-			WriteData(data);
+			lock (this)
+			{
+				closing = true;
+				WriteData(data);
+			}
 		}
 
 		/// <summary>

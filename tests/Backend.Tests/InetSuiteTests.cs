@@ -299,17 +299,11 @@ namespace Backend.Tests
                 pop3.Close();
             }
 
+            Assert.Equal(1, MailboxCountAfterCommit(1));
             pop3 = NewPop3();
             pop3.Open();
-            try
-            {
-                Assert.Equal(1, pop3.MessageCount);
-                EmptyMailbox(pop3);
-            }
-            finally
-            {
-                pop3.Close();
-            }
+            EmptyMailbox(pop3);
+            pop3.Close();
         }
 
         [Fact]
@@ -719,10 +713,25 @@ namespace Backend.Tests
             Assert.Equal(new[] { "gone@mail.test" }, bounces.BouncedEmails.Failed.ToArray());
             Assert.Equal(new[] { "gone@mail.test" }, bounces.BouncedEmails.All.ToArray());
 
-            pop3 = NewPop3();
-            pop3.Open();
-            Assert.Equal(0, pop3.MessageCount);
-            pop3.Close();
+            Assert.Equal(0, MailboxCountAfterCommit(0));
+        }
+
+        /// <summary>
+        /// dovecot may answer QUIT before its expunge shows in a new session, so the count is read
+        /// again for a short while until it is the expected one.
+        /// </summary>
+        private static int MailboxCountAfterCommit(int expected)
+        {
+            int count = -1;
+            for (int attempt = 0; attempt < 20 && count != expected; attempt++)
+            {
+                if (attempt > 0) Thread.Sleep(100);
+                Pop3 pop3 = NewPop3();
+                pop3.Open();
+                count = pop3.MessageCount;
+                pop3.Close();
+            }
+            return count;
         }
 
         [Fact]
