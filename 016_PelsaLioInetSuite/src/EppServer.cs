@@ -6,7 +6,6 @@ using System.IO;
 using System.Text;
 using PelsaLio.InetSuite;
 using PelsaLio.InetSuite.Protocols;
-using PelsaLio.InetSuite.Security;
 
 namespace PelsaLio.InetSuite
 {

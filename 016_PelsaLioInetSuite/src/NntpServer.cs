@@ -19,7 +19,6 @@ namespace PelsaLio.InetSuite
 		private static readonly object articleReceived = new object();
 
 		private NntpGroupList newsGroups;
-		private string serverName;
 		private bool allowPost;
 		private NntpCommandInfo postCommand;
 
@@ -175,7 +174,7 @@ namespace PelsaLio.InetSuite
 			string messageID = HeaderFieldList.GetHeaderFieldValue(article, fields, "Message-ID");
 			if (StringUtils.IsEmpty(messageID))
 			{
-				messageID = MailUtils.GenerateMessageID(serverName);
+				messageID = MailUtils.GenerateMessageID(ServerName);
 				HeaderFieldList.InsertHeaderFieldIfNeed(article, "Message-ID", messageID);
 			}
 			bool posted = false;
@@ -225,15 +224,15 @@ namespace PelsaLio.InetSuite
 			AddCommand(new NntpCommandInfo("QUIT", new NntpCommandHandler(HandleQuit)));
 		}
 
-		protected override CommandConnection CreateDefaultConnection()
+		protected override UserConnection CreateDefaultConnection()
 		{
 			return new NntpCommandConnection();
 		}
 
 		protected override void DoAcceptConnection(CommandConnection connection)
 		{
-			connection.WriteLine(allowPost ? "200 " + serverName + " news server ready - posting allowed"
-				: "201 " + serverName + " news server ready - no posting allowed");
+			connection.WriteLine(allowPost ? "200 " + ServerName + " news server ready - posting allowed"
+				: "201 " + ServerName + " news server ready - no posting allowed");
 		}
 
 		protected override void SendErrorResponse(CommandConnection connection, TcpCommandServerError error)
@@ -282,19 +281,12 @@ namespace PelsaLio.InetSuite
 		public NntpServer() : base()
 		{
 			newsGroups = new NntpGroupList();
-			serverName = System.Net.Dns.GetHostName();
 			allowPost = true;
 		}
 
 		public NntpGroupList NewsGroups
 		{
 			get { return newsGroups; }
-		}
-
-		public string ServerName
-		{
-			get { return serverName; }
-			set { serverName = value; }
 		}
 
 		[DefaultValue(true)]

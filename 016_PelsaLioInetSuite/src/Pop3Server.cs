@@ -20,7 +20,6 @@ namespace PelsaLio.InetSuite
 		private static readonly object stateChanged = new object();
 
 		private MailUserAccountList userAccounts;
-		private string serverName;
 
 		#region Helpers
 
@@ -242,7 +241,7 @@ namespace PelsaLio.InetSuite
 			{
 				SetState(connection, Pop3ConnectionState.Update);
 			}
-			connection.WriteLineAndClose("+OK " + serverName + " signing off");
+			connection.WriteLineAndClose("+OK " + ServerName + " signing off");
 		}
 
 		private void HandleCapa(Pop3CommandConnection connection, string command, TcpCommandParams parameters)
@@ -274,7 +273,7 @@ namespace PelsaLio.InetSuite
 			AddCommand(new Pop3CommandInfo("CAPA", new Pop3CommandHandler(HandleCapa)));
 		}
 
-		protected override CommandConnection CreateDefaultConnection()
+		protected override UserConnection CreateDefaultConnection()
 		{
 			return new Pop3CommandConnection();
 		}
@@ -285,8 +284,8 @@ namespace PelsaLio.InetSuite
 			pop3.InitParams();
 			// The time stamp makes the APOP digest unique to this greeting.
 			pop3.timeStamp = string.Format("<{0}.{1}@{2}>", System.Diagnostics.Process.GetCurrentProcess().Id,
-				DateTime.Now.Ticks, serverName);
-			connection.WriteLine("+OK " + serverName + " POP3 server ready " + pop3.timeStamp);
+				DateTime.Now.Ticks, ServerName);
+			connection.WriteLine("+OK " + ServerName + " POP3 server ready " + pop3.timeStamp);
 		}
 
 		protected override void SendErrorResponse(CommandConnection connection, TcpCommandServerError error)
@@ -339,22 +338,12 @@ namespace PelsaLio.InetSuite
 		public Pop3Server() : base()
 		{
 			userAccounts = new MailUserAccountList();
-			serverName = System.Net.Dns.GetHostName();
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public MailUserAccountList UserAccounts
 		{
 			get { return userAccounts; }
-		}
-
-		/// <summary>
-		/// The host name in the greeting and the APOP time stamp.
-		/// </summary>
-		public string ServerName
-		{
-			get { return serverName; }
-			set { serverName = value; }
 		}
 
 		public event Pop3AuthenticateEventHandler Authenticate

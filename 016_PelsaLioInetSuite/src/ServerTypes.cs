@@ -37,14 +37,14 @@ namespace PelsaLio.InetSuite
 	/// </summary>
 	public class ConnectionDataEventArgs : ConnectionEventArgs
 	{
-		private byte[] data;
+		private System.IO.Stream data;
 
-		public ConnectionDataEventArgs(UserConnection connection, byte[] data) : base(connection)
+		public ConnectionDataEventArgs(UserConnection connection, System.IO.Stream data) : base(connection)
 		{
 			this.data = data;
 		}
 
-		public byte[] Data
+		public System.IO.Stream Data
 		{
 			get { return data; }
 		}

@@ -22,7 +22,6 @@ namespace PelsaLio.InetSuite
 		private static readonly object messageDelivered = new object();
 
 		private MailUserAccountList userAccounts;
-		private string serverName;
 		private bool requireAuthentication;
 
 		private SmtpCommandInfo dataCommand;
@@ -56,11 +55,11 @@ namespace PelsaLio.InetSuite
 			connection.connectionState = SmtpConnectionState.Helo;
 			if (connection.isEHLO)
 			{
-				connection.WriteString("250-" + serverName + " Hello " + connection.hostName + "\r\n250-8BITMIME\r\n250 AUTH LOGIN\r\n");
+				connection.WriteString("250-" + ServerName + " Hello " + connection.hostName + "\r\n250-8BITMIME\r\n250 AUTH LOGIN\r\n");
 			}
 			else
 			{
-				connection.WriteLine("250 " + serverName + " Hello " + connection.hostName);
+				connection.WriteLine("250 " + ServerName + " Hello " + connection.hostName);
 			}
 		}
 
@@ -209,7 +208,7 @@ namespace PelsaLio.InetSuite
 
 		private void HandleQuit(SmtpCommandConnection connection, string command, TcpCommandParams parameters)
 		{
-			connection.WriteLineAndClose("221 " + serverName + " closing connection");
+			connection.WriteLineAndClose("221 " + ServerName + " closing connection");
 		}
 
 		protected override int GetDefaultPort()
@@ -234,7 +233,7 @@ namespace PelsaLio.InetSuite
 			AddCommand(new SmtpCommandInfo("QUIT", new SmtpCommandHandler(HandleQuit)));
 		}
 
-		protected override CommandConnection CreateDefaultConnection()
+		protected override UserConnection CreateDefaultConnection()
 		{
 			return new SmtpCommandConnection();
 		}
@@ -242,7 +241,7 @@ namespace PelsaLio.InetSuite
 		protected override void DoAcceptConnection(CommandConnection connection)
 		{
 			((SmtpCommandConnection) connection).InitParams();
-			connection.WriteLine("220 " + serverName + " ESMTP service ready");
+			connection.WriteLine("220 " + ServerName + " ESMTP service ready");
 		}
 
 		protected override void SendErrorResponse(CommandConnection connection, TcpCommandServerError error)
@@ -298,19 +297,12 @@ namespace PelsaLio.InetSuite
 		public SmtpServer() : base()
 		{
 			userAccounts = new MailUserAccountList();
-			serverName = System.Net.Dns.GetHostName();
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public MailUserAccountList UserAccounts
 		{
 			get { return userAccounts; }
-		}
-
-		public string ServerName
-		{
-			get { return serverName; }
-			set { serverName = value; }
 		}
 
 		/// <summary>

@@ -18,8 +18,6 @@ namespace PelsaLio.InetSuite
 		/// </summary>
 		protected abstract void RegisterCommands();
 
-		protected abstract CommandConnection CreateDefaultConnection();
-
 		/// <summary>
 		/// Sends the greeting to a new client.
 		/// </summary>
@@ -101,20 +99,18 @@ namespace PelsaLio.InetSuite
 			}
 		}
 
-		protected override void ProcessData(UserConnection connection, MemoryStream data)
+		protected internal override void OnConnectionRead(ConnectionDataEventArgs e)
 		{
-			CommandConnection commandConnection = (CommandConnection) connection;
+			base.OnConnectionRead(e);
+			CommandConnection commandConnection = (CommandConnection) e.Connection;
+			MemoryStream data = new MemoryStream();
+			StreamUtils.Copy(e.Data, data, 0);
 			commandConnection.AddData(data.ToArray(), (int) data.Length);
 			byte[] line;
 			while (!commandConnection.closing && (line = commandConnection.ExtractLine()) != null)
 			{
 				ProcessLine(commandConnection, line);
 			}
-		}
-
-		protected internal override UserConnection CreateNewConnection()
-		{
-			return CreateDefaultConnection();
 		}
 
 		protected internal override void OnConnectionAccepted(ConnectionEventArgs e)

@@ -16,8 +16,10 @@ namespace PelsaLio.InetSuite
 		private static readonly object serverError = new object();
 		private static readonly object started = new object();
 		private static readonly object stopped = new object();
+		private static readonly object connectionRead = new object();
 
 		private int port;
+		private string serverName;
 		private string localBinding;
 		private int maxConnectionQueue;
 		private int sessionTimeOut;
@@ -27,21 +29,34 @@ namespace PelsaLio.InetSuite
 		private ServerGuard guard;
 		private ServerThread serverThread;
 
-		protected abstract int GetDefaultPort();
+		/// <summary>
+		/// The protocol's well-known port; the base has none.
+		/// </summary>
+		protected virtual int GetDefaultPort()
+		{
+			return 0;
+		}
 
 		/// <summary>
 		/// The connection object for a new client.
 		/// </summary>
-		protected internal virtual UserConnection CreateNewConnection()
+		protected virtual UserConnection CreateDefaultConnection()
 		{
 			return new UserConnection();
 		}
 
-		/// <summary>
-		/// Handles what a client sent; the data of one receive is in data.
-		/// </summary>
-		protected virtual void ProcessData(UserConnection connection, MemoryStream data)
+		protected internal virtual UserConnection CreateNewConnection()
 		{
+			return CreateDefaultConnection();
+		}
+
+		/// <summary>
+		/// Handles what a client sent: the data of one receive, from its start.
+		/// </summary>
+		protected internal virtual void OnConnectionRead(ConnectionDataEventArgs e)
+		{
+			ConnectionDataEventHandler handler = (ConnectionDataEventHandler) Events[connectionRead];
+			if (handler != null) handler(this, e);
 		}
 
 		/// <summary>
@@ -55,7 +70,7 @@ namespace PelsaLio.InetSuite
 				connection.ReadData(data);
 			}
 			data.Position = 0;
-			ProcessData(connection, data);
+			OnConnectionRead(new ConnectionDataEventArgs(connection, data));
 			if (connection.Active && !connection.closing && serverThread != null)
 			{
 				connection.BeginRead(new AsyncCallback(serverThread.ReadCallback));
@@ -115,6 +130,7 @@ namespace PelsaLio.InetSuite
 		protected TcpServer()
 		{
 			port = GetDefaultPort();
+			serverName = System.Net.Dns.GetHostName();
 			localBinding = string.Empty;
 			maxConnectionQueue = 100;
 			sessionTimeOut = 0;
@@ -165,6 +181,15 @@ namespace PelsaLio.InetSuite
 		{
 			get { return port; }
 			set { port = value; }
+		}
+
+		/// <summary>
+		/// The name the server gives in its greetings.
+		/// </summary>
+		public string ServerName
+		{
+			get { return serverName; }
+			set { serverName = value; }
 		}
 
 		[DefaultValue("")]
@@ -235,6 +260,12 @@ namespace PelsaLio.InetSuite
 		{
 			add { Events.AddHandler(connectionClosed, value); }
 			remove { Events.RemoveHandler(connectionClosed, value); }
+		}
+
+		public event ConnectionDataEventHandler ConnectionRead
+		{
+			add { Events.AddHandler(connectionRead, value); }
+			remove { Events.RemoveHandler(connectionRead, value); }
 		}
 
 		public event ServerErrorEventHandler ServerError

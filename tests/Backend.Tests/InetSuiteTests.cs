@@ -1313,5 +1313,66 @@ namespace Backend.Tests
                 Assert.True(socks.Requests.Count >= 3);
             }
         }
+
+        private static void WriteEppFrame(Stream stream, string xml)
+        {
+            byte[] body = Encoding.UTF8.GetBytes(xml);
+            int length = body.Length + 4;
+            stream.Write(new byte[] { (byte)(length >> 24), (byte)(length >> 16), (byte)(length >> 8), (byte)length }, 0, 4);
+            stream.Write(body, 0, body.Length);
+        }
+
+        private static string ReadEppFrame(Stream stream)
+        {
+            byte[] head = new byte[4];
+            for (int read = 0; read < 4; ) read += stream.Read(head, read, 4 - read);
+            int length = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+            byte[] body = new byte[length - 4];
+            for (int read = 0; read < body.Length; ) read += stream.Read(body, read, body.Length - read);
+            return Encoding.UTF8.GetString(body);
+        }
+
+        [Fact]
+        public void EppServerGreetsLogsInAndOut()
+        {
+            const string login = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><epp xmlns=\"urn:ietf:params:xml:ns:epp-1.0\"><command>"
+                + "<login><clID>client1</clID><pw>{0}</pw><options><version>1.0</version><lang>en</lang></options></login>"
+                + "<clTRID>ABC-{1}</clTRID></command></epp>";
+            using (EppServer server = new EppServer())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.ManagedObjects = new[] { "urn:ietf:params:xml:ns:domain-1.0" };
+                server.UserAccounts.Add(new UserAccountItem("client1", "pw"));
+                server.Start();
+                try
+                {
+                    using (TcpClient client = new TcpClient())
+                    {
+                        client.Connect(IPAddress.Loopback, server.Port);
+                        client.ReceiveTimeout = 5000;
+                        Stream stream = client.GetStream();
+                        string greeting = ReadEppFrame(stream);
+                        Assert.Contains("<greeting>", greeting);
+                        Assert.Contains("<objURI>urn:ietf:params:xml:ns:domain-1.0</objURI>", greeting);
+
+                        WriteEppFrame(stream, string.Format(login, "bad", 1));
+                        string refused = ReadEppFrame(stream);
+                        Assert.Contains("<result code=\"2200\">", refused);
+                        Assert.Contains("<clTRID>ABC-1</clTRID>", refused);
+
+                        WriteEppFrame(stream, string.Format(login, "pw", 2));
+                        Assert.Contains("<result code=\"1000\">", ReadEppFrame(stream));
+
+                        WriteEppFrame(stream, "<?xml version=\"1.0\"?><epp xmlns=\"urn:ietf:params:xml:ns:epp-1.0\"><command><logout/><clTRID>ABC-3</clTRID></command></epp>");
+                        Assert.Contains("<result code=\"1500\">", ReadEppFrame(stream));
+                    }
+                }
+                finally
+                {
+                    server.Stop();
+                }
+            }
+        }
 }
 }
