@@ -52,6 +52,14 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
+		/// The bytes of line index in the collection's character set, without a line break.
+		/// </summary>
+		public byte[] GetData(int index)
+		{
+			return GetEncoding().GetBytes(this[index]);
+		}
+
+		/// <summary>
 		/// Adds the lines of text. With appendToLast the first line continues the last one.
 		/// </summary>
 		public void AddTextStr(string text, bool appendToLast)

@@ -33,6 +33,14 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
+		/// The index of the field's first line (StartIndex).
+		/// </summary>
+		public int Index
+		{
+			get { return startIndex; }
+		}
+
+		/// <summary>
 		/// The index of the field's last line.
 		/// </summary>
 		public int EndIndex
@@ -50,6 +58,18 @@ namespace PelsaLio.InetSuite
 		public HeaderField this[int index]
 		{
 			get { return (HeaderField) InnerList[index]; }
+		}
+
+		/// <summary>
+		/// The first field called name (any case), or null.
+		/// </summary>
+		public HeaderField this[string name]
+		{
+			get
+			{
+				int index = IndexOf(name);
+				return index < 0 ? null : this[index];
+			}
 		}
 
 		public int Add(HeaderField field)
@@ -98,6 +118,11 @@ namespace PelsaLio.InetSuite
 		}
 
 		public static int GetHeaderFields(IList source, int startIndex, HeaderFieldList fieldList)
+		{
+			return GetHeaderFields(source, startIndex, source.Count, fieldList);
+		}
+
+		public static int GetHeaderFieldList(int startIndex, IList source, HeaderFieldList fieldList)
 		{
 			return GetHeaderFields(source, startIndex, source.Count, fieldList);
 		}

@@ -32,6 +32,7 @@ namespace PelsaLio.InetSuite
 		private string[] references;
 		private string[] newsGroups;
 		private string contentType;
+		private string contentSubType;
 		private string boundary;
 		private string charSet;
 		private EncodeMethod encoding;
@@ -96,6 +97,7 @@ namespace PelsaLio.InetSuite
 			string value = HeaderFieldList.GetHeaderFieldValue(source, fields, "Content-Type");
 			contentType = HeaderFieldList.GetHeaderFieldValueItem(value, "");
 			boundary = HeaderFieldList.GetHeaderFieldValueItem(value, "boundary=");
+			contentSubType = HeaderFieldList.GetHeaderFieldValueItem(value, "type=");
 			charSet = HeaderFieldList.GetHeaderFieldValueItem(value, "charset=");
 			encoding = ParseEncoding(HeaderFieldList.GetHeaderFieldValue(source, fields, "Content-Transfer-Encoding"));
 
@@ -152,6 +154,10 @@ namespace PelsaLio.InetSuite
 				MultipartBody multipart = new MultipartBody();
 				list.Add(multipart);
 				multipart.rawStart = headerStart;
+				for (int i = headerStart; i < bodyStart; i++)
+				{
+					multipart.RawHeader.Add((string) source[i]);
+				}
 				multipart.ParseBodyHeader(headerStart, source, fields);
 				ParseMultipart(source, bodyStart + 1, endIndex, multipart.Boundary, multipart.Bodies);
 				return;
@@ -159,6 +165,10 @@ namespace PelsaLio.InetSuite
 			body = IsAttachment(source, fields) ? (MessageBody) new AttachmentBody() : new TextBody();
 			list.Add(body);
 			body.rawStart = headerStart;
+			for (int i = headerStart; i < bodyStart; i++)
+			{
+				body.RawHeader.Add((string) source[i]);
+			}
 			body.ParseBodyHeader(headerStart, source, fields);
 			AddBodyData(body, source, Math.Min(bodyStart + 1, endIndex), endIndex);
 		}
@@ -354,6 +364,7 @@ namespace PelsaLio.InetSuite
 				references = null;
 				newsGroups = null;
 				contentType = string.Empty;
+				contentSubType = string.Empty;
 				boundary = string.Empty;
 				charSet = string.Empty;
 				encoding = EncodeMethod.None;
@@ -699,6 +710,16 @@ namespace PelsaLio.InetSuite
 		{
 			get { return contentType; }
 			set { contentType = value; Update(); }
+		}
+
+		/// <summary>
+		/// The "type" parameter of a multipart/related content type.
+		/// </summary>
+		[DefaultValue("")]
+		public string ContentSubType
+		{
+			get { return contentSubType; }
+			set { contentSubType = value; Update(); }
 		}
 
 		/// <summary>

@@ -232,12 +232,28 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
-		/// Splits source at the delimiter, keeping empty words.
+		/// Splits source at the delimiter, keeping empty words; a delimiter inside double quotes
+		/// does not split, so "\"Doe, Carl\" &lt;c@d&gt;, e@f" gives two words.
 		/// </summary>
 		public static string[] GetStringArray(string source, char delimiter)
 		{
 			if (IsEmpty(source)) return new string[0];
-			return source.Split(delimiter);
+			ArrayList list = new ArrayList();
+			System.Text.StringBuilder word = new System.Text.StringBuilder();
+			bool quoted = false;
+			foreach (char c in source)
+			{
+				if (c == '"') quoted = !quoted;
+				if (c == delimiter && !quoted)
+				{
+					list.Add(word.ToString());
+					word.Length = 0;
+					continue;
+				}
+				word.Append(c);
+			}
+			list.Add(word.ToString());
+			return (string[]) list.ToArray(typeof(string));
 		}
 	}
 }

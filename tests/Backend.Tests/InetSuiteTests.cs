@@ -1374,5 +1374,30 @@ namespace Backend.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Imap4FetchItemsDescribeMimeMessage()
+        {
+            DataStringCollection message = new DataStringCollection();
+            message.AddRange(SampleMessage);
+
+            MemoryStream structure = new MemoryStream();
+            Imap4FetchBodyStructure.Build(message, structure);
+            Assert.Equal("BODYSTRUCTURE ((\"text\" \"plain\" (\"charset\" \"utf-8\") NIL NIL \"quoted-printable\" 33 2 NIL NIL NIL)"
+                + "(\"application\" \"octet-stream\" (\"name\" \"data.bin\") NIL NIL \"base64\" 10 NIL (\"attachment\" (\"filename\" \"data.bin\")) NIL)"
+                + " \"mixed\" (\"boundary\" \"b1\") NIL NIL)", Encoding.ASCII.GetString(structure.ToArray()));
+
+            MemoryStream envelope = new MemoryStream();
+            Imap4FetchEnvelope.Build(message, envelope);
+            string env = Encoding.ASCII.GetString(envelope.ToArray());
+            Assert.StartsWith("ENVELOPE (\"Sun, 13 Dec 2026 14:08:50 +0000\" ", env);
+            Assert.Contains("((NIL NIL \"bob\" \"example.com\")(", env);
+            Assert.Contains(" NIL \"carl\" \"example.com\"))", env);
+            Assert.EndsWith(" \"<m1@example.com>\")", env);
+
+            MemoryStream part = new MemoryStream();
+            Imap4FetchBody.Build(message, "BODY[2]", "2", part);
+            Assert.Equal("BODY[2] {10}\r\nAAECAwQ=\r\n", Encoding.ASCII.GetString(part.ToArray()));
+        }
 }
 }
