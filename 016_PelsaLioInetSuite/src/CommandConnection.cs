@@ -14,6 +14,8 @@ namespace PelsaLio.InetSuite
 		private string charSet;
 		internal ProcessLineContext lineContext;
 		internal ProcessMultiLineContext multiLineContext;
+		internal TcpCommandParams literalParams;
+		internal long literalRemaining;
 
 		internal void AddData(byte[] data, int count)
 		{
@@ -83,6 +85,17 @@ namespace PelsaLio.InetSuite
 		public void BeginLine(TcpCommandInfo command)
 		{
 			lineContext = new ProcessLineContext(command);
+		}
+
+		/// <summary>
+		/// Collects the next size bytes (a literal, as IMAP sends them) as data lines, then runs
+		/// command with them in RawData.
+		/// </summary>
+		public void BeginLiteral(TcpCommandInfo command, TcpCommandParams parameters, long size)
+		{
+			multiLineContext = new ProcessMultiLineContext(command);
+			literalParams = parameters;
+			literalRemaining = size;
 		}
 
 		public void EndLine()

@@ -127,13 +127,15 @@ namespace PelsaLio.InetSuite
 	public class Imap4MailBoxItem
 	{
 		private string name;
-		private int uidValidity;
+		private string uidValidity;
 		private int uidNext;
 		private bool isSubscribed;
+		private object data;
 
 		public Imap4MailBoxItem(string name)
 		{
 			this.name = name;
+			this.uidValidity = "0";
 			this.uidNext = 1;
 		}
 
@@ -143,7 +145,7 @@ namespace PelsaLio.InetSuite
 			set { name = value; }
 		}
 
-		public int UIDValidity
+		public string UIDValidity
 		{
 			get { return uidValidity; }
 			set { uidValidity = value; }
@@ -163,7 +165,92 @@ namespace PelsaLio.InetSuite
 			get { return isSubscribed; }
 			set { isSubscribed = value; }
 		}
+
+		/// <summary>
+		/// Data a mailbox store keeps with the mailbox (the file handler's message counter).
+		/// </summary>
+		public object Data
+		{
+			get { return data; }
+			set { data = value; }
+		}
 	}
+
+	/// <summary>
+	/// Reads and writes the counters of one mailbox.
+	/// </summary>
+	public class Imap4MailBoxStore
+	{
+		public const string LoadError = "Cannot load mailbox";
+		public static int Version = 1;
+
+		private Imap4MailBoxItem mailBox;
+
+		public Imap4MailBoxStore(Imap4MailBoxItem mailBox)
+		{
+			this.mailBox = mailBox;
+		}
+
+		public virtual void Load(System.IO.Stream stream)
+		{
+			NonClosingBinaryReader reader = new NonClosingBinaryReader(stream);
+			if (reader.ReadInt32() != Version)
+			{
+				throw new StreamError(LoadError);
+			}
+			mailBox.UIDValidity = reader.ReadString();
+			mailBox.UIDNext = reader.ReadInt32();
+			mailBox.IsSubscribed = reader.ReadBoolean();
+			mailBox.Data = reader.ReadInt32();
+		}
+
+		public virtual void Save(System.IO.Stream stream)
+		{
+			NonClosingBinaryWriter writer = new NonClosingBinaryWriter(stream);
+			writer.Write(Version);
+			writer.Write(mailBox.UIDValidity == null ? string.Empty : mailBox.UIDValidity);
+			writer.Write(mailBox.UIDNext);
+			writer.Write(mailBox.IsSubscribed);
+			writer.Write(mailBox.Data is int ? (int) mailBox.Data : 0);
+			writer.Flush();
+		}
+
+		public Imap4MailBoxItem MailBox
+		{
+			get { return mailBox; }
+		}
+	}
+
+	/// <summary>
+	/// A mailbox to be renamed.
+	/// </summary>
+	public class Imap4RenameMailBoxEventArgs : Imap4ConnectionEventArgs
+	{
+		private string currentName;
+		private string newName;
+		private bool success;
+
+		public Imap4RenameMailBoxEventArgs(Imap4CommandConnection connection, string currentName, string newName) : base(connection)
+		{
+			this.currentName = currentName;
+			this.newName = newName;
+			this.success = true;
+		}
+
+		public string CurrentName { get { return currentName; } }
+		public string NewName { get { return newName; } }
+		public bool Success { get { return success; } set { success = value; } }
+	}
+
+	public delegate void Imap4AuthenticateEventHandler(object sender, Imap4AuthenticateEventArgs e);
+	public delegate void Imap4GetMailBoxesEventHandler(object sender, Imap4GetMailBoxesEventArgs e);
+	public delegate void Imap4UpdateMailBoxEventHandler(object sender, Imap4UpdateMailBoxEventArgs e);
+	public delegate void Imap4MailBoxEventHandler(object sender, Imap4MailBoxEventArgs e);
+	public delegate void Imap4RenameMailBoxEventHandler(object sender, Imap4RenameMailBoxEventArgs e);
+	public delegate void Imap4MessagesEventHandler(object sender, Imap4MessagesEventArgs e);
+	public delegate void Imap4MessageEventHandler(object sender, Imap4MessageEventArgs e);
+	public delegate void Imap4GetMessageSourceEventHandler(object sender, Imap4GetMessageSourceEventArgs e);
+	public delegate void Imap4AppendMessageEventHandler(object sender, Imap4AppendMessageEventArgs e);
 
 	public class Imap4MailBoxList : CollectionBase
 	{

@@ -129,21 +129,21 @@ namespace PelsaLio.InetSuite
 		/// </summary>
 		public static string[] ExtractQuotedWords(string source)
 		{
-			return ExtractQuotedWords(source, ' ', new char[] { '"' }, new char[] { '"' }, true);
+			return ExtractQuotedWords(source, ' ', new char[] { '"' }, new char[] { '"' }, false);
 		}
 
 		public static string[] ExtractQuotedWords(string source, char delimiter)
 		{
-			return ExtractQuotedWords(source, delimiter, new char[] { '"' }, new char[] { '"' }, true);
+			return ExtractQuotedWords(source, delimiter, new char[] { '"' }, new char[] { '"' }, false);
 		}
 
 		/// <summary>
 		/// Splits source at delimiter outside quoted parts. A quoted part opens with a character of
 		/// openQuotes and closes with the matching one of closeQuotes; parts nest, so "(a (b c))"
-		/// stays one word. removeQuotes takes the quote characters off a word that is wholly quoted.
-		/// Empty words are dropped.
+		/// stays one word. Unless keepQuotes is set, a word that is wholly quoted loses its quote
+		/// characters. Empty words are dropped.
 		/// </summary>
-		public static string[] ExtractQuotedWords(string source, char delimiter, char[] openQuotes, char[] closeQuotes, bool removeQuotes)
+		public static string[] ExtractQuotedWords(string source, char delimiter, char[] openQuotes, char[] closeQuotes, bool keepQuotes)
 		{
 			ArrayList list = new ArrayList();
 			if (IsEmpty(source)) return new string[0];
@@ -168,7 +168,7 @@ namespace PelsaLio.InetSuite
 				}
 				if (c == delimiter)
 				{
-					AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, removeQuotes);
+					AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, !keepQuotes);
 					word.Length = 0;
 					continue;
 				}
@@ -176,7 +176,7 @@ namespace PelsaLio.InetSuite
 				if (o > -1) open.Push(o);
 				word.Append(c);
 			}
-			AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, removeQuotes);
+			AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, !keepQuotes);
 			return (string[]) list.ToArray(typeof(string));
 		}
 

@@ -47,13 +47,35 @@ namespace PelsaLio.InetSuite
 			return (TcpCommandInfo) commands[name.ToUpper(System.Globalization.CultureInfo.InvariantCulture)];
 		}
 
+		/// <summary>
+		/// The parameter object a command line is parsed into.
+		/// </summary>
+		protected virtual TcpCommandParams CreateCommandParams()
+		{
+			return new TcpCommandParams();
+		}
+
 		private void ProcessLine(CommandConnection connection, byte[] line)
 		{
-			TcpCommandParams parameters = new TcpCommandParams();
+			TcpCommandParams parameters = CreateCommandParams();
 			TcpCommandInfo command = null;
 			try
 			{
-				if (connection.lineContext != null)
+				if (connection.literalParams != null)
+				{
+					ProcessMultiLineContext context = connection.multiLineContext;
+					context.Data.Add(Translator.GetString(line, connection.CharSet));
+					connection.literalRemaining -= line.Length + 2;
+					if (connection.literalRemaining <= 0)
+					{
+						parameters = connection.literalParams;
+						connection.literalParams = null;
+						connection.multiLineContext = null;
+						parameters.RawData = context.Data;
+						context.Command.Execute(connection, parameters);
+					}
+				}
+				else if (connection.lineContext != null)
 				{
 					ProcessLineContext context = connection.lineContext;
 					context.Line = line;
