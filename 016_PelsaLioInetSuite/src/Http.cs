@@ -26,6 +26,7 @@ namespace PelsaLio.InetSuite
 
 		private TcpClientConnection connection;
 		private MemoryStream readBuffer;
+		private string contentType = string.Empty;
 
 		#region Connection reading
 
@@ -198,6 +199,7 @@ namespace PelsaLio.InetSuite
 			if (!StringUtils.IsEmpty(authorization)) request.Append("Authorization: ").Append(authorization).Append("\r\n");
 			string cookies = GetCookieHeader(uri);
 			if (!StringUtils.IsEmpty(cookies)) request.Append("Cookie: ").Append(cookies).Append("\r\n");
+			if (!StringUtils.IsEmpty(contentType)) request.Append("Content-Type: ").Append(contentType).Append("\r\n");
 			if (source != null) request.Append("Content-Length: ").Append(source.Length - source.Position).Append("\r\n");
 			request.Append("\r\n");
 
@@ -307,6 +309,25 @@ namespace PelsaLio.InetSuite
 		public void Post(string url, Stream source, Stream destination)
 		{
 			SendRequest("POST", url, source, destination);
+		}
+
+		/// <summary>
+		/// POST the body of request with its content type; the answer body goes to destination.
+		/// </summary>
+		public void Post(string url, HttpRequest request, Stream destination)
+		{
+			contentType = request.Header.ContentType;
+			try
+			{
+				using (Stream body = request.GetRequestStream())
+				{
+					SendRequest("POST", url, body, destination);
+				}
+			}
+			finally
+			{
+				contentType = string.Empty;
+			}
 		}
 
 		[DefaultValue("")]
