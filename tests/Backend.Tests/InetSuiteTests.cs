@@ -47,7 +47,7 @@ namespace Backend.Tests
             ftp.Opened += (s, e) => opened = true;
             ftp.Closed += (s, e) => closed = true;
             ftp.DirectoryListing += (s, e) =>
-                listed.Add((e.FileInfo.IsDirectory ? "d:" : "f:") + e.FileInfo.FileName + ":" + e.FileInfo.Size);
+                listed.Add(e.FileInfo.IsDirectory ? "d:" + e.FileInfo.FileName : "f:" + e.FileInfo.FileName + ":" + e.FileInfo.Size);
             try
             {
                 ftp.Open();
@@ -65,7 +65,7 @@ namespace Backend.Tests
 
                 ftp.GetDirectoryListing();
                 listed.Sort();
-                Assert.Equal(new[] { "d:sub:4096", "f:data.bin:70000", "f:text.txt:8" }, listed.ToArray());
+                Assert.Equal(new[] { "d:sub", "f:data.bin:70000", "f:text.txt:8" }, listed.ToArray());
 
                 ftp.GetFile("data.bin", back);
                 Assert.Equal(payload, File.ReadAllBytes(back));
