@@ -129,21 +129,21 @@ namespace PelsaLio.InetSuite
 		/// </summary>
 		public static string[] ExtractQuotedWords(string source)
 		{
-			return ExtractQuotedWords(source, ' ', new char[] { '"' }, new char[] { '"' }, true);
+			return ExtractQuotedWords(source, ' ', new char[] { '"' }, new char[] { '"' }, false);
 		}
 
 		public static string[] ExtractQuotedWords(string source, char delimiter)
 		{
-			return ExtractQuotedWords(source, delimiter, new char[] { '"' }, new char[] { '"' }, true);
+			return ExtractQuotedWords(source, delimiter, new char[] { '"' }, new char[] { '"' }, false);
 		}
 
 		/// <summary>
 		/// Splits source at delimiter outside quoted parts. A quoted part opens with a character of
 		/// openQuotes and closes with the matching one of closeQuotes; parts nest, so "(a (b c))"
-		/// stays one word. removeQuotes takes the quote characters off a word that is wholly quoted.
-		/// Empty words are dropped.
+		/// stays one word. Unless keepQuotes is set, a word that is wholly quoted loses its quote
+		/// characters. Empty words are dropped.
 		/// </summary>
-		public static string[] ExtractQuotedWords(string source, char delimiter, char[] openQuotes, char[] closeQuotes, bool removeQuotes)
+		public static string[] ExtractQuotedWords(string source, char delimiter, char[] openQuotes, char[] closeQuotes, bool keepQuotes)
 		{
 			ArrayList list = new ArrayList();
 			if (IsEmpty(source)) return new string[0];
@@ -168,7 +168,7 @@ namespace PelsaLio.InetSuite
 				}
 				if (c == delimiter)
 				{
-					AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, removeQuotes);
+					AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, !keepQuotes);
 					word.Length = 0;
 					continue;
 				}
@@ -176,7 +176,7 @@ namespace PelsaLio.InetSuite
 				if (o > -1) open.Push(o);
 				word.Append(c);
 			}
-			AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, removeQuotes);
+			AddQuotedWord(list, word.ToString(), openQuotes, closeQuotes, !keepQuotes);
 			return (string[]) list.ToArray(typeof(string));
 		}
 
@@ -232,12 +232,28 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
-		/// Splits source at the delimiter, keeping empty words.
+		/// Splits source at the delimiter, keeping empty words; a delimiter inside double quotes
+		/// does not split, so "\"Doe, Carl\" &lt;c@d&gt;, e@f" gives two words.
 		/// </summary>
 		public static string[] GetStringArray(string source, char delimiter)
 		{
 			if (IsEmpty(source)) return new string[0];
-			return source.Split(delimiter);
+			ArrayList list = new ArrayList();
+			System.Text.StringBuilder word = new System.Text.StringBuilder();
+			bool quoted = false;
+			foreach (char c in source)
+			{
+				if (c == '"') quoted = !quoted;
+				if (c == delimiter && !quoted)
+				{
+					list.Add(word.ToString());
+					word.Length = 0;
+					continue;
+				}
+				word.Append(c);
+			}
+			list.Add(word.ToString());
+			return (string[]) list.ToArray(typeof(string));
 		}
 	}
 }

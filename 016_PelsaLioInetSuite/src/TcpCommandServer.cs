@@ -18,8 +18,6 @@ namespace PelsaLio.InetSuite
 		/// </summary>
 		protected abstract void RegisterCommands();
 
-		protected abstract CommandConnection CreateDefaultConnection();
-
 		/// <summary>
 		/// Sends the greeting to a new client.
 		/// </summary>
@@ -49,13 +47,35 @@ namespace PelsaLio.InetSuite
 			return (TcpCommandInfo) commands[name.ToUpper(System.Globalization.CultureInfo.InvariantCulture)];
 		}
 
+		/// <summary>
+		/// The parameter object a command line is parsed into.
+		/// </summary>
+		protected virtual TcpCommandParams CreateCommandParams()
+		{
+			return new TcpCommandParams();
+		}
+
 		private void ProcessLine(CommandConnection connection, byte[] line)
 		{
-			TcpCommandParams parameters = new TcpCommandParams();
+			TcpCommandParams parameters = CreateCommandParams();
 			TcpCommandInfo command = null;
 			try
 			{
-				if (connection.lineContext != null)
+				if (connection.literalParams != null)
+				{
+					ProcessMultiLineContext context = connection.multiLineContext;
+					context.Data.Add(Translator.GetString(line, connection.CharSet));
+					connection.literalRemaining -= line.Length + 2;
+					if (connection.literalRemaining <= 0)
+					{
+						parameters = connection.literalParams;
+						connection.literalParams = null;
+						connection.multiLineContext = null;
+						parameters.RawData = context.Data;
+						context.Command.Execute(connection, parameters);
+					}
+				}
+				else if (connection.lineContext != null)
 				{
 					ProcessLineContext context = connection.lineContext;
 					context.Line = line;
@@ -97,29 +117,22 @@ namespace PelsaLio.InetSuite
 			}
 			catch (TcpCommandServerError e)
 			{
-				// Set before the reply goes out, so the connection closes once it is written.
-				if (e.NeedClose)
-				{
-					connection.needClose = true;
-				}
 				SendErrorResponse(connection, e);
 			}
 		}
 
-		protected override void ProcessData(UserConnection connection, MemoryStream data)
+		protected internal override void OnConnectionRead(ConnectionDataEventArgs e)
 		{
-			CommandConnection commandConnection = (CommandConnection) connection;
+			base.OnConnectionRead(e);
+			CommandConnection commandConnection = (CommandConnection) e.Connection;
+			MemoryStream data = new MemoryStream();
+			StreamUtils.Copy(e.Data, data, 0);
 			commandConnection.AddData(data.ToArray(), (int) data.Length);
 			byte[] line;
-			while (!commandConnection.needClose && (line = commandConnection.ExtractLine()) != null)
+			while (!commandConnection.closing && (line = commandConnection.ExtractLine()) != null)
 			{
 				ProcessLine(commandConnection, line);
 			}
-		}
-
-		protected internal override UserConnection CreateNewConnection()
-		{
-			return CreateDefaultConnection();
 		}
 
 		protected internal override void OnConnectionAccepted(ConnectionEventArgs e)

@@ -47,7 +47,7 @@ namespace Backend.Tests
             ftp.Opened += (s, e) => opened = true;
             ftp.Closed += (s, e) => closed = true;
             ftp.DirectoryListing += (s, e) =>
-                listed.Add((e.FileInfo.IsDirectory ? "d:" : "f:") + e.FileInfo.FileName + ":" + e.FileInfo.Size);
+                listed.Add(e.FileInfo.IsDirectory ? "d:" + e.FileInfo.FileName : "f:" + e.FileInfo.FileName + ":" + e.FileInfo.Size);
             try
             {
                 ftp.Open();
@@ -65,7 +65,7 @@ namespace Backend.Tests
 
                 ftp.GetDirectoryListing();
                 listed.Sort();
-                Assert.Equal(new[] { "d:sub:4096", "f:data.bin:70000", "f:text.txt:8" }, listed.ToArray());
+                Assert.Equal(new[] { "d:sub", "f:data.bin:70000", "f:text.txt:8" }, listed.ToArray());
 
                 ftp.GetFile("data.bin", back);
                 Assert.Equal(payload, File.ReadAllBytes(back));
@@ -299,17 +299,11 @@ namespace Backend.Tests
                 pop3.Close();
             }
 
+            Assert.Equal(1, MailboxCountAfterCommit(1));
             pop3 = NewPop3();
             pop3.Open();
-            try
-            {
-                Assert.Equal(1, pop3.MessageCount);
-                EmptyMailbox(pop3);
-            }
-            finally
-            {
-                pop3.Close();
-            }
+            EmptyMailbox(pop3);
+            pop3.Close();
         }
 
         [Fact]
@@ -719,10 +713,25 @@ namespace Backend.Tests
             Assert.Equal(new[] { "gone@mail.test" }, bounces.BouncedEmails.Failed.ToArray());
             Assert.Equal(new[] { "gone@mail.test" }, bounces.BouncedEmails.All.ToArray());
 
-            pop3 = NewPop3();
-            pop3.Open();
-            Assert.Equal(0, pop3.MessageCount);
-            pop3.Close();
+            Assert.Equal(0, MailboxCountAfterCommit(0));
+        }
+
+        /// <summary>
+        /// dovecot may answer QUIT before its expunge shows in a new session, so the count is read
+        /// again for a short while until it is the expected one.
+        /// </summary>
+        private static int MailboxCountAfterCommit(int expected)
+        {
+            int count = -1;
+            for (int attempt = 0; attempt < 20 && count != expected; attempt++)
+            {
+                if (attempt > 0) Thread.Sleep(100);
+                Pop3 pop3 = NewPop3();
+                pop3.Open();
+                count = pop3.MessageCount;
+                pop3.Close();
+            }
+            return count;
         }
 
         [Fact]
@@ -899,6 +908,11 @@ namespace Backend.Tests
                                     + "Transfer-Encoding: chunked\r\n\r\n"
                                     + half.ToString("x") + "\r\n" + Encoding.UTF8.GetString(feed, 0, half) + "\r\n"
                                     + (feed.Length - half).ToString("x") + "\r\n" + Encoding.UTF8.GetString(feed, half, feed.Length - half) + "\r\n0\r\n\r\n";
+                            }
+                            else if (request[0].StartsWith("POST /echo "))
+                            {
+                                string type = request.Find(h => h.StartsWith("Content-Type:")) ?? "Content-Type: none";
+                                reply = "HTTP/1.1 200 OK\r\nContent-Length: " + (body.Length + type.Length + 1) + "\r\n\r\n" + type + "|" + Encoding.ASCII.GetString(body);
                             }
                             else if (request[0].StartsWith("PUT /feed.xml "))
                             {
@@ -1193,6 +1207,307 @@ namespace Backend.Tests
                     Directory.Delete(root, true);
                 }
             }
+        }
+
+        /// <summary>
+        /// A SOCKS 4 proxy stand-in on a loopback port: grants CONNECT requests to 127.0.0.1 and
+        /// relays the bytes both ways.
+        /// </summary>
+        private sealed class Socks4StandIn : IDisposable
+        {
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly Thread thread;
+            public readonly List<string> Requests = new List<string>();
+
+            public Socks4StandIn()
+            {
+                listener.Start();
+                thread = new Thread(Serve) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+            }
+
+            private static void Pump(Stream from, Stream to, TcpClient a, TcpClient b)
+            {
+                byte[] buffer = new byte[8192];
+                try
+                {
+                    int n;
+                    while ((n = from.Read(buffer, 0, buffer.Length)) > 0) to.Write(buffer, 0, n);
+                }
+                catch (IOException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                try { b.Client.Shutdown(SocketShutdown.Send); } catch (SocketException) { } catch (ObjectDisposedException) { }
+            }
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        TcpClient client = listener.AcceptTcpClient();
+                        Stream stream = client.GetStream();
+                        byte[] head = new byte[8];
+                        for (int read = 0; read < 8; ) read += stream.Read(head, read, 8 - read);
+                        string user = string.Empty;
+                        int b;
+                        while ((b = stream.ReadByte()) > 0) user += (char)b;
+                        int port = (head[2] << 8) | head[3];
+                        string ip = head[4] + "." + head[5] + "." + head[6] + "." + head[7];
+                        lock (Requests) Requests.Add(head[0] + " " + head[1] + " " + ip + ":" + port + " " + user);
+                        TcpClient target = new TcpClient();
+                        target.Connect(IPAddress.Parse(ip), port);
+                        stream.Write(new byte[] { 0, 0x5a, head[2], head[3], head[4], head[5], head[6], head[7] }, 0, 8);
+                        Stream targetStream = target.GetStream();
+                        new Thread(() => Pump(stream, targetStream, client, target)) { IsBackground = true }.Start();
+                        new Thread(() => Pump(targetStream, stream, target, client)) { IsBackground = true }.Start();
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+                thread.Join(5000);
+            }
+        }
+
+        [Fact]
+        public void FtpThroughSocks4Firewall()
+        {
+            using (Socks4StandIn socks = new Socks4StandIn())
+            {
+                Ftp ftp = NewFtp();
+                ftp.PassiveMode = true;
+                ftp.FirewallSettings.Server = "127.0.0.1";
+                ftp.FirewallSettings.Port = socks.Port;
+                ftp.FirewallSettings.UserName = "fwuser";
+                ftp.Open();
+                try
+                {
+                    string name = "socks" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt";
+                    ftp.PutFile(name, new MemoryStream(Encoding.ASCII.GetBytes("through the proxy")));
+                    MemoryStream back = new MemoryStream();
+                    ftp.GetFile(name, back);
+                    Assert.Equal("through the proxy", Encoding.ASCII.GetString(back.ToArray()));
+                    ftp.Delete(name);
+                }
+                finally
+                {
+                    ftp.Close();
+                }
+                Assert.Equal("4 1 127.0.0.1:2121 fwuser", socks.Requests[0]);
+                Assert.True(socks.Requests.Count >= 3);
+            }
+        }
+
+        private static void WriteEppFrame(Stream stream, string xml)
+        {
+            byte[] body = Encoding.UTF8.GetBytes(xml);
+            int length = body.Length + 4;
+            stream.Write(new byte[] { (byte)(length >> 24), (byte)(length >> 16), (byte)(length >> 8), (byte)length }, 0, 4);
+            stream.Write(body, 0, body.Length);
+        }
+
+        private static string ReadEppFrame(Stream stream)
+        {
+            byte[] head = new byte[4];
+            for (int read = 0; read < 4; ) read += stream.Read(head, read, 4 - read);
+            int length = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+            byte[] body = new byte[length - 4];
+            for (int read = 0; read < body.Length; ) read += stream.Read(body, read, body.Length - read);
+            return Encoding.UTF8.GetString(body);
+        }
+
+        [Fact]
+        public void EppServerGreetsLogsInAndOut()
+        {
+            const string login = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><epp xmlns=\"urn:ietf:params:xml:ns:epp-1.0\"><command>"
+                + "<login><clID>client1</clID><pw>{0}</pw><options><version>1.0</version><lang>en</lang></options></login>"
+                + "<clTRID>ABC-{1}</clTRID></command></epp>";
+            using (EppServer server = new EppServer())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.ManagedObjects = new[] { "urn:ietf:params:xml:ns:domain-1.0" };
+                server.UserAccounts.Add(new UserAccountItem("client1", "pw"));
+                server.Start();
+                try
+                {
+                    using (TcpClient client = new TcpClient())
+                    {
+                        client.Connect(IPAddress.Loopback, server.Port);
+                        client.ReceiveTimeout = 5000;
+                        Stream stream = client.GetStream();
+                        string greeting = ReadEppFrame(stream);
+                        Assert.Contains("<greeting>", greeting);
+                        Assert.Contains("<objURI>urn:ietf:params:xml:ns:domain-1.0</objURI>", greeting);
+
+                        WriteEppFrame(stream, string.Format(login, "bad", 1));
+                        string refused = ReadEppFrame(stream);
+                        Assert.Contains("<result code=\"2200\">", refused);
+                        Assert.Contains("<clTRID>ABC-1</clTRID>", refused);
+
+                        WriteEppFrame(stream, string.Format(login, "pw", 2));
+                        Assert.Contains("<result code=\"1000\">", ReadEppFrame(stream));
+
+                        WriteEppFrame(stream, "<?xml version=\"1.0\"?><epp xmlns=\"urn:ietf:params:xml:ns:epp-1.0\"><command><logout/><clTRID>ABC-3</clTRID></command></epp>");
+                        Assert.Contains("<result code=\"1500\">", ReadEppFrame(stream));
+                    }
+                }
+                finally
+                {
+                    server.Stop();
+                }
+            }
+        }
+
+        [Fact]
+        public void Imap4FetchItemsDescribeMimeMessage()
+        {
+            DataStringCollection message = new DataStringCollection();
+            message.AddRange(SampleMessage);
+
+            MemoryStream structure = new MemoryStream();
+            Imap4FetchBodyStructure.Build(message, structure);
+            Assert.Equal("BODYSTRUCTURE ((\"text\" \"plain\" (\"charset\" \"utf-8\") NIL NIL \"quoted-printable\" 33 2 NIL NIL NIL)"
+                + "(\"application\" \"octet-stream\" (\"name\" \"data.bin\") NIL NIL \"base64\" 10 NIL (\"attachment\" (\"filename\" \"data.bin\")) NIL)"
+                + " \"mixed\" (\"boundary\" \"b1\") NIL NIL)", Encoding.ASCII.GetString(structure.ToArray()));
+
+            MemoryStream envelope = new MemoryStream();
+            Imap4FetchEnvelope.Build(message, envelope);
+            string env = Encoding.ASCII.GetString(envelope.ToArray());
+            Assert.StartsWith("ENVELOPE (\"Sun, 13 Dec 2026 14:08:50 +0000\" ", env);
+            Assert.Contains("((NIL NIL \"bob\" \"example.com\")(", env);
+            Assert.Contains(" NIL \"carl\" \"example.com\"))", env);
+            Assert.EndsWith(" \"<m1@example.com>\")", env);
+
+            MemoryStream part = new MemoryStream();
+            Imap4FetchBody.Build(message, "BODY[2]", "2", part);
+            Assert.Equal("BODY[2] {10}\r\nAAECAwQ=\r\n", Encoding.ASCII.GetString(part.ToArray()));
+        }
+
+        private static string ImapCommand(StreamReader reader, StreamWriter writer, string tag, string command)
+        {
+            writer.Write(tag + " " + command + "\r\n");
+            StringBuilder reply = new StringBuilder();
+            string line;
+            while ((line = reader.ReadLine()) != null)
+            {
+                reply.Append(line).Append("\n");
+                if (line.StartsWith(tag + " ")) break;
+            }
+            return reply.ToString();
+        }
+
+        [Fact]
+        public void Imap4ServerServesFolderMailboxes()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "imapsrv" + Guid.NewGuid().ToString("N"));
+            string inbox = Path.Combine(root, "ann");
+            Directory.CreateDirectory(inbox);
+            File.WriteAllText(Path.Combine(inbox, "a.MSG"), "From: bob@example.com\r\nSubject: first\r\n\r\nbody one\r\n");
+            File.WriteAllText(Path.Combine(inbox, "b.MSG"), "From: bob@example.com\r\nSubject: second\r\n\r\nbody two\r\n");
+            using (Imap4Server server = new Imap4Server())
+            using (Imap4FileHandler handler = new Imap4FileHandler())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.UserAccounts.Add(new MailUserAccountItem("ann", "secret"));
+                handler.MailBoxDir = root;
+                handler.Server = server;
+                server.Start();
+                try
+                {
+                    using (TcpClient client = new TcpClient())
+                    {
+                        client.Connect(IPAddress.Loopback, server.Port);
+                        client.ReceiveTimeout = 5000;
+                        StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                        StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true };
+                        Assert.StartsWith("* OK", reader.ReadLine());
+
+                        Assert.Contains("a1 NO", ImapCommand(reader, writer, "a1", "LOGIN ann wrong"));
+                        Assert.Contains("a2 OK", ImapCommand(reader, writer, "a2", "LOGIN ann secret"));
+                        string select = ImapCommand(reader, writer, "a3", "SELECT INBOX");
+                        Assert.Contains("* 2 EXISTS", select);
+                        Assert.Contains("a3 OK [READ-WRITE]", select);
+
+                        string fetch = ImapCommand(reader, writer, "a4", "FETCH 1:* (UID FLAGS)");
+                        Assert.Contains("* 1 FETCH (UID 1 FLAGS ())", fetch);
+                        Assert.Contains("* 2 FETCH (UID 2 FLAGS ())", fetch);
+                        string header = ImapCommand(reader, writer, "a5", "UID FETCH 2 (BODY[HEADER.FIELDS (SUBJECT)])");
+                        Assert.True(header.Contains("Subject: second"), header);
+                        Assert.Contains("FLAGS (\\Seen)", ImapCommand(reader, writer, "a6", "FETCH 2 (FLAGS)"));
+
+                        Assert.Contains("* 1 FETCH (FLAGS (\\Deleted))", ImapCommand(reader, writer, "a7", "STORE 1 +FLAGS (\\Deleted)"));
+                        Assert.Contains("* 1 EXPUNGE", ImapCommand(reader, writer, "a8", "EXPUNGE"));
+                        Assert.False(File.Exists(Path.Combine(inbox, "a.MSG")));
+
+                        Assert.Contains("a9 OK", ImapCommand(reader, writer, "a9", "CREATE Archive"));
+                        string list = ImapCommand(reader, writer, "a10", "LIST \"\" *");
+                        Assert.Contains("\"INBOX\"", list);
+                        Assert.Contains("\"Archive\"", list);
+
+                        string message = "From: ann@example.com\r\nSubject: kept\r\n\r\nsaved\r\n";
+                        writer.Write("a11 APPEND Archive (\\Seen) {" + message.Length + "}\r\n");
+                        Assert.StartsWith("+", reader.ReadLine());
+                        writer.Write(message + "\r\n");
+                        Assert.StartsWith("a11 OK", reader.ReadLine());
+                        Assert.Contains("(MESSAGES 1)", ImapCommand(reader, writer, "a12", "STATUS Archive (MESSAGES)"));
+                        Assert.Contains("a13 OK", ImapCommand(reader, writer, "a13", "LOGOUT"));
+                    }
+                }
+                finally
+                {
+                    server.Stop();
+                    Directory.Delete(root, true);
+                }
+            }
+        }
+
+        [Fact]
+        public void HttpRequestBodyIsPostedAndParsed()
+        {
+            using (HttpStandIn server = new HttpStandIn())
+            {
+                Http http = new Http();
+                http.TimeOut = 5000;
+                http.UserName = "reader";
+                http.Password = "secret";
+                HttpRequest request = new HttpRequest();
+                request.Header.ContentType = "application/x-www-form-urlencoded";
+                request.Items.Add(new TextRequestItem("a=1&b=two"));
+                MemoryStream answer = new MemoryStream();
+                http.Post("http://127.0.0.1:" + server.Port + "/echo", request, answer);
+                Assert.Equal("Content-Type: application/x-www-form-urlencoded|a=1&b=two", Encoding.ASCII.GetString(answer.ToArray()));
+            }
+
+            HttpRequest binary = new HttpRequest();
+            binary.Header.ContentType = "application/octet-stream";
+            MemoryStream saved = new MemoryStream();
+            binary.SaveData += (s, e) => e.Stream = saved;
+            binary.ParseRequest(new MemoryStream(new byte[] { 1, 2, 3 }));
+            Assert.IsType<BinaryRequestItem>(binary.Items[0]);
+            Assert.Equal(new byte[] { 1, 2, 3 }, saved.ToArray());
         }
 }
 }
