@@ -246,11 +246,6 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         /// <param name="detail">
         ///  bZ[W q LogDetails ^ 
         /// </param>
-        public SDKLogData(DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level outputType, string libraryName, string address, LogDetails detail)
-            : this((int)outputType, libraryName, address, detail)
-        {
-        }
-
         public SDKLogData(int outputType, string libraryName, string address, LogDetails detail)
         {
             //o̓O^͌ŃC[W őłȂ߁A
@@ -263,6 +258,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             m_Address = address;
             m_LogDetails = detail;
 
+        }
+
+        /// <summary>
+        /// SDKLogData with the output type given as 018's LoggingAbstract.Level (the same numbers).
+        /// </summary>
+        public SDKLogData(DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level outputType, string libraryName, string address, LogDetails detail)
+            : this((int)outputType, libraryName, address, detail)
+        {
         }
 
         /// <summary>   
