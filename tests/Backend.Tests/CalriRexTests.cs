@@ -6,29 +6,13 @@ using CalriRexSettings = Norrator.CalriRex.Settings;
 namespace Backend.Tests
 {
     /// <summary>
-    /// The CalriRex settings live in a fixed file under the data folder; each test keeps what was
-    /// there and puts it back afterwards.
+    /// The CalriRex settings live in a fixed file under the data folder; KeptFile keeps what was
+    /// there and puts it back after each test.
     /// </summary>
-    public class CalriRexTests : IDisposable
+    public class CalriRexTests : KeptFile
     {
-        private readonly string file = Norrator.Naming.Path.CalriRexFile;
-        private readonly byte[] kept;
-
-        public CalriRexTests()
+        public CalriRexTests() : base(Norrator.Naming.Path.CalriRexFile)
         {
-            if (File.Exists(file))
-            {
-                kept = File.ReadAllBytes(file);
-                File.Delete(file);
-            }
-        }
-
-        public void Dispose()
-        {
-            if (kept != null)
-                File.WriteAllBytes(file, kept);
-            else if (File.Exists(file))
-                File.Delete(file);
         }
 
         [Fact]

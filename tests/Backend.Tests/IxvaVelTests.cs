@@ -6,29 +6,13 @@ using IxvaVelSettings = Norrator.IxvaVel.Settings;
 namespace Backend.Tests
 {
     /// <summary>
-    /// The IxvaVel settings live in a fixed file under the data folder; each test keeps what was
-    /// there and puts it back afterwards.
+    /// The IxvaVel settings live in a fixed file under the data folder; KeptFile keeps what was
+    /// there and puts it back after each test.
     /// </summary>
-    public class IxvaVelTests : IDisposable
+    public class IxvaVelTests : KeptFile
     {
-        private readonly string file = Norrator.Naming.Path.IxvaVelFile;
-        private readonly byte[] kept;
-
-        public IxvaVelTests()
+        public IxvaVelTests() : base(Norrator.Naming.Path.IxvaVelFile)
         {
-            if (File.Exists(file))
-            {
-                kept = File.ReadAllBytes(file);
-                File.Delete(file);
-            }
-        }
-
-        public void Dispose()
-        {
-            if (kept != null)
-                File.WriteAllBytes(file, kept);
-            else if (File.Exists(file))
-                File.Delete(file);
         }
 
         [Fact]

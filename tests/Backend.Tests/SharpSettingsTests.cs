@@ -6,29 +6,13 @@ using SharpSettings = Norrator.Sharp.Settings.Settings;
 namespace Backend.Tests
 {
     /// <summary>
-    /// The Sharp settings live in a fixed file under the data folder; each test keeps what was
-    /// there and puts it back afterwards.
+    /// The Sharp settings live in a fixed file under the data folder; KeptFile keeps what was
+    /// there and puts it back after each test.
     /// </summary>
-    public class SharpSettingsTests : IDisposable
+    public class SharpSettingsTests : KeptFile
     {
-        private readonly string file = Norrator.Naming.Path.SharpSettingsFile;
-        private readonly byte[] kept;
-
-        public SharpSettingsTests()
+        public SharpSettingsTests() : base(Norrator.Naming.Path.SharpSettingsFile)
         {
-            if (File.Exists(file))
-            {
-                kept = File.ReadAllBytes(file);
-                File.Delete(file);
-            }
-        }
-
-        public void Dispose()
-        {
-            if (kept != null)
-                File.WriteAllBytes(file, kept);
-            else if (File.Exists(file))
-                File.Delete(file);
         }
 
         [Fact]
