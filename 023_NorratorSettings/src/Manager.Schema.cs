@@ -194,7 +194,7 @@ namespace Norrator.Settings
             column("Users", "SID", DataType.Integer);
             table("Users_SSO_Profiles");
             key("Users_SSO_Profiles", "Id");
-            column("Users_SSO_Profiles", "Type", DataType.Integer);
+            column("Users_SSO_Profiles", "Type", DataType.Text);
             column("Users_SSO_Profiles", "Name", DataType.Text);
             column("Users_SSO_Profiles", "Server", DataType.Text);
             column("Users_SSO_Profiles", "Domain", DataType.Text);

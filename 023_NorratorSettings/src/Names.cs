@@ -205,8 +205,8 @@ namespace Norrator.Settings
                         public const string status = "Status";
                         public const string synchronization = "Synchronization";
                         public const string type = "Type";
-                        public const string user = "User";
-                        public const string user_authentication = "UserAuthentication";
+                        public const string user = "Username";
+                        public const string user_authentication = "UsernameAuthentication";
                     }
                 }
             }

@@ -450,6 +450,24 @@ namespace Backend.Tests
             Assert.Equal("WorkCentre", info.device.model);
         }
 
+        // Job 8: SSO over LDAP, against slapd on 127.0.0.1:3890 (tests/servers/start-ldap.sh).
+        [Fact]
+        public void UnknownUserLogsInThroughTheADProfilesServiceAccount()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var profile = new Norrator.Settings.Users.SSO.Profile
+            {
+                Name = "directory", Type = Norrator.Settings.Users.SSO.Type.AD, Status = true, Server = "127.0.0.1:3890/dc=norrator,dc=test",
+                Username = "cn=service,dc=norrator,dc=test", Password = "service", UsernameAuthentication = true
+            };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveSynchronizationProfile(ref profile));
+
+            Assert.True(User.Authenticate("sso-1", "anna", "anna"));
+            Assert.Equal("anna@norrator.test", MyData.UserSessions["sso-1"].Email);
+            Assert.Equal("/home/anna", MyData.UserSessions["sso-1"].HomeFolder);
+            Assert.False(User.Authenticate("sso-2", "bob", "bob"));
+        }
+
         // The SQL builders.
         [Fact]
         public void SelectListsColumnsAndOrderWithoutAStrayComma()

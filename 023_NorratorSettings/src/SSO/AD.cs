@@ -57,7 +57,8 @@ namespace Norrator.Settings.SSO
 
                 // Connect to the directory and configure the searcher
                 m_DirectoryEntry = new DirectoryEntry(@"LDAP://" + server, fullusername, password);
-                object nativeObject = m_DirectoryEntry.NativeObject;
+                // Mono's DirectoryEntry has no NativeObject (NotImplementedException): there the searcher binds when it searches
+                try { object nativeObject = m_DirectoryEntry.NativeObject; } catch (NotImplementedException) { }
                 using (DirectorySearcher searcher = new DirectorySearcher(m_DirectoryEntry))
                 {
                     searcher.Filter = "(SAMACCOUNTNAME=" + EscapeLdapFilterValue(filterUsername == null ? username : filterUsername) + ")";
@@ -140,7 +141,7 @@ namespace Norrator.Settings.SSO
                 using (var ent = new DirectoryEntry("LDAP://" + server, userName, password))
                 {
                     // Connect to the directory and configure the searcher
-                    object nativeObject = ent.NativeObject;
+                    try { object nativeObject = ent.NativeObject; } catch (NotImplementedException) { }
                     using (var ds = new DirectorySearcher(ent))
                     {
                         ds.Filter = String.Format("(&(objectCategory=user)(distinguishedName={0}))", EscapeLdapFilterValue(userDn));
