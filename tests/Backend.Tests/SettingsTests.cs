@@ -380,6 +380,26 @@ namespace Backend.Tests
             Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
         }
 
+        // Job 5: picklist values from an outside database over ODBC (the DSN NorratorTest of
+        // tests/servers/setup-odbc.sh, SQLite's ODBC driver), on a SQLite file the test makes.
+        [Fact]
+        public void SqlItemListGivesItsValuesOverOdbc()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var data = Path.Combine(m_Folder, "customers.db");
+            Execute(data, "CREATE TABLE customers (no INTEGER, name TEXT); INSERT INTO customers VALUES (17, 'ACME'); INSERT INTO customers VALUES (42, 'Globex');");
+            var list = new Norrator.Settings.CaptureModules.ItemListSettings
+            {
+                Name = "customers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL, SqlConnectionDSN = "DSN=NorratorTest;Database=" + data,
+                SqlTable = "SELECT no, name FROM customers WHERE no > %minimum% ORDER BY no", SqlDisplayed = "name", SqlReturned = "no"
+            };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref list));
+
+            var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("minimum", "1") });
+
+            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
+        }
+
         // Job 6: the server settings from the settings view.
         [Fact]
         public void ServerSettingsAreSavedAndLoadedAgain()
