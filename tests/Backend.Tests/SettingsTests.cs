@@ -113,6 +113,31 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SaveWaitsUntilAnotherConnectionReleasesItsLock()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var group = new GroupSettings { Type = GroupType.User, Name = "Night shift" };
+            using (var other = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;"))
+            {
+                other.Open();
+                using (var begin = new SQLiteCommand("BEGIN EXCLUSIVE;", other))
+                    begin.ExecuteNonQuery();
+                var release = new System.Threading.Thread(() =>
+                {
+                    System.Threading.Thread.Sleep(300);
+                    using (var commit = new SQLiteCommand("COMMIT;", other))
+                        commit.ExecuteNonQuery();
+                });
+                release.Start();
+
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveGroup(ref group));
+
+                Assert.True(release.Join(5000));
+            }
+            Assert.Equal("Night shift", MyData.settingsManager.GetGroup(group.Id).Name);
+        }
+
+        [Fact]
         public void BackupCopiesTheDatabaseIntoAnotherFile()
         {
             MyData.settingsManager.OpenAndUpdate();
