@@ -113,6 +113,31 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SaveWaitsUntilAnotherConnectionReleasesItsLock()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var group = new GroupSettings { Type = GroupType.User, Name = "Night shift" };
+            using (var other = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;"))
+            {
+                other.Open();
+                using (var begin = new SQLiteCommand("BEGIN EXCLUSIVE;", other))
+                    begin.ExecuteNonQuery();
+                var release = new System.Threading.Thread(() =>
+                {
+                    System.Threading.Thread.Sleep(300);
+                    using (var commit = new SQLiteCommand("COMMIT;", other))
+                        commit.ExecuteNonQuery();
+                });
+                release.Start();
+
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveGroup(ref group));
+
+                Assert.True(release.Join(5000));
+            }
+            Assert.Equal("Night shift", MyData.settingsManager.GetGroup(group.Id).Name);
+        }
+
+        [Fact]
         public void BackupCopiesTheDatabaseIntoAnotherFile()
         {
             MyData.settingsManager.OpenAndUpdate();
@@ -380,6 +405,26 @@ namespace Backend.Tests
             Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
         }
 
+        // Job 5: picklist values from an outside database over ODBC (the DSN NorratorTest of
+        // tests/servers/setup-odbc.sh, SQLite's ODBC driver), on a SQLite file the test makes.
+        [Fact]
+        public void SqlItemListGivesItsValuesOverOdbc()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var data = Path.Combine(m_Folder, "customers.db");
+            Execute(data, "CREATE TABLE customers (no INTEGER, name TEXT); INSERT INTO customers VALUES (17, 'ACME'); INSERT INTO customers VALUES (42, 'Globex');");
+            var list = new Norrator.Settings.CaptureModules.ItemListSettings
+            {
+                Name = "customers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL, SqlConnectionDSN = "DSN=NorratorTest;Database=" + data,
+                SqlTable = "SELECT no, name FROM customers WHERE no > %minimum% ORDER BY no", SqlDisplayed = "name", SqlReturned = "no"
+            };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref list));
+
+            var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("minimum", "1") });
+
+            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
+        }
+
         // Job 6: the server settings from the settings view.
         [Fact]
         public void ServerSettingsAreSavedAndLoadedAgain()
@@ -448,6 +493,24 @@ namespace Backend.Tests
 
             Assert.Equal("X123", info.device.serial);
             Assert.Equal("WorkCentre", info.device.model);
+        }
+
+        // Job 8: SSO over LDAP, against slapd on 127.0.0.1:3890 (tests/servers/start-ldap.sh).
+        [Fact]
+        public void UnknownUserLogsInThroughTheADProfilesServiceAccount()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var profile = new Norrator.Settings.Users.SSO.Profile
+            {
+                Name = "directory", Type = Norrator.Settings.Users.SSO.Type.AD, Status = true, Server = "127.0.0.1:3890/dc=norrator,dc=test",
+                Username = "cn=service,dc=norrator,dc=test", Password = "service", UsernameAuthentication = true
+            };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveSynchronizationProfile(ref profile));
+
+            Assert.True(User.Authenticate("sso-1", "anna", "anna"));
+            Assert.Equal("anna@norrator.test", MyData.UserSessions["sso-1"].Email);
+            Assert.Equal("/home/anna", MyData.UserSessions["sso-1"].HomeFolder);
+            Assert.False(User.Authenticate("sso-2", "bob", "bob"));
         }
 
         // The SQL builders.
