@@ -47,23 +47,29 @@ namespace Backend.Tests
 
         private string DatabaseFile { get { return Path.Combine(m_Folder, "settings.db"); } }
 
-        private static object Scalar(string file, string sql)
+        private static object Scalar(string file, string sql, params SQLiteParameter[] parameters)
         {
             using (var connection = new SQLiteConnection("Data Source=" + file + ";Version=3;"))
             {
                 connection.Open();
                 using (var command = new SQLiteCommand(sql, connection))
+                {
+                    command.Parameters.AddRange(parameters);
                     return command.ExecuteScalar();
+                }
             }
         }
 
-        private static void Execute(string file, string sql)
+        private static void Execute(string file, string sql, params SQLiteParameter[] parameters)
         {
             using (var connection = new SQLiteConnection("Data Source=" + file + ";Version=3;"))
             {
                 connection.Open();
                 using (var command = new SQLiteCommand(sql, connection))
+                {
+                    command.Parameters.AddRange(parameters);
                     command.ExecuteNonQuery();
+                }
             }
         }
 
@@ -80,9 +86,9 @@ namespace Backend.Tests
 
             Assert.True(MyData.settingsManager.IsAlive());
             Assert.True(MyData.settingsManager.CheckConnection(Manager.EngineType.SQLite, null, null, null, null));
-            var tables = Convert.ToInt32(Scalar(DatabaseFile, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'"));
+            var tables = Convert.ToInt32(Scalar(DatabaseFile, "SELECT COUNT(*) FROM sqlite_master WHERE type = @type AND name NOT LIKE @internal", new SQLiteParameter("@type", "table"), new SQLiteParameter("@internal", "sqlite_%")));
             Assert.True(tables >= 35, "tables: " + tables);
-            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM VW_SETTINGS WHERE id = 1"));
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM VW_SETTINGS WHERE id = @id", new SQLiteParameter("@id", 1)));
             Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM l9995__server_maps"));
 
             // A second open finds everything in place and adds nothing.
@@ -93,11 +99,11 @@ namespace Backend.Tests
         [Fact]
         public void OpenAndUpdateAddsTheColumnsAnOlderTableLacks()
         {
-            Execute(DatabaseFile, "CREATE TABLE Users (ID INTEGER PRIMARY KEY AUTOINCREMENT, Username TEXT); INSERT INTO Users (Username) VALUES ('old');");
+            Execute(DatabaseFile, "CREATE TABLE Users (ID INTEGER PRIMARY KEY AUTOINCREMENT, Username TEXT); INSERT INTO Users (Username) VALUES (@name);", new SQLiteParameter("@name", "old"));
 
             MyData.settingsManager.OpenAndUpdate();
 
-            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM pragma_table_info('Users') WHERE name = 'Email'"));
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM pragma_table_info(@table) WHERE name = @column", new SQLiteParameter("@table", "Users"), new SQLiteParameter("@column", "Email")));
             var user = MyData.settingsManager.GetUser(1);
             Assert.Equal("old", user.Username);
         }
@@ -185,7 +191,7 @@ namespace Backend.Tests
 
             Assert.Equal(string.Empty, MyData.settingsManager.SaveUser(ref user));
 
-            Assert.NotEqual("s3cret", Scalar(DatabaseFile, "SELECT Password FROM Users WHERE Username = 'anna'"));
+            Assert.NotEqual("s3cret", Scalar(DatabaseFile, "SELECT Password FROM Users WHERE Username = @name", new SQLiteParameter("@name", "anna")));
             Assert.Equal("anna", MyData.settingsManager.VerifyUser("anna", "s3cret").Username);
             Assert.Null(MyData.settingsManager.VerifyUser("anna", "wrong"));
             var twin = new UserSettings { Username = "anna", Name = "Other", Password = "x", Group = group };
@@ -412,7 +418,8 @@ namespace Backend.Tests
         {
             MyData.settingsManager.OpenAndUpdate();
             var data = Path.Combine(m_Folder, "customers.db");
-            Execute(data, "CREATE TABLE customers (no INTEGER, name TEXT); INSERT INTO customers VALUES (17, 'ACME'); INSERT INTO customers VALUES (42, 'Globex');");
+            Execute(data, "CREATE TABLE customers (no INTEGER, name TEXT); INSERT INTO customers VALUES (@no1, @name1); INSERT INTO customers VALUES (@no2, @name2);",
+                new SQLiteParameter("@no1", 17), new SQLiteParameter("@name1", "ACME"), new SQLiteParameter("@no2", 42), new SQLiteParameter("@name2", "Globex"));
             var list = new Norrator.Settings.CaptureModules.ItemListSettings
             {
                 Name = "customers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL, SqlConnectionDSN = "DSN=NorratorTest;Database=" + data,
