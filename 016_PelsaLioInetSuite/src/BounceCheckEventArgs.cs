@@ -91,13 +91,11 @@ namespace PelsaLio.InetSuite
 	{
 		private DataStringCollection message;
 		private BounceReason bounceReason;
-		private int messageNumber;
 
 		public MessageCheckedEventArgs(DataStringCollection message, BounceReason bounceReason, int messageNumber)
 		{
 			this.message = message;
 			this.bounceReason = bounceReason;
-			this.messageNumber = messageNumber;
 		}
 
 		public DataStringCollection Message
@@ -108,11 +106,6 @@ namespace PelsaLio.InetSuite
 		public BounceReason BounceReason
 		{
 			get { return bounceReason; }
-		}
-
-		public int MessageNumber
-		{
-			get { return messageNumber; }
 		}
 	}
 }

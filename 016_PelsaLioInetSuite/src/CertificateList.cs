@@ -41,11 +41,6 @@ namespace PelsaLio.InetSuite
 			InnerList.Remove(item);
 		}
 
-		public bool OwnsItems
-		{
-			get { return ownsItems; }
-		}
-
 		public void Dispose()
 		{
 			Clear();

@@ -98,11 +98,6 @@ namespace PelsaLio.InetSuite
 			literalRemaining = size;
 		}
 
-		public void EndLine()
-		{
-			lineContext = null;
-		}
-
 		/// <summary>
 		/// The character set of command and reply lines; empty means ASCII.
 		/// </summary>

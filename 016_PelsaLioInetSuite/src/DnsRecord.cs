@@ -196,11 +196,6 @@ namespace PelsaLio.InetSuite
 			get { return ttl; }
 			set { ttl = value; }
 		}
-
-		public int DataLength
-		{
-			get { return dataLength; }
-		}
 	}
 
 	/// <summary>

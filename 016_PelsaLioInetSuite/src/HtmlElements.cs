@@ -35,11 +35,6 @@ namespace PelsaLio.InetSuite
 		{
 			get { return Attributes.AttributeValue("method"); }
 		}
-
-		public string FormName
-		{
-			get { return Attributes.AttributeValue("name"); }
-		}
 	}
 
 	/// <summary>
@@ -124,11 +119,6 @@ namespace PelsaLio.InetSuite
 		{
 			get { return Attributes.AttributeValue("src"); }
 		}
-
-		public string FrameName
-		{
-			get { return Attributes.AttributeValue("name"); }
-		}
 	}
 
 	public class HtmlMetaTag : HtmlTag
@@ -142,11 +132,6 @@ namespace PelsaLio.InetSuite
 
 		public HtmlMetaTag(string name, string text, HtmlTag owner, HtmlParser parser) : base(name, text, owner, parser)
 		{
-		}
-
-		public string MetaName
-		{
-			get { return Attributes.AttributeValue("name"); }
 		}
 
 		public string Content

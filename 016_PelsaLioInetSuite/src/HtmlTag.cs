@@ -100,11 +100,6 @@ namespace PelsaLio.InetSuite
 			get { return isText; }
 		}
 
-		public bool IsClosingTag
-		{
-			get { return isClosingTag; }
-		}
-
 		/// <summary>
 		/// The offset in the document just past the tag, or of a text block's first character.
 		/// </summary>

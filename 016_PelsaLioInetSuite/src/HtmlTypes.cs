@@ -33,5 +33,4 @@ namespace PelsaLio.InetSuite
 	public delegate void ParseTableRowEventHandler(object sender, ParseTableRowEventArgs e);
 	public delegate void ParseTableCellEventHandler(object sender, ParseTableCellEventArgs e);
 	public delegate void ParseTableCellTagEventHandler(object sender, ParseTableCellTagEventArgs e);
-	public delegate void GetHtmlFormEventHandler(object sender, GetHtmlFormEventArgs e);
 }

@@ -364,15 +364,6 @@ namespace PelsaLio.InetSuite
 			set { cookieManager = value; }
 		}
 
-		/// <summary>
-		/// The status line and header lines of the last answer.
-		/// </summary>
-		[Browsable(false)]
-		public StringCollectionEx ResponseHeader
-		{
-			get { return responseHeader; }
-		}
-
 		[Browsable(false)]
 		public int StatusCode
 		{

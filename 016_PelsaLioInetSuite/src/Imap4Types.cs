@@ -110,15 +110,6 @@ namespace PelsaLio.InetSuite
 			}
 			return null;
 		}
-
-		public Imap4MessageItem FindByUID(int uid)
-		{
-			foreach (Imap4MessageItem item in InnerList)
-			{
-				if (item.UID == uid) return item;
-			}
-			return null;
-		}
 	}
 
 	/// <summary>

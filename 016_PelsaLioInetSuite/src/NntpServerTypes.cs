@@ -257,10 +257,5 @@ namespace PelsaLio.InetSuite
 		{
 			get { return currentGroup; }
 		}
-
-		public int CurrentArticle
-		{
-			get { return currentArticle; }
-		}
 	}
 }

@@ -41,20 +41,13 @@ namespace PelsaLio.InetSuite
 	/// </summary>
 	public class Pop3LoadMessageEventArgs : Pop3ConnectionEventArgs
 	{
-		private string mailBoxPath;
 		private string fileName;
 		private bool canLoad;
 
 		public Pop3LoadMessageEventArgs(Pop3CommandConnection connection, string mailBoxPath, string fileName, bool canLoad) : base(connection)
 		{
-			this.mailBoxPath = mailBoxPath;
 			this.fileName = fileName;
 			this.canLoad = canLoad;
-		}
-
-		public string MailBoxPath
-		{
-			get { return mailBoxPath; }
 		}
 
 		public string FileName

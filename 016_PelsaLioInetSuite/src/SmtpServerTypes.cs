@@ -34,7 +34,6 @@ namespace PelsaLio.InetSuite
 	}
 
 	public delegate void SmtpCommandHandler(SmtpCommandConnection connection, string command, TcpCommandParams parameters);
-	public delegate void SmtpConnectionEventHandler(object sender, SmtpConnectionEventArgs e);
 	public delegate void SmtpAuthenticateEventHandler(object sender, SmtpAuthenticateEventArgs e);
 	public delegate void SmtpMailFromEventHandler(object sender, SmtpMailFromEventArgs e);
 	public delegate void SmtpRecipientToEventHandler(object sender, SmtpRecipientToEventArgs e);

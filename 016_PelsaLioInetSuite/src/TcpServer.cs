@@ -171,12 +171,6 @@ namespace PelsaLio.InetSuite
 			get { return serverThread != null; }
 		}
 
-		[Browsable(false)]
-		public int ConnectionCount
-		{
-			get { return serverThread != null ? serverThread.Connections.Count : 0; }
-		}
-
 		public int Port
 		{
 			get { return port; }

@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Net;
 
 namespace PelsaLio.InetSuite
 {
@@ -9,24 +7,6 @@ namespace PelsaLio.InetSuite
 	/// </summary>
 	public class UdpPacketEventArgs : EventArgs
 	{
-		private IPEndPoint peer;
-		private Stream data;
-
-		public UdpPacketEventArgs(IPEndPoint peer, Stream data)
-		{
-			this.peer = peer;
-			this.data = data;
-		}
-
-		public IPEndPoint Peer
-		{
-			get { return peer; }
-		}
-
-		public Stream Data
-		{
-			get { return data; }
-		}
 	}
 
 	/// <summary>
@@ -34,16 +14,5 @@ namespace PelsaLio.InetSuite
 	/// </summary>
 	public class UdpServerErrorEventArgs : EventArgs
 	{
-		private Exception error;
-
-		public UdpServerErrorEventArgs(Exception error)
-		{
-			this.error = error;
-		}
-
-		public Exception Error
-		{
-			get { return error; }
-		}
 	}
 }

@@ -33,19 +33,6 @@ namespace PelsaLio.InetSuite.Sspi
 			}
 		}
 
-		/// <summary>
-		/// Reads the buffers back, as the last SSPI call left them.
-		/// </summary>
-		public SecBuffer[] GetBuffers()
-		{
-			SecBuffer[] result = new SecBuffer[cBuffers];
-			for (int i = 0; i < cBuffers; i++)
-			{
-				result[i] = new SecBuffer(pBuffers, i * SecBuffer.Size);
-			}
-			return result;
-		}
-
 		public void DisposeMembers()
 		{
 			if (pBuffers == IntPtr.Zero) return;
