@@ -239,11 +239,11 @@ namespace PelsaLio.InetSuite
 				while (encodedPath >= 0)
 				{
 					// Plain text goes into the utf-8 buffer too, so it survives when the words are
-					// translated as one buffer. Blanks between two encoded words are dropped (RFC 2047).
+					// translated as one buffer. Blanks between two encoded words stay out of that buffer (RFC 2047).
 					string plain = buff.Substring(currentIndex, encodedPath - currentIndex);
+					decodedField += plain;
 					if (!isUtf8 || plain.Trim().Length > 0)
 					{
-						decodedField += plain;
 						WritePlainText(decodedStream, plain);
 					}
 					currentIndex = encodedPath;
