@@ -26,7 +26,6 @@ namespace PelsaLio.InetSuite
 
 		private TcpClientConnection connection;
 		private MemoryStream readBuffer;
-		private string contentType = string.Empty;
 
 		#region Connection reading
 
@@ -199,7 +198,6 @@ namespace PelsaLio.InetSuite
 			if (!StringUtils.IsEmpty(authorization)) request.Append("Authorization: ").Append(authorization).Append("\r\n");
 			string cookies = GetCookieHeader(uri);
 			if (!StringUtils.IsEmpty(cookies)) request.Append("Cookie: ").Append(cookies).Append("\r\n");
-			if (!StringUtils.IsEmpty(contentType)) request.Append("Content-Type: ").Append(contentType).Append("\r\n");
 			if (source != null) request.Append("Content-Length: ").Append(source.Length - source.Position).Append("\r\n");
 			request.Append("\r\n");
 
@@ -303,33 +301,6 @@ namespace PelsaLio.InetSuite
 			SendRequest("PUT", url, source, null);
 		}
 
-		/// <summary>
-		/// POST source, from its position to its end; the answer body goes to destination.
-		/// </summary>
-		public void Post(string url, Stream source, Stream destination)
-		{
-			SendRequest("POST", url, source, destination);
-		}
-
-		/// <summary>
-		/// POST the body of request with its content type; the answer body goes to destination.
-		/// </summary>
-		public void Post(string url, HttpRequest request, Stream destination)
-		{
-			contentType = request.Header.ContentType;
-			try
-			{
-				using (Stream body = request.GetRequestStream())
-				{
-					SendRequest("POST", url, body, destination);
-				}
-			}
-			finally
-			{
-				contentType = string.Empty;
-			}
-		}
-
 		[DefaultValue("")]
 		public string UserName
 		{
@@ -344,12 +315,6 @@ namespace PelsaLio.InetSuite
 			set { password = value; }
 		}
 
-		public string UserAgent
-		{
-			get { return userAgent; }
-			set { userAgent = value; }
-		}
-
 		[DefaultValue(60000)]
 		public int TimeOut
 		{
@@ -362,12 +327,6 @@ namespace PelsaLio.InetSuite
 		{
 			get { return cookieManager; }
 			set { cookieManager = value; }
-		}
-
-		[Browsable(false)]
-		public int StatusCode
-		{
-			get { return statusCode; }
 		}
 	}
 }

@@ -143,49 +143,6 @@ namespace PelsaLio.InetSuite
 			header = new HttpRequestHeader();
 		}
 
-		/// <summary>
-		/// The body: every item's data in order.
-		/// </summary>
-		public Stream GetRequestStream()
-		{
-			MemoryStream result = new MemoryStream();
-			foreach (HttpRequestItem item in items)
-			{
-				Stream data = item.GetData();
-				StreamUtils.Copy(data, result, 0);
-			}
-			result.Position = 0;
-			return result;
-		}
-
-		/// <summary>
-		/// Reads a received body into one item: a text item for text/* and form content, a binary
-		/// item otherwise.
-		/// </summary>
-		public void ParseRequest(Stream source)
-		{
-			items.Clear();
-			string type = header.ContentType.ToLower(System.Globalization.CultureInfo.InvariantCulture);
-			HttpRequestItem item = (type.StartsWith("text/") || type.IndexOf("x-www-form-urlencoded") > -1)
-				? (HttpRequestItem) new TextRequestItem() : new BinaryRequestItem();
-			items.Add(item);
-			dataStream = null;
-			try
-			{
-				byte[] buffer = new byte[8192];
-				int read;
-				while ((read = source.Read(buffer, 0, buffer.Length)) > 0)
-				{
-					item.AddData(buffer, 0, read);
-				}
-				item.AfterAddData();
-			}
-			finally
-			{
-				dataStream = null;
-			}
-		}
-
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public HttpRequestItemList Items
 		{

@@ -909,11 +909,6 @@ namespace Backend.Tests
                                     + half.ToString("x") + "\r\n" + Encoding.UTF8.GetString(feed, 0, half) + "\r\n"
                                     + (feed.Length - half).ToString("x") + "\r\n" + Encoding.UTF8.GetString(feed, half, feed.Length - half) + "\r\n0\r\n\r\n";
                             }
-                            else if (request[0].StartsWith("POST /echo "))
-                            {
-                                string type = request.Find(h => h.StartsWith("Content-Type:")) ?? "Content-Type: none";
-                                reply = "HTTP/1.1 200 OK\r\nContent-Length: " + (body.Length + type.Length + 1) + "\r\n\r\n" + type + "|" + Encoding.ASCII.GetString(body);
-                            }
                             else if (request[0].StartsWith("PUT /feed.xml "))
                             {
                                 PutBody = Encoding.UTF8.GetString(body);
@@ -1482,32 +1477,6 @@ namespace Backend.Tests
                     Directory.Delete(root, true);
                 }
             }
-        }
-
-        [Fact]
-        public void HttpRequestBodyIsPostedAndParsed()
-        {
-            using (HttpStandIn server = new HttpStandIn())
-            {
-                Http http = new Http();
-                http.TimeOut = 5000;
-                http.UserName = "reader";
-                http.Password = "secret";
-                HttpRequest request = new HttpRequest();
-                request.Header.ContentType = "application/x-www-form-urlencoded";
-                request.Items.Add(new TextRequestItem("a=1&b=two"));
-                MemoryStream answer = new MemoryStream();
-                http.Post("http://127.0.0.1:" + server.Port + "/echo", request, answer);
-                Assert.Equal("Content-Type: application/x-www-form-urlencoded|a=1&b=two", Encoding.ASCII.GetString(answer.ToArray()));
-            }
-
-            HttpRequest binary = new HttpRequest();
-            binary.Header.ContentType = "application/octet-stream";
-            MemoryStream saved = new MemoryStream();
-            binary.SaveData += (s, e) => e.Stream = saved;
-            binary.ParseRequest(new MemoryStream(new byte[] { 1, 2, 3 }));
-            Assert.IsType<BinaryRequestItem>(binary.Items[0]);
-            Assert.Equal(new byte[] { 1, 2, 3 }, saved.ToArray());
         }
 }
 }
