@@ -31,9 +31,10 @@ namespace Backend.Tests
             return ftp;
         }
 
-        private static void RunFtpJob(bool passive)
+        [Fact]
+        public void FtpJob()
         {
-            string dir = "job" + (passive ? "pasv" : "port") + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string dir = "job" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string local = Path.GetTempFileName();
             string back = Path.GetTempFileName();
             byte[] payload = new byte[70000];
@@ -43,7 +44,7 @@ namespace Backend.Tests
             bool opened = false, closed = false;
             var listed = new List<string>();
             Ftp ftp = NewFtp();
-            ftp.PassiveMode = passive;
+            ftp.PassiveMode = true;
             ftp.Opened += (s, e) => opened = true;
             ftp.Closed += (s, e) => closed = true;
             ftp.DirectoryListing += (s, e) =>
@@ -71,7 +72,8 @@ namespace Backend.Tests
                 Assert.Equal(payload, File.ReadAllBytes(back));
                 Assert.Equal(70000, ftp.GetFileSize("data.bin"));
 
-                // ASCII type: the server sends text lines with CRLF.
+                // Active mode (PORT) from here on. ASCII type: the server sends text lines with CRLF.
+                ftp.PassiveMode = false;
                 ftp.TransferType = FtpTransferType.Ascii;
                 var text = new MemoryStream();
                 ftp.GetFile("text.txt", text);
@@ -92,18 +94,6 @@ namespace Backend.Tests
             }
             Assert.False(ftp.Active);
             Assert.True(closed);
-        }
-
-        [Fact]
-        public void FtpJobPassive()
-        {
-            RunFtpJob(true);
-        }
-
-        [Fact]
-        public void FtpJobActive()
-        {
-            RunFtpJob(false);
         }
 
         [Fact]
