@@ -235,20 +235,6 @@ namespace PelsaLio.InetSuite
 				: "201 " + ServerName + " news server ready - no posting allowed");
 		}
 
-		protected override void SendErrorResponse(CommandConnection connection, TcpCommandServerError error)
-		{
-			string text = error.Message;
-			if (text.Length < 3 || !char.IsDigit(text[0])) text = error.ErrorCode + " " + text;
-			if (error.NeedClose)
-			{
-				connection.WriteLineAndClose(text);
-			}
-			else
-			{
-				connection.WriteLine(text);
-			}
-		}
-
 		protected override void DoUnknownCommand(CommandConnection connection, TcpCommandParams parameters)
 		{
 			throw new NntpServerError(parameters.Command, "500 command not recognized", 500);

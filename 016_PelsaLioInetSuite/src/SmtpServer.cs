@@ -244,21 +244,6 @@ namespace PelsaLio.InetSuite
 			connection.WriteLine("220 " + ServerName + " ESMTP service ready");
 		}
 
-		protected override void SendErrorResponse(CommandConnection connection, TcpCommandServerError error)
-		{
-			// The message carries the reply code; one without it gets the error code in front.
-			string text = error.Message;
-			if (text.Length < 3 || !char.IsDigit(text[0])) text = error.ErrorCode + " " + text;
-			if (error.NeedClose)
-			{
-				connection.WriteLineAndClose(text);
-			}
-			else
-			{
-				connection.WriteLine(text);
-			}
-		}
-
 		protected override void DoUnknownCommand(CommandConnection connection, TcpCommandParams parameters)
 		{
 			throw new SmtpServerError(parameters.Command, "500 Command not recognized", 500);

@@ -24,9 +24,22 @@ namespace PelsaLio.InetSuite
 		protected abstract void DoAcceptConnection(CommandConnection connection);
 
 		/// <summary>
-		/// Answers a refused command.
+		/// Answers a refused command. The message carries the reply code; one without it gets the
+		/// error code in front. Servers whose replies carry no code override this.
 		/// </summary>
-		protected abstract void SendErrorResponse(CommandConnection connection, TcpCommandServerError error);
+		protected virtual void SendErrorResponse(CommandConnection connection, TcpCommandServerError error)
+		{
+			string text = error.Message;
+			if (text.Length < 3 || !char.IsDigit(text[0])) text = error.ErrorCode + " " + text;
+			if (error.NeedClose)
+			{
+				connection.WriteLineAndClose(text);
+			}
+			else
+			{
+				connection.WriteLine(text);
+			}
+		}
 
 		/// <summary>
 		/// Answers a command no one registered.
