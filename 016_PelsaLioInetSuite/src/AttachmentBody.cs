@@ -60,13 +60,6 @@ namespace PelsaLio.InetSuite
 			return new MemoryStream();
 		}
 
-		protected override void BeforeDataAdded(Stream data)
-		{
-			// Binary content keeps its bytes as decoded; only the line break before the boundary
-			// goes, as for text.
-			base.BeforeDataAdded(data);
-		}
-
 		protected override void DataAdded(Stream data)
 		{
 			this.data = new byte[data.Length];
