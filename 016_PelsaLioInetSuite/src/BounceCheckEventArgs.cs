@@ -7,20 +7,13 @@ namespace PelsaLio.InetSuite
 	/// </summary>
 	public class CheckingSignatureEventArgs : EventArgs
 	{
-		private string[] signatures;
 		private DataStringCollection message;
 		private bool handled;
 		private bool isFound;
 
 		public CheckingSignatureEventArgs(string[] signatures, DataStringCollection message)
 		{
-			this.signatures = signatures;
 			this.message = message;
-		}
-
-		public string[] Signatures
-		{
-			get { return signatures; }
 		}
 
 		public DataStringCollection Message
@@ -90,22 +83,15 @@ namespace PelsaLio.InetSuite
 	public class MessageCheckedEventArgs : EventArgs
 	{
 		private DataStringCollection message;
-		private BounceReason bounceReason;
 
 		public MessageCheckedEventArgs(DataStringCollection message, BounceReason bounceReason, int messageNumber)
 		{
 			this.message = message;
-			this.bounceReason = bounceReason;
 		}
 
 		public DataStringCollection Message
 		{
 			get { return message; }
-		}
-
-		public BounceReason BounceReason
-		{
-			get { return bounceReason; }
 		}
 	}
 }

@@ -12,14 +12,12 @@ namespace PelsaLio.InetSuite
 		private string name;
 		private string attributeValue;
 		private HtmlTag tag;
-		private int innerTextPos;
 
 		public HtmlAttribute(string name, string attributeValue, HtmlTag tag, int innerTextPos)
 		{
 			this.name = name;
 			this.attributeValue = attributeValue;
 			this.tag = tag;
-			this.innerTextPos = innerTextPos;
 		}
 
 		public string Name
@@ -35,14 +33,6 @@ namespace PelsaLio.InetSuite
 		public HtmlTag Tag
 		{
 			get { return tag; }
-		}
-
-		/// <summary>
-		/// The offset of the value in the parsed document; 0 for an attribute without a value.
-		/// </summary>
-		public int InnerTextPos
-		{
-			get { return innerTextPos; }
 		}
 	}
 

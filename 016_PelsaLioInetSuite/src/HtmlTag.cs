@@ -99,14 +99,6 @@ namespace PelsaLio.InetSuite
 		{
 			get { return isText; }
 		}
-
-		/// <summary>
-		/// The offset in the document just past the tag, or of a text block's first character.
-		/// </summary>
-		public int InnerTextPos
-		{
-			get { return innerTextPos; }
-		}
 	}
 
 	/// <summary>

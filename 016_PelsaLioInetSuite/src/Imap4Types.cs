@@ -254,14 +254,5 @@ namespace PelsaLio.InetSuite
 		{
 			return InnerList.Add(item);
 		}
-
-		public Imap4MailBoxItem FindByName(string name)
-		{
-			foreach (Imap4MailBoxItem item in InnerList)
-			{
-				if (string.Compare(item.Name, name, true, CultureInfo.InvariantCulture) == 0) return item;
-			}
-			return null;
-		}
 	}
 }

@@ -275,13 +275,6 @@ namespace PelsaLio.InetSuite
 			get { return newsGroups; }
 		}
 
-		[DefaultValue(true)]
-		public bool AllowPost
-		{
-			get { return allowPost; }
-			set { allowPost = value; }
-		}
-
 		public event NntpGetGroupInfoEventHandler GetGroupInfo
 		{
 			add { Events.AddHandler(getGroupInfo, value); }

@@ -9,14 +9,12 @@ namespace PelsaLio.InetSuite
 	public class VerifyPeerEventArgs : EventArgs
 	{
 		private Certificate certificate;
-		private string statusText;
 		private int statusCode;
 		private bool verified;
 
 		public VerifyPeerEventArgs(Certificate certificate, string statusText, int statusCode, bool verified)
 		{
 			this.certificate = certificate;
-			this.statusText = statusText;
 			this.statusCode = statusCode;
 			this.verified = verified;
 		}
@@ -24,11 +22,6 @@ namespace PelsaLio.InetSuite
 		public Certificate Certificate
 		{
 			get { return certificate; }
-		}
-
-		public string StatusText
-		{
-			get { return statusText; }
 		}
 
 		public int StatusCode
