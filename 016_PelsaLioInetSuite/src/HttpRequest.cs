@@ -42,51 +42,13 @@ namespace PelsaLio.InetSuite
 		}
 	}
 
-	public class HttpRequestItemList : CollectionBase
-	{
-		private HttpRequest owner;
-
-		public HttpRequestItemList(HttpRequest owner)
-		{
-			this.owner = owner;
-		}
-
-		protected override void OnInsertComplete(int index, object value)
-		{
-			((HttpRequestItem) value).owner = owner;
-		}
-
-		protected override void OnRemoveComplete(int index, object value)
-		{
-			((HttpRequestItem) value).owner = null;
-		}
-
-		public HttpRequestItem this[int index]
-		{
-			get { return (HttpRequestItem) InnerList[index]; }
-		}
-
-		public int Add(HttpRequestItem item)
-		{
-			return List.Add(item);
-		}
-	}
-
 	/// <summary>
 	/// The content header fields of a request body.
 	/// </summary>
 	[TypeConverter(typeof(ExpandableObjectConverter))]
 	public class HttpRequestHeader
 	{
-		private string contentType = string.Empty;
 		private string charSet = string.Empty;
-
-		[DefaultValue("")]
-		public string ContentType
-		{
-			get { return contentType; }
-			set { contentType = value; }
-		}
 
 		[DefaultValue("")]
 		public string CharSet
@@ -109,7 +71,6 @@ namespace PelsaLio.InetSuite
 		private static readonly object loadData = new object();
 		private static readonly object changed = new object();
 
-		private HttpRequestItemList items;
 		private HttpRequestHeader header;
 		internal Stream dataStream;
 
@@ -139,14 +100,7 @@ namespace PelsaLio.InetSuite
 
 		public HttpRequest()
 		{
-			items = new HttpRequestItemList(this);
 			header = new HttpRequestHeader();
-		}
-
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-		public HttpRequestItemList Items
-		{
-			get { return items; }
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
