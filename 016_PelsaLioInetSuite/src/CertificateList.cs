@@ -36,11 +36,6 @@ namespace PelsaLio.InetSuite
 			return InnerList.Add(item);
 		}
 
-		public void Remove(Certificate item)
-		{
-			InnerList.Remove(item);
-		}
-
 		public void Dispose()
 		{
 			Clear();

@@ -312,11 +312,6 @@ namespace PelsaLio.InetSuite
 			get { return ip; }
 		}
 
-		public int Port
-		{
-			get { return port; }
-		}
-
 		public IPAddress PeerIP
 		{
 			get { return peerIP; }

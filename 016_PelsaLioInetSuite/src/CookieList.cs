@@ -26,11 +26,6 @@ namespace PelsaLio.InetSuite
 			InnerList.Remove(item);
 		}
 
-		public int IndexOf(CookieItem item)
-		{
-			return InnerList.IndexOf(item);
-		}
-
 		/// <summary>
 		/// Orders the cookies longest path first.
 		/// </summary>

@@ -189,19 +189,6 @@ namespace PelsaLio.InetSuite
 			set { timeOut = value; }
 		}
 
-		[DefaultValue(true)]
-		public bool IsRecursionDesired
-		{
-			get { return isRecursionDesired; }
-			set { isRecursionDesired = value; }
-		}
-
-		[Browsable(false)]
-		public DnsMessage Response
-		{
-			get { return response; }
-		}
-
 		[Browsable(false)]
 		public MailServerList MailServers
 		{

@@ -117,13 +117,6 @@ namespace PelsaLio.InetSuite
 			ttl = 0;
 		}
 
-		public DnsRecord Clone()
-		{
-			DnsRecord clone = null;
-			CreateRecord(ref clone);
-			return clone;
-		}
-
 		/// <summary>
 		/// Writes the record as a question: name, type and class.
 		/// </summary>
@@ -211,11 +204,6 @@ namespace PelsaLio.InetSuite
 		public int Add(DnsRecord record)
 		{
 			return InnerList.Add(record);
-		}
-
-		public void Remove(DnsRecord record)
-		{
-			InnerList.Remove(record);
 		}
 	}
 }

@@ -59,14 +59,6 @@ namespace PelsaLio.InetSuite
 			}
 		}
 
-		/// <summary>
-		/// Builds a Unix style listing line from the instance.
-		/// </summary>
-		public string Build()
-		{
-			return parsers[0].Build(this);
-		}
-
 		public FtpFileInfo()
 		{
 			Clear();

@@ -5,19 +5,17 @@ namespace PelsaLio.InetSuite
 	using System.Globalization;
 
 	/// <summary>
-	/// One attribute of a tag, with the offset of its value in the document.
+	/// One attribute of a tag.
 	/// </summary>
 	public class HtmlAttribute
 	{
 		private string name;
 		private string attributeValue;
-		private HtmlTag tag;
 
 		public HtmlAttribute(string name, string attributeValue, HtmlTag tag, int innerTextPos)
 		{
 			this.name = name;
 			this.attributeValue = attributeValue;
-			this.tag = tag;
 		}
 
 		public string Name
@@ -28,11 +26,6 @@ namespace PelsaLio.InetSuite
 		public string Value
 		{
 			get { return attributeValue; }
-		}
-
-		public HtmlTag Tag
-		{
-			get { return tag; }
 		}
 	}
 

@@ -133,11 +133,6 @@ namespace PelsaLio.InetSuite
 		public HtmlMetaTag(string name, string text, HtmlTag owner, HtmlParser parser) : base(name, text, owner, parser)
 		{
 		}
-
-		public string Content
-		{
-			get { return Attributes.AttributeValue("content"); }
-		}
 	}
 
 	/// <summary>

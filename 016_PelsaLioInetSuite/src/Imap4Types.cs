@@ -205,11 +205,6 @@ namespace PelsaLio.InetSuite
 			writer.Write(mailBox.Data is int ? (int) mailBox.Data : 0);
 			writer.Flush();
 		}
-
-		public Imap4MailBoxItem MailBox
-		{
-			get { return mailBox; }
-		}
 	}
 
 	/// <summary>

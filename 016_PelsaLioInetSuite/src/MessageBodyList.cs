@@ -57,11 +57,6 @@ namespace PelsaLio.InetSuite
 			return List.Add(body);
 		}
 
-		public void Remove(MessageBody body)
-		{
-			List.Remove(body);
-		}
-
 		public int IndexOf(MessageBody body)
 		{
 			return InnerList.IndexOf(body);

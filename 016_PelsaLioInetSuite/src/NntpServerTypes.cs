@@ -17,13 +17,11 @@ namespace PelsaLio.InetSuite
 	{
 		private string name;
 		private bool allowPost;
-		private string description;
 
 		public NntpGroupItem(string name, bool allowPost)
 		{
 			this.name = name;
 			this.allowPost = allowPost;
-			this.description = string.Empty;
 		}
 
 		public string Name
@@ -36,12 +34,6 @@ namespace PelsaLio.InetSuite
 		{
 			get { return allowPost; }
 			set { allowPost = value; }
-		}
-
-		public string Description
-		{
-			get { return description; }
-			set { description = value; }
 		}
 	}
 
@@ -251,11 +243,6 @@ namespace PelsaLio.InetSuite
 
 		public NntpCommandConnection() : base()
 		{
-		}
-
-		public NntpGroupItem CurrentGroup
-		{
-			get { return currentGroup; }
 		}
 	}
 }

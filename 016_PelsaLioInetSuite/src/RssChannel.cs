@@ -320,11 +320,6 @@ namespace PelsaLio.InetSuite
 			return InnerList.Add(item);
 		}
 
-		public void Remove(RssItem item)
-		{
-			InnerList.Remove(item);
-		}
-
 		/// <summary>
 		/// Enumerates the items typed, so "foreach (var item ...)" sees RssItem.
 		/// </summary>

@@ -32,18 +32,11 @@ namespace PelsaLio.InetSuite
 	[Serializable]
 	public class RssValidateError : RssError
 	{
-		private string element;
 		private string fieldName;
 
 		public RssValidateError(string element, string field) : base("RSS validation error: " + element + "." + field)
 		{
-			this.element = element;
 			this.fieldName = field;
-		}
-
-		public string Element
-		{
-			get { return element; }
 		}
 
 		public string Field

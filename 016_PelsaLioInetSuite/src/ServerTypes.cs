@@ -71,7 +71,6 @@ namespace PelsaLio.InetSuite
 	[Serializable]
 	public class TcpCommandServerError : TcpServerError
 	{
-		private string command;
 		private bool needClose;
 
 		public TcpCommandServerError(string message, int errorCode) : this(string.Empty, message, errorCode)
@@ -84,7 +83,6 @@ namespace PelsaLio.InetSuite
 
 		public TcpCommandServerError(string command, string message, int errorCode, bool needClose) : base(message, errorCode)
 		{
-			this.command = command;
 			this.needClose = needClose;
 		}
 
@@ -94,13 +92,7 @@ namespace PelsaLio.InetSuite
 
 		public TcpCommandServerError(string command, string message, int errorCode, Exception exception, bool needClose) : base(message, errorCode, exception)
 		{
-			this.command = command;
 			this.needClose = needClose;
-		}
-
-		public string Command
-		{
-			get { return command; }
 		}
 
 		public bool NeedClose

@@ -94,14 +94,6 @@ namespace PelsaLio.InetSuite
 			SendEhlo();
 		}
 
-		/// <summary>
-		/// Sends <see cref="CustomMail.MailMessage"/>.
-		/// </summary>
-		public void Send()
-		{
-			Send(MailMessage);
-		}
-
 		public void Send(MailMessage message)
 		{
 			DataStringCollection lines = new DataStringCollection(message.CharSet);

@@ -35,10 +35,5 @@ namespace PelsaLio.InetSuite
 		{
 			get { return Translator.GetString(ToArray(), charSet); }
 		}
-
-		public string CharSet
-		{
-			get { return charSet; }
-		}
 	}
 }

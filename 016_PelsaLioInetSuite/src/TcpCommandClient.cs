@@ -671,23 +671,6 @@ namespace PelsaLio.InetSuite
 			}
 		}
 
-		/// <summary>
-		/// The character set of command and reply lines; empty means the system default.
-		/// </summary>
-		[DefaultValue("")]
-		public string CharSet
-		{
-			get { return charSet; }
-			set
-			{
-				if (charSet != value)
-				{
-					charSet = value;
-					OnChanged(new PropertyChangedEventArgs("CharSet"));
-				}
-			}
-		}
-
 		[DefaultValue(ClientTlsMode.None)]
 		public ClientTlsMode UseTls
 		{

@@ -85,17 +85,6 @@ namespace PelsaLio.InetSuite
 			connection.NetworkStream = new TlsNetworkStream();
 		}
 
-		/// <summary>
-		/// Closes one client connection.
-		/// </summary>
-		protected void CloseConnection(UserConnection connection)
-		{
-			if (serverThread != null)
-			{
-				serverThread.CloseConnection(connection);
-			}
-		}
-
 		protected internal virtual void OnConnectionAccepted(ConnectionEventArgs e)
 		{
 			ConnectionEventHandler handler = (ConnectionEventHandler) Events[connectionAccepted];
@@ -163,12 +152,6 @@ namespace PelsaLio.InetSuite
 			thread.Dispose();
 			EventHandler handler = (EventHandler) Events[stopped];
 			if (handler != null) handler(this, EventArgs.Empty);
-		}
-
-		[Browsable(false)]
-		public bool Active
-		{
-			get { return serverThread != null; }
 		}
 
 		public int Port

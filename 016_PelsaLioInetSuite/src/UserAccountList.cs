@@ -32,11 +32,6 @@ namespace PelsaLio.InetSuite
 			return List.Add(item);
 		}
 
-		public void Remove(UserAccountItem item)
-		{
-			List.Remove(item);
-		}
-
 		/// <summary>
 		/// The account with that user name, or null. <see cref="CaseInsensitive"/> decides how
 		/// names compare.
