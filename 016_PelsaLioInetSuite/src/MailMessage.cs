@@ -612,15 +612,6 @@ namespace PelsaLio.InetSuite
 			get { return bodies; }
 		}
 
-		/// <summary>
-		/// The header lines the message was loaded from.
-		/// </summary>
-		[Browsable(false)]
-		public StringCollectionEx Header
-		{
-			get { return header; }
-		}
-
 		[Browsable(false)]
 		public bool IsMultiPartContent
 		{
