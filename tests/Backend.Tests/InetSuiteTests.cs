@@ -337,6 +337,27 @@ namespace Backend.Tests
 
             private void Serve()
             {
+                // a failed test may stop the listener before a client came: that ends the thread quietly
+                try
+                {
+                    ServeClient();
+                }
+                catch (SocketException)
+                {
+                }
+                catch (IOException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+
+            private void ServeClient()
+            {
                 using (TcpClient client = listener.AcceptTcpClient())
                 using (StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII))
                 using (StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true })
@@ -973,14 +994,26 @@ namespace Backend.Tests
             listener.Start();
             Thread echo = new Thread(() =>
             {
-                using (TcpClient peer = listener.AcceptTcpClient())
+                try
                 {
-                    peer.ReceiveTimeout = 5000;
-                    Stream stream = peer.GetStream();
-                    byte[] buffer = new byte[64];
-                    int n = stream.Read(buffer, 0, buffer.Length);
-                    stream.Write(buffer, 0, n);
-                    Thread.Sleep(200);
+                    using (TcpClient peer = listener.AcceptTcpClient())
+                    {
+                        peer.ReceiveTimeout = 5000;
+                        Stream stream = peer.GetStream();
+                        byte[] buffer = new byte[64];
+                        int n = stream.Read(buffer, 0, buffer.Length);
+                        stream.Write(buffer, 0, n);
+                        Thread.Sleep(200);
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (IOException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
                 }
             }) { IsBackground = true };
             echo.Start();
