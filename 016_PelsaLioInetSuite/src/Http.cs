@@ -279,7 +279,7 @@ namespace PelsaLio.InetSuite
 		{
 			userName = string.Empty;
 			password = string.Empty;
-			userAgent = "Mozilla/4.0 (compatible; Clever Internet Suite 7.2)";
+			userAgent = "Mozilla/4.0 (compatible; PelsaLio.InetSuite)";
 			timeOut = 60000;
 			responseHeader = new StringCollectionEx();
 		}
