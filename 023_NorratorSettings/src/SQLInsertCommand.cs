@@ -71,17 +71,17 @@ namespace Norrator.Settings
 								foreach (KeyValuePair<string, SQLData> pair in this.Columns)
 								{
 									Pair = pair;
-									Query += string.Format(@"[{0}],", Pair.Key);
+									Query += string.Format(@"{0},", Pair.Key);
 								}
 								Query = Query.Remove(Query.Length - 1);
 								Query += string.Format(@" ) SELECT ");
 								foreach (KeyValuePair<string, SQLData> pair in this.FromColumns)
 								{
 									Pair2 = pair;
-									Query += string.Format(@"[{0}],", Pair2.Key);
+									Query += string.Format(@"{0},", Pair2.Key);
 								}
 								Query = Query.Remove(Query.Length - 1);
-								Query += string.Format(@" FROM {0}; ", this.FromTable);
+								Query += string.Format(@" FROM {0} ", this.FromTable);
 							}
 						}
 						else
@@ -136,7 +136,7 @@ namespace Norrator.Settings
 									Query += string.Format(@"[{0}],", Pair2.Key);
 								}
 								Query = Query.Remove(Query.Length - 1);
-								Query += string.Format(@" FROM [{0}]; ", this.FromTable);
+								Query += string.Format(@" FROM [{0}] ", this.FromTable);
 							}
 						}
 						else
