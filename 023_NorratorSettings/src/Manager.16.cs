@@ -463,8 +463,8 @@ namespace Norrator.Settings
                     // including an empty one, reads as false.
                     result.Status = reader["Status"].ToString().Equals("1");
                     result.Name = reader["Name"].ToString();
-                    // Type is parsed from the stored column text, which SaveSynchronizationProfile
-                    // writes as the enum's member name. Enum.Parse also accepts a numeric string
+                    // Type is parsed from the stored column text, which is written as the enum's
+                    // integer value elsewhere in this class. Enum.Parse accepts a numeric string
                     // even if that number has no named member. A non-numeric text that is not a
                     // member name throws.
                     result.Type = (Users.SSO.Type)Enum.Parse(typeof(Users.SSO.Type), reader["Type"].ToString());

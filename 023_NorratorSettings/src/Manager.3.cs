@@ -214,7 +214,7 @@ namespace Norrator.Settings
       if (type != ObjectType.All)
       {
         // With exclude set, the type condition becomes "not equal", so every type except the given
-        // one is returned. When type is NotDefined, exclude has no effect.
+        // one is returned. When type is All, exclude has no effect.
         if (exclude)
           parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString(), NotEqual = true }));
         else

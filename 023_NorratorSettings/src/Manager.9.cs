@@ -400,8 +400,6 @@ namespace Norrator.Settings
                         rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
-                                // The table name here is spelled ClientsSettingsLexmark. The
-                                // delete targets exactly this name.
                                 Table = "NorratorClientLexmark",
                                 Where = new List<KeyValuePair<string, SQLData>>() {
                                     new KeyValuePair<string, SQLData>("ID", new SQLData() { DataType = DataType.Integer, Value = client.Id.ToString() })

@@ -163,8 +163,8 @@ namespace Norrator.Settings
             {
                 while (reader.Read())
                 {
-                    // Same order as the Sharp load: defaults first, then the stored columns on
-                    // top, and only when a row is found.
+                    // Same order as the Sharp load: the client id first, then the stored columns
+                    // on top, and only when a row is found.
                     settings.SetClientId(id);
                     settings.Username = reader["Username"].ToString();
                     settings.Password = reader["Password"].ToString();
