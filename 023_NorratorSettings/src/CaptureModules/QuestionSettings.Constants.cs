@@ -9,7 +9,6 @@ namespace Norrator.Settings.CaptureModules
             /// </summary>
             public static class ValueData
             {
-                public const string True = "True";
                 public const string False = "False";
             }
         }

@@ -20,9 +20,6 @@ namespace Norrator.Settings.Groups
         public List<int> AllowedWorkflows = new List<int>();
 
         /// <summary>
-        /// Allowed workflow ids as stored: separated by commas, as a client's are.
-        /// </summary>
-        /// <summary>
         /// A copy that shares nothing with this group.
         /// </summary>
         public GroupSettings Clone()
@@ -32,6 +29,9 @@ namespace Norrator.Settings.Groups
             return copy;
         }
 
+        /// <summary>
+        /// Allowed workflow ids as stored: separated by commas, as a client's are.
+        /// </summary>
         public string AllowedWorkflowsAsString
         {
             get { return string.Join(",", AllowedWorkflows.Select(x => x.ToString())); }

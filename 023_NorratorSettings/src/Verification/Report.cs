@@ -10,6 +10,5 @@ namespace Norrator.Settings.Verification
     public class Report
     {
         public string AllowedUsers;
-        public Action Action;
     }
 }

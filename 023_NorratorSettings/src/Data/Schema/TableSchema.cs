@@ -8,7 +8,6 @@ namespace Norrator.Settings.Data.Schema
     public class TableSchema
     {
         public string TableName;
-        public string TableSchemaName;
         public List<ColumnSchema> Columns = new List<ColumnSchema>();
     }
 
