@@ -248,25 +248,12 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void WorkflowIsCreatedSavedAndFoundByName()
-        {
-            MyData.settingsManager.OpenAndUpdate();
-            var workflow = MyData.settingsManager.CreateNewWorkflow("Scan to mail");
-
-            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
-
-            Assert.Equal(workflow.Id, MyData.settingsManager.GetWorkflowByName("Scan to mail").Id);
-            Assert.Equal(1, MyData.settingsManager.GetWorkflowsCount());
-            Assert.Equal(string.Empty, MyData.settingsManager.DeleteWorkflow(workflow));
-            Assert.Equal(0, MyData.settingsManager.GetWorkflowsCount());
-        }
-
-        [Fact]
         public void WorkflowKeepsItsQuestionsAndConnectorsUntilDeleted()
         {
             MyData.settingsManager.OpenAndUpdate();
             var workflow = MyData.settingsManager.CreateNewWorkflow("Invoices");
-            MyData.settingsManager.SaveWorkflow(ref workflow, false);
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
+            Assert.Equal(workflow.Id, MyData.settingsManager.GetWorkflowByName("Invoices").Id);
             var question = new Norrator.Settings.CaptureModules.QuestionSettings { WorkflowId = workflow.Id, Question = "Customer?", Variable = "customer", Active = true };
             question.ItemListIds.Add("3");
             question.ItemListIds.Add("4");
@@ -282,7 +269,9 @@ namespace Backend.Tests
             Assert.Equal("to the archive", link.Description);
             Assert.Equal(connector.ConnectorGuid, link.ConnectorGuid);
 
+            Assert.Equal(1, MyData.settingsManager.GetWorkflowsCount());
             Assert.Equal(string.Empty, MyData.settingsManager.DeleteWorkflow(workflow));
+            Assert.Equal(0, MyData.settingsManager.GetWorkflowsCount());
             Assert.Empty(MyData.settingsManager.GetWorkflowQuestions(workflow.Id));
             Assert.Empty(MyData.settingsManager.GetWorkflowConnectors(workflow.Id));
         }
