@@ -2,14 +2,13 @@ namespace Norrator.Database
 {
     /// <summary>
     /// Column types for the SQL builders; the name, upper-cased, is the SQL type written
-    /// (the same members as 014's Norrator.SDK.Database.DataType).
+    /// (the members of 014's Norrator.SDK.Database.DataType that the code uses).
     /// </summary>
     public enum DataType
     {
         Integer,
         Text,
         Datetime,
-        VarChar,
-        Object
+        VarChar
     }
 }
