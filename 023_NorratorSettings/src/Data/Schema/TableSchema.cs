@@ -18,9 +18,7 @@ namespace Norrator.Settings.Data.Schema
     {
         public string ColumnName;
         public string ColumnType;
-        public int Length;
         public bool IsNullable;
-        public string DefaultValue;
         public bool IsIdentity;
         public bool IsPrimaryKey;
     }

@@ -45,7 +45,7 @@ namespace Norrator.Database.Conversion
             foreach (var name in names)
             {
                 var table = new TableSchema { TableName = name.Key };
-                using (var command = new SQLiteCommand(@"SELECT name, type, ""notnull"", dflt_value, pk FROM pragma_table_info(@table);", connection))
+                using (var command = new SQLiteCommand(@"SELECT name, type, ""notnull"", pk FROM pragma_table_info(@table);", connection))
                 {
                     command.Parameters.AddWithValue(@"@table", name.Key);
                     using (var reader = command.ExecuteReader())
@@ -55,9 +55,8 @@ namespace Norrator.Database.Conversion
                                 ColumnName = reader.GetString(0),
                                 ColumnType = reader.IsDBNull(1) ? "TEXT" : reader.GetString(1).ToUpperInvariant(),
                                 IsNullable = reader.GetInt64(2) == 0,
-                                DefaultValue = reader.IsDBNull(3) ? null : reader.GetString(3),
-                                IsPrimaryKey = reader.GetInt64(4) > 0,
-                                IsIdentity = reader.GetInt64(4) > 0 && name.Value.ToUpperInvariant().Contains("AUTOINCREMENT")
+                                IsPrimaryKey = reader.GetInt64(3) > 0,
+                                IsIdentity = reader.GetInt64(3) > 0 && name.Value.ToUpperInvariant().Contains("AUTOINCREMENT")
                             });
                 }
                 schema.Tables.Add(table);
@@ -69,7 +68,7 @@ namespace Norrator.Database.Conversion
         {
             var schema = new DatabaseSchema();
             var tables = new Dictionary<string, TableSchema>(StringComparer.OrdinalIgnoreCase);
-            using (var command = new SqlCommand(@"SELECT c.TABLE_NAME, c.COLUMN_NAME, c.DATA_TYPE, ISNULL(c.CHARACTER_MAXIMUM_LENGTH, 0), c.IS_NULLABLE, c.COLUMN_DEFAULT, COLUMNPROPERTY(OBJECT_ID(c.TABLE_SCHEMA + '.' + c.TABLE_NAME), c.COLUMN_NAME, 'IsIdentity')
+            using (var command = new SqlCommand(@"SELECT c.TABLE_NAME, c.COLUMN_NAME, c.DATA_TYPE, c.IS_NULLABLE, COLUMNPROPERTY(OBJECT_ID(c.TABLE_SCHEMA + '.' + c.TABLE_NAME), c.COLUMN_NAME, 'IsIdentity')
                 FROM INFORMATION_SCHEMA.COLUMNS c JOIN INFORMATION_SCHEMA.TABLES t ON t.TABLE_NAME = c.TABLE_NAME AND t.TABLE_SCHEMA = c.TABLE_SCHEMA
                 WHERE t.TABLE_TYPE = 'BASE TABLE' ORDER BY c.TABLE_NAME, c.ORDINAL_POSITION;", connection))
             using (var reader = command.ExecuteReader())
@@ -86,10 +85,8 @@ namespace Norrator.Database.Conversion
                     {
                         ColumnName = reader.GetString(1),
                         ColumnType = reader.GetString(2).ToUpperInvariant(),
-                        Length = Convert.ToInt32(reader.GetValue(3)),
-                        IsNullable = reader.GetString(4) == "YES",
-                        DefaultValue = reader.IsDBNull(5) ? null : reader.GetString(5),
-                        IsIdentity = !reader.IsDBNull(6) && Convert.ToInt32(reader.GetValue(6)) == 1
+                        IsNullable = reader.GetString(3) == "YES",
+                        IsIdentity = !reader.IsDBNull(4) && Convert.ToInt32(reader.GetValue(4)) == 1
                     });
                     table.Columns[table.Columns.Count - 1].IsPrimaryKey = table.Columns[table.Columns.Count - 1].IsIdentity;
                 }
