@@ -28,7 +28,6 @@ namespace Norrator.Settings.Clients
     /// </summary>
     public enum ClientStats
     {
-        All,
-        Process
+        All
     }
 }
