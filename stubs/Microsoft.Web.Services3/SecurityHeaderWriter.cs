@@ -14,7 +14,6 @@ namespace Microsoft.Web.Services3
         internal const string Security = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
         internal const string Utility = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
         private const string Digest = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordDigest";
-        private const string Text = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordText";
 
         private readonly XmlWriter m_Inner;
         private readonly UsernameToken m_Token;
@@ -43,27 +42,21 @@ namespace Microsoft.Web.Services3
             var nonce = new byte[16];
             using (var random = RandomNumberGenerator.Create()) random.GetBytes(nonce);
             var created = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ");
+            // PasswordDigest = Base64(SHA-1(nonce + created + password)).
             string password;
-            if (m_Token.PasswordOption == PasswordOption.SendHashed)
-            {
-                var bytes = new byte[nonce.Length + Encoding.UTF8.GetByteCount(created + m_Token.Password)];
-                Buffer.BlockCopy(nonce, 0, bytes, 0, nonce.Length);
-                Encoding.UTF8.GetBytes(created + m_Token.Password, 0, (created + m_Token.Password).Length, bytes, nonce.Length);
-                using (var sha1 = SHA1.Create()) password = Convert.ToBase64String(sha1.ComputeHash(bytes));
-            }
-            else password = m_Token.Password;
+            var bytes = new byte[nonce.Length + Encoding.UTF8.GetByteCount(created + m_Token.Password)];
+            Buffer.BlockCopy(nonce, 0, bytes, 0, nonce.Length);
+            Encoding.UTF8.GetBytes(created + m_Token.Password, 0, (created + m_Token.Password).Length, bytes, nonce.Length);
+            using (var sha1 = SHA1.Create()) password = Convert.ToBase64String(sha1.ComputeHash(bytes));
 
             m_Inner.WriteStartElement("wsse", "Security", Security);
             m_Inner.WriteStartElement("wsse", "UsernameToken", Security);
             m_Inner.WriteAttributeString("wsu", "Id", Utility, "SecurityToken-" + Guid.NewGuid());
             m_Inner.WriteElementString("wsse", "Username", Security, m_Token.Username);
-            if (m_Token.PasswordOption != PasswordOption.SendNone)
-            {
-                m_Inner.WriteStartElement("wsse", "Password", Security);
-                m_Inner.WriteAttributeString("Type", m_Token.PasswordOption == PasswordOption.SendHashed ? Digest : Text);
-                m_Inner.WriteString(password);
-                m_Inner.WriteEndElement();
-            }
+            m_Inner.WriteStartElement("wsse", "Password", Security);
+            m_Inner.WriteAttributeString("Type", Digest);
+            m_Inner.WriteString(password);
+            m_Inner.WriteEndElement();
             m_Inner.WriteElementString("wsse", "Nonce", Security, Convert.ToBase64String(nonce));
             m_Inner.WriteElementString("wsu", "Created", Utility, created);
             m_Inner.WriteEndElement();

@@ -1,12 +1,10 @@
 // Stands in for Microsoft.Web.Services3.Security.Tokens (WSE 3.0): a username token and how its
-// password is sent (as a SHA-1 digest, as text, or not at all).
+// password is sent (as a SHA-1 digest, the one way its callers ask for).
 namespace Microsoft.Web.Services3.Security.Tokens
 {
     public enum PasswordOption
     {
-        SendNone,
-        SendHashed,
-        SendPlainText
+        SendHashed
     }
 
     public class UsernameToken
@@ -15,11 +13,9 @@ namespace Microsoft.Web.Services3.Security.Tokens
         {
             Username = username;
             Password = password;
-            PasswordOption = passwordOption;
         }
 
         public string Username { get; private set; }
         public string Password { get; private set; }
-        public PasswordOption PasswordOption { get; private set; }
     }
 }

@@ -1,8 +1,8 @@
 // Stands in for Microsoft.Web.Services3.WebServicesClientProtocol of Microsoft's Web Services
 // Enhancements 3.0 (not served by any registry): a SOAP client over SoapHttpClientProtocol that
 // sends to its Destination and, when its policy asks for a username token over the transport,
-// adds the WS-Addressing headers and a WS-Security UsernameToken header (password digest or
-// plain text, as the token says) to every request.
+// adds the WS-Addressing headers and a WS-Security UsernameToken header (password digest) to
+// every request.
 using System;
 using System.Web.Services.Protocols;
 using System.Xml;
