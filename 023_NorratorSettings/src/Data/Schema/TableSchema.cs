@@ -8,7 +8,6 @@ namespace Norrator.Settings.Data.Schema
     public class TableSchema
     {
         public string TableName;
-        public string TableSchemaName;
         public List<ColumnSchema> Columns = new List<ColumnSchema>();
     }
 
@@ -19,9 +18,7 @@ namespace Norrator.Settings.Data.Schema
     {
         public string ColumnName;
         public string ColumnType;
-        public int Length;
         public bool IsNullable;
-        public string DefaultValue;
         public bool IsIdentity;
         public bool IsPrimaryKey;
     }
