@@ -278,7 +278,7 @@ namespace Norrator.Settings
         public const string OCR = "s3601787929";
         public const string OCRLANGUAGE = "s3601787947";
         public const string OCR_ENGINE = "s3601788395";
-        public const string OCR_LANGUAGES = "OCRLANGUAGES";
+        public const string OCR_LANGUAGES = "s3601766078";
         public const string ONEPAGEPERWORKSHEET = "s3601788099";
         public const string OUTPUTFORMAT = "s3601788771";
         public const string OWNERPASSWORD = "s3601765484";
