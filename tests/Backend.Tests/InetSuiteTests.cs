@@ -1107,6 +1107,15 @@ namespace Backend.Tests
                     client.Password = "wrong";
                     TcpClientError error = Assert.ThrowsAny<TcpClientError>(() => client.Open());
                     Assert.Equal(Pop3.POP3_ERR, error.ErrorCode);
+
+                    // ServerGuard: a locked user is refused with the right password, a black-listed address can't connect.
+                    client.Password = "secret";
+                    server.Guard = new ServerGuard();
+                    server.Guard.LockedUsers = new string[] { "ann" };
+                    Assert.Equal(Pop3.POP3_ERR, Assert.ThrowsAny<TcpClientError>(() => client.Open()).ErrorCode);
+                    server.Guard.LockedUsers = null;
+                    server.Guard.BlackIPList = new string[] { "127.0.0.*" };
+                    Assert.ThrowsAny<Exception>(() => client.Open());
                 }
                 finally
                 {
