@@ -22,13 +22,11 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertif
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetBrowserApplicationCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResNotifyConnectionResultInfoNS;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS;
 
-using DRADEVIO.OpenAPISDK.CommonLibrary.DeviceSearch;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 {

@@ -16,10 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
     using SequenceCommonLibrary.IF.ResultStatusNS;
     using DeviceContentsLibrary;
     using SequenceCommonLibrary;
-    using IF.CommonSettingNS;
-    using SequencePanelLibrary.IF.PanelSettingNS;
     using IF.DeviceContentsNS;
-    using SequencePanelLibrary.IF.UIEventNS;
 
     /// <summary>
     /// Sequence制御用クラス

@@ -6,8 +6,6 @@ using System.Net.Sockets;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ImpressionLevelDetail;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.ModeDetailDefine;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS;

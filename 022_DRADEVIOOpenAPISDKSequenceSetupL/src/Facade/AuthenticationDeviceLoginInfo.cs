@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.DeviceContents.Common;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceLoginInfoNS;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using SELRITIA.MSSExtensions;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using System.Globalization;
 

@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

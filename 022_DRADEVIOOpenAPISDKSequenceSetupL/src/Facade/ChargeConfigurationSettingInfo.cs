@@ -1,7 +1,6 @@
 using System;
 using System.Security;
 using System.Security.Permissions;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.Controls.Input;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;

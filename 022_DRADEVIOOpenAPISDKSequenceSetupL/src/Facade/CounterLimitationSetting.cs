@@ -1,6 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingCounterLimitation;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingCounterLimitation.CounterLimitationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingCounterLimitation.CreditLimitDetailSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

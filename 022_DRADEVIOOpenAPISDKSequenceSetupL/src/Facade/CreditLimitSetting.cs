@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CreditLimitSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

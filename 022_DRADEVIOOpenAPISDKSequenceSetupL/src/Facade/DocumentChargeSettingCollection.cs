@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanDocumentAccountNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 

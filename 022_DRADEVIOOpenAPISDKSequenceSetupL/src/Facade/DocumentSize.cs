@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

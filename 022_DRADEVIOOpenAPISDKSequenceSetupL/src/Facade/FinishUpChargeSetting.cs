@@ -7,8 +7,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ImpressionLevelDetail;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.ModeDetailDefine;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FinishUpAccountNS;
 

@@ -4,7 +4,6 @@ using System.Globalization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -2,8 +2,6 @@ using System;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 

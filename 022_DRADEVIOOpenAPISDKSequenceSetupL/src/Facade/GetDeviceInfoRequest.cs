@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SetupMessage1_0Library;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

@@ -1,14 +1,8 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.OperationProtect.User;
-using DRADEVIO.OpenAPISDK.CommonLibrary.OperationProtect.Device;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.OperationProtect;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.OperationProtect.User;
 using SDK = DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
-using SP = DRADEVIO.OpenAPISDK.SequencePanelLibrary;
-using PS = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.PageStream;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,7 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.Controls.Input;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

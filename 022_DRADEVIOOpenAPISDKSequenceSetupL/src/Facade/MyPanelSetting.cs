@@ -1,39 +1,14 @@
-using OmniXML;
-using OmniXML.XPath;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.InteropServices.Java.Lang;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CommonNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LocalizeListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralSetting1NS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanTypeNumNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanColorTypeAccountNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ExtendButtonSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LocalizeInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GpParamNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CounterLimitNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceConditionNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ExecPowerCounterLimitNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ExecAccountNumLimitNS;
-using DRADEVIO.OpenAPISDK.SequenceMessageBase.IF;
-using DRADEVIO.OpenAPISDK.SequenceMessageBase.IF.Items;
-using DRADEVIO.OpenAPISDK.SequenceMessageBase.IF.Base;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.EcoSignalSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MainServiceSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LogSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UserConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PolicyUploadTimingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SslSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
 

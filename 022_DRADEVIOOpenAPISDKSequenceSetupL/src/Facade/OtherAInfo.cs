@@ -1,18 +1,12 @@
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceConditionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using System;
 using System.IO;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using OmniXML;
-using OmniXML.XPath;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.InteropServices.Java.Lang;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CounterLimitNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -2,17 +2,10 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.OperationProtect.User;
-using DRADEVIO.OpenAPISDK.CommonLibrary.OperationProtect.Device;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.OperationProtect;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.OperationProtect.User;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 using DRADEVIO.OpenAPISDK.DeviceContentsLibrary;
-using DRADEVIO.OpenAPISDK.DeviceContentsLibrary.Fields.BasicNS;
 using SDK = DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
-using SP = DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptEDCServiceInformationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

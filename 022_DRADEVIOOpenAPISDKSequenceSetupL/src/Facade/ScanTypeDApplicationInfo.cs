@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetChargedAuthenticationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,14 +1,10 @@
 using System;
-using OmniXML;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetupAppNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.SetupAppControlNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.InteropServices.Java.Lang;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,6 +1,4 @@
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IESettingNS;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 

@@ -1,12 +1,9 @@
 using System.IO;
-using OmniXML;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.SetupAppControlNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.InteropServices.Java.Lang;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using System.Collections;
 

@@ -1,6 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.Controls.Input;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

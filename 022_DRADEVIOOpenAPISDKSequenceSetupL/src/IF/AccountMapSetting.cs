@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Base;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 

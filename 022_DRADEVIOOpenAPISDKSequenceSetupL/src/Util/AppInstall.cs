@@ -1,4 +1,3 @@
-using DradeVio.OpenAPI;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
 {

@@ -1,14 +1,7 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqWriteLogInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqReportAuthenticationResultNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqReportEndJobStatusNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqReportStartJobStatusNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteDisconnectNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqReportApplicationStatusNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationStatusNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.DevRequests
 {

@@ -4,10 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.SequencePanelNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.SDKLogNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.NumberNamePairNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS;
 
 #endregion

@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
 
-using DradeVio.OpenAPI;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

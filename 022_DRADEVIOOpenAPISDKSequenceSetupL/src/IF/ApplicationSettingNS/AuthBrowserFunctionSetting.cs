@@ -2,9 +2,6 @@
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.SequencePanelNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.SDKLogNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS.DeviceSettingsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UserConfigurationNS;
 

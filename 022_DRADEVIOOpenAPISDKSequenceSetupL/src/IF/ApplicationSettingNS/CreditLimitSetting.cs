@@ -1,7 +1,6 @@
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {
 	using DRADEVIO.OpenAPISDK.CommonLibrary;
-	using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.BasicSettingNS;
 
 
 	/// <summary>クレジット制限設定です。</summary>

@@ -1,9 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.DeviceContents.Common;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ImageTransferProtocolSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.EncriptionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

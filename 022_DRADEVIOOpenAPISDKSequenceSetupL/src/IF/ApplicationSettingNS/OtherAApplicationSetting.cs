@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using SDK = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using OpenAPID = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using OpenAPIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
-using OpenAPIN = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.NodeSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

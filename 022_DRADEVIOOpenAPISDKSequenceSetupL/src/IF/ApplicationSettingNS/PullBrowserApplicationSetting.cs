@@ -4,7 +4,6 @@ using SDK = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using OpenAPI = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using OpenAPID = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using OpenAPIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
-using OpenAPIN = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.NodeSettingNS;
 using OpenAPIB = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserHardKeySettingNS;
 using QF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
 

@@ -2,7 +2,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ContentsManagerNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

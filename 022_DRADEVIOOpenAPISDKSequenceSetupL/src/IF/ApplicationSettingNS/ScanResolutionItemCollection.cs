@@ -2,7 +2,6 @@ using System.Collections;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.HistoryNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
-using DRADEVIO.OpenAPISDK.MessageLibrary.IF.Common.SchemaCommonNS;
-using DRADEVIO.OpenAPISDK.MessageLibrary.IF.Common.WebUtility;
-using DRADEVIO.OpenAPISDK.MessageLibrary.IF.Common.SchemaCommonNS.Element;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

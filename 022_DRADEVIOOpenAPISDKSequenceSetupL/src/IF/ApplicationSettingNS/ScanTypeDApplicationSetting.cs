@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageLibrary.IF.Common.SchemaCommonNS;
-using DRADEVIO.OpenAPISDK.MessageLibrary.IF.Common.WebUtility;
-using DRADEVIO.OpenAPISDK.MessageLibrary.IF.Common.SchemaCommonNS.Element;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ConfigNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS
 {

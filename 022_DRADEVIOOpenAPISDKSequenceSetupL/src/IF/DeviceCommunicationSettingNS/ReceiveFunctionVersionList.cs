@@ -1,18 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Constfile;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Shared;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.CommonLibrary.IF.Constfile.MessageConstManager;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ManagementListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.EnableDisableSettingListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SecuritySettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LoginUserNameNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.VirtualMachineListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UseFunctionPermissionListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AbilityNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS

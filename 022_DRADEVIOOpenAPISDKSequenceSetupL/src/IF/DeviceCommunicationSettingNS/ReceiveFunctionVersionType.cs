@@ -1,6 +1,5 @@
 using System;
 
-using DradeVio.OpenAPI;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS
 {

@@ -1,15 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SMTPServerSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationSMTPNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SendSetting2POP3NS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RcvSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LDAPServerSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LDAPServerNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationLDAPNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PluginSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SoftwareSwitchDataListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ExportSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS
 {

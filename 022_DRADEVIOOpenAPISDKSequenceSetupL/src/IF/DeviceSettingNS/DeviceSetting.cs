@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FullSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.SequenceCommon;
 using ReqJobLog = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.JobLog;
 using CommonLibrary = DRADEVIO.OpenAPISDK.CommonLibrary;
 

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SelectionListNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomControlNS
 {

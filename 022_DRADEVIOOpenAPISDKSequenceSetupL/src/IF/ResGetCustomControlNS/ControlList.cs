@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LablelControlNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomControlNS
 {
     /// <summary>

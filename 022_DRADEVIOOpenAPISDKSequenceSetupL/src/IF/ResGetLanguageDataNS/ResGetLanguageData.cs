@@ -1,7 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.NotifyRequestGetLanguageDataInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LanguageCodeInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.TextControlNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
 {
     /// <summary>

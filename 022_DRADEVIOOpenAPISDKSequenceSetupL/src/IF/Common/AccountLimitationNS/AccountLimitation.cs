@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using OpenAPI = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using OpenAPIA = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountCodeSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountLimitationNS
 {

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanDocumentAccountNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using System.Xml.Serialization;

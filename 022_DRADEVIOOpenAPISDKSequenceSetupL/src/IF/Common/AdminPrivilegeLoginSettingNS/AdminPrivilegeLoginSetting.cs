@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using OpenAPI = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using OpenAPIS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PanelSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AdminPrivilegeLoginSettingNS
 {

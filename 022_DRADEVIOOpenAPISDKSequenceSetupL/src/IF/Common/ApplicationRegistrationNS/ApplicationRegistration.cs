@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.Location;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ConfigNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ConfigNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
 {

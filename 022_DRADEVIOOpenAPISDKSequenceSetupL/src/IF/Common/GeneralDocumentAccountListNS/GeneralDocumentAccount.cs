@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SDKCommonLibrary.FW.UTIL;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ColorTypeAccountNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS;
 

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SDKCommonLibrary.FW.UTIL;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS

@@ -1,8 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Constant;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Exception;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LogVersionNS;
 using System.Xml.Serialization;
 

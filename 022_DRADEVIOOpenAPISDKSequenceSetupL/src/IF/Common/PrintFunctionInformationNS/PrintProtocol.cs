@@ -1,10 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Shared;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Constfile;
-using MainLibraryMessageConstManager = DRADEVIO.OpenAPISDK.CommonLibrary.IF.Constfile.MessageConstManager;
-using Convert = DRADEVIO.OpenAPISDK.CommonLibrary.Shared.ExtConvert;
-using LogMessageNameInterface = DRADEVIO.OpenAPISDK.CommonLibrary.IF.LogMessageNameInterface;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS

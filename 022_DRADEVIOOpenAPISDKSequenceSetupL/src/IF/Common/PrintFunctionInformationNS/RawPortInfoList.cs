@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SDKCommonLibrary.FW.UTIL;
 using System.Xml;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS;

@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Constfile;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Shared;
-using Message = DRADEVIO.OpenAPISDK.CommonLibrary.IF.Constfile.MessageConstManager;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS
 {

@@ -1,6 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.EcoFunctionSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AddressSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.WidgetFunctionSettingNS;
 using System.Xml.Serialization;
 using System;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS

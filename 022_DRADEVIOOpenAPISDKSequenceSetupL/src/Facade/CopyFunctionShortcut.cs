@@ -1,0 +1,67 @@
+using System;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
+{
+    /// <summary>
+    /// コピー機能のショートカット (ShortCut/CopyFunction/Type).
+    /// </summary>
+    public class CopyFunctionShortcut : ShortcutInfo
+    {
+        /// <summary>設定された種別</summary>
+        private CopyFunctionShortcutType m_Type;
+
+        /// <summary>新規インスタンスを作成する</summary>
+        public CopyFunctionShortcut()
+            : this(CopyFunctionShortcutType.Color)
+        {
+        }
+
+        /// <summary>新規インスタンスを作成する</summary>
+        public CopyFunctionShortcut(CopyFunctionShortcutType type)
+            : base(ShortcutType.CopyFunction)
+        {
+            this.m_Type = type;
+        }
+
+        /// <summary>
+        /// XMLの構造体に変換する (the type as its number)
+        /// </summary>
+        public override ShortCut ToShortCut()
+        {
+            ShortCut target = base.ToShortCut();
+            target.CopyFunction = new CopyFunction();
+            target.CopyFunction.Type = ((int)this.m_Type).ToString();
+            return target;
+        }
+
+        /// <summary>
+        /// XMLの構造体から復元する; an unknown or unreadable type becomes Undefined, a missing one
+        /// keeps the current type.
+        /// </summary>
+        public override void Parse(ShortCut source)
+        {
+            base.Parse(source);
+            if (source.CopyFunction != null && source.CopyFunction.Type != null)
+            {
+                this.m_Type = ToEnumValue(source.CopyFunction.Type, CopyFunctionShortcutType.Undefined);
+            }
+        }
+
+        /// <summary>
+        /// 【取得/設定可能】種別を取得・設定します。Undefined cannot be set.
+        /// </summary>
+        public CopyFunctionShortcutType CopyFunction
+        {
+            get { return this.m_Type; }
+            set
+            {
+                if (value == CopyFunctionShortcutType.Undefined)
+                {
+                    throw new ArgumentOutOfRangeException(value + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
+                }
+                this.m_Type = value;
+            }
+        }
+    }
+}

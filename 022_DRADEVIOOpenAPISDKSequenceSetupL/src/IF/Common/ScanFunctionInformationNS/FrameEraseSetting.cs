@@ -1,0 +1,155 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// Groups the enable list, the erase-type list and the amount used for frame erasing. Any of
+    /// the three may be null.
+    /// </summary>
+    public class FrameEraseSetting
+    {
+        /// <summary>
+        /// 枠消しの設定を格納するクラス。
+        /// </summary>
+        private EnableList m_EnableList;
+        /// <summary>
+        /// 消去タイプの値との値のリスト格納クラス。
+        /// </summary>
+        private EraseTypeList m_EraseTypeList;
+        /// <summary>
+        /// 縦横の値の格納クラス。
+        /// </summary>
+        private FrameEraseAmount m_EraseAmount;
+
+       /// <summary>
+       /// 初期コンストラクタ.
+       /// </summary>
+        public FrameEraseSetting()
+        {
+           m_EnableList = null;
+           m_EraseTypeList = null;
+           m_EraseAmount = null;
+        }
+
+        /// <summary>
+        /// このオブジェクトのコピーを作成します。
+        /// </summary>
+        /// <returns>このオブジェクトのコピー。</returns>
+        public FrameEraseSetting Clone()
+        {
+            // Each present member gets its own Clone. A copy and its source therefore share no
+            // member instances, as far as those Clone methods copy deeply.
+            FrameEraseSetting c = new FrameEraseSetting();
+            if (m_EnableList != null)
+            {
+                c.EnableList = m_EnableList.Clone();
+            }
+            if (m_EraseTypeList != null)
+            {
+                c.EraseTypeList = m_EraseTypeList.Clone();
+            }
+            if (m_EraseAmount != null)
+            {
+                c.EraseAmount = m_EraseAmount.Clone();
+            }
+            return c;
+        }
+
+        /// <summary>
+        /// 等値判定を行うメソッド。
+        /// </summary>
+        /// <param name="obj">比較する値。</param>
+        /// <returns>true/false。</returns>
+        public bool Equals(FrameEraseSetting obj)
+        {
+            if (obj != null)
+            {
+                // The three members are checked in declaration order. A null on exactly one side
+                // makes the objects unequal, and a null on both sides counts as a match.
+                if ((m_EnableList == null && obj.EnableList != null) ||
+                    (m_EnableList != null && obj.EnableList == null))
+                {
+                    return false;
+                }
+                if (m_EnableList != null && obj.EnableList != null)
+                {
+                    if (!obj.EnableList.Equals(m_EnableList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_EraseTypeList == null && obj.EraseTypeList != null) ||
+                    (m_EraseTypeList != null && obj.EraseTypeList == null))
+                {
+                    return false;
+                }
+                if (m_EraseTypeList != null && obj.EraseTypeList != null)
+                {
+                    if (!obj.EraseTypeList.Equals(m_EraseTypeList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_EraseAmount == null && obj.EraseAmount != null) ||
+                    (m_EraseAmount != null && obj.EraseAmount == null))
+                {
+                    return false;
+                }
+                if (m_EraseAmount != null && obj.EraseAmount != null)
+                {
+                    if (!obj.EraseAmount.Equals(m_EraseAmount))
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+        /// <summary>
+        /// 枠消しの設定を格納するクラスの取得/設定。
+        /// </summary>
+        public EnableList EnableList
+        {
+            get
+            {
+                return m_EnableList;
+            }
+            set
+            {
+                m_EnableList = value;
+            }
+        }
+        /// <summary>
+        /// 消去タイプの値との値のリスト格納クラスの取得/設定。
+        /// </summary>
+        public EraseTypeList EraseTypeList
+        {
+            get
+            {
+                return m_EraseTypeList;
+            }
+            set
+            {
+                m_EraseTypeList = value;
+            }
+        }
+        /// <summary>
+        /// 縦横情報を格納するクラスの取得/設定。
+        /// </summary>
+        public FrameEraseAmount EraseAmount
+        {
+            get
+            {
+                return m_EraseAmount;
+            }
+            set
+            {
+                m_EraseAmount = value;
+            }
+        }
+    }
+}
