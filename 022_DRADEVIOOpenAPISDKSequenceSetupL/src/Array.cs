@@ -25,7 +25,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 		/// <summary>NACK</summary>
 		Nack = 2,
 		/// <summary>Partial</summary>
-		Partial = 3
+		Partial = 3,
+		/// <summary>OK: ACK under the name MainControlManagerFacade's callers read it</summary>
+		OK = Ack,
+		/// <summary>Error: NACK under the name MainControlManagerFacade's callers read it</summary>
+		Error = Nack
 	}
 
 	/// <summary>

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
         /// <para>Callback to be notified of the request result.</para>
         /// <para>要求結果を通知するコールバック。</para>
         /// </param>
-		public DeleteAppState(int applicationNo, IF.Common.MfpInfo mfpInfo, AppRequestResultEventHandler callback) : base(mfpInfo, callback)
+		public DeleteAppState(int applicationNo, MfpInfo mfpInfo, AppRequestResultEventHandler callback) : base(mfpInfo, callback)
 		{
             // The number is only stored here; the constructor does not check its range.
             m_ApplicationNo = applicationNo;

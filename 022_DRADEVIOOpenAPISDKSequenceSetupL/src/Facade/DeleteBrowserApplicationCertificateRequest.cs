@@ -1,0 +1,92 @@
+using System;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
+{
+    /// <summary>
+    /// ブラウザーアプリケーション証明書を削除する要求です: AppReqExtSetBrowserApplicationCertificate
+    /// for the registered application with no certificate file, which clears it.
+    /// </summary>
+    public class DeleteBrowserApplicationCertificateRequest : SetupAppRequest
+    {
+        private int m_ApplicationNo;
+        private string m_ApplicationID;
+        private IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate m_BaseObject;
+
+        /// <summary>コンストラクタです。</summary>
+        public DeleteBrowserApplicationCertificateRequest()
+        {
+            this.m_MessageName = "AppReqExtSetBrowserApplicationCertificate";
+            this.m_ApplicationID = string.Empty;
+        }
+
+        /// <summary>
+        /// 要求を送信します。A NACK from the device is kept (HasNackError, NackError) and gives
+        /// false; other errors are thrown.
+        /// </summary>
+        /// <param name="address">要求送信先のIPアドレスまたはホスト名。</param>
+        /// <param name="adminPassword">管理者パスワード。</param>
+        public bool Send(string address, string adminPassword)
+        {
+            this.m_NackError = null;
+            this.m_HasNackError = false;
+
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.SetupCardAuth)
+            {
+                throw new InvalidOperationException(
+                    "ApplicationType is invalid value in " +
+                    "ClientProtocol.FunctionVersion property. : " +
+                    this.ClientProtocol.FunctionVersion.ApplicationType);
+            }
+
+            SetupClient setupClient = SetupClientManager.GetSetupClient(address);
+            setupClient.SetClientProtocol(this.ClientProtocol);
+            try
+            {
+                setupClient.DeleteBrowserApplicationCertificate(this, adminPassword);
+                return true;
+            }
+            catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
+            {
+                this.m_NackError = nackException;
+                this.m_HasNackError = true;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// <see cref="IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate"/>型のオブジェクトを返します (no file, no password).
+        /// </summary>
+        public IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate ToReqSetBrowserApplicationCertificate()
+        {
+            IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate libObj = new IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate();
+            libObj.ApplicationRegistration = new IF.ReqSetBrowserApplicationCertificateNS.ApplicationRegistration();
+            libObj.ApplicationRegistration.ID = this.m_ApplicationID;
+            libObj.ApplicationRegistration.No = this.m_ApplicationNo.ToString();
+            return libObj;
+        }
+
+        /// <summary>アプリケーション番号</summary>
+        public int ApplicationNo
+        {
+            get { return this.m_ApplicationNo; }
+            set { this.m_ApplicationNo = value; }
+        }
+
+        /// <summary>アプリケーションID</summary>
+        public string ApplicationID
+        {
+            get { return this.m_ApplicationID; }
+            set { this.m_ApplicationID = value; }
+        }
+
+        /// <summary>
+        /// 要求をあらわすXMLの構造体を取得・設定します (sent as it is when set).
+        /// </summary>
+        public IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate BaseObject
+        {
+            get { return this.m_BaseObject; }
+            set { this.m_BaseObject = value; }
+        }
+    }
+}
