@@ -499,7 +499,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// </summary>
         /// <param name="version">ファンクションバージョン</param>
         /// <returns>指定したファンクションバージョンをサポートしている場合はtrue、サポートしていない場合はfalse</returns>
-        public Boolean IsSupportedFunctionVersion(FunctionVersion version)
+        public Boolean IsSupportedFunctionVersion(IF.Common.FunctionVersionNS.FunctionVersion version)
         {
             if (version == null)
             {

@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// <summary>
         /// 機能バージョン情報です。
         /// </summary>
-        public FunctionVersion FunctionVersion;
+        public IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion;
 
         /// <summary>
         /// 受信した通知内容です。

@@ -8,6 +8,9 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UserConfigurationNS;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
 using DetailSettingNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
@@ -241,7 +244,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         /// Applies a structure of license information to the license information of the authentication application.
         /// </summary>
         /// <param name="source">Structure of license information.</param>
-        public void ToLicenseInfo(LicenseInfo source)
+        public void ToLicenseInfo(IF.Common.LicenseInfoNS.LicenseInfo source)
         {
             // A null license source only marks the license as disabled. The codes and expiry date
             // already held stay as they are.

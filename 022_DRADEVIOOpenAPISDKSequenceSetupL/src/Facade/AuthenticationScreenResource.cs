@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

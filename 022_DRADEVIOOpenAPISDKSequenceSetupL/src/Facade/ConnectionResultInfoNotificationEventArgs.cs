@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         /// <param name="functionVersion">機能バージョン設定</param>
         /// <param name="report">ConnectionResultInfoNotification通知機能仕様</param>
         public ConnectionResultInfoNotificationEventArgs(string ipAddress, string macAddress,
-            FunctionVersion functionVersion, RptNotifyConnectionResultInfo report)
+            IF.Common.FunctionVersionNS.FunctionVersion functionVersion, RptNotifyConnectionResultInfo report)
             : base(ipAddress, macAddress, functionVersion)
         {
             // The raw report is wrapped once at construction. The Report property is read-only.

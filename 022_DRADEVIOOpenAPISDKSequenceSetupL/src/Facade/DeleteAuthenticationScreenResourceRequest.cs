@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

@@ -2,6 +2,8 @@ using System;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 

@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
     /// <summary>
     /// Describe the GetDeviceInfo request.
     /// </summary>
-    public class GetDeviceInfoRequest : SetupAppRequest
+    public partial class GetDeviceInfoRequest : SetupAppRequest
     {
         /// <summary>
         /// Initialize GetDeviceInfoRequest Class.

@@ -3,6 +3,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using SDK = DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
+using SP = DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

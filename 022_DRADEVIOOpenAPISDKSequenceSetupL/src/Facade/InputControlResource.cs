@@ -1,5 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         /// A null source only disables the licence. Null fields keep their previous values, and an
         /// expiry date that fails to parse leaves ExpirationDate unchanged.
         /// </summary>
-        public void ToLicenseInfo(LicenseInfo source)
+        public void ToLicenseInfo(IF.Common.LicenseInfoNS.LicenseInfo source)
         {
             if (source == null)
             {

@@ -2,6 +2,9 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;

@@ -6,6 +6,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

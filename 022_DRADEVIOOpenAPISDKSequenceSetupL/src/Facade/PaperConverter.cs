@@ -4,8 +4,10 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 using DRADEVIO.OpenAPISDK.DeviceContentsLibrary;
 using SDK = DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
+using SP = DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

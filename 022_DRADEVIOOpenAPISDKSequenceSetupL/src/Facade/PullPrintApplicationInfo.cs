@@ -223,7 +223,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         /// Copies licence data from the device. A null source only turns the licence off and leaves
         /// the earlier codes and expiry date in place.
         /// </summary>
-        public void ToLicenseInfo(LicenseInfo source)
+        public void ToLicenseInfo(IF.Common.LicenseInfoNS.LicenseInfo source)
         {
             //Null Source Validation
             if (source == null)

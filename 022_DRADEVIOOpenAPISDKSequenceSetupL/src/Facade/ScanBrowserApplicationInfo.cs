@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         /// License情報設定をFacadeに変換します。
         /// </summary>
         /// <param name="source">License情報設定</param>
-        public void ToLicenseInfo(LicenseInfo source)
+        public void ToLicenseInfo(IF.Common.LicenseInfoNS.LicenseInfo source)
         {
             // A null source disables the license and returns early, leaving the earlier codes and
             // date in place.

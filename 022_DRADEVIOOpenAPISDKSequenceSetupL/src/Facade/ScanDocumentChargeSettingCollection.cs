@@ -1,5 +1,6 @@
 using System.Collections;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;

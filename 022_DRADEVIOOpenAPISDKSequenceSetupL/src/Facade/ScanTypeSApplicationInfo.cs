@@ -3,6 +3,9 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -2,6 +2,7 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

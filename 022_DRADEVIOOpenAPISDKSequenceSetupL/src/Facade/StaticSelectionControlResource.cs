@@ -1,4 +1,5 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

@@ -1,5 +1,7 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanColorTypeAccountNS;
 

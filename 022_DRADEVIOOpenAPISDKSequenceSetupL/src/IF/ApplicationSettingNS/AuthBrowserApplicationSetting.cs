@@ -3,6 +3,10 @@ using System;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;

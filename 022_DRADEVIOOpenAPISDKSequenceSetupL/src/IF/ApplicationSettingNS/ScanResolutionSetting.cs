@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {
