@@ -712,7 +712,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             V4_9,
             V4_10,
             V4_11,
-            V4_12
+            V4_12,
+            // the names SetupServer and SetupClient read an unknown version under
+            None = Undefine,
+            Unknown = Undefine
 
         }
 

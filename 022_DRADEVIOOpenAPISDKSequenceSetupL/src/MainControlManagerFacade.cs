@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             string[] version = setupFunctionVersionType.ToString().TrimStart('v').Split('_');
             setting.FunctionVersionSetting = new FunctionVersionSetting();
             setting.FunctionVersionSetting.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion();
-            setting.FunctionVersionSetting.FunctionVersion.ApplicationType = ((int)ApplicationType.SetupApplication).ToString();
+            setting.FunctionVersionSetting.FunctionVersion.ApplicationType = ((int)IF.ApplicationSettingNS.ApplicationType.Setup).ToString();
             setting.FunctionVersionSetting.FunctionVersion.Major = version[0];
             setting.FunctionVersionSetting.FunctionVersion.Minor = version[1];
             setting.FunctionVersionSetting.FunctionVersion.Special = string.Empty;
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             setting.SendSetting.Port = port;
             setting.SendSetting.Ssl = useSsl;
             setting.SendSetting.Timeout = timeout;
-            setting.SendSetting.OpenAPIAuthentication = new ReqOpenAPIAuthentication();
+            setting.SendSetting.OpenAPIAuthentication = new OpenAPIAuthentication();
             setting.SendSetting.OpenAPIAuthentication.UserName = openAPIUser;
             setting.SendSetting.OpenAPIAuthentication.Password = openAPIPassword;
 

@@ -6,13 +6,16 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 
 namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
 {
-    /// <summary>How a scan setting is shown and who may change it (sent as its number).</summary>
+    /// <summary>
+    /// How a scan setting is shown and who may change it, sent as the Protect code 022's own scan
+    /// settings use: 1 hidden, 2 and 3 shown but locked, 4 shown and editable.
+    /// </summary>
     public enum ProtectSetting
     {
         NotShown = 1,
-        NotProtectable,
-        ProtectableRegardlessUserAuthority,
-        ProtectableWithUserAuthority
+        ProtectableRegardlessUserAuthority = 2,
+        NotProtectable = 3,
+        ProtectableWithUserAuthority = 4
     }
 
     /// <summary>The scan settings a scan application offers: file type, resolution and colour.</summary>

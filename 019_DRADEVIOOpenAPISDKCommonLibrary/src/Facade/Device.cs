@@ -50,7 +50,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
     public enum JobNotificationType
 	{
         StatusNotification = 1,
-        EventNotification = 2
+        EventNotification = 2,
+        // the names the printer setup library (022) reads these values under (notification of each event, as against the status notification)
+        SpecifiedJob = EventNotification,
+        AllEvents = EventNotification,
+        JobCompletionNotification = EventNotification
 	}
 
     public enum ConfirmType
@@ -58,7 +62,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 		Job = 1,
 		Session = 2,
 		Starting = 3,
-		Login = 4
+		Login = 4,
+		// the device status, which the printer setup library (022) confirms (a number of this repository's own)
+		Device = 5
 	}
 
     public enum FierySettingType

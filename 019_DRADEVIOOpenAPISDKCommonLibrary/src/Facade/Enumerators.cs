@@ -260,7 +260,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 
     public enum ScanBackgroundRemovalTypeListType
     {
-        BleedRemoval = 1, DiscolorationAdjustment = 2, Undefined = -1
+        BleedRemoval = 1, DiscolorationAdjustment = 2, Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        BleedThrough_Removal = BleedRemoval,
+        Discoloration_Adjustment = DiscolorationAdjustment
     }
 
     public enum ScanBindingPositionType
@@ -274,7 +277,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         Separate = 2,
         FrontCover = 3, 
         FrontAndBackCover = 4, 
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Book_Spread = BookSpread,
+        Front_Cover = FrontCover,
+        Front_And_Back_Cover = FrontAndBackCover
     }
 
     /// <summary>
@@ -289,7 +296,12 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         ExtractPage = 4, 
         FormField = 5, 
         PageLayout = 6, 
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        AllowCommenting = Commenting,
+        AllowExtraction = ExtractPage,
+        AllowFormField = FormField,
+        AllowPageLayout = PageLayout
     }
 
     /// <summary>
@@ -304,7 +316,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         GrayScale = 4, 
         MonoColor = 5, 
         AutoColor = 6, 
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Full = FullColor,
+        Gray = GrayScale,
+        Mono = MonoColor
     }
 
     /// <summary>
@@ -335,7 +351,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         LowLevel = 1, 
         HighLevel1 = 2, 
         HighLevel2 = 3, 
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Level1 = LowLevel,
+        Level2 = HighLevel1,
+        Level3 = HighLevel2
     }
 
     public enum ScanEncryptionTargetType
@@ -349,14 +369,18 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
     {
         Password = 1, 
         DigitalID = 2, 
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        UserPassword = Password
     }
 
     public enum ScanEraseType
     {
         EntireFrame = 1, 
         Separate = 2, 
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Entire_Frame = EntireFrame
     }
 
     public enum ScanExtractionType

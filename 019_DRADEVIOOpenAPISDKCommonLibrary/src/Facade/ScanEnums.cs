@@ -19,7 +19,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>Copied paper</summary>	
         CopiedPaper = 5,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Text_and_Photo = TextAndPhoto,
+        Dot_Matrix = DotMatrixOriginal,
+        Copied_Paper = CopiedPaper
     }
 
     /// <summary>
@@ -32,7 +36,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>Printed photo</summary>	
         PrintedPhoto = 2,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Photo_Paper = PhotoPaper,
+        Printed_Photo = PrintedPhoto
     }
 
     /// <summary>
@@ -49,7 +56,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>Text only</summary>	
         TextOnly = 4,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Priority_on_text_information = TextPriority,
+        Priority_on_image_quality = ImagePriority,
+        Image_and_text = ImageAndText
     }
 
     /// <summary>
@@ -147,7 +158,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>CompactXPS</summary>	
         CompactXPS = 12,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        PDF = Pdf,
+        CompactPDF = CompactPdf,
+        JPEG = Jpeg,
+        TIFF = Tiff,
+        DOCX = Docx,
+        XLSX = Xlsx
     }
 
     /// <summary>
@@ -166,7 +184,18 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>Six Hundred x Six Hundred dpi </summary>
         Dpi600x600=5,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        Dpi_200x100 = Dpi200x100,
+        Dpi_200 = Dpi200x200,
+        Dpi_300 = Dpi300x300,
+        Dpi_400 = Dpi400x400,
+        Dpi_600 = Dpi600x600,
+        Resolution200x100 = Dpi200x100,
+        Resolution200x200 = Dpi200x200,
+        Resolution300x300 = Dpi300x300,
+        Resolution400x400 = Dpi400x400,
+        Resolution600x600 = Dpi600x600
 	}
 
     /// <summary>
@@ -226,7 +255,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>PdfOrA_1b</summary>
         PdfOrA_1b=2,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        PDF_A_1a = PdfOrA_1a,
+        PDF_A_1b = PdfOrA_1b
 	}
 
     /// <summary>
@@ -269,7 +301,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>SMB</summary>
         SMB=4,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        FTP = Ftp,
+        WebDAV = WebDav,
+        WindowsShare = SMB
 	}
 
     /// <summary>
@@ -386,7 +422,22 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>R2  Long-Edge fed</summary>
         R2Lef=14,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        L_SEF = LSef,
+        L_LEF = LLef,
+        E_SEF = ESef,
+        E_LEF = ELef,
+        Size_13x18_SEF = Size13x18Sef,
+        Size_13x18_LEF = Size13x18Lef,
+        Size_10x15_SEF = Size10x15Sef,
+        Size_10x15_LEF = Size10x15Lef,
+        Size_9x13_SEF = Size9x13Sef,
+        Size_9x13_LEF = Size9x13Lef,
+        Standard_SEF = StandardSef,
+        Standard_LEF = StandardLef,
+        R2_SEF = R2Sef,
+        R2_LEF = R2Lef
 	}
 
 
@@ -478,7 +529,41 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>A6 Short-Edge fed or Long Edge fed</summary>
         A6SefLef=41,
         /// <summary>Undefined</summary>
-        Undefined = -1
+        Undefined = -1,
+        // the names the printer setup library (022) reads these values under
+        A3_SEF = A3Sef,
+        A4_SEF = A4Sef,
+        A4_LEF = A4Lef,
+        A5_SEF = A5Sef,
+        A5_LEF = A5Lef,
+        A6_SEF = A6Sef,
+        B4_SEF = B4Sef,
+        B5_SEF = B5Sef,
+        B5_LEF = B5Lef,
+        B6_SEF = B6Sef,
+        Ledger_SEF = LedgerSef,
+        Legal_SEF = LegalSef,
+        Letter_SEF = LetterSef,
+        Letter_LEF = LetterLef,
+        Executive_SEF = ExecutiveSef,
+        Executive_LEF = ExecutiveLef,
+        Statement_SEF = StatementSef,
+        Statement_LEF = StatementLef,
+        Prc8K_SEF = Prc8KSef,
+        Prc16K_SEF = Prc16KSef,
+        Prc16K_LEF = Prc16KLef,
+        Foolscap_SEF = Foolscap,
+        Envelope_SEF = EnvelopeSef,
+        _6Card_SEF = A6CardSef,
+        Postcard_SEF = PostCardSef,
+        Envelope_LEF = EnvelopeLef,
+        _6Card_LEF = A6CardLef,
+        Postcard_LEF = PostCardLef,
+        Size_8x10_Half = Size_8x10Half,
+        Size_8_Half_x13_Half = Size_8Halfx13Half,
+        Size_8_10_x13 = Size_8Halfx13,
+        Size_8_OneEight_x13_Quarter = Size_8OneEighthx13Quarter,
+        DoublePostCard = DoublePostcard
     }
 
     /// <summary>

@@ -295,7 +295,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 		/// <summary>Limit number of tally</summary>
 		Counter,
 		/// <summary>Limit available balance by using credit</summary>
-		Credit
+		Credit,
+		// the name AuthenticationApplicationInfo reads "no limit" under
+		Disabled = None
 	}
 
 	/// <summary>

@@ -40,8 +40,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             ret.ScannerInformation = new IF.Common.ScannerInformationNS.ScannerInformation();
             // Scanner color goes through ONOFF while ADF goes through OFFON. The two converters
             // are not interchangeable, and swapping them would change the code sent for each flag.
-            ret.ScannerInformation.Color = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Scan.IsColor);
-            ret.ScannerInformation.Adf = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.OFFON(source.Scan.IsAdf);
+            ret.ScannerInformation.Color = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Scan.IsColor);
+            ret.ScannerInformation.Adf = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(source.Scan.IsAdf);
 
             ret.ScannerInformation.ReadingSize = new IF.Common.ScannerInformationNS.ReadingSize();
             ret.ScannerInformation.ReadingSize.Max = new IF.Common.ScannerInformationNS.Max();
@@ -92,9 +92,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             // RenewalCount is sent as a decimal count string in a field named RenewalFlug.
             ret.AuthenticationInformation.RenewalFlug = source.Authentication.RenewalCount.ToString();
-            ret.AuthenticationInformation.PublicSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Authentication.AllowChangePublicUserSetting);
-            ret.AuthenticationInformation.BoxAdmin = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Authentication.AllowBoxAdmin);
-            ret.AuthenticationInformation.PublicInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Authentication.AllowPublicUser);
+            ret.AuthenticationInformation.PublicSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Authentication.AllowChangePublicUserSetting);
+            ret.AuthenticationInformation.BoxAdmin = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Authentication.AllowBoxAdmin);
+            ret.AuthenticationInformation.PublicInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Authentication.AllowPublicUser);
 
             #endregion
 
@@ -124,7 +124,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             ret.NetworkInformation = new IF.Common.NetworkInformationNS.NetworkInformation();
             ret.NetworkInformation.MacAddress = source.Network.MacAddress;
             ret.NetworkInformation.SubNetworkMacAddress = source.Network.SubNetworkMacAddress;
-            ret.NetworkInformation.DnsEnable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Network.EnableDns);
+            ret.NetworkInformation.DnsEnable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Network.EnableDns);
 
             #endregion
 
@@ -217,12 +217,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             if (source.Scan.Function.PdfEncryption.Enable.ON)
             {
                 ret.ScanFunctionInformation.PdfEncryptionList.EnableList.Add(
-                    DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Scan.Function.PdfEncryption.Enable.ON));
+                    DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Scan.Function.PdfEncryption.Enable.ON));
             }
             if (source.Scan.Function.PdfEncryption.Enable.OFF)
             {
                 ret.ScanFunctionInformation.PdfEncryptionList.EnableList.Add(
-                    DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.OFFON(source.Scan.Function.PdfEncryption.Enable.OFF));
+                    DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(source.Scan.Function.PdfEncryption.Enable.OFF));
             }
             #endregion
             #region EncryptionLevelList
@@ -1599,7 +1599,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 {
                     IF.Common.AuthenticationDeviceNS.AuthenticationDevice authenticationDevice
                            = new IF.Common.AuthenticationDeviceNS.AuthenticationDevice();
-                    authenticationDevice.Installed = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.OFFON(info.Installed);
+                    authenticationDevice.Installed = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(info.Installed);
                     authenticationDevice.Product = info.Product;
                     authenticationDevice.Manufacturer = info.Manufacturer;
                     authenticationDevice.SerialNum = info.SerialNo;
@@ -1620,7 +1620,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             else
             {
-                ret.Capability.Color = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Capability.IsColor);
+                ret.Capability.Color = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Capability.IsColor);
             }
 
             ret.Capability.MediaInfoList = new IF.Common.MediaInfoListNS.MediaInfoList();
@@ -1663,7 +1663,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 {
                     IF.Common.PrintFunctionInformationNS.RawPortInfo rawPortInfo
                            = new IF.Common.PrintFunctionInformationNS.RawPortInfo();
-                    rawPortInfo.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(info.Enabled);
+                    rawPortInfo.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(info.Enabled);
                     rawPortInfo.Index = ((int)info.Index).ToString();
                     rawPortInfo.PortNo = ((int)info.Port).ToString();
 
@@ -1672,7 +1672,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
 
             ret.PrintFunctionInformation.PrintProtocol.LprInfo = new IF.Common.PrintFunctionInformationNS.LprInfo();
-            ret.PrintFunctionInformation.PrintProtocol.LprInfo.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Print.Function.Protocol.Lpr.Enabled);
+            ret.PrintFunctionInformation.PrintProtocol.LprInfo.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Print.Function.Protocol.Lpr.Enabled);
             // Port and queue list are filled only when LPR is enabled. When it is disabled, only
             // the Enable flag is sent, and PortNo and QueueList keep whatever the new LprInfo
             // object starts with.
@@ -1687,7 +1687,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.LprQueueInfo info in source.Print.Function.Protocol.Lpr.Queues)
                 {
                     IF.Common.PrintFunctionInformationNS.Queue queue = new IF.Common.PrintFunctionInformationNS.Queue();
-                    queue.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(info.Enabled);
+                    queue.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(info.Enabled);
                     queue.Index = ((int)info.Index).ToString();
                     queue.Name = info.Name;
 
@@ -1696,7 +1696,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
 
             ret.PrintFunctionInformation.PrintProtocol.IppInfo = new IF.Common.PrintFunctionInformationNS.IppInfo();
-            ret.PrintFunctionInformation.PrintProtocol.IppInfo.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Print.Function.Protocol.Ipp.Enabled);
+            ret.PrintFunctionInformation.PrintProtocol.IppInfo.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Print.Function.Protocol.Ipp.Enabled);
             // Name, location, authentication, URIs and operations are only filled when IPP is
             // enabled. Otherwise, IppInfo carries just its Enable code.
             if (source.Print.Function.Protocol.Ipp.Enabled == true)
@@ -1705,11 +1705,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 ret.PrintFunctionInformation.PrintProtocol.IppInfo.Location = source.Print.Function.Protocol.Ipp.PrinterLocation;
                 ret.PrintFunctionInformation.PrintProtocol.IppInfo.Info = source.Print.Function.Protocol.Ipp.PrinterInfomation;
 
-                ret.PrintFunctionInformation.PrintProtocol.IppInfo.AcceptingJob = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Print.Function.Protocol.Ipp.AcceptingJob);
-                ret.PrintFunctionInformation.PrintProtocol.IppInfo.UserAuthSync = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.OFFON(source.Print.Function.Protocol.Ipp.UserAuthSync);
+                ret.PrintFunctionInformation.PrintProtocol.IppInfo.AcceptingJob = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Print.Function.Protocol.Ipp.AcceptingJob);
+                ret.PrintFunctionInformation.PrintProtocol.IppInfo.UserAuthSync = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(source.Print.Function.Protocol.Ipp.UserAuthSync);
 
                 ret.PrintFunctionInformation.PrintProtocol.IppInfo.IppAuthentication = new IF.Common.PrintFunctionInformationNS.IppAuthentication();
-                ret.PrintFunctionInformation.PrintProtocol.IppInfo.IppAuthentication.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(source.Print.Function.Protocol.Ipp.IppAuthentication.Enabled);
+                ret.PrintFunctionInformation.PrintProtocol.IppInfo.IppAuthentication.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(source.Print.Function.Protocol.Ipp.IppAuthentication.Enabled);
                 // Credentials and realm are copied only when IPP authentication is on. With it
                 // off, these fields stay unset even though the IppAuthentication object exists.
                 if (source.Print.Function.Protocol.Ipp.IppAuthentication.Enabled == true)
@@ -1742,7 +1742,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.IppSupportOperationInfo info in source.Print.Function.Protocol.Ipp.SupportOperations)
                 {
                     IF.Common.PrintFunctionInformationNS.Operation operation = new IF.Common.PrintFunctionInformationNS.Operation();
-                    operation.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.ONOFF(info.Enabled);
+                    operation.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.ONOFF(info.Enabled);
                     operation.Index = ((int)info.Index).ToString();
                     operation.Type = ((int)info.Operation).ToString();
 
@@ -1773,7 +1773,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 {
                     IF.Common.InputDeviceInformationNS.InputDevice inputDevice = new IF.Common.InputDeviceInformationNS.InputDevice();
                     inputDevice.InputDeviceType = ((int)info.Type).ToString();
-                    inputDevice.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.OAPConvert.OFFON(info.Enabled);
+                    inputDevice.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(info.Enabled);
                     ret.InputDeviceInformation.BrowserInputDeviceInformation.Add(inputDevice);
                 }
             }

@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 		{
 			// The OtherA application type is cast straight into the Facade ApplicationType enum,
 			// so the two enums have to share numeric values.
-			FunctionVersion.ApplicationType = (CommonLibrary.Facade.ApplicationType)CommonLibrary.ApplicationType.OtherA;
+			FunctionVersion.ApplicationType = (CommonLibrary.Facade.ApplicationType)IF.ApplicationSettingNS.ApplicationType.OtherA;
 		}
 		#endregion
 

@@ -216,7 +216,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF
 			/// <summary>Counter limits</summary>
 			CounterLimit = 1,
 			/// <summary>Credit limits</summary>
-			CreditLimit
+			CreditLimit,
+			// the names AuthBrowserFunctionSetting reads these values under
+			Total = CounterLimit,
+			Credit = CreditLimit
 		}
 
 		/// <summary>
@@ -260,7 +263,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF
 			/// <summary>Sheet number count</summary>
 			NotJob = 1,
 			/// <summary>Original sheet</summary>
-			Job
+			Job,
+			// the name AuthBrowserFunctionSetting writes the notification at login (not at a job) under
+			UserLogin = NotJob
 		}
 
 		/// <summary>

@@ -266,40 +266,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 			switch (type) 
 			{
 				case AuthBrowserFunctionVersionType.v1_0:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"1", "0");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"1", "0");
 					break;
 				case AuthBrowserFunctionVersionType.v1_1:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"1", "1");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"1", "1");
 					break;
 				case AuthBrowserFunctionVersionType.v1_5:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"1", "5");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"1", "5");
 					break;
 				case AuthBrowserFunctionVersionType.v3_5:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"3", "5");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"3", "5");
 					break;
 				case AuthBrowserFunctionVersionType.v3_6:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"3", "6");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"3", "6");
 					break;
 				case AuthBrowserFunctionVersionType.v3_7:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"3", "7");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"3", "7");
 					break;
 				case AuthBrowserFunctionVersionType.v4_0:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"4", "0");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"4", "0");
 					break;
 				case AuthBrowserFunctionVersionType.v4_1:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"4", "1");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"4", "1");
 					break;
 				case AuthBrowserFunctionVersionType.v4_2:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"4", "2");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"4", "2");
 					break;
 				case AuthBrowserFunctionVersionType.v4_5:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"4", "5");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"4", "5");
 					break;
 				case AuthBrowserFunctionVersionType.v4_7:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"4", "7");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"4", "7");
 					break;
 				case AuthBrowserFunctionVersionType.v4_8:
-					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.CommonLibrary.ApplicationType.AuthenticationBrowser,"4", "8");
+					FunctionVersion = new FunctionVersion(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.AuthenticationBrowser,"4", "8");
 					break;
 				default:
 					throw new SDKLibraryNotSupportedException("Specified type is not supported.");

@@ -44,11 +44,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                 this.m_Directory = source.WebDavConfiguration.Folder;
                 // int.Parse throws when PortNo is null or not a number.
                 this.m_PortNo = int.Parse(source.WebDavConfiguration.PortNo);
-                this.m_UseProxy = DRADEVIO.OpenAPISDK.SDKCommonLibrary.FW.UTIL.OAPConvert.OFFON(source.WebDavConfiguration.Proxy);
+                this.m_UseProxy = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(source.WebDavConfiguration.Proxy);
                 // Without an SSL block the current UseSSL value is kept.
                 if (source.WebDavConfiguration.WebDavSslSetting != null)
                 {
-                    this.m_UseSSL = DRADEVIO.OpenAPISDK.SDKCommonLibrary.FW.UTIL.OAPConvert.OFFON(source.WebDavConfiguration.WebDavSslSetting.Enable);
+                    this.m_UseSSL = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(source.WebDavConfiguration.WebDavSslSetting.Enable);
                 }
                 this.m_UserName = source.WebDavConfiguration.User;
                 this.m_UserPassword = source.WebDavConfiguration.Password;
@@ -66,9 +66,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             setting.WebDavConfiguration.Address = this.m_Address;
             setting.WebDavConfiguration.PortNo = this.m_PortNo.ToString();
             setting.WebDavConfiguration.Folder = this.m_Directory;
-            setting.WebDavConfiguration.Proxy = DRADEVIO.OpenAPISDK.SDKCommonLibrary.FW.UTIL.OAPConvert.OFFON(this.m_UseProxy);
+            setting.WebDavConfiguration.Proxy = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(this.m_UseProxy);
             setting.WebDavConfiguration.WebDavSslSetting = new SequenceSetupLibrary.IF.Common.ImageTransferProtocolSettingNS.WebDavSslSetting();
-            setting.WebDavConfiguration.WebDavSslSetting.Enable = DRADEVIO.OpenAPISDK.SDKCommonLibrary.FW.UTIL.OAPConvert.OFFON(this.m_UseSSL);
+            setting.WebDavConfiguration.WebDavSslSetting.Enable = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.OAPConvert.OFFON(this.m_UseSSL);
             setting.WebDavConfiguration.User = this.m_UserName;
             setting.WebDavConfiguration.Password = this.m_UserPassword;
 

@@ -24,6 +24,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
         PrintWithoutAuth = 8,
         /// <summary>機能制限機能設定項目をSetting単位で操作する</summary>
         FunctionLimitation = 9,
+        // the names PrintWithoutAuthSetting and ScanPreviewSetting read these values under
+        PrintWithoutAuthSetting = PrintWithoutAuth,
+        ScanPreviewSetting = ScanPreview
     }
     #endregion
     #region enum ShortCutType
@@ -48,6 +51,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
         ApplicationList = 8,
         /// <summary>ショートカットキーなし（設定アイテム未対応機能）</summary>
         NonSupportFunction = 127,
+        // the names DefaultPanelSetting writes a disabled shortcut and an application button icon under
+        Disable = None,
+        AppButtonIcon = OpenAPIApplication
     }
     #endregion
 
