@@ -28,12 +28,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
     {
         private string m_ID;
         private string m_Message;
+        private LangCode m_LangCode = LangCode.Japanese;
         private readonly List<InputControl> m_InputControls = new List<InputControl>();
 
         protected PanelScreen(string id, string message)
         {
             m_ID = id;
             m_Message = message;
+        }
+
+        /// <summary>The language of the screen's texts.</summary>
+        public LangCode LangCode
+        {
+            get { return m_LangCode; }
+            set { m_LangCode = value; }
         }
 
         public string ID
@@ -64,17 +72,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
     public class AuthenticationScreen : PanelScreen
     {
         private string m_Title;
-        private LangCode m_LangCode;
         private readonly ButtonSetting m_LinkButton = new ButtonSetting();
         private readonly ButtonSetting m_CustomButton = new ButtonSetting();
         private readonly List<AnyParameterInputScreen> m_AnyParameterInputScreens = new List<AnyParameterInputScreen>();
         private readonly List<AuthenticationDeviceSetting> m_AuthenticationDevices = new List<AuthenticationDeviceSetting>();
 
+        public AuthenticationScreen()
+            : this(string.Empty, string.Empty, string.Empty)
+        {
+        }
+
         public AuthenticationScreen(string id, string message, string title)
             : base(id, message)
         {
             m_Title = title;
-            m_LangCode = LangCode.Japanese;
         }
 
         public override ScreenType Type
@@ -86,12 +97,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
         {
             get { return m_Title; }
             set { m_Title = value; }
-        }
-
-        public LangCode LangCode
-        {
-            get { return m_LangCode; }
-            set { m_LangCode = value; }
         }
 
         public ButtonSetting LinkButton

@@ -72,7 +72,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 		ExtendedDeployForUA = 29,
 		ApplicationDeployForUA = 30,
 		BasicQuickPanelUA = 31,
-		GreenLampScanToE_CabinetForUA = 32
+		GreenLampScanToE_CabinetForUA = 32,
+		SetupServer = 33
 	}
 }
 

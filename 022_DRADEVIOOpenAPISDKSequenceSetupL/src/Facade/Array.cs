@@ -64,7 +64,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 		/// <summary>Client certificate</summary>
 		ClientCertificate,
 		/// <summary>Private certificate</summary>
-		PrivateCertificate
+		PrivateCertificate,
+		// the certificate SetBrowserCertificateRequest sends without a password (a number of this repository's own)
+		WindowMessageCertificate = 5
 	}
 
 	/// <summary>

@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // Application logo and common icons name the owning application by number and ID.
             if (m_IconType == Facade.IconType.ApplicationLogo || m_IconType == Facade.IconType.Common)
             {
-                reqDeleteIcon.ApplicationRegistration = new ApplicationRegistration();
+                reqDeleteIcon.ApplicationRegistration = new IF.ReqDeleteIconNS.ApplicationRegistration();
                 reqDeleteIcon.ApplicationRegistration.No = this.m_ApplicationNo.ToString();
                 reqDeleteIcon.ApplicationRegistration.ID = this.m_ApplicationID;
             }
@@ -85,7 +85,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // A group icon is identified by group number alone, with no application registration.
             if (m_IconType == Facade.IconType.Group)
             {
-                reqDeleteIcon.ApplicationGroupingSetting = new ApplicationGroupingSetting();
+                reqDeleteIcon.ApplicationGroupingSetting = new IF.ReqDeleteIconNS.ApplicationGroupingSetting();
                 reqDeleteIcon.ApplicationGroupingSetting.GroupNo = this.m_ApplicationGroupNo.ToString();
             }
 

@@ -458,7 +458,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // of 3 becomes No "3".
             if (source.IconNo > 0) //値が入っているか確認
             {
-                ret.Icon = new Icon();
+                ret.Icon = new IF.Common.IconNS.Icon();
                 ret.Icon.No = source.IconNo.ToString();
             }
             //画面更新機能

@@ -211,7 +211,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 if (eVersion == FunctionVersionManager.EnumVersion.None)
                     continue;
 
-                FunctionVersion receiveFunctionVersion = FunctionVersionManager.ToFunctionVersion(eVersion);
+                IF.Common.FunctionVersionNS.FunctionVersion receiveFunctionVersion = FunctionVersionManager.ToFunctionVersion(eVersion);
 
                 // 対象にしているアプリケーションのみ対象にする
                 if (receiveFunctionVersion.ApplicationType != ((int)m_ApplicationType).ToString())

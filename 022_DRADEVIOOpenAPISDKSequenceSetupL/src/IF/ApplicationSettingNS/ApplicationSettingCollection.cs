@@ -381,7 +381,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         /// <summary>
         /// CounterLimit情報です。
         /// </summary>
-        private CounterLimitSetting m_CounterLimit;
+        private CreditLimitSetting m_CounterLimit;
         /// <summary>
         /// 料金管理方式に「クレジット管理」を選択している場合のみ、使用するかを示すフラグです。
         /// </summary>
@@ -425,7 +425,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             m_UseCounterNotify = false;
             m_CounterNotify = new CounterNotifySetting();
             m_UseCounterLimit = false;
-            m_CounterLimit = new CounterLimitSetting();
+            m_CounterLimit = new CreditLimitSetting();
             m_UseCreditLimit = false;
             m_CreditLimit = new CreditLimitSetting();
             m_UseDefaultApplication = false;
@@ -714,7 +714,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             {
                 // With no limit message only the counter setting is reset. The Use flags and the
                 // credit setting keep their earlier values.
-                m_CounterLimit = new CounterLimitSetting();
+                m_CounterLimit = new CreditLimitSetting();
             }
         }
         #endregion
@@ -812,7 +812,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         /// <summary>
         /// CounterLimit設定を保持します。
         /// </summary>
-        public CounterLimitSetting CounterLimit
+        public CreditLimitSetting CounterLimit
         {
             get
             {

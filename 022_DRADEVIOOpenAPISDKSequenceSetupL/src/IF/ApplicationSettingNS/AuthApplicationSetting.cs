@@ -488,7 +488,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                                         {
                                             if (control.ID == inputcontrol.ID)
                                             {
-                                                authdev.DisusedInputControls.Add(inputcontrol);
+                                                authdev.MustInputControls.Add(inputcontrol);
                                             }
                                         }
                                     }

@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         /// <summary>カウンター制限機能利用フラグ</summary>
         private bool m_UseCounterLimit;
         /// <summary>カウンター制限設定</summary>
-        private CounterLimitSetting m_CounterLimit;
+        private CreditLimitSetting m_CounterLimit;
         /// <summary>クレジット制限機能利用フラグ</summary>
         private bool m_UseCreditLimit;
         /// <summary>クレジット制限設定</summary>
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             m_UseCounterNotify = false;
             m_CounterNotify = new CounterNotifySetting();
             m_UseCounterLimit = false;
-            m_CounterLimit = new CounterLimitSetting();
+            m_CounterLimit = new CreditLimitSetting();
             m_UseCreditLimit = false;
             m_CreditLimit = new CreditLimitSetting();
             m_UseDefaultApplication = false;
@@ -390,7 +390,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             {
                 // A null source resets only the counter-limit settings. The Use flags and the
                 // credit-limit settings are left as they are.
-                this.m_CounterLimit = new CounterLimitSetting();
+                this.m_CounterLimit = new CreditLimitSetting();
             }
         }
 
@@ -450,7 +450,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         /// <summary>
         /// カウンター制限設定を取得／設定する
         /// </summary>
-        public CounterLimitSetting CounterLimit
+        public CreditLimitSetting CounterLimit
         {
             get { return this.m_CounterLimit; }
             set { this.m_CounterLimit = value; }

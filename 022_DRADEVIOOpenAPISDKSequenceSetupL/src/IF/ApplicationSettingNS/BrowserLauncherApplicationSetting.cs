@@ -301,7 +301,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 		{
 			// Major and Minor are compared as exact strings, so "04" or "4.0" do not match. Any
 			// pair not listed, such as 3.0 or 4.5, gives Undefine.
-			if (this.FunctionVersion.GetApplicationType() == CommonLibrary.Facade.ApplicationType.BrowserLauncher)
+			if (this.FunctionVersion.GetApplicationType() == ApplicationType.BrowserLauncher)
 			{
 				if (this.FunctionVersion.Major == "1" && this.FunctionVersion.Minor == "0")
 				{
@@ -354,25 +354,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 			{
 				case BrowserLauncherFunctionVersionType.v1_0:
 					this.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion(
-						CommonLibrary.Facade.ApplicationType.BrowserLauncher,
+						ApplicationType.BrowserLauncher,
 						"1",
 						"0");
 					break;
 				case BrowserLauncherFunctionVersionType.v3_5:
 					this.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion(
-						CommonLibrary.Facade.ApplicationType.BrowserLauncher,
+						ApplicationType.BrowserLauncher,
 						"3",
 						"5");
 					break;
 				case BrowserLauncherFunctionVersionType.v4_0:
 					this.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion(
-						CommonLibrary.Facade.ApplicationType.BrowserLauncher,
+						ApplicationType.BrowserLauncher,
 						"4",
 						"0");
 					break;
 				case BrowserLauncherFunctionVersionType.v4_8:
 					this.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion(
-						CommonLibrary.Facade.ApplicationType.BrowserLauncher,
+						ApplicationType.BrowserLauncher,
 						"4",
 						"8");
 					break;

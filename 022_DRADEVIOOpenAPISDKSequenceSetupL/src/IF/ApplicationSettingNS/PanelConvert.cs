@@ -386,7 +386,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS {
 			// An icon number of zero or less writes no icon. Reading it back then leaves IconNo at
 			// its default.
 			if(source.IconNo > 0) {
-				control.Icon = new Icon();
+				control.Icon = new Common.IconNS.Icon();
 				control.Icon.No = source.IconNo.ToString();
 			}
 			// The update setting is written only when it is true. A false value is stored as an

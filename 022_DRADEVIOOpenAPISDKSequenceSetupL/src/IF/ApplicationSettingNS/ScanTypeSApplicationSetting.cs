@@ -150,7 +150,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         {
             // Any other application type, or an unlisted major or minor version, falls through to
             // Undefine.
-            if (FunctionVersion.GetApplicationType() == SequenceSetupLibrary.IF.ApplicationType.ScanTypeS)
+            if (FunctionVersion.GetApplicationType() == SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType.ScanTypeS)
             {
                 // Major and minor are compared as exact strings, so "02" does not match "2".
                 if (FunctionVersion.Major == "2")

@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
             ReqSetDeviceSetting reqSetDeviceSetting = new ReqSetDeviceSetting();
             // The setting type is sent as the decimal text of the enum value, and Parse matches on
             // the same text, so the two must stay in step.
-            reqSetDeviceSetting.SettingType = ((int)SettingCoupledKind.FaxSetting).ToString();
+            reqSetDeviceSetting.SettingType = ((int)SettingType.Fax).ToString();
             // The fully qualified name is needed because this class has the same simple name as
             // the request's FaxSetting payload type.
             reqSetDeviceSetting.FaxSetting = new IF.Common.FaxSettingNS.FaxSetting();
@@ -73,7 +73,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
             // A reply of another setting type, or one without a fax payload, is ignored and leaves
             // the current flags unchanged, so there is no way to tell from this method alone
             // whether anything was read.
-            if (source.SettingType == ((int)SettingCoupledKind.FaxSetting).ToString() && source.FaxSetting != null)
+            if (source.SettingType == ((int)SettingType.Fax).ToString() && source.FaxSetting != null)
             {
                 // Both flags are overwritten together; a partly filled payload is converted as it
                 // stands by OAPConvert.OFFON.

@@ -84,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
         public ReqSetDeviceSetting ToReqSetDeviceSetting()
         {
             ReqSetDeviceSetting item = new ReqSetDeviceSetting();
-            item.SettingType = ((int)KnownSettingTypes.FunctionLimitation).ToString();
+            item.SettingType = ((int)SettingType.FunctionLimitation).ToString();
             item.FunctionLimitation = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionLimitationNS.FunctionLimitation();
             item.FunctionLimitation.Print = OAPConvert.OFFON(m_EnablePrint); 
             item.FunctionLimitation.PrintSend = OAPConvert.OFFON(m_EnablePrintSend); 
@@ -137,7 +137,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
             }
             // A source with another setting type, or with no FunctionLimitation, leaves every flag
             // as it was and does not throw.
-            if (source.SettingType == ((int)(KnownSettingTypes.FunctionLimitation)).ToString() && source.FunctionLimitation != null)
+            if (source.SettingType == ((int)(SettingType.FunctionLimitation)).ToString() && source.FunctionLimitation != null)
             {
                 m_EnablePrint = OAPConvert.OFFON(source.FunctionLimitation.Print);
                 m_EnablePrintSend = OAPConvert.OFFON(source.FunctionLimitation.PrintSend);

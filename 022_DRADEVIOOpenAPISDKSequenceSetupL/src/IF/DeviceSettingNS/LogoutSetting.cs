@@ -56,7 +56,7 @@ public class LogoutSetting
             // The setting type goes out as the decimal text of the LOGOUT enum value. Parse relies
             // on the same format when it recognises a logout response.
             reqSetDeviceSetting.SettingType = ((int)
-                SettingTypeConstants.LOGOUT).ToString();
+                SettingType.Logout).ToString();
             reqSetDeviceSetting.LogoutSetting =
                 new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common
                 .LogoutSettingNS.LogoutSetting();
@@ -85,7 +85,7 @@ public class LogoutSetting
 
             // The instance is left unchanged unless the response is a logout setting.
             if (source.SettingType == ((int)
-                SettingTypeConstants.LOGOUT).ToString())
+                SettingType.Logout).ToString())
             {
                 // If LogoutSetting is missing, the previous value of EnableConfirmationScreen is
                 // kept.

@@ -24,6 +24,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         {
         }
 
+        ///<summary>
+        ///コンストラクタ (the ID of the control on the screen, as PanelConvert gives it)
+        ///</summary>
+        public ScreenPartsControl(string id)
+        {
+            m_ID = id;
+        }
+
         // メソッド
 
         /// <summary>

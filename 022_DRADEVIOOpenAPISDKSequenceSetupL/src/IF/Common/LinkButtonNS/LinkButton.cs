@@ -20,6 +20,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS
       }
 
       /// <summary>
+      /// コンストラクタ (ID, name and entry, as PanelConvert gives them)
+      /// </summary>
+      public LinkButton(string id, string name, string entry)
+      {
+        m_ID = id;
+        m_Name = name;
+        m_Entry = entry;
+      }
+
+      /// <summary>
       /// 複製を作成する
       /// </summary>
       public LinkButton Clone()
