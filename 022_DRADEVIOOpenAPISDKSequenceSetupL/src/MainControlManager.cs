@@ -5,14 +5,9 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.DeviceContentsLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.UserAuthNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResultInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.InfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DevReqInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AddressInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.FunctionVersionInfoNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 {
     /// <summary>

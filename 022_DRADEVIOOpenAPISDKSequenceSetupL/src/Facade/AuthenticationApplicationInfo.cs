@@ -615,7 +615,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                                             {
                                                 if (control.ID == inputControl.ID)
                                                 {
-                                                    authenticationDevice.DisusedInputControls.Add(inputControl);
+                                                    authenticationDevice.MustInputControls.Add(inputControl);
                                                 }
                                             }
                                         }

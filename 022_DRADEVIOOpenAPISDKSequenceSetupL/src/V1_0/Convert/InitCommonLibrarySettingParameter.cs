@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DataInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert

@@ -5,9 +5,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetIconNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtSetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetIconNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDataInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DataInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

@@ -5,9 +5,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDataInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DataInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

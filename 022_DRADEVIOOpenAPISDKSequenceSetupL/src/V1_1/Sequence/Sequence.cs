@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.ErrorInfoNS;
 using StatusInfoIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
 using MsuStatusInfoIF = DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.StatusInfoNS;
 using MsuMainControl = DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;

@@ -6,7 +6,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DataInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
 {

@@ -5,10 +5,8 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtCommonNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResCommonNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationThumbnailNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
 {

@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtConfirmNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
 {

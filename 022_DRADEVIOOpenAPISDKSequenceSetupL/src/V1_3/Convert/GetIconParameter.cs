@@ -5,7 +5,6 @@ using MsgAppReqExtGetIconNS = DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppR
 using MsgAppResExtGetIconNS = DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetIconNS;
 using ReqGetIconSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
 using ResGetIconSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
 {

@@ -5,9 +5,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDataInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DataInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
 {

@@ -175,7 +175,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="deviceInfo"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo GetDeviceInfo(ref SquenceSetup.DeviceInfoNS.DeviceInfo deviceInfo)
+        public override SquenceSetup.StatusInfo GetDeviceInfo(ref IF.DeviceInfoNS.DeviceInfo deviceInfo)
         {
             SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
             retsInfo.TotalStatus = "1";

@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonInfoNS;
 using MsgAppReqExtSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetApplicationDetailsNS;
 using MsgAppReqExtSetCustomControlNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS;
 using ReqSetApplicationDetailsSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 {

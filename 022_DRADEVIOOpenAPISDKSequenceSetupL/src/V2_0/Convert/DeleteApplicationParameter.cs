@@ -6,7 +6,6 @@ using MsgAppReqExtDeleteApplicationNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Libra
 using MsgAppResExtDeleteApplicationNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtDeleteApplicationNS;
 using ReqDeleteApplicationSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;
 using ResDeleteApplicationSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 {

@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtRebootNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResCommonNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AlInformationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AlOtherNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.EntityNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.IndivSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.OtherNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqNS;

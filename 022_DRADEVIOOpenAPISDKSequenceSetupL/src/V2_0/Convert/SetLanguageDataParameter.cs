@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonInfoNS;
 using MsgAppReqExtSetLanguageDataNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS;
 using ReqSetLanguageDataSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 {

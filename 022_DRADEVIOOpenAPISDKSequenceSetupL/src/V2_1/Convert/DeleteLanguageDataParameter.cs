@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResCommonNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteLanguageDataNS;
 using AppReqExtDeleteLanguageData = DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData;
 using ReqDeleteLanguageData = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData;

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AlInformationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AlOtherNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.EntityNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.IndivSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.OtherNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqNS;

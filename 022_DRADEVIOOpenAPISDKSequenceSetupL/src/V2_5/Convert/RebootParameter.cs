@@ -1,10 +1,8 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtRebootNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.CommonInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS;
 using MsgAppReqExtRebootNS = DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtRebootNS;
 using ReqRebootSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
 {

@@ -1,10 +1,8 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.CommonInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS;
 using MsgAppReqExtSetAccountMapConfigurationNS = DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetAccountMapConfigurationNS;
 using ReqSetAccoountMapConfigurationSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
 {

@@ -2,7 +2,6 @@ using System;
 
 using SDKCommonLibrary = DRADEVIO.OpenAPISDK.CommonLibrary;
 using SDKDeviceInfoIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
-using SDKCommonMessageIF             = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonMessageNS;
 using SDKStatusInfoIF                = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
 using SDKCommonIF                        = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using SDKDeviceLoginSettingIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS;

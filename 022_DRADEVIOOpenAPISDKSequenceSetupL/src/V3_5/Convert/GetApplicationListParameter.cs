@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.CommonInfoNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetApplicationListNS;
 using MsgAppResExtGetApplicationListNS = DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetApplicationListNS;
 using ResGetApplicationListSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 {

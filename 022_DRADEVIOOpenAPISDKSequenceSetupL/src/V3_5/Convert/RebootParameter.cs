@@ -4,7 +4,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtRebootNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 {

@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomApplicationSettingNS;
 using MsgAppReqExtSetCustomApplicationSettingNS = DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomApplicationSettingNS;
 using ReqSetCustomApplicationSettingSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 {

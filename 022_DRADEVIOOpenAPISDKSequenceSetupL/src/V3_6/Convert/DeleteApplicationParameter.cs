@@ -6,7 +6,6 @@ using MsgAppReqExtDeleteApplicationNS = DRADEVIO.OpenAPISDK.MessageSetup3_6Libra
 using MsgAppResExtDeleteApplicationNS = DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtDeleteApplicationNS;
 using ReqDeleteApplicationSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;
 using ResDeleteApplicationSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {

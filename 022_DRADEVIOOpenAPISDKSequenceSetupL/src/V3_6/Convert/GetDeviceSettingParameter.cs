@@ -5,7 +5,6 @@ using MsgAppReqExtGetDeviceSettingNS = DRADEVIO.OpenAPISDK.MessageSetup3_6Librar
 using MsgAppResExtGetDeviceSettingNS = DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetDeviceSettingNS;
 using ReqGetDeviceSettingSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS;
 using ResGetDeviceSettingSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {

@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.CommonInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 using MsgCommonLibrarySettingNS = DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.CommonLibrarySettingNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {

@@ -4,13 +4,9 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ControlListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.LanguageDataNS.ControlListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.LanguageDataNS.ScreenListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.LanguageDataNS.ScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {

@@ -4,9 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtGetApplicationListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common.Message.Register;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 {

@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AlInformationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AlOtherNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.EntityNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.IndivSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.OtherNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RcvNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.EntityNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResNS;

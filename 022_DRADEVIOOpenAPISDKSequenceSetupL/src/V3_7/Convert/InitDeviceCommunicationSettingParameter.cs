@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.CommonInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 using MsgDeviceCommunicationSettingNS = DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.DeviceCommunicationSettingNS;
-using ErrorSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonInfoNS.ResultOfOperationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 {

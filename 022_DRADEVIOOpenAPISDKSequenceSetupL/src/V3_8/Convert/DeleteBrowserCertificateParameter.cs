@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection.Emit;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Const;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF;

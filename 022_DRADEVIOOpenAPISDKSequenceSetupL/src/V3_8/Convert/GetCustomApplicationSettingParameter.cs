@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetCustomApplicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 {    

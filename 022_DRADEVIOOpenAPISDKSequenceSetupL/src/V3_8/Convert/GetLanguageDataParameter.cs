@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtCommonNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResCommonNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using AppReqExtGetLanguageData = DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData;
@@ -10,7 +9,6 @@ using AppResExtGetLanguageData = DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.A
 using ReqGetLanguageData = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData;
 using ResGetLanguageData = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData;
 using AppResExt = DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtCommonNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomizeLanguageListNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
-using CopyValue = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Convert.CopyMessageBase;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {

@@ -2,7 +2,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationN
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {

@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {

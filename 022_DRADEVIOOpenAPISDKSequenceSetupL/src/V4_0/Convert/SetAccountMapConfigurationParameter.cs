@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection.Emit;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Const;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_0Library;
 using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF;
 
 using req_sdk_if = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
-using res_sdk_if40 = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistration40NS;
-using inner_bind40 = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Define;
 
 using req_App = DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetApplicationNS;
 using res_App = DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtSetApplicationNS;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetDeviceInfoNS;
 using HWRESETITY = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForResponse;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
-using RESETITY = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.EntityNSForResponse;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 {

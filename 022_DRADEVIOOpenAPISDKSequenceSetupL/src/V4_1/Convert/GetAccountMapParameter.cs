@@ -5,8 +5,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMap;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetBrowserCertificateListNS;
-using REQETITY = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.EntityNSForRequest;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtGetBrowserCertificateListNS;
 using APPETITY = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForRequest;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetBrowserCertificateListNS;
-using RESETITY = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.EntityNSForResponse;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetBrowserCertificateListNS;
 using APPRESETITY=DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForResponse;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS;
-using REQETITY = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.EntityNSForRequest;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetAccountMapNS;
 using APPETITY = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForRequest;
 

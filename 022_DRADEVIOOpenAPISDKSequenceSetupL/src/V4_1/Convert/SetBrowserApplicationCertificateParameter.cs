@@ -8,8 +8,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserApplicationCertif
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtSetBrowserApplicationCertificateNS;
 
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Message;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

@@ -4,7 +4,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 {

@@ -4,9 +4,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetApplicationListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common.Message.Register;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 {

@@ -2,7 +2,6 @@ using System;
 using CO = DRADEVIO.OpenAPISDK.CommonLibrary;
 using MS = DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF;
 using CM = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DC = DRADEVIO.OpenAPISDK.DeviceContentsLibrary.IF;
 using GD = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
@@ -23,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// GD.ReqDeleteApplicationNS.ReqDeleteApplication型をMS. .AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication型に変換します。<br />
         /// </summary>
         /// <param name="input">変換前のGD.ReqDeleteApplicationNS.ReqDeleteApplication型のオブジェクト<br /></param>
-        public static MS.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(GD.ReqDeleteApplicationNS.ReqDeleteApplication input)
+        public static MS::AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(GD.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             // The whole ApplicationRegistration node is mapped as one entry rather than field by
             // field.
@@ -31,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             {
                 { "AppReqExtDeleteApplication.ApplicationRegistration", "ReqDeleteApplication.ApplicationRegistration" }
             };
-            MS.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new MS.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MS::AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new MS::AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 
             // True selects the SDK-to-message direction, as in the other ToReqMessage methods.
             new CopyValue().CopyTo(true, copyMap, input, output);
@@ -43,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// MS..AppResExtDeleteApplicationNS.AppResExtDeleteApplication型をGD.ResDeleteApplicationNS.ResDeleteApplication型に変換します。<br />
         /// </summary>
         /// <param name="input">変換前のMS..AppResExtDeleteApplicationNS.AppResExtDeleteApplication型のオブジェクト<br /></param>
-        public static GD.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MS.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+        public static GD.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MS::AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             // The response echoes ApplicationRegistration back using the same one-row layout as
             // the request map.

@@ -2,7 +2,6 @@ using System;
 using CO = DRADEVIO.OpenAPISDK.CommonLibrary;
 using MS = DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF;
 using CM = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DC = DRADEVIO.OpenAPISDK.DeviceContentsLibrary.IF;
 using GD = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert

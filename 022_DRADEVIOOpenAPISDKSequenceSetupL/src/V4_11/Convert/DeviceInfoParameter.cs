@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
 {

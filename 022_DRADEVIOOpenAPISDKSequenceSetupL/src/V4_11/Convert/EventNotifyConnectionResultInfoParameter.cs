@@ -1,8 +1,6 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Util;
 
-using CopyValue = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Convert.CopyMessageBase;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
 {

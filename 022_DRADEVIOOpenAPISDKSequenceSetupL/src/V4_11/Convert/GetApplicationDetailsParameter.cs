@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
 {

@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetIconNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
 {

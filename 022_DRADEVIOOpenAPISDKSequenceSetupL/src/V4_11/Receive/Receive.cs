@@ -1,9 +1,5 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.Cache;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Notify;
-using DRADEVIO.OpenAPISDK.CommonLibrary.NotifyConnectionCheckServer;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Header;
 using System;
 using System.Net;
 

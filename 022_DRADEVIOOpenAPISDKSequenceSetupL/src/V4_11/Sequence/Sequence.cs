@@ -123,7 +123,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Sequence
     /// <remarks>
     /// You can assume that this class is same as "Open API message setup library" class.
     /// </remarks>
-    internal class Sequence : SequenceSetupLibrary.Sequence.SequenceManager
+    internal class Sequence : SequenceSetupLibrary.SequenceManager
     {
         /// <summary>
         /// String of not set DeviceCommunicationSetting.DeviceLoginSetting.

@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetBrowserApplicationCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetBrowserApplicationCertificateNS;
 

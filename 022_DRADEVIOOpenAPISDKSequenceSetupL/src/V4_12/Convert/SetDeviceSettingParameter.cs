@@ -1,10 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CounterNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomPanelNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqAppDownloadNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqAppUninstallNS;
 
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Message;

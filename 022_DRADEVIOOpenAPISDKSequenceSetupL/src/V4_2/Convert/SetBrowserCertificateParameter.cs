@@ -8,8 +8,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtSetBrowserCertificateNS;
 
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Message;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert

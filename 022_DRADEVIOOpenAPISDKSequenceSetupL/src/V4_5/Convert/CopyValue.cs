@@ -5,7 +5,6 @@ using System.Reflection;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.SequenceCommonNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert

@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationLogoIconNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert

@@ -117,8 +117,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetDeviceInfo(
-            ref DeviceInfoNS.DeviceInfo deviceInfo)
+        public override IF.StatusInfoNS.StatusInfo GetDeviceInfo(
+            ref IF.DeviceInfoNS.DeviceInfo deviceInfo)
         {
 
             // メッセージ作成
@@ -134,7 +134,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
 
 
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Status starts as success. AddErrorInfo can only replace it with a failure, so a call
             // that reports no errors leaves success in place.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
@@ -202,7 +202,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo Confirm(
+        public override IF.StatusInfoNS.StatusInfo Confirm(
             SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm reqConfirm,
             ref SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm resConfirm)
         {
@@ -220,7 +220,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
                 new MessageSetup4_8Library.IF.AppResExtConfirmNS.AppResExtConfirm();
 
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
 
             // メッセージ送受信
@@ -275,7 +275,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetApplicationList(
+        public override IF.StatusInfoNS.StatusInfo GetApplicationList(
             ref SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList resGetApplicationList)
         {
 
@@ -290,7 +290,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
                 new MessageSetup4_8Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList();
 
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
 
             // メッセージ送受信
@@ -348,7 +348,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo DeleteApplication(
+        public override IF.StatusInfoNS.StatusInfo DeleteApplication(
             SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication reqDeleteApplication,
             ref SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication resDeleteApplication)
         {
@@ -356,7 +356,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
             // Pattern shared by the write operations: log in with a local key only when no caller
             // session exists, send the request with whichever key applies, then log out of the
             // local session in finally.
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // 返却用情報作成
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Local session key. It stays null if login fails, and the private Logout then sends
@@ -478,12 +478,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetApplication(
+        public override IF.StatusInfoNS.StatusInfo SetApplication(
             SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration reqApplicationRegistration,
             ref SequenceSetupLibrary.IF.ResApplicationRegistrationNS.ResApplicationRegistration resApplicationRegistration)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // SetApplication runs up to three device exchanges in order: register, set details,
             // then set custom controls. Each step runs only if every earlier step succeeded.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
@@ -750,11 +750,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo ChangeApplicationDetails(
+        public override IF.StatusInfoNS.StatusInfo ChangeApplicationDetails(
             SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails reqSetApplicationDetails)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // ChangeApplicationDetails sends the details first, then one custom control request
             // per non-null entry. The custom requests are sent only if the details succeeded.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
@@ -944,12 +944,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetApplicationDetails(
+        public override IF.StatusInfoNS.StatusInfo GetApplicationDetails(
             SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails reqGetApplicationDetails,
             ref SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails resGetApplicationDetails)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The read runs without logging in. Custom control reads follow the details read and
             // depend on it.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
@@ -1088,12 +1088,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetIcon(
+        public override IF.StatusInfoNS.StatusInfo SetIcon(
             SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon reqSetIcon,
             ref SequenceSetupLibrary.IF.ResSetIconNS.ResSetIcon resSetIcon)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Icon upload opens a session only when the caller has none.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the upload and the logout in turn.
@@ -1202,13 +1202,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetIcon(
+        public override IF.StatusInfoNS.StatusInfo GetIcon(
             SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon reqGetIcon,
             ref SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon resGetIcon)
 
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Icon read needs no session. No key is sent.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Status of the single read exchange.
@@ -1284,11 +1284,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetLanguageData(
+        public override IF.StatusInfoNS.StatusInfo SetLanguageData(
             SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData reqSetLanguageData)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Language data upload uses the same local-session pattern as the other writes.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the upload and the logout.
@@ -1390,12 +1390,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetLanguageData(
+        public override IF.StatusInfoNS.StatusInfo GetLanguageData(
             SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData reqGetLanguageData,
             ref SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData resGetLanguageData)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Language data read needs no session.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Status of the single read.
@@ -1472,11 +1472,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo DeleteLanguageData(
+        public override IF.StatusInfoNS.StatusInfo DeleteLanguageData(
             SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData reqDeleteLanguageData)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Language data delete uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the delete and the logout.
@@ -1579,12 +1579,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetCustomApplicationSetting(
+        public override IF.StatusInfoNS.StatusInfo SetCustomApplicationSetting(
             SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting
                 reqSetCustomApplicationSetting)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The custom application setting write uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the write and the logout.
@@ -1691,14 +1691,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetCustomApplicationSetting(
+        public override IF.StatusInfoNS.StatusInfo GetCustomApplicationSetting(
             SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS.ReqGetCustomApplicationSetting
                 reqGetCustomApplicationSetting,
             ref SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting
                 resGetCustomApplicationSetting)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The custom application setting read needs no session.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Status of the single read.
@@ -1775,11 +1775,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetDeviceSetting(
+        public override IF.StatusInfoNS.StatusInfo SetDeviceSetting(
             SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting reqSetDeviceSetting)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The device setting write uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Null until the local login succeeds. The Logout in finally skips a null key.
@@ -1881,12 +1881,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetDeviceSetting(
+        public override IF.StatusInfoNS.StatusInfo GetDeviceSetting(
             SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting reqGetDeviceSetting,
             ref SequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting resGetDeviceSetting)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // This device setting read logs in, unlike most other reads, and sends a key.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Null until the local login succeeds.
@@ -1995,11 +1995,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo Reboot(
+        public override IF.StatusInfoNS.StatusInfo Reboot(
             SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot reqReboot)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Reboot differs from the other writes only in its finally condition.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Null until the local login succeeds.
@@ -2100,11 +2100,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetAccountMapConfiguration(
+        public override IF.StatusInfoNS.StatusInfo SetAccountMapConfiguration(
             SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS.ReqSetAccountMapConfiguration reqSetAccountMapConfiguration)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Account map configuration write uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Null until the local login succeeds.
@@ -2203,12 +2203,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetAccountMapConfiguration(
+        public override IF.StatusInfoNS.StatusInfo GetAccountMapConfiguration(
             SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS.ReqGetAccountMapConfiguration reqGetAccountMapConfiguration,
             ref SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration resGetAccountMapConfiguration)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // This read needs no session.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
 
@@ -2281,11 +2281,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetAccountMap(
+        public override IF.StatusInfoNS.StatusInfo SetAccountMap(
             SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap reqSetAccountMap)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Account map write uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // Null until the local login succeeds.
@@ -2382,12 +2382,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetAccountMap(
+        public override IF.StatusInfoNS.StatusInfo GetAccountMap(
             SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap reqGetAccountMap,
             ref SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap resGetAccountMap)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // This read needs no session.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
 
@@ -2455,10 +2455,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo Login()
+        public override IF.StatusInfoNS.StatusInfo Login()
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The public Login opens a session that the operations reuse until the public Logout.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
 
@@ -2523,10 +2523,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo Logout()
+        public override IF.StatusInfoNS.StatusInfo Logout()
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The public Logout closes the caller session opened by the public Login.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
 
@@ -2588,11 +2588,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo DeleteIcon(
+        public override IF.StatusInfoNS.StatusInfo DeleteIcon(
             SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon reqDeleteIcon)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Icon delete uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the delete and the logout.
@@ -2695,12 +2695,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetBrowserCertificate(
+        public override IF.StatusInfoNS.StatusInfo SetBrowserCertificate(
             SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS.ReqSetBrowserCertificate reqSetBrowserCertificate,
             ref SequenceSetupLibrary.IF.ResSetBrowserCertificateNS.ResSetBrowserCertificate resSetBrowserCertificate)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Browser certificate upload uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the upload and the logout.
@@ -2809,12 +2809,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"900502 | 7": 本体情報取得中です。 しばらく待ってから再度開始してください。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetBrowserCertificateList(
+        public override IF.StatusInfoNS.StatusInfo GetBrowserCertificateList(
             SequenceSetupLibrary.IF.ReqGetBrowserCertificateListNS.ReqGetBrowserCertificateList reqGetBrowserCertificateList,
             ref SequenceSetupLibrary.IF.ResGetBrowserCertificateListNS.ResGetBrowserCertificateList resGetBrowserCertificateList)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The certificate list read logs in, unlike the plain reads, and sends a key.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the read and the logout.
@@ -2921,11 +2921,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo DeleteBrowserCertificate(
+        public override IF.StatusInfoNS.StatusInfo DeleteBrowserCertificate(
             SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate reqDeleteBrowserCertificate)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Browser certificate delete uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the delete and the logout.
@@ -3029,11 +3029,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo SetBrowserApplicationCertificate(
+        public override IF.StatusInfoNS.StatusInfo SetBrowserApplicationCertificate(
             SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate reqSetBrowserApplicationCertificate)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Application certificate upload uses the local-session pattern.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the upload and the logout.
@@ -3143,12 +3143,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Sequence
         /// <item>"QA0004 | 1": サーバ内部で異常(InnerException)が発生しました。</item>
         /// </list>
         /// </remarks>
-        public override StatusInfoNS.StatusInfo GetBrowserApplicationCertificate(
+        public override IF.StatusInfoNS.StatusInfo GetBrowserApplicationCertificate(
             SequenceSetupLibrary.IF.ReqGetBrowserApplicationCertificateNS.ReqGetBrowserApplicationCertificate reqGetBrowserApplicationCertificate,
             ref SequenceSetupLibrary.IF.ResGetBrowserApplicationCertificateNS.ResGetBrowserApplicationCertificate resGetBrowserApplicationCertificate)
         {
             // 返却用情報作成
-            StatusInfoNS.StatusInfo statusInfo = new StatusInfoNS.StatusInfo();
+            IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
             // Application certificate read logs in and sends a key.
             statusInfo.TotalStatus = Consts.SEQUENCE_TOTAL_STATUS_SUCCESS;
             // This variable holds the status of the login, the read and the logout.

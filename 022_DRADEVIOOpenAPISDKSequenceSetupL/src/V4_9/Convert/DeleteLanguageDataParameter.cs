@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LanguageInfoNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtDeleteLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert

@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 		/// </summary>
 		/// <param name="input">SDK形式メッセージ</param>
 		/// <returns>アプリ形式メッセージ</returns>
-		public static AppReq.AppReqExtSetAccountMapConfiguration ToReqMessage(IF.ReqSetAccountMapConfiguration input)
+		public static AppReq.AppReqExtSetAccountMapConfiguration ToReqMessage(IF.ReqSetAccountMapConfigurationNS.ReqSetAccountMapConfiguration input)
 		{
 			// The SDK-side keys are spelled "ReqSetAccoountMapConfiguration". These strings are
 			// what CopyTo receives, so respelling a key changes which field is looked up.
