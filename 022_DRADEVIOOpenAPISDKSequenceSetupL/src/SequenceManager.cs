@@ -12,6 +12,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// operation they reach on a version that lacks it.
         /// </summary>
         private const string MSG_NO_SUPPORTED_FUNCTION_VER = "Specified method is not supported in the specified Function Version.";
+
+        /// <summary>
+        /// The TotalStatus of a status information that succeeded, and of one that did not (the
+        /// message libraries answer "1" and "2"; a failed exchange with the device is "2").
+        /// </summary>
+        protected const string STATUS_OK = "1";
+        protected const string STATUS_CONNECTION_ERROR = "2";
         public SequenceManager()
         {
         }

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// GD.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate型をMS. .AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate型に変換します。<br />
         /// </summary>
         /// <param name="input">変換前のGD.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate型のオブジェクト<br /></param>
-        public static MS.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate ToReqMessage(GD.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
+        public static MS::AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate ToReqMessage(GD.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
         {
             // This is a request-only conversion: only CertificateID is carried over, and no
             // response method exists in this class.
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             {
                 { "AppReqExtDeleteBrowserCertificate.CertificateID", "ReqDeleteBrowserCertificate.CertificateID" }
             };
-            MS.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate output = new MS.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
+            MS::AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate output = new MS::AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
 
             // Output starts as a fresh instance, so any property not in the map keeps its
             // constructor default.

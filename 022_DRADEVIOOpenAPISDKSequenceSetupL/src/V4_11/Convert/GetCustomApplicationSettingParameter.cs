@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// GD.ReqGetCustomApplicationSettingNS.ReqGetCustomApplicationSetting型をMS. .AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting型に変換します。<br />
         /// </summary>
         /// <param name="input">変換前のGD.ReqGetCustomApplicationSettingNS.ReqGetCustomApplicationSetting型のオブジェクト<br /></param>
-        public static MS.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting ToReqMessage(GD.ReqGetCustomApplicationSettingNS.ReqGetCustomApplicationSetting input)
+        public static MS::AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting ToReqMessage(GD.ReqGetCustomApplicationSettingNS.ReqGetCustomApplicationSetting input)
         {
             // Each row pairs a property path on the device message with one on the SDK request,
             // each path starting with its class name. The left column is the message side, the
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             {
                 { "AppReqExtGetCustomApplicationSetting.Kind", "ReqGetCustomApplicationSetting.Kind" }
             };
-            MS.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting output = new MS.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting();
+            MS::AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting output = new MS::AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting();
 
             // The first argument is true here and false in the response method, so it appears to
             // select the copy direction. The same map layout is kept either way.
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// MS..AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting型をGD.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting型に変換します。<br />
         /// </summary>
         /// <param name="input">変換前のMS..AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting型のオブジェクト<br /></param>
-        public static GD.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(MS.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
+        public static GD.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(MS::AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
             // The response has three properties: AppButton, Kind and
             // ApplicationGroupingSettingList. A property left out of this map is never copied, so

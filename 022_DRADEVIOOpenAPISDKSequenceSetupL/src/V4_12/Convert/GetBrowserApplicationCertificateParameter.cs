@@ -4,7 +4,8 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetBrowserApplicationCertif
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetBrowserApplicationCertificateNS;
 
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Message;
+using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtGetBrowserApplicationCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetBrowserApplicationCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
 {

@@ -2,7 +2,7 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
 
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Message;
+using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetDeviceSettingNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert

@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Receive
 
             // Each call adds another handler; calling start twice without stop relays every
             // notification twice.
-            m_Main.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo += OnEventNotifyConnectionResultInfo;
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Receive
 
             // Removing a new delegate instance works because delegates with the same target and
             // method compare equal.
-            m_Main.EventNotifyConnectionResultInfo -= new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo -= OnEventNotifyConnectionResultInfo;
         }
 
         /// <summary>

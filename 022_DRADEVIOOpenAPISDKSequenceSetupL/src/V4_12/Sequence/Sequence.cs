@@ -456,7 +456,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Sequence
                             // Custom controls are sent only for the CustomService application
                             // type, even when the conversion produced control requests for another
                             // type.
-                            if (appReqSetApplication.ApplicationRegistration.FunctionVersion.ApplicationType == SDKConst.AppInfo.ApplicationType.CustomService.ToString() && appReqSetCustomControl != null)
+                            if (appReqSetApplication.ApplicationRegistration.FunctionVersion.ApplicationType == ((int)IF.ApplicationSettingNS.ApplicationType.ScanTypeS).ToString() && appReqSetCustomControl != null)
                             {
                                 // Responses are kept per index so that each entry matches its
                                 // request. A null request leaves a null response and sends

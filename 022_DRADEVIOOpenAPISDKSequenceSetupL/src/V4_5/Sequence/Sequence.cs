@@ -6,7 +6,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Sequence
     /// OpenAPIの各デバイスで共通のSequenceの実装クラス
     ///  共通バージョン4.5用
     /// </summary>
-    internal class Sequence : SequenceSetupLibrary.Sequence.SequenceManager
+    internal class Sequence : SequenceSetupLibrary.SequenceManager
     {
         #region 定数
 
