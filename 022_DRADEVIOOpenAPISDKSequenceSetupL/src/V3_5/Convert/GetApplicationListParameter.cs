@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.CommonInfoNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetApplicationListNS;
 using MsgAppResExtGetApplicationListNS = DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetApplicationListNS;
 using ResGetApplicationListSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;

@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.EntityNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.OtherNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
