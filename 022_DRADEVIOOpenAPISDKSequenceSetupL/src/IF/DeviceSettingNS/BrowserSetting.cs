@@ -2,7 +2,6 @@ using System;
 using CO = DRADEVIO.OpenAPISDK.CommonLibrary;
 using CM = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 using GD = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using SC = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
 {
@@ -49,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
 
             // Only a browser-setting response is used. Any other type leaves the current value as
             // it was.
-            if (source.SettingType == SC.GetDeviceSettingParameter.DeviceSettingConst.BROWSER_SETTING.ToString())
+            if (source.SettingType == ((int)SettingType.Browser).ToString())
             {
                 if (source.BrowserSetting != null)
                 {

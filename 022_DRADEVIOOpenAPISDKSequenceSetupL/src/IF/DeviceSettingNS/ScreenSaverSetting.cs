@@ -2,7 +2,6 @@ using System;
 using CO = DRADEVIO.OpenAPISDK.CommonLibrary;
 using CM = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 using GD = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using SC = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
 {
@@ -43,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
             GD.ReqSetDeviceSettingNS.ReqSetDeviceSetting deviceSetting = new GD.ReqSetDeviceSettingNS.ReqSetDeviceSetting();
             // SettingType tells the device which setting block to read, so it must match the
             // ScreenSaverSetting block filled below.
-            deviceSetting.SettingType = SC.GetDeviceSettingParameter.DeviceSettingConst.SCREEN_SAVER_SETTING.ToString();
+            deviceSetting.SettingType = ((int)SettingType.ScreenSaver).ToString();
             deviceSetting.ScreenSaverSetting = new GD.Common.ScreenSaverSettingNS.ScreenSaverSetting();
             // OAPConvert.OFFON turns the Boolean into the message's on/off value, and Parse uses
             // the same helper in reverse.
@@ -65,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
 
             // A response for some other setting type is skipped, so m_Enable keeps its earlier
             // value.
-            if (source.SettingType == SC.GetDeviceSettingParameter.DeviceSettingConst.SCREEN_SAVER_SETTING.ToString())
+            if (source.SettingType == ((int)SettingType.ScreenSaver).ToString())
             {
                 // A missing block also leaves the current value unchanged and is not treated as an
                 // error.
