@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using Microsoft.Exchange.WebServices;
 using MimeKit;
 using MimeKit.Text;
 using MimeKit.Utils;
@@ -33,7 +32,7 @@ namespace Microsoft.Exchange.WebServices.Data
 
     public class MessageBody
     {
-        public MessageBody(string text)
+        internal MessageBody(string text)
         {
             Text = text;
         }
@@ -48,7 +47,7 @@ namespace Microsoft.Exchange.WebServices.Data
 
     public class TextBody : MessageBody
     {
-        public TextBody(string text)
+        internal TextBody(string text)
             : base(text)
         {
         }
@@ -157,7 +156,7 @@ namespace Microsoft.Exchange.WebServices.Data
             mailbox.Delete(mailbox.ItemPath(Id), deleteMode);
         }
 
-        internal void Bind(Mailbox mailbox)
+        internal void ReadStored(Mailbox mailbox)
         {
             Read(MimeMessage.Load(mailbox.ItemPath(Id)), s_FirstClassProperties);
         }
@@ -256,7 +255,7 @@ namespace Microsoft.Exchange.WebServices.Data
         public static EmailMessage Bind(ExchangeService service, ItemId id)
         {
             EmailMessage message = new EmailMessage(service, id);
-            message.Bind(service.Request("GetItem", id.UniqueId));
+            message.ReadStored(service.Request("GetItem", id.UniqueId));
             return message;
         }
 

@@ -1,7 +1,8 @@
-// Stands in for the mailbox store of an Exchange server, for the Exchange Web Services managed API
-// stand-in: each mailbox is a folder under MailboxFolder.Path named after its user (the part before
-// '@', without a "DOMAIN\" prefix), holding Inbox, SentItems and DeletedItems folders; each item is
-// one MIME message file, <id>.eml, written and read through MimeKit.
+// Stands in for the Exchange Web Services managed API's server side: no Exchange server is
+// reachable here, so the mailboxes are kept in a local folder, MailboxFolder.Path. Each mailbox is
+// a folder there named after its user (the part before '@', without a "DOMAIN\" prefix), holding
+// Inbox, SentItems and DeletedItems folders; each item is one MIME message file, <id>.eml, written
+// and read through MimeKit.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
