@@ -233,7 +233,7 @@ namespace Norrator.Exchange {
                 url = "https://" + url;
 
             if (!url.Contains("https://"))
-                url = url.Replace("//", "https://");
+                url = url.Replace("http://", "https://");
 
             // Appends "asmx" only when missing, so a URL ending in "Exchange." becomes
             // "Exchange.asmx"; a URL ending in a slash gets "asmx" directly after it.
@@ -304,7 +304,7 @@ namespace Norrator.Exchange {
                 url = "https://" + url;
 
             if (!url.Contains("https://"))
-                url = url.Replace("//", "https://");
+                url = url.Replace("http://", "https://");
 
             if (!url.EndsWith("asmx"))
                 url = url + "asmx";
@@ -462,7 +462,7 @@ namespace Norrator.Exchange {
                 url = "https://" + url;
 
             if (!url.Contains("https://"))
-                url = url.Replace("//", "https://");
+                url = url.Replace("http://", "https://");
 
             if (!url.EndsWith("asmx"))
                 url = url + "asmx";
@@ -516,7 +516,7 @@ namespace Norrator.Exchange {
                 url = "https://" + url;
 
             if (!url.Contains("https://"))
-                url = url.Replace("//", "https://");
+                url = url.Replace("http://", "https://");
 
             if (!url.EndsWith("asmx"))
                 url = url + "asmx";

@@ -87,6 +87,14 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AnHttpAddressIsTakenAsHttps()
+        {
+            Send("over http", null);
+
+            Assert.Single(m_Mail.CountMessages(false, "http://mail.corp.test/EWS/Exchange.asmx", "CORP", "bob", "secret", true));
+        }
+
+        [Fact]
         public void GetMessageReadsTheMessageAndSavesItsAttachmentsUnderFreeNames()
         {
             string output = Path.Combine(m_Folder, "out");
