@@ -170,7 +170,7 @@ namespace Norrator.Settings
 				where.Add(new KeyValuePair<string, SQLData>(DB.Column.Type,
 				                                            new SQLData
 				                                            	{
-				                                            		DataType = DataType.Integer,
+				                                            		DataType = DataType.Text,
 				                                            		Value = type.ToString()
 				                                            	}));
 

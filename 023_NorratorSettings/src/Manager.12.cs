@@ -452,10 +452,10 @@ namespace Norrator.Settings
                             client.CloseConnection();
                             continue;
                         case Norrator.Settings.CaptureModules.ItemListSettings.ListType.Script:
-                            // The script fills returned through an out parameter, so entries from
-                            // earlier lists in the same call are replaced rather than added to.
-                            // Putting a script list after other lists drops what they produced.
-                            new Norrator.Settings.Script.VBS().ExecuteList(ref variables, Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.VbScriptCode), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.VbScriptPath), out returned);
+                            // The script gives its items through an out parameter; they are added
+                            // after the entries of earlier lists in the same call.
+                            new Norrator.Settings.Script.VBS().ExecuteList(ref variables, Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.VbScriptCode), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.VbScriptPath), out List<KeyValuePair<string, string>> scriptItems);
+                            returned.AddRange(scriptItems);
                             continue;
                         case Norrator.Settings.CaptureModules.ItemListSettings.ListType.XML:
                             // create xml parser
@@ -470,11 +470,12 @@ namespace Norrator.Settings
                                 itemList.XmlReturned = Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlReturned);
                             }
 
-                            // As with the script case, returned is handed back through out and
-                            // replaces what earlier lists added. The XML file path is passed as
+                            // As with the script case, the items come back through out and are
+                            // added to what earlier lists gave. The XML file path is passed as
                             // stored, while the displayed and returned names have their variables
                             // filled in first.
-                            parser.ParseItemList(ref variables, itemList.XmlFile, Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlDisplayed), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlReturned), out returned);
+                            parser.ParseItemList(ref variables, itemList.XmlFile, Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlDisplayed), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.XmlReturned), out List<KeyValuePair<string, string>> xmlItems);
+                            returned.AddRange(xmlItems);
                             continue;
                         case Norrator.Settings.CaptureModules.ItemListSettings.ListType.FrontConnector:
                             try

@@ -318,8 +318,8 @@ namespace Norrator.Settings
                 });
 
                 //  If it's good then it will return a 1 if not then it's an error.
-                if (saveResult == 1)
-                    result = "";
+                if (saveResult != 1)
+                    result = Resource.SQL_UpdateNotSuccessfully;
             }
             catch (Exception ex)
             {

@@ -517,8 +517,8 @@ namespace Norrator.Settings
                         "Type",
                         new SQLData()
                         {
-                            DataType = DataType.Integer,
-                            Value = ((int)type).ToString(),
+                            DataType = DataType.Text,
+                            Value = type.ToString(),
                         }
                     )
                 );

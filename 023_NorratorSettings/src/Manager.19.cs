@@ -58,7 +58,7 @@ namespace Norrator.Settings
             // A type of 0 drops the Type filter and counts all of this user's statistics rows.
             if (type != 0)
             {
-                list_where.Add(new KeyValuePair<string, SQLData>("Type", new SQLData() { DataType = DataType.Integer, Value = type.ToString() }));
+                list_where.Add(new KeyValuePair<string, SQLData>("Type", new SQLData() { DataType = DataType.Text, Value = type.ToString() }));
             }
 
             // The result is the number of matching rows, not the sum of any values stored in them.

@@ -177,16 +177,14 @@ namespace Norrator.Settings
                         {
                             item.WorkflowId = workflow.Id;
                             item.Id = CreateWorkFlowQuestion(item);
-                            if (item.Id > 0)
-                                typeRes = "OK";
+                            if (item.Id <= 0)
+                                typeRes = Language.Resource.SQL_InsertNotSuccessfully;
                         }
                         else
                             typeRes = SaveWorkflowQuestion(item);
 
-                        // Question and connector helpers report success with the literal "OK",
-                        // while this method reports success with string.Empty. Both conventions
-                        // meet here.
-                        if (typeRes != "OK")
+                        // Like this method, the question helpers report success with string.Empty.
+                        if (!string.IsNullOrEmpty(typeRes))
                         {
                             res = typeRes;
                             break;
@@ -229,7 +227,7 @@ namespace Norrator.Settings
                             else
                                 workflow.Connectors[i] = connector;
                         }
-                        else if (!RemoveWorkflowConnector(connector))
+                        else if (RemoveWorkflowConnector(connector))
                             workflow.Connectors.RemoveAt(i);
                         else
                             res = Language.Resource.SQL_DeleteNotSuccessfully;

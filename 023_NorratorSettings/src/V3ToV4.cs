@@ -51,7 +51,8 @@ namespace Norrator.Settings
 
 		/// <summary>
 		/// Starts the conversion on a thread-pool thread and returns at once. The handler is called
-		/// from that worker thread, not from the caller's thread.
+		/// from that worker thread, not from the caller's thread; its last call has die set, with
+		/// completed on success, or with the error's message and a value of -1 on failure.
 		/// </summary>
 		public static void ConverV3ToV4( string v3Path, V3ToV4Handler handler, bool clients, bool users, bool workflows, bool hasPCClient, bool hasOpenAPI, bool hasSolvimex, bool hasRicoh, bool hasSamsung, bool hasSharp )
 		{
@@ -60,8 +61,15 @@ namespace Norrator.Settings
 			cancelled = false;
 			ThreadPool.QueueUserWorkItem( new WaitCallback( delegate
 			{
-				ParseDirectory( v3Path, handler, clients, users, workflows, hasPCClient, hasOpenAPI, hasSolvimex, hasRicoh, hasSamsung, hasSharp );
-
+				try
+				{
+					ParseDirectory( v3Path, handler, clients, users, workflows, hasPCClient, hasOpenAPI, hasSolvimex, hasRicoh, hasSamsung, hasSharp );
+					handler( true, true, 100, string.Empty );
+				}
+				catch( Exception ex )
+				{
+					handler( true, false, -1, ex.Message );
+				}
 			} ) );
 		}
 

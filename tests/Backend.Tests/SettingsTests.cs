@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using Norrator.Database;
 using Norrator.Settings;
 using Norrator.Settings.Groups;
@@ -199,6 +200,19 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void UserStatisticsAreCountedByType()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            Assert.Equal(string.Empty, MyData.settingsManager.AddStatistics(UserStats.Login, 7));
+            Assert.Equal(string.Empty, MyData.settingsManager.AddStatistics(UserStats.Login, 7));
+            Assert.Equal(string.Empty, MyData.settingsManager.AddStatistics(UserStats.Logout, 7));
+
+            Assert.Equal(2, MyData.settingsManager.GetStatistics(UserStats.Login, 7));
+            Assert.Equal(3, MyData.settingsManager.GetStatistics(UserStats.All, 7));
+            Assert.Equal(0, MyData.settingsManager.GetStatistics(UserStats.Login, 8));
+        }
+
+        [Fact]
         public void ClientKeepsItsVendorSettingsUntilDeleted()
         {
             MyData.settingsManager.OpenAndUpdate();
@@ -268,6 +282,22 @@ namespace Backend.Tests
             var link = Assert.Single(MyData.settingsManager.GetWorkflowConnectors(workflow.Id));
             Assert.Equal("to the archive", link.Description);
             Assert.Equal(connector.ConnectorGuid, link.ConnectorGuid);
+
+            // Saving the workflow updates every changed question and removes the connector marked
+            // for delete; a question whose row is gone is reported.
+            var second = new Norrator.Settings.CaptureModules.QuestionSettings { WorkflowId = workflow.Id, Question = "Order?", Variable = "order", Active = true };
+            second.Id = MyData.settingsManager.CreateWorkFlowQuestion(second);
+            var kept = new Norrator.Settings.Store.ConnectorSettings(Guid.NewGuid(), -1) { Id = Guid.NewGuid().ToString(), Active = true, Description = "to the printer" };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflowConnector(workflow.Id, ref kept));
+            workflow = MyData.settingsManager.GetWorkflow(workflow.Id);
+            workflow.Questions.ForEach(q => q.Question += " (changed)");
+            workflow.Connectors.Find(c => c.Id == connector.Id).MarkedForDelete = true;
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
+            Assert.Equal(new[] { "Customer? (changed)", "Order? (changed)" }, MyData.settingsManager.GetWorkflowQuestions(workflow.Id).Select(q => q.Question).OrderBy(q => q));
+            Assert.Equal(kept.Id, Assert.Single(MyData.settingsManager.GetWorkflowConnectors(workflow.Id)).Id);
+            Assert.Equal(kept.Id, Assert.Single(workflow.Connectors).Id);
+            workflow.Questions.Add(new Norrator.Settings.CaptureModules.QuestionSettings { Id = second.Id + 1, WorkflowId = workflow.Id, Question = "Gone?" });
+            Assert.Equal(Norrator.Language.Resource.SQL_UpdateNotSuccessfully, MyData.settingsManager.SaveWorkflow(ref workflow, false));
 
             Assert.Equal(1, MyData.settingsManager.GetWorkflowsCount());
             Assert.Equal(string.Empty, MyData.settingsManager.DeleteWorkflow(workflow));
@@ -376,11 +406,30 @@ namespace Backend.Tests
                 migrated = MyData.settingsManager.GetGroup("Printers");
             }
             Assert.NotNull(migrated);
-            // The migration goes on to the (empty) client folder on its own thread; let it end
-            // before the database is closed.
-            System.Threading.Thread.Sleep(300);
+            // The migration goes on to the (empty) client folder on its own thread; a poller sees
+            // it end.
+            for (var i = 0; i < 100 && MyData.settingsManager.MigrationV3ProgressText != Norrator.Language.Resource.MigrateV3_Completed; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(Norrator.Language.Resource.MigrateV3_Completed, MyData.settingsManager.MigrationV3ProgressText);
+            Assert.Equal(100, MyData.settingsManager.MigrationV3Progress);
             Assert.Equal(GroupType.Client, migrated.Type);
             Assert.True(migrated.Status);
+        }
+
+        [Fact]
+        public void V3FolderLackingASubfolderIsReportedAsAnError()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var v3 = Path.Combine(m_Folder, "v3");
+            foreach (var folder in new[] { "client", "user", "group", "picklist", "template" })
+                Directory.CreateDirectory(Path.Combine(v3, folder));
+
+            MyData.settingsManager.MigrateV3Settings(v3, false, true, false, false, false, false, false, false);
+
+            for (var i = 0; i < 100 && MyData.settingsManager.MigrationV3Progress != -1; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(-1, MyData.settingsManager.MigrationV3Progress);
+            Assert.Equal(Norrator.Language.Resource.InvalidFolder, MyData.settingsManager.MigrationV3LastError);
         }
 
         // Job 5: picklist values.
@@ -415,10 +464,18 @@ namespace Backend.Tests
                 SqlTable = "SELECT no, name FROM customers WHERE no > %minimum% ORDER BY no", SqlDisplayed = "name", SqlReturned = "no"
             };
             Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref list));
+            // Asked for in the same call, an XML list's items follow, and a script list (which
+            // gives none here: no VBScript engine) keeps what the others gave.
+            var xml = Path.Combine(m_Folder, "suppliers.xml");
+            File.WriteAllText(xml, "<suppliers><s><name>Initech</name><no>7</no></s></suppliers>");
+            var xmlList = new Norrator.Settings.CaptureModules.ItemListSettings { Name = "suppliers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.XML, XmlFile = xml, XmlDisplayed = "/suppliers/s/name", XmlReturned = "/suppliers/s/no" };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref xmlList));
+            var scriptList = new Norrator.Settings.CaptureModules.ItemListSettings { Name = "script", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.Script, VbScriptCode = "Function NorratorScript_Main : End Function" };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref scriptList));
 
-            var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("minimum", "1") });
+            var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString(), xmlList.Id.ToString(), scriptList.Id.ToString() }, new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("minimum", "1") });
 
-            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
+            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex"), new KeyValuePair<string, string>("7", "Initech") }, items);
         }
 
         // Job 6: the server settings from the settings view.
@@ -502,6 +559,8 @@ namespace Backend.Tests
                 Username = "cn=service,dc=norrator,dc=test", Password = "service", UsernameAuthentication = true
             };
             Assert.Equal(string.Empty, MyData.settingsManager.SaveSynchronizationProfile(ref profile));
+            Assert.Equal("directory", Assert.Single(MyData.settingsManager.GetSynchronizationProfiles(Norrator.Settings.Users.SSO.Type.AD)).Name);
+            Assert.Empty(MyData.settingsManager.GetSynchronizationProfiles(Norrator.Settings.Users.SSO.Type.Windows));
 
             Assert.True(User.Authenticate("sso-1", "anna", "anna"));
             Assert.Equal("anna@norrator.test", MyData.UserSessions["sso-1"].Email);
