@@ -140,15 +140,29 @@ namespace Backend.Tests
             }
             var before = new HashSet<string>(Directory.GetFiles(folder, day + "-*.log"));
             var moved = new List<string>();
+            var taken = new List<string>();
             try
             {
                 string marker = Unique();
                 File.WriteAllText(file, marker + new string('x', 5242880) + Environment.NewLine);
+                // Both names the full file would first be moved to are taken already.
+                DateTime created = new FileInfo(file).CreationTime;
+                string first = folder + @"\" + day + "-" + created.ToString("HHmmss");
+                foreach (string name in new[] { first + ".log", first + "(" + created.ToString("fff") + ").log" })
+                {
+                    if (!File.Exists(name))
+                    {
+                        File.WriteAllText(name, "taken");
+                        taken.Add(name);
+                    }
+                }
+                before.UnionWith(Directory.GetFiles(folder, day + "-*.log"));
                 string text = Unique();
-                Network.Information(text);
+                Assert.True(System.Threading.Tasks.Task.Run(() => Network.Information(text)).Wait(10000));
 
                 moved = Directory.GetFiles(folder, day + "-*.log").Where(f => !before.Contains(f)).ToList();
                 string aside = Assert.Single(moved);
+                Assert.EndsWith("(" + created.ToString("fff") + ")(2).log", aside);
                 Assert.StartsWith(marker, File.ReadAllText(aside));
                 Assert.NotNull(LineOf(file, text));
                 Assert.True(new FileInfo(file).Length < 1000);
@@ -156,6 +170,7 @@ namespace Backend.Tests
             finally
             {
                 moved.ForEach(File.Delete);
+                taken.ForEach(File.Delete);
                 if (File.Exists(backup))
                 {
                     File.AppendAllText(backup, File.ReadAllText(file));

@@ -93,11 +93,12 @@ namespace Norrator.Log
                         // which SetCreationTime stamps when the file is first made.
                         var moveTo = string.Format(@"{0}\{1}-{2}.log", Naming.Path.ProgramDataLogsProcessDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat));
 
-                        // The fallback name is built from the same inputs on every pass, so if it
-                        // also exists this loop does not move on to a new name.
+                        // Each further pass adds a counter to the fallback name, so the loop
+                        // moves on until it finds a free name.
+                        var tries = 0;
                         while (System.IO.File.Exists(moveTo))
                         {
-                            moveTo = string.Format(@"{0}\{1}-{2}({3}).log", Naming.Path.ProgramDataLogsProcessDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time));
+                            moveTo = string.Format(@"{0}\{1}-{2}({3}){4}.log", Naming.Path.ProgramDataLogsProcessDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time), tries++ == 0 ? "" : "(" + tries + ")");
                         }
 
                         // After the move, the append below finds no file at the original path and
@@ -150,9 +151,10 @@ namespace Norrator.Log
                     {
                         var moveTo = string.Format(@"{0}\{1}-{2}.log", Naming.Path.ProgramDataLogsNetworkDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat));
 
+                        var tries = 0;
                         while (System.IO.File.Exists(moveTo))
                         {
-                            moveTo = string.Format(@"{0}\{1}-{2}({3}).log", Naming.Path.ProgramDataLogsNetworkDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time));
+                            moveTo = string.Format(@"{0}\{1}-{2}({3}){4}.log", Naming.Path.ProgramDataLogsNetworkDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time), tries++ == 0 ? "" : "(" + tries + ")");
                         }
 
                         System.IO.File.Move(file, moveTo);
@@ -200,9 +202,10 @@ namespace Norrator.Log
                     {
                         var moveTo = string.Format(@"{0}\{1}-{2}.log", Naming.Path.ProgramDataLogsApplicationDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat));
 
+                        var tries = 0;
                         while (System.IO.File.Exists(moveTo))
                         {
-                            moveTo = string.Format(@"{0}\{1}-{2}({3}).log", Naming.Path.ProgramDataLogsApplicationDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time));
+                            moveTo = string.Format(@"{0}\{1}-{2}({3}){4}.log", Naming.Path.ProgramDataLogsApplicationDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time), tries++ == 0 ? "" : "(" + tries + ")");
                         }
 
                         System.IO.File.Move(file, moveTo);
@@ -250,9 +253,10 @@ namespace Norrator.Log
                     {
                         var moveTo = string.Format(@"{0}\{1}-{2}.log", Naming.Path.ProgramDataLogsProcessDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat));
 
+                        var tries = 0;
                         while (System.IO.File.Exists(moveTo))
                         {
-                            moveTo = string.Format(@"{0}\{1}-{2}({3}).log", Naming.Path.ProgramDataLogsProcessDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time));
+                            moveTo = string.Format(@"{0}\{1}-{2}({3}){4}.log", Naming.Path.ProgramDataLogsProcessDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time), tries++ == 0 ? "" : "(" + tries + ")");
                         }
 
                         System.IO.File.Move(file, moveTo);
@@ -300,9 +304,10 @@ namespace Norrator.Log
                     {
                         var moveTo = string.Format(@"{0}\{1}-{2}.log", Naming.Path.ProgramDataLogsNetworkDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat));
 
+                        var tries = 0;
                         while (System.IO.File.Exists(moveTo))
                         {
-                            moveTo = string.Format(@"{0}\{1}-{2}({3}).log", Naming.Path.ProgramDataLogsNetworkDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time));
+                            moveTo = string.Format(@"{0}\{1}-{2}({3}){4}.log", Naming.Path.ProgramDataLogsNetworkDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time), tries++ == 0 ? "" : "(" + tries + ")");
                         }
 
                         System.IO.File.Move(file, moveTo);
@@ -351,9 +356,10 @@ namespace Norrator.Log
                     {
                         var moveTo = string.Format(@"{0}\{1}-{2}.log", Naming.Path.ProgramDataLogsApplicationDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat));
 
+                        var tries = 0;
                         while (System.IO.File.Exists(moveTo))
                         {
-                            moveTo = string.Format(@"{0}\{1}-{2}({3}).log", Naming.Path.ProgramDataLogsApplicationDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time));
+                            moveTo = string.Format(@"{0}\{1}-{2}({3}){4}.log", Naming.Path.ProgramDataLogsApplicationDirectory, System.DateTime.Now.ToString(Strings.DateFormatFile), fileInfo.CreationTime.ToString(Strings.TieFormat), fileInfo.CreationTime.ToString(Strings.Time), tries++ == 0 ? "" : "(" + tries + ")");
                         }
 
                         System.IO.File.Move(file, moveTo);
