@@ -218,11 +218,11 @@ namespace Norrator.Settings
                                 connector.WorkflowId = -1;
 
                             // The connector is passed by ref and written back into the list only
-                            // when the save returns "OK". A failed connector keeps its old state
-                            // in the list.
+                            // when the save succeeds (string.Empty). A failed connector keeps its
+                            // old state in the list.
                             string tmpRes = SaveWorkflowConnector(workflow.Id, ref connector);
 
-                            if (tmpRes != "OK")
+                            if (!string.IsNullOrEmpty(tmpRes))
                                 res = tmpRes;
                             else
                                 workflow.Connectors[i] = connector;
