@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.BaseLibrary.IF;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 // 値定義をインポート
-using ZalneLio;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS;

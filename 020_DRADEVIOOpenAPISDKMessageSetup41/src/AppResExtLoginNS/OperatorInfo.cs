@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 // 値定義をインポート
-using ZalneLio;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtLoginNS
 {

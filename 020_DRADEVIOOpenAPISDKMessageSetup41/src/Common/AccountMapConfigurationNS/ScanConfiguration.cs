@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 // 値定義をインポート
-using ZalneLio;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressListNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapConfigurationNS

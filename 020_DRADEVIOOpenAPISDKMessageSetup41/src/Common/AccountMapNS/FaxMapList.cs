@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 // 値定義をインポート
-using ZalneLio;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.FaxDocumentAccountListNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS
 {

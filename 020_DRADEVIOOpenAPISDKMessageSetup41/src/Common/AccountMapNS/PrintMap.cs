@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 // 値定義をインポート
-using ZalneLio;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentAccountListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.GeneralDocumentAccountListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressAccountListNS;

@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Serialization;
 // 値定義をインポート
-using ZalneLio;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationRegistrationListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.GeneralApplicationRegistrationListNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ParameterNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS
 {

@@ -1,10 +1,5 @@
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppUpdateNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetStoreWithProgramNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtGetListAdvancedNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtGetImageInfoAdvancedNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtDialSelectAdvancedNS;
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS
 {
     /// <summary>

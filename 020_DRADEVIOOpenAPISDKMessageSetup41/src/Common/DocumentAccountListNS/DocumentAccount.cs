@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MediaInfoListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ColorTypeAccountNS;
-using DRADEVIO.OpenAPISDK.CommonNS.ProgramException;
 using System.Xml.Schema;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentAccountListNS

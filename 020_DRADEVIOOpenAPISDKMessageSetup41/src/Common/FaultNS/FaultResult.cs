@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonNS.ProgramException;
 using System.Xml.Schema;
-using DRADEVIO.OpenAPISDK.CommonNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.FaultNS
 {

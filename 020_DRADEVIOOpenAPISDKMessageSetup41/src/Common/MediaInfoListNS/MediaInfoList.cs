@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MessageSetupOptionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Util;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MediaInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MediaInfoListNS

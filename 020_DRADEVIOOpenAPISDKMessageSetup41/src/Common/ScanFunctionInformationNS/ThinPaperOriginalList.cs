@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonNS.ProgramException;
 using System.Xml.Schema;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScanFunctionInformationNS

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MessageSetupOptionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScanSettingNS
 {
