@@ -26,6 +26,9 @@ namespace PrinterStandIn
         /// <summary>OpenAPI state: kind (what follows Set/Get/Delete in the message name) to No to stored elements.</summary>
         private readonly Dictionary<string, SortedDictionary<int, string>> m_Registered = new Dictionary<string, SortedDictionary<int, string>>();
         private int m_NextNo = 1;
+        /// <summary>AuthKeys given out by logins and not yet taken back, to the user name that logged in.</summary>
+        private readonly Dictionary<string, string> m_AuthKeys = new Dictionary<string, string>();
+        private int m_Logins;
 
         /// <summary>Makes a WebDAV folder that the application with this ID may use.</summary>
         public void AddFolder(string folderID, string applicationID)
@@ -192,6 +195,18 @@ namespace PrinterStandIn
                 ReceivedMessages.Add(name);
             }
             string resName = "AppRes" + name.Substring("AppReq".Length);
+            // A request that carries an operator's AuthKey must carry one a login gave out and no logout took back.
+            XmlNode authKey = message.SelectSingleNode("*[local-name()='OperatorInfo']/*[local-name()='AuthKey']");
+            if (authKey != null)
+            {
+                lock (m_Lock)
+                {
+                    if (!m_AuthKeys.ContainsKey(authKey.InnerText))
+                    {
+                        return HttpReply.Xml(500, Envelope(headerNs, null, "<SOAP-ENV:Fault><faultcode>SOAP-ENV:Client</faultcode><faultstring>Invalid AuthKey</faultstring></SOAP-ENV:Fault>"));
+                    }
+                }
+            }
             StringBuilder inner = new StringBuilder();
             XmlElement fv = message["FunctionVersion"];
             if (fv != null)
@@ -203,16 +218,38 @@ namespace PrinterStandIn
             return HttpReply.Xml(200, Envelope(headerNs, "AppResHeader", resBody));
         }
 
-        /// <summary>Set... stores what the request carries, Get... gives it back, Delete... removes it; any other message succeeds.</summary>
+        /// <summary>
+        /// Login gives out an AuthKey (made from the user name and a count), Logout takes it back; Set... stores what the
+        /// request carries, Get... gives it back, Delete... removes it; any other message succeeds. A Set whose request
+        /// names a registration (an element with a No, or named ...Registration) is stored under that No, a new one when
+        /// it has none, and the reply gives the No back; any other Set replaces what was stored before.
+        /// </summary>
         private string Handle(string name, XmlElement message)
         {
-            Match m = Regex.Match(name, "^AppReq(Ext)?(Set|Get|Delete)(\\w+)$");
+            Match m = Regex.Match(name, "^AppReq(Ext)?(Login|Logout|Set|Get|Delete)(\\w*)$");
             if (!m.Success)
             {
                 return Result(null);
             }
             string verb = m.Groups[2].Value;
             string kind = m.Groups[3].Value;
+            if (kind.Length == 0 && verb == "Login")
+            {
+                return Result(null) + "<OperatorInfo><AuthKey>" + IssueAuthKey(message) + "</AuthKey></OperatorInfo>";
+            }
+            if (kind.Length == 0 && verb == "Logout")
+            {
+                XmlNode key = message.SelectSingleNode("*[local-name()='OperatorInfo']/*[local-name()='AuthKey']");
+                lock (m_Lock)
+                {
+                    if (key != null) m_AuthKeys.Remove(key.InnerText);
+                }
+                return Result(null);
+            }
+            if (kind.Length == 0 || verb == "Login" || verb == "Logout")
+            {
+                return Result(null);
+            }
             List<XmlElement> data = new List<XmlElement>();
             foreach (XmlNode n in message.ChildNodes)
             {
@@ -221,7 +258,7 @@ namespace PrinterStandIn
                     data.Add((XmlElement)n);
                 }
             }
-            XmlNode noNode = message.SelectSingleNode(".//*[local-name()='No']");
+            XmlNode noNode = message.SelectSingleNode("*/*[local-name()='No']");
             int no = 0;
             bool hasNo = noNode != null && int.TryParse(noNode.InnerText, out no);
             lock (m_Lock)
@@ -233,45 +270,47 @@ namespace PrinterStandIn
                     {
                         m_Registered[kind] = store = new SortedDictionary<int, string>();
                     }
+                    XmlElement registration = noNode != null ? (XmlElement)noNode.ParentNode :
+                        data.Find(e => e.LocalName.EndsWith("Registration", StringComparison.Ordinal));
                     if (!hasNo)
                     {
-                        no = m_NextNo++;
+                        no = registration != null ? m_NextNo++ : 0;
                     }
                     StringBuilder stored = new StringBuilder();
-                    StringBuilder answer = new StringBuilder();
                     foreach (XmlElement e in data)
                     {
-                        // The stored copy carries its No, so a later Get lists it and a Delete can name it.
+                        // The registration is stored with its No, so a later Get lists it and a Delete can name it.
                         XmlElement copy = (XmlElement)e.CloneNode(true);
-                        if (copy.SelectSingleNode(".//*[local-name()='No']") == null)
+                        if (e == registration && noNode == null)
                         {
                             XmlElement noElement = copy.OwnerDocument.CreateElement("No");
                             noElement.InnerText = no.ToString();
                             copy.PrependChild(noElement);
                         }
                         stored.Append(copy.OuterXml);
-                        answer.Append("<" + e.LocalName + "><No>" + no + "</No></" + e.LocalName + ">");
                     }
                     store[no] = stored.ToString();
-                    return Result(null) + answer;
+                    return Result(null) + (registration == null ? "" :
+                        "<" + registration.LocalName + "><No>" + no + "</No></" + registration.LocalName + ">");
                 }
                 // Get/Delete look for the kind as named, then without a trailing List or Details
                 // (GetApplicationList lists what SetApplication stored).
-                store = FindStore(kind);
+                bool listed;
+                store = FindStore(kind, out listed);
                 if (verb == "Get")
                 {
-                    StringBuilder answer = new StringBuilder();
+                    List<string> records = new List<string>();
                     if (store != null)
                     {
                         foreach (KeyValuePair<int, string> kv in store)
                         {
                             if (!hasNo || kv.Key == no)
                             {
-                                answer.Append(kv.Value);
+                                records.Add(kv.Value);
                             }
                         }
                     }
-                    return Result(null) + answer;
+                    return Result(null) + (listed ? ListForm(records) : string.Concat(records.ToArray()));
                 }
                 // Delete
                 if (store == null || (hasNo && !store.ContainsKey(no)))
@@ -290,17 +329,66 @@ namespace PrinterStandIn
             }
         }
 
-        private SortedDictionary<int, string> FindStore(string kind)
+        /// <summary>An AuthKey made from the login's user name and a count; it stays valid until a logout names it.</summary>
+        private string IssueAuthKey(XmlElement message)
+        {
+            XmlNode user = message.SelectSingleNode("*[local-name()='OperatorInfo']/*[local-name()='UserName']");
+            lock (m_Lock)
+            {
+                string seed = (user == null ? "" : user.InnerText) + ":" + (++m_Logins);
+                string key;
+                using (SHA1 sha = SHA1.Create())
+                {
+                    key = BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(seed))).Replace("-", "");
+                }
+                m_AuthKeys[key] = user == null ? "" : user.InnerText;
+                return key;
+            }
+        }
+
+        /// <summary>
+        /// The stored elements of a listed kind, grouped by element name as the reply classes read them:
+        /// &lt;XList&gt;&lt;ArraySize&gt;n&lt;/ArraySize&gt;&lt;X&gt;...&lt;/X&gt;...&lt;/XList&gt;.
+        /// </summary>
+        private static string ListForm(List<string> records)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<r>" + string.Concat(records.ToArray()) + "</r>");
+            List<string> names = new List<string>();
+            Dictionary<string, StringBuilder> items = new Dictionary<string, StringBuilder>();
+            Dictionary<string, int> counts = new Dictionary<string, int>();
+            foreach (XmlNode n in doc.DocumentElement.ChildNodes)
+            {
+                if (!(n is XmlElement)) continue;
+                if (!items.ContainsKey(n.LocalName))
+                {
+                    names.Add(n.LocalName);
+                    items[n.LocalName] = new StringBuilder();
+                    counts[n.LocalName] = 0;
+                }
+                items[n.LocalName].Append(n.OuterXml);
+                counts[n.LocalName]++;
+            }
+            StringBuilder sb = new StringBuilder();
+            foreach (string name in names)
+            {
+                sb.Append("<" + name + "List><ArraySize>" + counts[name] + "</ArraySize>" + items[name] + "</" + name + "List>");
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>The store of the kind as named, or else of the kind without a trailing List (then listed) or Details.</summary>
+        private SortedDictionary<int, string> FindStore(string kind, out bool listed)
         {
             SortedDictionary<int, string> store;
-            foreach (string k in new[] { kind, Regex.Replace(kind, "(List|Details)$", "") })
+            listed = false;
+            if (m_Registered.TryGetValue(kind, out store))
             {
-                if (m_Registered.TryGetValue(k, out store))
-                {
-                    return store;
-                }
+                return store;
             }
-            return null;
+            listed = kind.EndsWith("List", StringComparison.Ordinal);
+            m_Registered.TryGetValue(Regex.Replace(kind, "(List|Details)$", ""), out store);
+            return store;
         }
 
         private static string Result(string error)

@@ -435,8 +435,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
         #region GetOpenAPIMessageName\bh
         public string GetOpenAPIMessageName()
         {
-            // Uses the header table, so Parse must have run first.
-            string opnAPIName = (string)m_Headers["SOAPAction"];
+            // Uses the header table that Parse fills; a reply read by ParseBody alone has none, and
+            // then there is no SOAPAction and null is returned.
+            string opnAPIName = (m_Headers == null) ? null : (string)m_Headers["SOAPAction"];
             if (opnAPIName != null)
             {
                 //NXmANV#gꂽӊOoCgĂ܂܂B
