@@ -30,6 +30,8 @@ namespace PrinterStandIn
         /// <summary>AuthKeys given out by logins and not yet taken back, to the user name that logged in.</summary>
         private readonly Dictionary<string, string> m_AuthKeys = new Dictionary<string, string>();
         private int m_Logins;
+        /// <summary>Files (base64) that Set requests carried, by kind/No.</summary>
+        private readonly Dictionary<string, string> m_Attachments = new Dictionary<string, string>();
 
         /// <summary>Makes a WebDAV folder that the application with this ID may use.</summary>
         public void AddFolder(string folderID, string applicationID)
@@ -214,9 +216,21 @@ namespace PrinterStandIn
             {
                 inner.Append(fv.OuterXml);
             }
-            inner.Append(Handle(name, message));
+            string attachment = Attachment(text, end);
+            inner.Append(Handle(name, message, ref attachment));
             string resBody = "<m:" + resName + " xmlns:m=\"" + message.NamespaceURI + "\">" + StripNs(inner.ToString()) + "</m:" + resName + ">";
-            return HttpReply.Xml(200, Envelope(headerNs, "AppResHeader", resBody));
+            if (attachment == null)
+            {
+                return HttpReply.Xml(200, Envelope(headerNs, "AppResHeader", resBody));
+            }
+            // What a Set stored with a file goes back the way the SDK sends one: the envelope, then the base64 file.
+            string mime = "--MIME_boundary\r\nContent-Type: text/xml;charset=\"utf-8\"\r\nContent-Transfer-Encoding: 8bit\r\n" +
+                          "Content-ID: <0001@standin>\r\n\r\n" + Envelope(headerNs, "AppResHeader", resBody) + "\r\n\r\n" +
+                          "--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: base64\r\n" +
+                          "Content-ID: <0002@standin>\r\n\r\n" + attachment + "\r\n\r\n--MIME_boundary--";
+            // The boundary goes unquoted: the SDK reads the parameter's value as it stands.
+            return new HttpReply(200, "OK", "multipart/related;boundary=MIME_boundary;type=\"text/xml\";start=\"<0001@standin>\"",
+                                 Encoding.UTF8.GetBytes(mime));
         }
 
         /// <summary>
@@ -225,8 +239,10 @@ namespace PrinterStandIn
         /// names a registration (an element with a No, or named ...Registration) is stored under that No, a new one when
         /// it has none, and the reply gives the No back; any other Set replaces what was stored before.
         /// </summary>
-        private string Handle(string name, XmlElement message)
+        private string Handle(string name, XmlElement message, ref string attachment)
         {
+            string file = attachment;
+            attachment = null;
             Match m = Regex.Match(name, "^AppReq(Ext)?(Login|Logout|Set|Get|Delete)(\\w*)$");
             if (!m.Success)
             {
@@ -291,13 +307,22 @@ namespace PrinterStandIn
                         stored.Append(copy.OuterXml);
                     }
                     store[no] = stored.ToString();
+                    if (file != null)
+                    {
+                        m_Attachments[kind + "/" + no] = file;
+                    }
+                    else
+                    {
+                        m_Attachments.Remove(kind + "/" + no);
+                    }
                     return Result(null) + (registration == null ? "" :
                         "<" + registration.LocalName + "><No>" + no + "</No></" + registration.LocalName + ">");
                 }
                 // Get/Delete look for the kind as named, then without a trailing List or Details
                 // (GetApplicationList lists what SetApplication stored).
                 bool listed;
-                store = FindStore(kind, out listed);
+                string storeKind;
+                store = FindStore(kind, out listed, out storeKind);
                 if (verb == "Get")
                 {
                     List<string> records = new List<string>();
@@ -308,6 +333,10 @@ namespace PrinterStandIn
                             if (!hasNo || kv.Key == no)
                             {
                                 records.Add(kv.Value);
+                                if (attachment == null)
+                                {
+                                    m_Attachments.TryGetValue(storeKind + "/" + kv.Key, out attachment);
+                                }
                             }
                         }
                     }
@@ -321,6 +350,7 @@ namespace PrinterStandIn
                 if (hasNo)
                 {
                     store.Remove(no);
+                    m_Attachments.Remove(storeKind + "/" + no);
                 }
                 else
                 {
@@ -379,17 +409,38 @@ namespace PrinterStandIn
         }
 
         /// <summary>The store of the kind as named, or else of the kind without a trailing List (then listed) or Details.</summary>
-        private SortedDictionary<int, string> FindStore(string kind, out bool listed)
+        private SortedDictionary<int, string> FindStore(string kind, out bool listed, out string storeKind)
         {
             SortedDictionary<int, string> store;
             listed = false;
+            storeKind = kind;
             if (m_Registered.TryGetValue(kind, out store))
             {
                 return store;
             }
             listed = kind.EndsWith("List", StringComparison.Ordinal);
-            m_Registered.TryGetValue(Regex.Replace(kind, "(List|Details)$", ""), out store);
+            storeKind = Regex.Replace(kind, "(List|Details)$", "");
+            m_Registered.TryGetValue(storeKind, out store);
             return store;
+        }
+
+        /// <summary>The base64 file a MIME request carries in the part after the envelope's, or null.</summary>
+        private static string Attachment(string text, int envelopeEnd)
+        {
+            Match boundary = Regex.Match(text, "^--(\\S+)\r?$", RegexOptions.Multiline);
+            if (!boundary.Success)
+            {
+                return null;
+            }
+            string mark = "--" + boundary.Groups[1].Value;
+            int part = text.IndexOf(mark, envelopeEnd, StringComparison.Ordinal);
+            int data = part < 0 ? -1 : text.IndexOf("\r\n\r\n", part, StringComparison.Ordinal);
+            int close = data < 0 ? -1 : text.IndexOf(mark, data, StringComparison.Ordinal);
+            if (close < 0)
+            {
+                return null;
+            }
+            return Regex.Replace(text.Substring(data, close - data), "\\s", "");
         }
 
         private static string Result(string error)
