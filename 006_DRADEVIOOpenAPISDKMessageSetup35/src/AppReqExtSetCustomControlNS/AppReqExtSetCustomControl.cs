@@ -1,7 +1,6 @@
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS
 {
 	using System;
-	using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AllocationSettingNS;
 	using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS;
 
 		/// <summary>

@@ -1,6 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.BaseLibrary.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Common;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AuthenticationDeviceNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetDeviceInfoNS

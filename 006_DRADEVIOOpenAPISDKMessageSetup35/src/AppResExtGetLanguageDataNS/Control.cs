@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AccessDeniedNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.IconNS;
 using System.Xml.Serialization;

@@ -1,6 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.BaseLibrary.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Common;
 using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.DeviceCommunicationSettingNS

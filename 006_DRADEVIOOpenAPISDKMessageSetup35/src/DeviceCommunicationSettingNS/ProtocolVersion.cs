@@ -1,6 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.BaseLibrary.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Common;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.DeviceCommunicationSettingNS
 {

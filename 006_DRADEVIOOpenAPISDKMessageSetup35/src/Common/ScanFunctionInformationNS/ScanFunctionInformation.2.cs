@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.Common;
-using DRADEVIO.OpenAPISDK.BaseLibrary;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ScanFunctionInformationNS
 {

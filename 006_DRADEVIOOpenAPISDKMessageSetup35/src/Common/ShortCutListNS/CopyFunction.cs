@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ShortCutSpecificInformationNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ShortCutListNS
 {

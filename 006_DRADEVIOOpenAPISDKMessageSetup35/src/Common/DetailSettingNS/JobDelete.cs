@@ -1,0 +1,143 @@
+using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS;
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS
+{
+	/// <summary>
+	/// 処理済みジョブ削除クラス
+	/// </summary>
+	public  class JobDelete 
+	{
+		#region メンバ変数
+
+		/// <summary>
+		/// Per the property comments these are expected to be a delete kind and a number of hours,
+		/// both kept as text and never parsed here.
+		/// </summary>
+		private string m_DeleteType;
+		private string m_DeleteTime;
+	
+		#endregion
+
+		#region メソッド群
+
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		public JobDelete()
+		{
+				
+		}
+
+		#region Clone
+
+		/// <summary>
+		/// クローン作成処理 
+		/// </summary>
+		/// <remarks>
+		/// 本インスタンスのクローンを作成し返却する。
+		/// </remarks>
+		/// <returns>本インスタンスのクローン</returns>
+		public JobDelete Clone()
+		{
+			// Both fields are strings, so a shallow copy is a full clone.
+			JobDelete c = new JobDelete();
+			c.DeleteType = m_DeleteType ;
+			c.DeleteTime = m_DeleteTime ;
+			return c;
+		}
+
+		#endregion
+
+		#region Equals
+
+		/// <summary>
+		/// 比較処理 
+		/// </summary>
+		/// <remarks>
+		/// 本インスタンスと引数が内容が等しいかを比較する。
+		/// </remarks>
+		/// <param name="obj">比較対象のインスタンス</param>
+		/// <returns>比較結果</returns>
+		public bool Equals(JobDelete obj)
+		{
+			// A null argument always returns false.
+			if( obj != null )
+			{
+				// A missing value and a present one differ; two missing values are equal.
+				if( m_DeleteType == null && obj.DeleteType != null || m_DeleteType != null && obj.DeleteType == null )
+				{
+					return false;
+				}
+				if( m_DeleteType != null && obj.DeleteType != null && !obj.DeleteType.Equals(m_DeleteType) )
+				{
+					return false;
+				}
+				if( m_DeleteTime == null && obj.DeleteTime != null || m_DeleteTime != null && obj.DeleteTime == null )
+				{
+					return false;
+				}
+				// DeleteTime is compared as text, so "0" and "00" count as different.
+				if( m_DeleteTime != null && obj.DeleteTime != null && !obj.DeleteTime.Equals(m_DeleteTime) )
+				{
+					return false;
+				}
+				return true;
+			}
+			return false;
+		}
+
+		#endregion
+
+		#endregion
+
+		#region プロパティ
+
+		/// <summary>
+		/// ＜変更不可＞
+		/// 処理結果種別
+		/// </summary>
+		/// <remarks>
+		/// ＜変更不可＞
+		/// 処理結果種別
+		/// OpenAPI(automatic delete):OpenAPIのジョブのみを削除
+		/// OpenAPI(manual delete):OpenAPIのジョブのみを削除
+		/// </remarks>
+		/// <value>＜変更不可＞
+		/// 処理結果種別
+		/// </value>
+		/// <param name="value">
+		/// </param>
+		/// <returns>
+		/// </returns>
+		public string DeleteType
+		{
+			get { return m_DeleteType; }
+			set { m_DeleteType = value; }
+		}
+		/// <summary>
+		/// ＜変更不可＞
+		/// 処理済みジョブが処理終了から削除されるまでの経過時[単位:時間]
+		/// </summary>
+		/// <remarks>
+		/// ＜変更不可＞
+		/// 処理済みジョブが処理終了から削除されるまでの経過時[単位:時間]
+		/// OpenAPI(automatic delete)：0固定
+		/// OpenAPI(manual delete)：指定していない場合は0固定(削除しない)
+		/// </remarks>
+		/// <value>＜変更不可＞
+		/// 処理済みジョブが処理終了から削除されるまでの経過時[単位:時間]
+		/// </value>
+		/// <param name="value">
+		/// </param>
+		/// <returns>
+		/// </returns>
+		public string DeleteTime
+		{
+			get { return m_DeleteTime; }
+			set { m_DeleteTime = value; }
+		}
+		#endregion
+	}
+}

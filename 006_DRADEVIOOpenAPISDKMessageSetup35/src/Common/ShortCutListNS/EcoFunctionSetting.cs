@@ -1,0 +1,55 @@
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ShortCutListNS
+{
+    /// <summary>
+    /// ECO Function Settings
+    /// </summary>
+    public class EcoFunctionSetting {
+        private string m_Type;
+
+        public  EcoFunctionSetting() {}
+
+        /// <summary>
+        /// Type is a string, so copying the reference is enough for an independent copy.
+        /// </summary>
+        public EcoFunctionSetting Clone() {
+            EcoFunctionSetting added = new EcoFunctionSetting();
+            added.Type = this.m_Type;
+            return added;
+        }
+
+        /// <summary>
+        /// comparing the parameters
+        /// </summary>
+        /// <param name="obj">the target of comparison</param>
+        /// <returns>Equal : true　/ UnEqual : false</returns>
+        public bool Equals(EcoFunctionSetting obj)
+        {
+            if(obj == null) {
+                return false;
+            }
+
+            // Null and non-null Type differ, and two null Types compare equal.
+            if(this.m_Type == null && obj.Type != null || this.m_Type != null && obj.Type == null) {
+                return false;
+            }
+
+            // Ordinal, case-sensitive comparison; an empty string and null are not equal.
+            if(this.m_Type != null && obj.Type != null && !obj.Type.Equals(this.m_Type)) {
+                return false;
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// the list type of eco function
+        /// </summary>
+        public string Type {
+            get {
+                return this.m_Type;
+            }
+            set {
+                this.m_Type = value;
+            }
+        }
+    }
+}
