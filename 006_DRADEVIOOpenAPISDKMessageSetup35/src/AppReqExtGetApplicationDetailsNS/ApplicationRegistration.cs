@@ -1,0 +1,63 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtGetApplicationDetailsNS
+{
+        /// <summary>
+        /// ID and No are kept as strings; equality is exact and case-sensitive.
+        /// </summary>
+        public class ApplicationRegistration 
+    {
+        private string   m_ID;   
+        private string   m_No;   
+
+        public ApplicationRegistration()
+        {	
+        }
+        public ApplicationRegistration   Clone()
+        {
+            ApplicationRegistration   target = new  ApplicationRegistration();
+
+            target.ID = m_ID;
+            target.No = m_No;
+            
+            return  target;
+        }
+        /// <summary>
+        /// A null field equals only a null field; both fields must match.
+        /// </summary>
+        public bool	Equals( ApplicationRegistration obj )
+        {
+            if( obj == null ) return false;
+
+            if( m_ID == null && obj.ID != null ){ return false; }
+            if( m_ID != null && obj.ID == null ){ return false; }
+            if( m_ID != null && obj.ID != null )
+            {
+                if( !obj.ID.Equals(m_ID) )
+                { return false; } 
+            }
+            if( m_No == null && obj.No != null ){ return false; }
+            if( m_No != null && obj.No == null ){ return false; }
+            if( m_No != null && obj.No != null )
+            {
+                if( !obj.No.Equals(m_No) )
+                { return false; } 
+            }
+
+            return true;
+        }
+
+        public string   ID
+        {
+            set{ m_ID = value; }
+            get{ return m_ID; }
+        }       
+
+        public string   No
+        {
+            set{ m_No = value; }
+            get{ return m_No; }
+        }       
+    }
+}
