@@ -1,0 +1,43 @@
+// Stands in for the printer SDK's message library of function version 2.1 (DRADEVIO.OpenAPISDK.MessageSetup2_1Library), written from
+// 022's callers (SequenceSetupLibrary V2_1): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtSetCustomControlNS
+{
+    public class AppResExtSetCustomControl : DataModelsBase
+    {
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        private ApplicationRegistration m_ApplicationRegistration;
+        private CustomSetting m_CustomSetting;
+
+        public AppResExtSetCustomControl XmlDeserialize(string s)
+        {
+            return (AppResExtSetCustomControl)base.XmlDeserialize(s);
+        }
+
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public Result Result { get { return m_Result; } set { m_Result = value; } }
+        public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+        public CustomSetting CustomSetting { get { return m_CustomSetting; } set { m_CustomSetting = value; } }
+    }
+
+    public class ApplicationRegistration
+    {
+        private string m_No;
+
+        public string No { get { return m_No; } set { m_No = value; } }
+    }
+
+    public class CustomSetting
+    {
+        private String m_ID;
+
+        public String ID { get { return m_ID; } set { m_ID = value; } }
+    }
+}
