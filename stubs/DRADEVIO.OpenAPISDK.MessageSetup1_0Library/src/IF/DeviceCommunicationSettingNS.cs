@@ -4,7 +4,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.DeviceLoginSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.DeviceCommunicationSettingNS
@@ -13,13 +12,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.DeviceCommunicationSetti
     {
         private SendSetting m_SendSetting;
         private FunctionVersionSetting m_FunctionVersionSetting;
-        private DeviceLoginSetting m_DeviceLoginSetting;
-        private ReceiveSetting m_ReceiveSetting;
 
         public SendSetting SendSetting { get { return m_SendSetting; } set { m_SendSetting = value; } }
         public FunctionVersionSetting FunctionVersionSetting { get { return m_FunctionVersionSetting; } set { m_FunctionVersionSetting = value; } }
-        public DeviceLoginSetting DeviceLoginSetting { get { return m_DeviceLoginSetting; } set { m_DeviceLoginSetting = value; } }
-        public ReceiveSetting ReceiveSetting { get { return m_ReceiveSetting; } set { m_ReceiveSetting = value; } }
     }
 
     public class FunctionVersionSetting
@@ -74,23 +69,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.DeviceCommunicationSetti
         public bool Enable { get { return m_Enable; } set { m_Enable = value; } }
         public string ProxyAddress { get { return m_ProxyAddress; } set { m_ProxyAddress = value; } }
         public System.Net.NetworkCredential Credentials { get { return m_Credentials; } set { m_Credentials = value; } }
-    }
-
-    public class ReceiveSetting
-    {
-        private int m_Port;
-        private bool m_Ssl;
-        private string m_CertificateFilePath;
-        private bool m_ClientCertificateRequired;
-        private int m_Timeout;
-        private int m_KeepAliveTimeout;
-
-        public int Port { get { return m_Port; } set { m_Port = value; } }
-        public bool Ssl { get { return m_Ssl; } set { m_Ssl = value; } }
-        public string CertificateFilePath { get { return m_CertificateFilePath; } set { m_CertificateFilePath = value; } }
-        public bool ClientCertificateRequired { get { return m_ClientCertificateRequired; } set { m_ClientCertificateRequired = value; } }
-        public int Timeout { get { return m_Timeout; } set { m_Timeout = value; } }
-        public int KeepAliveTimeout { get { return m_KeepAliveTimeout; } set { m_KeepAliveTimeout = value; } }
     }
 
     public class SendSetting
