@@ -224,19 +224,19 @@ namespace Norrator.Core
 		{
 			// Maps a client type to the single install GUID for it. Each type returns as soon as
 			// it matches, so a type not listed here always gives false.
-			if(type == Settings.Clients.ClientType.OpenAPIClient)
+			if(type == Settings.Clients.ClientType.DradeVio)
 				return guid == Guid.Parse("37F8056A-ECCE-4180-A904-9237FC853875");
 
-			if (type == Settings.Clients.ClientType.OpenAPIWebClient)
+			if (type == Settings.Clients.ClientType.OpenAPIWeb)
 				return guid == Guid.Parse("41E77EC8-08BB-4EE8-9D51-9F675A7D0D3E");
 
-			if (type == Settings.Clients.ClientType.OlivettiClient)
+			if (type == Settings.Clients.ClientType.Olivetti)
 				return guid == Guid.Parse("213CD2AB-263D-4D68-A05B-7C9575714E8C");
 
-			if (type == Settings.Clients.ClientType.OlivettiOpenAPIClient)
+			if (type == Settings.Clients.ClientType.OlivettiOpenAPI)
 				return guid == Guid.Parse("C239BA9C-A3AD-4793-AE59-B32768CC01AE");
 
-			if (type == Settings.Clients.ClientType.JalrovikClient)
+			if (type == Settings.Clients.ClientType.Jalrovik)
 				return guid == Guid.Parse("1C122B0A-4C8A-4EFF-8F90-FBC3793340DA");
 
 			if (type == Settings.Clients.ClientType.PCClient)
@@ -248,40 +248,40 @@ namespace Norrator.Core
 			if (type == Settings.Clients.ClientType.PrinterClient)
 				return guid == Guid.Parse("9F79E65B-1572-424D-9DE6-E7FFC6D55DDB");
 
-			if (type == Settings.Clients.ClientType.RicohClient)
+			if (type == Settings.Clients.ClientType.Ricoh)
 				return guid == Guid.Parse("FFC587B5-3FA7-4242-92C5-3DC91BB0A22D");
 
-			if (type == Settings.Clients.ClientType.SamsungClient)
+			if (type == Settings.Clients.ClientType.Samsung)
 				return guid == Guid.Parse("41E77EC8-08BB-4EE8-9D51-9F675A7D0D3E");
 
-			if (type == Settings.Clients.ClientType.SharpClient)
+			if (type == Settings.Clients.ClientType.Sharp)
 				return guid == Guid.Parse("EA7F0C53-C100-46DA-ADA6-112C17AE32CB");
 
-			if (type == Settings.Clients.ClientType.SolvimexClient)
+			if (type == Settings.Clients.ClientType.Solvimex)
 				return guid == Guid.Parse("217520A8-1706-419F-B73F-9004096511AC");
 
-			if (type == Settings.Clients.ClientType.XeroxClient)
+			if (type == Settings.Clients.ClientType.Xerox)
 				return guid == Guid.Parse("7BA1FD15-9750-4D8E-B215-84EFC1279945");
 
-			if (type == Settings.Clients.ClientType.LexmarkClient)
+			if (type == Settings.Clients.ClientType.Lexmark)
 				return guid == Guid.Parse("1CA632D0-505C-45FF-9BA7-751B0639111C");
 
-			if (type == Settings.Clients.ClientType.CanonClient)
+			if (type == Settings.Clients.ClientType.Canon)
 				return guid == Guid.Parse("B8CEE346-C252-4256-A443-D482F40D0442");
 
-			if (type == Settings.Clients.ClientType.OKIEWBClient)
+			if (type == Settings.Clients.ClientType.OKIEWB)
 				return guid == Guid.Parse("B24B7FE3-1C89-4A1F-AB82-167C1D928755");
 
-			if (type == Settings.Clients.ClientType.MobileClient)
+			if (type == Settings.Clients.ClientType.Mobile)
 				return guid == Guid.Parse("BBACD75A-704B-41EC-A939-5EF4A0C0A1CA");
 
-			if (type == Settings.Clients.ClientType.OKIClient)
+			if (type == Settings.Clients.ClientType.OKI)
 				return guid == Guid.Parse("41EDBDBB-BDA3-4754-9DF0-2DF49BA6B17D");
 
-			if (type == Settings.Clients.ClientType.PlustekClient)
+			if (type == Settings.Clients.ClientType.Plustek)
 				return guid == Guid.Parse("FBEECEE3-1746-45C0-BE3D-9A53A634AC3A");
 
-			if (type == Settings.Clients.ClientType.HPClient)
+			if (type == Settings.Clients.ClientType.HP)
 				return guid == Guid.Parse("B89D50E4-143C-4B9B-9041-C71E51765B43");
 
 			return false;

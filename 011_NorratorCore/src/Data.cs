@@ -159,7 +159,7 @@ namespace Norrator.Core
             var list = MyData.settingsManager.GetUpdates();
             // Sorted by InstallDate so InstalledUpdates keeps its documented order. Must run
             // before any property that enumerates InstalledUpdates.
-            InstalledUpdates = list.OrderBy(p => p.InstallDate).ToList();
+            InstalledUpdates = list.OrderBy(p => p.Installdate).ToList();
         }
 
         /// <summary>
@@ -932,103 +932,103 @@ namespace Norrator.Core
         {
             // Each client type maps to a fixed module id. Unlisted types, such as those without a
             // capture module here, return an empty string.
-            if (type == ClientType.Device_Olivetti)
+            if (type == ClientType.Olivetti)
             {
                 return "aa042226-1b3b-495c-8234-366d6a2c417f";
             }
 
-            if (type == ClientType.Device_OlivettiV2)
+            if (type == ClientType.OlivettiOpenAPI)
             {
                 return "3b973365-9e62-44d5-968e-719288daa8ce";
             }
 
-            if (type == ClientType.Device_HP)
+            if (type == ClientType.HP)
             {
                 // Mixed-case ids are lowered so every returned value is lowercase and can be
                 // compared as text against lowercase ids.
                 return "86C19968-4D2E-4065-A609-D4AC843FC92F".ToLower();
             }
 
-            if (type == ClientType.Device_DradeVio)
+            if (type == ClientType.DradeVio)
             {
                 return "80B2924D-478F-4AF3-B935-9A75AC2078A8".ToLower();
             }
 
-            if (type == ClientType.Device_Ricoh)
+            if (type == ClientType.Ricoh)
             {
                 return "04a3de5a-8cdd-4058-8fad-a17b6da2b050".ToLower();
             }
 
-            if (type == ClientType.Device_UPnPClient)
+            if (type == ClientType.UPnPClient)
             {
                 return "f82c10e2-cf1c-415c-b33f-c9a4acba1d02".ToLower();
             }
 
-            if (type == ClientType.Device_Samsung)
+            if (type == ClientType.Samsung)
             {
                 return "60B851A2-20F9-4324-B161-DF79EB464FF7".ToLower();
             }
 
-            if (type == ClientType.Device_PCClient)
+            if (type == ClientType.PCClient)
             {
                 return "c9fd9379-3e19-4cf6-8aa3-3ec9b5f6d0c3".ToLower();
             }
 
-            if (type == ClientType.Device_PCClientPro)
+            if (type == ClientType.PCClientPro)
             {
                 return "e0ac56dc-eae5-44f9-a5f0-ff8c64d5240d".ToLower();
             }
 
-            if (type == ClientType.Device_Sharp)
+            if (type == ClientType.Sharp)
             {
                 return "5BFD9979-57D8-4CED-87F6-AB96FEE46B23".ToLower();
             }
 
-            if (type == ClientType.Device_Solvimex)
+            if (type == ClientType.Solvimex)
             {
                 return "4AC7DB87-8331-4FE2-8456-3AAE6AB90F55".ToLower();
             }
 
-            if (type == ClientType.Device_Xerox)
+            if (type == ClientType.Xerox)
             {
                 return "0CD5E95E-D1BC-44F6-A99F-DC657008FBC1".ToLower();
             }
 
-            if (type == ClientType.Device_Plustek)
+            if (type == ClientType.Plustek)
             {
                 return "CAB15837-7C05-48ba-ADDA-A567BD71E370".ToLower();
             }
 
-            if (type == ClientType.Device_Lexmark)
+            if (type == ClientType.Lexmark)
             {
                 return "f98642db-32b8-40fe-9e79-84e5630010b5".ToLower();
             }
 
-            if (type == ClientType.Device_OKI)
+            if (type == ClientType.OKI)
             {
                 return "55433965-a143-4553-80e6-8d12b1febe83".ToLower();
             }
 
-            if (type == ClientType.Device_Jalrovik)
+            if (type == ClientType.Jalrovik)
             {
                 return "3D2A138B-BBB5-4F4B-8FE7-560179D3DEDC".ToLower();
             }
 
-            if (type == ClientType.Device_Canon)
+            if (type == ClientType.Canon)
             {
                 // This id has no hyphens. It is returned lowercased, in the same form as it is
                 // written.
                 return "BCCFA6170C994a5881480FF25F5D56F3".ToLower();
             }
 
-            if (type == ClientType.Device_Mobile)
+            if (type == ClientType.Mobile)
             {
                 // Not a GUID. The mobile module is identified by this name, lowercased like the
                 // rest.
                 return "fennonix.NorratorConnector".ToLower();
             }
 
-            if (type == ClientType.Device_OKIEWB)
+            if (type == ClientType.OKIEWB)
             {
                 return "ABBE2338-DC76-4852-91D4-299B83203135".ToLower();
             }

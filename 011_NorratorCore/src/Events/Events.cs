@@ -255,13 +255,13 @@ namespace Norrator.Core.Events
 
                                 if (!string.IsNullOrEmpty(line))
                                 {
-                                    string[] parts = line.Split('|');
+                                    string[] parts = line.Split('\t');
                                     if (parts.Length == 3)
                                     {
                                         Event evt = new Event();
                                         evt.Source = source;
                                         evt.Time = parts[0];
-                                        if (parts[1].Contains(LogType.Info.ToString())) { evt.Type = Type.Information; }
+                                        if (parts[1].Contains(LogType.Information.ToString())) { evt.Type = Type.Information; }
                                         else if (parts[1].Contains(LogType.Warning.ToString())) { evt.Type = Type.Warning; }
                                         else if (parts[1].Contains(LogType.Error.ToString())) { evt.Type = Type.Error; }
                                         else if (parts[1].Contains(LogType.Detailed.ToString())) { evt.Type = Type.Detailed; }

@@ -9,7 +9,6 @@ using Leadtools.Barcode;
 using Leadtools.Codecs;
 using Leadtools.Forms;
 using Leadtools.Forms.Auto;
-using Leadtools.Forms.DocumentWriters;
 using Leadtools.Forms.Ocr;
 using Leadtools.Forms.Processing;
 using Leadtools.Forms.Recognition;
@@ -24,7 +23,7 @@ using Norrator.Log;
 using Norrator.Naming;
 using Norrator.Settings;
 using Norrator.Settings.FreeForm;
-using Norrator.Settings.ServerSettings;
+using static Norrator.Settings.ServerSettings;
 using GdPicture12;
 using Path = Norrator.Naming.Path;
 
@@ -59,7 +58,7 @@ namespace Norrator.Core.FreeForm
 		private string classificationName = string.Empty;
 		private string abbyySerial;
 		private static int lastProgress = 0;
-		public static ProfileType EngineType = ProfileType.FreeForm;
+		public static ProfileType EngineType = ProfileType.Form;
 		public static int RasterResolution = 200;
 
 		public Engine()
@@ -73,9 +72,9 @@ namespace Norrator.Core.FreeForm
 			{
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 						return this.freeFormCount;
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 						return this.adrCount;
 					case ProfileType.Classification:
 						return this.classificationCount;
@@ -127,13 +126,13 @@ namespace Norrator.Core.FreeForm
 			{
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 						if (this.runResult == null || this.runResult.RecognitionResult == null || this.runResult.RecognitionResult.Result == null)
 						{
 							return string.Empty;
 						}
 						return this.runResult.RecognitionResult.MasterForm.Name;
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 						if (this.adrTemplateId == -1 || this.gdPictureImaging == null)
 						{
 							return string.Empty;
@@ -152,13 +151,13 @@ namespace Norrator.Core.FreeForm
 			{
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 						if (this.runResult == null || this.runResult.RecognitionResult == null || this.runResult.RecognitionResult.Result == null)
 						{
 							return -1;
 						}
 						return this.runResult.RecognitionResult.Result.Confidence;
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 						if (this.adrTemplateId == -1 || this.gdPictureImaging == null)
 						{
 							return -1;
@@ -234,14 +233,14 @@ namespace Norrator.Core.FreeForm
 				// Only profiles with a positive Id take part; the names of the free-form ones
 				// select which repository categories are searched, so a free-form profile whose
 				// name matches no master form contributes nothing to the search.
-				List<Profile> collection = profiles.FindAll((Profile value) => value.Id > 0 && value.Presets.Id == ProfileType.FreeForm);
+				List<Profile> collection = profiles.FindAll((Profile value) => value.Id > 0 && value.Type == ProfileType.Form);
 				List<string> list2 = (from value in collection
 				select value.Name).ToList<string>();
 				// The repository is rebuilt from disk on every call, so master forms added,
 				// renamed or deleted since the last run are seen here without restarting the
 				// engine.
 				this.LoadMasterForms();
-				if (list2.Count > 0 && Norrator.License.Checks.License_Contains_FreeForm)
+				if (list2.Count > 0 && Norrator.Core.Checks.License_Contains_FreeForm)
 				{
 					// The option flags start from None and are OR-ed together, so Default is
 					// always present and barcode or OCR matching is added only when the matching
@@ -268,13 +267,13 @@ namespace Norrator.Core.FreeForm
 					}
 					switch (Norrator.Settings.MyData.ServerSettings.FreeForm_Tradeoff)
 					{
-						case FreeFormTradeoff.Speed:
+						case FreeFormTradeoff.Fast:
 							this.autoFormsEngine.TradeoffMode = FormsTradeoffMode.TradeoffSpeed;
 							break;
-						case FreeFormTradeoff.Balance:
+						case FreeFormTradeoff.Balanced:
 							this.autoFormsEngine.TradeoffMode = FormsTradeoffMode.TradeoffBalance;
 							break;
-						case FreeFormTradeoff.Accuracy:
+						case FreeFormTradeoff.Accurate:
 							this.autoFormsEngine.TradeoffMode = FormsTradeoffMode.TradeoffAccuracy;
 							break;
 					}
@@ -331,7 +330,7 @@ namespace Norrator.Core.FreeForm
 								// EngineType is static and is set to the engine that produced the
 								// match; MasterCount, Recognition_Form, Recognition_Confidence and
 								// the master-form methods all read it afterwards.
-								Engine.EngineType = ProfileType.FreeForm;
+								Engine.EngineType = ProfileType.Form;
 								result = true;
 								return result;
 							}
@@ -356,7 +355,7 @@ namespace Norrator.Core.FreeForm
 						Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LocalMemoryUsed, this.GetPrivateMemorySize()));
 						if (this.runResult != null)
 						{
-							Engine.EngineType = ProfileType.FreeForm;
+							Engine.EngineType = ProfileType.Form;
 							result = true;
 							return result;
 						}
@@ -364,7 +363,7 @@ namespace Norrator.Core.FreeForm
 				}
 				// Adaptive recognition is tried only when free-form matching found nothing or
 				// could not run, and only when an ADR profile exists and the module is licensed.
-				if (profiles.FindAll((Profile value) => value.Id > 0 && value.Presets.Id == ProfileType.AdaptiveDocumentRecognition).Count > 0 && Norrator.License.Checks.License_Contains_ADR)
+				if (profiles.FindAll((Profile value) => value.Id > 0 && value.Type == ProfileType.Document).Count > 0 && Norrator.Core.Checks.License_Contains_ADR)
 				{
 					this.documentFormat = GdPictureDocumentUtilities.GetDocumentFormat(filename);
 					// PDF input is rasterised at RasterResolution and written page by page into a
@@ -411,14 +410,14 @@ namespace Norrator.Core.FreeForm
 					// by Initialize before any match.
 					if (this.adrTemplateId > 0)
 					{
-						Engine.EngineType = ProfileType.AdaptiveDocumentRecognition;
+						Engine.EngineType = ProfileType.Document;
 						result = true;
 						return result;
 					}
 				}
 				// Classification is the last fallback. Besides the module licence it needs an
 				// ABBYY engine that Initialize managed to license.
-				if (profiles.FindAll((Profile value) => value.Id > 0 && value.Presets.Id == ProfileType.Classification).Count > 0 && Norrator.License.Checks.License_Contains_Classification && this.abbyyLicensed)
+				if (profiles.FindAll((Profile value) => value.Id > 0 && value.Type == ProfileType.Classification).Count > 0 && Norrator.Core.Checks.License_Contains_Classification && this.abbyyLicensed)
 				{
 					this.InitializeClassificationTrainer();
 					// The previous result is cleared first, so a failed classification leaves an
@@ -555,7 +554,7 @@ namespace Norrator.Core.FreeForm
 				Norrator.Log.Process.Debug(message);
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 					{
 						// The lookup is by master form name across the whole category tree, and
 						// the first match found depth-first is used.
@@ -571,7 +570,7 @@ namespace Norrator.Core.FreeForm
 						this.codecs.Save(rasterImage, path + name + ".jpg", RasterImageFormat.TifLzw, 0);
 						break;
 					}
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 						// The returned id is not used here. The call reloads the ADR template
 						// configuration and refreshes adrCount as a side effect.
 						this.FindAdrTemplateId(name);
@@ -581,7 +580,7 @@ namespace Norrator.Core.FreeForm
 						}
 						break;
 					case ProfileType.Classification:
-						if (this.abbyyLicensed && Norrator.License.Checks.License_Contains_Classification)
+						if (this.abbyyLicensed && Norrator.Core.Checks.License_Contains_Classification)
 						{
 							this.InitializeClassificationTrainer();
 							// The result is discarded. What is exported is the reference image
@@ -622,7 +621,7 @@ namespace Norrator.Core.FreeForm
 				this.DeleteMasterForm(name);
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 						// Resolution options are set again before loading, because earlier calls
 						// may have loaded with the same codecs object.
 						this.codecs.Options.Wmf.Load.XResolution = Engine.RasterResolution;
@@ -758,7 +757,7 @@ namespace Norrator.Core.FreeForm
 							diskMasterForm2.WriteForm(rasterImage4);
 						}
 						break;
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 					{
 						string text = filename;
 						bool flag = false;
@@ -831,7 +830,7 @@ namespace Norrator.Core.FreeForm
 						break;
 					}
 					case ProfileType.Classification:
-						if (this.abbyyLicensed && Norrator.License.Checks.License_Contains_Classification)
+						if (this.abbyyLicensed && Norrator.Core.Checks.License_Contains_Classification)
 						{
 							this.InitializeClassificationTrainer();
 							if (File.Exists(Path.FormsABBYYSettingsFile))
@@ -890,7 +889,7 @@ namespace Norrator.Core.FreeForm
 				Norrator.Log.Process.Debug(message);
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 					{
 						// Deleting the category whose name matches removes the form and any child
 						// categories under it.
@@ -901,7 +900,7 @@ namespace Norrator.Core.FreeForm
 						}
 						break;
 					}
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 					{
 						// Looking up the id also reloads the configuration from disk, so the
 						// delete acts on the saved template set and not on leftover in-memory
@@ -940,7 +939,7 @@ namespace Norrator.Core.FreeForm
 						break;
 					}
 					case ProfileType.Classification:
-						if (this.abbyyLicensed && Norrator.License.Checks.License_Contains_Classification)
+						if (this.abbyyLicensed && Norrator.Core.Checks.License_Contains_Classification)
 						{
 							this.InitializeClassificationTrainer();
 							if (File.Exists(Path.FormsABBYYSettingsFile))
@@ -992,7 +991,7 @@ namespace Norrator.Core.FreeForm
 				Norrator.Log.Process.Debug(message);
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 					{
 						// The copy gets a new category and fresh attributes rebuilt from the
 						// stored image, while the fields are reused as they are. A missing oldName
@@ -1010,7 +1009,7 @@ namespace Norrator.Core.FreeForm
 						diskMasterForm.WriteForm(rasterImage);
 						break;
 					}
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 						if (this.FindAdrTemplateId(oldName) < 1)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
@@ -1024,7 +1023,7 @@ namespace Norrator.Core.FreeForm
 						}
 						break;
 					case ProfileType.Classification:
-						if (this.abbyyLicensed && Norrator.License.Checks.License_Contains_Classification)
+						if (this.abbyyLicensed && Norrator.Core.Checks.License_Contains_Classification)
 						{
 							if (File.Exists(Path.FormsABBYYSettingsFile))
 							{
@@ -1075,7 +1074,7 @@ namespace Norrator.Core.FreeForm
 				Norrator.Log.Process.Debug(message);
 				switch (Engine.EngineType)
 				{
-					case ProfileType.FreeForm:
+					case ProfileType.Form:
 					{
 						IMasterForm masterForm = this.FindMasterForm(oldName, this.repository.RootCategory);
 						masterFormsCategory = this.repository.RootCategory.AddChildCategory(newName);
@@ -1093,7 +1092,7 @@ namespace Norrator.Core.FreeForm
 						this.DeleteMasterForm(oldName);
 						break;
 					}
-					case ProfileType.AdaptiveDocumentRecognition:
+					case ProfileType.Document:
 					{
 						int num = this.FindAdrTemplateId(oldName);
 						if (num < 1)
@@ -1132,7 +1131,7 @@ namespace Norrator.Core.FreeForm
 						break;
 					}
 					case ProfileType.Classification:
-						if (this.abbyyLicensed && Norrator.License.Checks.License_Contains_Classification)
+						if (this.abbyyLicensed && Norrator.Core.Checks.License_Contains_Classification)
 						{
 							if (File.Exists(Path.ProgramDataFormsABBYYDirectory + string.Format("{0}.jpg", oldName)))
 							{
@@ -1251,7 +1250,7 @@ namespace Norrator.Core.FreeForm
 				this.abbyySerial = null;
 				if (this.abbyyEngine == null)
 				{
-					bool noLicense = !Norrator.License.Checks.License_Contains_Abbyy;
+					bool noLicense = !Norrator.Core.Checks.License_Contains_Abbyy;
 					if (!noLicense)
 					{
 						string message4 = string.Format(Norrator.Language.Resource.Process_LoadingEngine, "ABBYY FREngine");
@@ -1263,7 +1262,7 @@ namespace Norrator.Core.FreeForm
 						// the available licences are scanned and the first one that is unexpired
 						// and has pages left is used. Any error in that scan leaves the engine
 						// unlicensed.
-						if (!Norrator.License.Checks.AbbyyLicenseInstalled || Norrator.License.Checks.AbbyyExtraLicenseRequired)
+						if (!Norrator.Core.Checks.AbbyyLicenseInstalled || Norrator.Core.Checks.AbbyyExtraLicenseRequired)
 						{
 							noLicense = true;
 							try
@@ -1385,7 +1384,7 @@ namespace Norrator.Core.FreeForm
 			// The count stays 0 unless the trainer is opened, and opening it sets the real class
 			// count.
 			this.classificationCount = 0;
-			if (this.abbyyLicensed && Norrator.License.Checks.License_Contains_Classification)
+			if (this.abbyyLicensed && Norrator.Core.Checks.License_Contains_Classification)
 			{
 				this.InitializeClassificationTrainer();
 			}
@@ -1395,12 +1394,12 @@ namespace Norrator.Core.FreeForm
 		{
 			ClassificationParams classificationParams = this.abbyyEngine.CreateClassificationParams();
 			// Languages are joined with semicolons, for example "English;German". FreeForm_Mode
-			// values other than Standard or Extended leave the ABBYY default mode.
+			// values other than Fast or Quality leave the ABBYY default mode.
 			classificationParams.Language = string.Join(";", Norrator.Settings.MyData.ServerSettings.FreeForm_Languages);
 			FreeFormMode freeForm_Mode = Norrator.Settings.MyData.ServerSettings.FreeForm_Mode;
-			if (freeForm_Mode != FreeFormMode.Standard)
+			if (freeForm_Mode != FreeFormMode.Fast)
 			{
-				if (freeForm_Mode == FreeFormMode.Extended)
+				if (freeForm_Mode == FreeFormMode.Quality)
 				{
 					classificationParams.ClassificationMode = ClassificationModeEnum.CM_Extended;
 				}
@@ -1866,22 +1865,22 @@ namespace Norrator.Core.FreeForm
 			// or was set by the caller. Unknown types pass.
 			switch (Engine.EngineType)
 			{
-				case ProfileType.FreeForm:
-					if (!Norrator.License.Checks.License_Contains_FreeForm)
+				case ProfileType.Form:
+					if (!Norrator.Core.Checks.License_Contains_FreeForm)
 					{
-						Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLicenseError, Norrator.Language.Resource.Module, ProfileType.FreeForm));
+						Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLicenseError, Norrator.Language.Resource.Module, ProfileType.Form));
 						return false;
 					}
 					break;
-				case ProfileType.AdaptiveDocumentRecognition:
-					if (!Norrator.License.Checks.License_Contains_ADR)
+				case ProfileType.Document:
+					if (!Norrator.Core.Checks.License_Contains_ADR)
 					{
-						Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLicenseError, Norrator.Language.Resource.Module, ProfileType.AdaptiveDocumentRecognition));
+						Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLicenseError, Norrator.Language.Resource.Module, ProfileType.Document));
 						return false;
 					}
 					break;
 				case ProfileType.Classification:
-					if (!Norrator.License.Checks.License_Contains_Classification)
+					if (!Norrator.Core.Checks.License_Contains_Classification)
 					{
 						Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLicenseError, Norrator.Language.Resource.Module, ProfileType.Classification));
 						return false;

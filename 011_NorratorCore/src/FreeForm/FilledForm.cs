@@ -37,7 +37,7 @@ namespace Norrator.Core.FreeForm
 		/// <summary>
 		/// One alignment entry per page, set once a master is matched; null until then.
 		/// </summary>
-		public IList<PageAlignment> Alignment
+		public IList<Leadtools.Forms.PageAlignment> Alignment
 		{
 			get { return pageAlignment; }
 			set { pageAlignment = value; }

@@ -85,7 +85,7 @@ namespace Norrator.Core.Lexmark
 				RestSharp.RestClient client = new RestSharp.RestClient(String.Format(@"http{0}://{1}", (SSL ? "s" : String.Empty), DeviceAddress));
 				if (!String.IsNullOrEmpty(Username))
 				{
-					client.Authenticator = new RestSharp.HttpBasicAuthenticator(Username, Password);
+					client.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(Username, Password);
 				}
 				// Drops the text/plain handler so RestSharp does not try to deserialize that
 				// content type.
@@ -193,7 +193,7 @@ namespace Norrator.Core.Lexmark
 				RestSharp.RestClient client = new RestSharp.RestClient(String.Format(@"http{0}://{1}", (SSL ? "s" : String.Empty), DeviceAddress));
 				if (!String.IsNullOrEmpty(Username))
 				{
-					client.Authenticator = new RestSharp.HttpBasicAuthenticator(Username, Password);
+					client.Authenticator = new RestSharp.Authenticators.HttpBasicAuthenticator(Username, Password);
 				}
 				client.RemoveHandler("text/plain");
 

@@ -55,14 +55,14 @@ namespace Norrator.Core.OAuth
 
 							break;
 						}
-					case Norrator.Settings.ServerSettings.ProtocolType.EWSHTTP:
-					case Norrator.Settings.ServerSettings.ProtocolType.EWSHTTPS:
+					case Norrator.Settings.ServerSettings.ProtocolType.Exchange:
+					case Norrator.Settings.ServerSettings.ProtocolType.Office365:
 						{
 							try
 							{
-								// HTTPS is used only for the EWSHTTPS setting; username doubles as
+								// Office 365 is used only for the Office365 setting; username doubles as
 								// the recipient address and is trimmed only in the body text.
-								Mail.Instance.CreateAndSend(MyData.ServerSettings.SmtpProtocol == Norrator.Settings.ServerSettings.ProtocolType.EWSHTTPS,
+								Mail.Instance.CreateAndSend(MyData.ServerSettings.SmtpProtocol == Norrator.Settings.ServerSettings.ProtocolType.Office365,
 									MyData.ServerSettings.SmtpServerAddress, MyData.ServerSettings.SmtpServerDomain, MyData.ServerSettings.SmtpServerUserName, MyData.ServerSettings.SmtpServerUserPassword,
 									Resource.OAuth_EmailSubject, @"<CENTER>" + string.Format(Resource.OAuth_EmailBody, username.Trim(), @" style=""text-decoration: none"" ", name) + @"<BR/><BR/><A href=""" + EmailLink() + @""">Norrator Console</A></CENTER>", null, new string[] { username }, null, null, null);
 							}

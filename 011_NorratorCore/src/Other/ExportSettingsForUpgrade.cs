@@ -8,7 +8,6 @@ using Norrator.Settings.Clients;
 using Norrator.Settings.Store;
 using Norrator.Settings.Register;
 using Norrator.Settings;
-using Norrator.Settings.Projects;
 using Norrator.Settings.CaptureModules;
 
 
@@ -94,9 +93,9 @@ namespace Norrator.Core.Other
 
 
             writer.WriteStartElement("Clients");
-            // ClientType.None is passed here to the settings manager when reading clients; the
-            // same holds for groups with GroupType.None below.
-            foreach (ClientSettings client in MyData.settingsManager.GetClients(ClientType.None))
+            // ClientType.All is passed here to the settings manager when reading clients; the
+            // same holds for groups with GroupType.Undefined below.
+            foreach (ClientSettings client in MyData.settingsManager.GetClients(ClientType.All))
             {
                 writer.WriteStartElement("Client");
 
@@ -129,7 +128,7 @@ namespace Norrator.Core.Other
 
             // Only standard users are exported; the boolean passed here and to GetWorkflows is
             // kept as false.
-            foreach (var user in MyData.settingsManager.GetUsers(UserType.Standard, false))
+            foreach (var user in MyData.settingsManager.GetUsers(UserType.Regular, false))
             {
                 writer.WriteStartElement("User");
 
@@ -154,7 +153,7 @@ namespace Norrator.Core.Other
 
             writer.WriteStartElement("Groups");
 
-            foreach (var group in MyData.settingsManager.GetGroups(GroupType.None))
+            foreach (var group in MyData.settingsManager.GetGroups(GroupType.Undefined))
             {
                 writer.WriteStartElement("Group");
 

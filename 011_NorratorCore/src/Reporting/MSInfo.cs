@@ -12,7 +12,7 @@ namespace Norrator.Core.Reporting
     {
         public static void GenerateReport(string fullpath)
         {
-            Process p = new Process
+            System.Diagnostics.Process p = new System.Diagnostics.Process
             {
                 StartInfo = new ProcessStartInfo 
                 { 

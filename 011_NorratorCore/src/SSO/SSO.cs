@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Norrator.Settings.Users.SSO;
 using Norrator.Settings.SSO;
-using SDKCommonLibrary;
 
 namespace Norrator.Core.SSO
 {

@@ -28,7 +28,7 @@ namespace Norrator.Core.Triggers
             {
                 switch (MyData.ServerSettings.SmtpProtocol)
                 {
-                    case ServerSettings.ProtocolType.Smtp:
+                    case ServerSettings.ProtocolType.SMTP:
                         {
                             try
                             {
@@ -50,7 +50,7 @@ namespace Norrator.Core.Triggers
                                     // Index 0 is always the server just added above, since the
                                     // list is built fresh for each trigger.
                                     mailServer.SmtpServers[0].Port = MyData.ServerSettings.SmtpServerPort;
-                                    mailServer.From.AsString = Store.Variables.ParseVariable(variables, trigger.Settings.FromAddresses);
+                                    mailServer.From.AsString = Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.FromAddresses);
 
                                     // STARTTLS is used only if the server offers it, so with SSL
                                     // on the mail can still go out in plain text.
@@ -63,16 +63,16 @@ namespace Norrator.Core.Triggers
                                     // assigned so that non-ASCII variable values are encoded as
                                     // UTF-8.
                                     mailServer.Charset = "UTF-8";
-                                    mailServer.BodyPlainText = Store.Variables.ParseVariable(variables, trigger.Settings.Body);
+                                    mailServer.BodyPlainText = Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.Body);
                                     // The HTML body is the same parsed text wrapped in html and
                                     // body tags and is not escaped, so markup inside variable
                                     // values is sent as is.
-                                    mailServer.BodyHtmlText = "<html><body>" + Store.Variables.ParseVariable(variables, trigger.Settings.Body) + "</body></html>";
-                                    mailServer.Subject = Store.Variables.ParseVariable(variables, trigger.Settings.Subject);
+                                    mailServer.BodyHtmlText = "<html><body>" + Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.Body) + "</body></html>";
+                                    mailServer.Subject = Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.Subject);
 
                                     if (trigger.Settings.ToAddresses != null)
                                     {
-                                        string[] addresses = Store.Variables.ParseVariable(variables, trigger.Settings.ToAddresses).Split(';');
+                                        string[] addresses = Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.ToAddresses).Split(';');
                                         foreach (String address in addresses)
                                         {
                                             mailServer.To.Add(address);
@@ -81,7 +81,7 @@ namespace Norrator.Core.Triggers
 
                                     if (trigger.Settings.CCAddresses != null)
                                     {
-                                        string[] addresses = Store.Variables.ParseVariable(variables, trigger.Settings.CCAddresses).Split(';');
+                                        string[] addresses = Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.CCAddresses).Split(';');
                                         foreach (String address in addresses)
                                         {
                                             mailServer.Cc.Add(address);
@@ -90,7 +90,7 @@ namespace Norrator.Core.Triggers
 
                                     if (trigger.Settings.BCCAddresses != null)
                                     {
-                                        string[] addresses = Store.Variables.ParseVariable(variables, trigger.Settings.BCCAddresses).Split(';');
+                                        string[] addresses = Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.BCCAddresses).Split(';');
                                         foreach (String address in addresses)
                                         {
                                             mailServer.Bcc.Add(address);
@@ -108,10 +108,10 @@ namespace Norrator.Core.Triggers
                             }
                             break;
                         }
-                    // Both Exchange versions share one path; the flag passed first is true only
-                    // for Exchange 2010.
-                    case ServerSettings.ProtocolType.Exchange2007:
-                    case ServerSettings.ProtocolType.Exchange2010:
+                    // Exchange and Office 365 share one path; the flag passed first is true only
+                    // for Office 365.
+                    case ServerSettings.ProtocolType.Exchange:
+                    case ServerSettings.ProtocolType.Office365:
                         {
                             LogEvent(null, new LogEventArgs(Resource.Trigger_Mail_ComposingMail, LogType.Debug));
 
@@ -122,7 +122,7 @@ namespace Norrator.Core.Triggers
 
                                 // Only the HTML body is sent here, and each recipient list that is
                                 // not configured is passed as null.
-                                Exchange.Mail.Instance.CreateAndSend(MyData.ServerSettings.SmtpProtocol == ServerSettings.ProtocolType.Exchange2010, MyData.ServerSettings.SmtpServerAddress, MyData.ServerSettings.SmtpServerDomain, MyData.ServerSettings.SmtpServerUserName, MyData.ServerSettings.SmtpServerUserPassword, Store.Variables.ParseVariable(variables, trigger.Settings.Subject), "<html><body>" + Store.Variables.ParseVariable(variables, trigger.Settings.Body) + "</body></html>", Store.Variables.ParseVariable(variables, trigger.Settings.FromAddresses), trigger.Settings.ToAddresses != null ? Store.Variables.ParseVariable(variables, trigger.Settings.ToAddresses).Split(';') : null, trigger.Settings.CCAddresses != null ? Store.Variables.ParseVariable(variables, trigger.Settings.CCAddresses).Split(';') : null, trigger.Settings.BCCAddresses != null ? Store.Variables.ParseVariable(variables, trigger.Settings.BCCAddresses).Split(';') : null, null);
+                                Exchange.Mail.Instance.CreateAndSend(MyData.ServerSettings.SmtpProtocol == ServerSettings.ProtocolType.Office365, MyData.ServerSettings.SmtpServerAddress, MyData.ServerSettings.SmtpServerDomain, MyData.ServerSettings.SmtpServerUserName, MyData.ServerSettings.SmtpServerUserPassword, Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.Subject), "<html><body>" + Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.Body) + "</body></html>", Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.FromAddresses), trigger.Settings.ToAddresses != null ? Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.ToAddresses).Split(';') : null, trigger.Settings.CCAddresses != null ? Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.CCAddresses).Split(';') : null, trigger.Settings.BCCAddresses != null ? Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.BCCAddresses).Split(';') : null, null);
 
                                 LogEvent(null, new LogEventArgs(Resource.Trigger_Mail_SendingOk, LogType.Debug));
                             }
@@ -162,8 +162,8 @@ namespace Norrator.Core.Triggers
 
                 // A missing operand is treated as an empty string, so Contains, StartsWith and
                 // EndsWith with an empty right side always succeed.
-                String leftOperator = trigger.Settings.LeftOperator == null ? String.Empty : Store.Variables.ParseVariable(variables, trigger.Settings.LeftOperator);
-                String rightOperator = trigger.Settings.RightOperator == null ? String.Empty : Store.Variables.ParseVariable(variables, trigger.Settings.RightOperator);
+                String leftOperator = trigger.Settings.LeftOperator == null ? String.Empty : Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.LeftOperator);
+                String rightOperator = trigger.Settings.RightOperator == null ? String.Empty : Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.RightOperator);
 
                 if (trigger.Settings.Operand == ExpressionOperand.Contains)
                 {

@@ -116,7 +116,7 @@ namespace Norrator.Core.Users
 
                         // The user is turned back on only if the lookup matched and the user still
                         // has the Repository subtype.
-                        if ((user.Id == i || user.Sid == i) && ((user.SubType & (int)UserSubType.Repository) == (int)UserSubType.Repository))
+                        if ((user.Id == i || user.Sid == i) && ((user.SubType & UserSettings.UserSubType_Repository) == UserSettings.UserSubType_Repository))
                         {
                             General.Debug(String.Format("{0}: {1}", String.Format(Resource.License_ReActivated, Resource.User.ToLower()), rasci));
                             // Passes the negative id unchanged together with true to turn access
@@ -132,7 +132,7 @@ namespace Norrator.Core.Users
                         UserSettings user = MyData.settingsManager.GetUser(rasci, rasci);
                         // cont counts every id already seen, active or not, so with 5 licensed
                         // users the entry at position 5 and all after it are turned off.
-                        if (user.Id == -1 || (Data.Available_RepositoryUsers <= cont) || ((user.SubType & (int)UserSubType.Repository) != (int)UserSubType.Repository))
+                        if (user.Id == -1 || (Data.Available_RepositoryUsers <= cont) || ((user.SubType & UserSettings.UserSubType_Repository) != UserSettings.UserSubType_Repository))
                         {
                             if (user.Id == -1)
                             {
@@ -142,7 +142,7 @@ namespace Norrator.Core.Users
                             {
                                 General.Debug(String.Format("{0}: {1}", String.Format(Resource.License_MaxSessionsAllowedReached, cont), Data.Available_RepositoryUsers));
                             }
-                            else if ((user.SubType & (int)UserSubType.Repository) != (int)UserSubType.Repository)
+                            else if ((user.SubType & UserSettings.UserSubType_Repository) != UserSettings.UserSubType_Repository)
                             {
                                 General.Debug(String.Format("{0}: {1}", String.Format(Resource.License_Invalid, Resource.User.ToLower()), rasci));
                             }

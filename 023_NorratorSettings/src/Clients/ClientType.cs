@@ -20,7 +20,16 @@ namespace Norrator.Settings.Clients
         Sharp,
         Xerox,
         Lexmark,
-        Jalrovik
+        Jalrovik,
+        // the client kinds 011's licence checks and capture module ids name, which the list above lacks
+        OpenAPIWeb,
+        UPnPClient,
+        Canon,
+        OKI,
+        OKIEWB,
+        Plustek,
+        HP,
+        Mobile
     }
 
     /// <summary>

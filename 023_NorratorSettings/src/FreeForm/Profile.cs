@@ -8,7 +8,9 @@ namespace Norrator.Settings.FreeForm
     public enum ProfileType
     {
         Form = 0,
-        Document = 1
+        Document = 1,
+        // the ABBYY classification profiles 011's forms engine runs
+        Classification = 2
     }
 
     /// <summary>
