@@ -31,21 +31,32 @@ namespace Backend
                 Norrator.Log.General.Error("Settings database: could not be opened: " + ex.Message);
             }
 
-            // The licence state, loaded as 011's Data.LoadLicense loads it (026's own load until 011 builds).
-            try
-            {
-                Norrator.License.License license = Norrator.License.Load.FromRegistry();
+            // The licence (with its update allowance and volume), loaded through 011's Data, and the installed updates.
+            Norrator.Core.Data.LoadLicense();
+            Norrator.License.License license = Norrator.Core.Data.ApplicationLicense;
+            if (Norrator.Core.Data.LicenseLoadError)
+                Norrator.Log.General.Error("Licence: the stored licence could not be read");
+            else
                 Norrator.Log.General.Information(license == null
                     ? "Licence: none stored, running unlicensed"
                     : string.Format("Licence: serial {0}, factory trial {1}, NFR {2}, {3}", license.Serial, license.FactoryTrial, license.NFR,
                         license.TimeLimited ? "runs out " + license.RegisterDate.AddDays(license.LimitDays).ToString("yyyy-MM-dd HH:mm:ss") : "not time-limited"));
+            try
+            {
+                Norrator.Core.Data.LoadInstalledUpdates();
             }
             catch (Exception ex)
             {
-                Norrator.Log.General.Error("Licence: the stored licence could not be read: " + ex.Message);
+                Norrator.Log.General.Error("Installed updates: could not be read: " + ex.Message);
             }
+
+            // The events watcher over the log files and the sessions checker over the settings database.
+            Norrator.Core.Events.Events.Start();
+            Norrator.Core.Data.SessionChecker.Start();
             Console.WriteLine("Back end started; Ctrl+C or end of input stops it.");
             stop.WaitOne();
+            Norrator.Core.Data.SessionChecker.Stop();
+            Norrator.Core.Events.Events.Stop();
             Norrator.Settings.MyData.settingsManager.CloseConnection();
             Norrator.Log.General.Information("Back end stopped");
             Console.WriteLine("Back end stopped.");
