@@ -217,7 +217,7 @@ namespace Norrator.Settings
                 public const string home_folder = "HomeFolder";
                 public const string password = "Password";
                 public const string permissions = "Permissions";
-                public const string sso_profile_id = "SsoProfileId";
+                public const string sso_profile_id = "OAuthID";
                 public const string status = "Enabled";
                 public const string subtype = "Subtype";
                 public const string user = "Users";

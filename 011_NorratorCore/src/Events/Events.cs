@@ -30,13 +30,13 @@ namespace Norrator.Core.Events
         /// </summary>
         public static void Start()
         {
-            // Monitors
+            // Monitors: the folders of the log files; the files themselves are named by date (as Refresh reads them)
 
-            monitor_applicationlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogApplicationFile), System.IO.Path.GetFileName(Naming.Path.LogApplicationFile));
-            monitor_networklog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkFile), System.IO.Path.GetFileName(Naming.Path.LogNetworkFile));
-            monitor_processlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogProcessFile), System.IO.Path.GetFileName(Naming.Path.LogProcessFile));
-            monitor_taskprocesslog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogTaskProcessFile), System.IO.Path.GetFileName(Naming.Path.LogTaskProcessFile));
-            monitor_networkweblog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkWebFile), System.IO.Path.GetFileName(Naming.Path.LogNetworkWebFile));
+            monitor_applicationlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogApplicationFile), "*.log");
+            monitor_networklog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkFile), "*.log");
+            monitor_processlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogProcessFile), "*.log");
+            monitor_taskprocesslog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogTaskProcessFile), "*.log");
+            monitor_networkweblog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkWebFile), "*.log");
 
             // Handlers
 

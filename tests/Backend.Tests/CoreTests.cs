@@ -1,0 +1,288 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Xml;
+using Norrator.Core;
+using Norrator.Log;
+using Norrator.Settings;
+using Norrator.Settings.Groups;
+using Norrator.Settings.Triggers;
+using Norrator.Settings.Users;
+using PrinterStandIn;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// 011 Norrator.Core, each job as the start or a caller joins it. No licence is stored on this machine
+    /// (the registry's licence key is not there), so every licensed job is refused the code's way; that is
+    /// what the licence cases assert. Each test has its own settings database (the registry's SettingsFile).
+    /// </summary>
+    [Collection("SettingsDatabase")]
+    public class CoreTests : IDisposable
+    {
+        private readonly string m_Folder;
+        private readonly string m_PreviousFile;
+
+        public CoreTests()
+        {
+            m_Folder = Path.Combine(Path.GetTempPath(), "core-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(m_Folder);
+            m_PreviousFile = Norrator.Settings.Register.Settings.SettingsFile;
+            Norrator.Settings.Register.Settings.SettingsFile = Path.Combine(m_Folder, "settings.db");
+            MyData.settingsManager.OpenAndUpdate();
+            Data.LoadLicense();
+        }
+
+        public void Dispose()
+        {
+            MyData.settingsManager.CloseConnection();
+            SQLiteConnection.ClearAllPools();
+            Norrator.Settings.Register.Settings.SettingsFile = m_PreviousFile;
+            try { Directory.Delete(m_Folder, true); } catch { }
+        }
+
+        // Licence: the start's load finds none, the gates refuse and the capacity figures give nothing.
+        [Fact]
+        public void WithNoLicenceStoredTheLicensedJobsAreRefused()
+        {
+            Assert.Null(Data.ApplicationLicense);
+            Assert.False(Data.LicenseLoadError);
+
+            Assert.False(Checks.License_Contains_Repository);
+            Assert.False(Checks.License_Contains_FreeForm);
+            Assert.False(Checks.License_Contains_Abbyy);
+            Assert.False(Checks.AbbyyAnyLicenseInstalled);
+            Assert.False(Checks.ConnectorsInstalled(Guid.Parse("72B1484F-A825-4D70-B305-1E9034489E98")));
+            // The capture modules every licence carries count as installed; the licensed ones need a licence to look in.
+            Assert.True(Checks.CaptureModuleInstalled(Guid.Parse("B0E96499-1F0F-4C54-A94B-DDD1418B75A9")));
+            Assert.Throws<NullReferenceException>(() => Checks.CaptureModuleInstalled(Guid.Parse("37F8056A-ECCE-4180-A904-9237FC853875")));
+
+            Assert.Equal(0, Data.Available_Clusters_Process);
+            // The client and user totals have no guard: with no licence they throw.
+            Assert.Throws<NullReferenceException>(() => Data.Available_DradeVio);
+            Assert.Throws<NullReferenceException>(() => Data.Available_Users);
+        }
+
+        // Forms recognition and master forms are refused without the module in a licence.
+        [Fact]
+        public void FormsRecognitionIsRefusedWithoutALicence()
+        {
+            string image = Path.Combine(m_Folder, "form.tif");
+            File.WriteAllBytes(image, new byte[] { 0x49, 0x49, 0x2A, 0x00 });
+            var engine = Norrator.Core.FreeForm.Engine.Instance;
+            var profiles = new List<Norrator.Settings.FreeForm.Profile>
+            {
+                new Norrator.Settings.FreeForm.Profile { Id = 1, Type = Norrator.Settings.FreeForm.ProfileType.Form, Name = "invoices", Status = true }
+            };
+
+            Assert.False(engine.AddMasterForm("invoice-" + Guid.NewGuid().ToString("N"), image));
+            Assert.False(engine.DoRecognition(profiles, image, 1));
+            Assert.Equal(string.Empty, engine.Recognition_Form);
+        }
+
+        // The events watcher reads the application log the logger writes.
+        [Fact]
+        public void TheEventsWatcherPicksUpWhatTheLoggerWrites()
+        {
+            string text = "core-event-" + Guid.NewGuid().ToString("N");
+            Norrator.Core.Events.Events.Start();
+            try
+            {
+                Thread.Sleep(300);
+                General.Warning(text);
+                Norrator.Core.Events.Event found = null;
+                for (int i = 0; i < 50 && found == null; i++)
+                {
+                    Thread.Sleep(100);
+                    found = Norrator.Core.Events.Events.GetLatestCached(1000).FirstOrDefault(e => e.Message == text);
+                }
+                Assert.NotNull(found);
+                Assert.Equal(Norrator.Core.Events.Type.Warning, found.Type);
+                Assert.Equal(Norrator.Core.Events.Source.Application, found.Source);
+            }
+            finally
+            {
+                Norrator.Core.Events.Events.Stop();
+            }
+        }
+
+        // The sessions checker deletes sessions idle past the expiry time and keeps the others.
+        [Fact]
+        public void TheSessionsCheckerDeletesExpiredSessionsOnly()
+        {
+            var idle = new UserSession { UserId = 3, SessionId = "idle", WebSession = "w-idle", LastUsed = DateTime.UtcNow.AddSeconds(-Norrator.Settings.Register.Settings.UserSessionExpireTime - 60) };
+            var busy = new UserSession { UserId = 4, SessionId = "busy", WebSession = "w-busy", LastUsed = DateTime.UtcNow.AddSeconds(-30) };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveSession(ref idle));
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveSession(ref busy));
+
+            new Norrator.Core.Users.SessionsChecker().ForceCheck();
+
+            Assert.Equal(new[] { "busy" }, MyData.settingsManager.GetSessions().Select(s => s.SessionId).ToArray());
+        }
+
+        // Trigger conditions over the process variables.
+        [Fact]
+        public void ConditionTriggersTestTheParsedVariables()
+        {
+            var variables = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("Customer", "ACME Ltd") };
+            var trigger = new Norrator.Core.Triggers.Trigger();
+            var logged = new List<string>();
+            trigger.LogEvent += (s, e) => logged.Add(e.Message);
+            Func<string, string, string, bool> run = (left, operand, right) =>
+            {
+                var settings = new TriggerSettings { Type = Norrator.Settings.Triggers.Type.Condition };
+                settings.Settings.LeftOperator = left;
+                settings.Settings.Operand = operand;
+                settings.Settings.RightOperator = right;
+                return trigger.ExecuteTrigger(settings, ref variables);
+            };
+
+            Assert.True(run("%Customer%", ExpressionOperand.StartsWith, "ACME"));
+            Assert.False(run("%Customer%", ExpressionOperand.Equal, "ACME"));
+            Assert.True(run("%Customer%", ExpressionOperand.NotContains, "Inc"));
+            Assert.True(run("%Missing%", ExpressionOperand.IsValorized, null));
+            Assert.False(run("", ExpressionOperand.IsValorized, null));
+            // Compared as text: "10" sorts before "9".
+            Assert.True(run("10", ExpressionOperand.LessThan, "9"));
+            Assert.False(run("%Customer%", "~", "x"));
+            Assert.NotEmpty(logged);
+        }
+
+        // A mail trigger over SMTP: the mail component's key does not decode, so the mail is not sent and the workflow goes on.
+        [Fact]
+        public void AMailTriggerLogsTheFailureAndLetsTheWorkflowGoOn()
+        {
+            var variables = new List<KeyValuePair<string, string>>();
+            var trigger = new Norrator.Core.Triggers.Trigger();
+            var errors = new List<string>();
+            trigger.LogEvent += (s, e) => { if (e.Type == LogType.Error) errors.Add(e.Message); };
+            var settings = new TriggerSettings { Type = Norrator.Settings.Triggers.Type.Mail };
+            settings.Settings.ToAddresses = "anna@norrator.test";
+            settings.Settings.Subject = "scan";
+
+            Assert.True(trigger.ExecuteTrigger(settings, ref variables));
+            Assert.Single(errors);
+            // The POP3 and SMTP clients decode the same key when they are made.
+            Assert.Throws<FormatException>(() => new Norrator.Core.POP3.Client());
+            Assert.Throws<FormatException>(() => new Norrator.Core.SMTP.Client());
+        }
+
+        // FTP through 016's client against vsftpd (tests/servers/start-ftp.sh).
+        [Fact]
+        public void FtpClientPutsListsGetsAndDeletesAFile()
+        {
+            string name = "core-" + Guid.NewGuid().ToString("N") + ".txt";
+            string local = Path.Combine(m_Folder, name);
+            File.WriteAllText(local, "page one");
+            var client = new Norrator.Core.FTP.Client { Server = "127.0.0.1", Port = 2121, Username = "ftptest", Password = "ftptest", Passive = true, Binary = true };
+
+            Assert.True(client.Connect(), client.Lasterror);
+            try
+            {
+                Assert.True(client.Upload(local, name), client.Lasterror);
+                Assert.Contains(name, client.ListFiles());
+                string back = Path.Combine(m_Folder, "back.txt");
+                Assert.True(client.Download(name, back), client.Lasterror);
+                Assert.Equal("page one", File.ReadAllText(back));
+                Assert.True(client.Delete(name), client.Lasterror);
+                Assert.DoesNotContain(name, client.ListFiles());
+                Assert.False(client.Cwd("no-such-folder-" + name));
+            }
+            finally
+            {
+                client.Disconnect();
+            }
+        }
+
+        // Export for an upgrade from a database with two groups and their users.
+        [Fact]
+        public void ExportForUpgradeWritesGroupsAndUsers()
+        {
+            foreach (string name in new[] { "Sales", "Support" })
+            {
+                var group = new GroupSettings { Type = GroupType.User, Name = name };
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveGroup(ref group));
+                var user = new UserSettings { Username = name.ToLower() + "-1", Name = name + " one", Password = "pw", Group = group, Status = true, Type = UserType.Regular };
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveUser(ref user));
+            }
+            string file = Path.Combine(m_Folder, "export.xml");
+
+            Assert.True(Norrator.Core.Other.ExportSettingsForUpgrade.CreateXmlFile(file));
+
+            var doc = new XmlDocument();
+            doc.LoadXml("<root>" + File.ReadAllText(file) + "</root>");
+            Assert.Equal(new[] { "Sales", "Support" }, doc.SelectNodes("/root/Groups/Group/Name").Cast<XmlNode>().Select(n => n.InnerText).OrderBy(n => n).ToArray());
+            Assert.Equal(new[] { "sales-1", "support-1" }, doc.SelectNodes("/root/Users/User/Username").Cast<XmlNode>().Select(n => n.InnerText).OrderBy(n => n).ToArray());
+        }
+
+        // SSO over LDAP against slapd on 127.0.0.1:3890 (tests/servers/start-ldap.sh): the profile's account must bind
+        // and then be found as a directory user by its account name; the service account binds but is no such user.
+        [Fact]
+        public void SsoBindsThroughTheProfileAndLooksTheAccountUp()
+        {
+            var profile = new Norrator.Settings.Users.SSO.Profile
+            {
+                Name = "directory", Type = Norrator.Settings.Users.SSO.Type.AD, Status = true, Server = "127.0.0.1:3890/dc=norrator,dc=test",
+                Username = "cn=service,dc=norrator,dc=test", Password = "service"
+            };
+            string found = Norrator.Core.SSO.SSO.ValidateCredentials(ref profile);
+            Assert.Contains("ad_validatecredentials_notfound", found);
+            Assert.Null(profile.ADObject);
+
+            profile.Password = "wrong";
+            string refused = Norrator.Core.SSO.SSO.ValidateCredentials(ref profile);
+            Assert.NotEqual(string.Empty, refused);
+            Assert.DoesNotContain("ad_validatecredentials_notfound", refused);
+            Assert.Null(profile.ADObject);
+        }
+
+        // Samsung device settings against the REST stand-in: list, refused install of a present app, uninstall, then gone.
+        [Fact]
+        public void SamsungDeviceSettingsFindAndRemoveTheScanApp()
+        {
+            using (var device = new RestDevice("admin", "1111"))
+            {
+                device.Start();
+                device.AddApplication("SMAR", 10);
+                var settings = new Norrator.GUI.Samsung.DeviceSettings { DeviceAddress = device.HostPort, Username = "admin", Password = "1111" };
+
+                Assert.True(settings.IsApplicationExisting());
+                Assert.False(settings.IsApplicationExisting(webClient: true));
+                Assert.False(settings.InstallApplication());
+                Assert.True(settings.UninstallApplication(), settings.LastError);
+                Assert.Empty(device.Applications);
+                Assert.False(settings.UninstallApplication());
+
+                settings.Password = "wrong";
+                Assert.False(settings.IsApplicationExisting());
+                Assert.StartsWith("401 - ", settings.LastError);
+            }
+        }
+
+        // Lexmark device settings against the REST stand-in.
+        [Fact]
+        public void LexmarkDeviceSettingsFindAndRemoveTheAgent()
+        {
+            using (var device = new RestDevice("admin", "secret"))
+            {
+                device.Start();
+                var settings = new Norrator.Core.Lexmark.DeviceSettings { DeviceAddress = device.HostPort, Username = "admin", Password = "secret" };
+
+                Assert.False(settings.IsApplicationExisting());
+                Assert.False(settings.UninstallApplication());
+                device.AddApplication("NorratorSecureAgent", 10);
+                Assert.True(settings.IsApplicationExisting());
+                Assert.True(settings.UninstallApplication(), settings.LastError);
+                Assert.Empty(device.Applications);
+
+                settings.Password = "wrong";
+                Assert.False(settings.IsApplicationExisting());
+                Assert.Equal("Authentication failed. Error: 401.", settings.LastError);
+            }
+        }
+    }
+}
