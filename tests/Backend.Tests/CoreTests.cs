@@ -171,6 +171,47 @@ namespace Backend.Tests
             Assert.Throws<FormatException>(() => new Norrator.Core.SMTP.Client());
         }
 
+        // A mail trigger over Exchange (004) delivers the mail with the variables filled in, here to the EWS stand-in's mailbox folder.
+        [Fact]
+        public void AMailTriggerOverExchangeDeliversTheParsedMail()
+        {
+            var keptSettings = MyData.ServerSettings;
+            string keptFolder = Microsoft.Exchange.WebServices.MailboxFolder.Path;
+            Microsoft.Exchange.WebServices.MailboxFolder.Path = Path.Combine(m_Folder, "mailboxes");
+            MyData.ServerSettings = new ServerSettings
+            {
+                SmtpProtocol = ServerSettings.ProtocolType.Exchange, SmtpServerAddress = "mail.corp.test/EWS/Exchange.",
+                SmtpServerDomain = "CORP", SmtpServerUserName = "scanner", SmtpServerUserPassword = "secret"
+            };
+            try
+            {
+                var variables = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("Job", "4711") };
+                var trigger = new Norrator.Core.Triggers.Trigger();
+                var errors = new List<string>();
+                trigger.LogEvent += (s, e) => { if (e.Type == LogType.Error) errors.Add(e.Message); };
+                var settings = new TriggerSettings { Type = Norrator.Settings.Triggers.Type.Mail };
+                settings.Settings.ToAddresses = "bob@corp.test";
+                settings.Settings.Subject = "Job %Job% done";
+                settings.Settings.Body = "pages of job %Job%";
+
+                Assert.True(trigger.ExecuteTrigger(settings, ref variables));
+                Assert.Empty(errors);
+
+                var mail = Norrator.Exchange.Mail.Instance;
+                List<string> inbox = mail.CountMessages(false, "mail.corp.test/EWS/Exchange.", "CORP", "bob", "secret", true);
+                Assert.Single(inbox);
+                string output = Path.Combine(m_Folder, "read");
+                Directory.CreateDirectory(output);
+                mail.GetMessage(false, "mail.corp.test/EWS/Exchange.", "CORP", "bob", "secret", inbox[0], output, true);
+                Assert.Equal("Job 4711 done", mail.Subject);
+            }
+            finally
+            {
+                MyData.ServerSettings = keptSettings;
+                Microsoft.Exchange.WebServices.MailboxFolder.Path = keptFolder;
+            }
+        }
+
         // FTP through 016's client against vsftpd (tests/servers/start-ftp.sh).
         [Fact]
         public void FtpClientPutsListsGetsAndDeletesAFile()
@@ -282,6 +323,63 @@ namespace Backend.Tests
                 settings.Password = "wrong";
                 Assert.False(settings.IsApplicationExisting());
                 Assert.Equal("Authentication failed. Error: 401.", settings.LastError);
+            }
+        }
+        // The appender adds the pages of one file to a TIFF or a PDF.
+        [Fact]
+        public void TheAppenderAddsPagesToATiffAndToAPdf()
+        {
+            string tiff = Path.Combine(m_Folder, "scan.tif"), tiffMore = Path.Combine(m_Folder, "more.tif");
+            WriteTiff(tiff, 1);
+            WriteTiff(tiffMore, 2);
+            string pdf = Path.Combine(m_Folder, "scan.pdf"), pdfMore = Path.Combine(m_Folder, "more.pdf");
+            WritePdf(pdf, 1);
+            WritePdf(pdfMore, 2);
+            var appender = new Norrator.Core.Processing.Appender();
+
+            Assert.True(appender.Init(200));
+            try
+            {
+                Assert.True(appender.Append(tiff, tiffMore), appender.LastError);
+                Assert.True(appender.Append(pdf, pdfMore), appender.LastError);
+            }
+            finally
+            {
+                appender.Unload();
+            }
+
+            using (var t = BitMiracle.LibTiff.Classic.Tiff.Open(tiff, "r"))
+                Assert.Equal(3, t.NumberOfDirectories());
+            using (var d = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+                Assert.Equal(3, d.PageCount);
+        }
+
+        private static void WriteTiff(string file, int pages)
+        {
+            using (var t = BitMiracle.LibTiff.Classic.Tiff.Open(file, "w"))
+            {
+                for (int p = 0; p < pages; p++)
+                {
+                    t.SetField(BitMiracle.LibTiff.Classic.TiffTag.IMAGEWIDTH, 16);
+                    t.SetField(BitMiracle.LibTiff.Classic.TiffTag.IMAGELENGTH, 8);
+                    t.SetField(BitMiracle.LibTiff.Classic.TiffTag.BITSPERSAMPLE, 8);
+                    t.SetField(BitMiracle.LibTiff.Classic.TiffTag.SAMPLESPERPIXEL, 1);
+                    t.SetField(BitMiracle.LibTiff.Classic.TiffTag.PHOTOMETRIC, BitMiracle.LibTiff.Classic.Photometric.MINISBLACK);
+                    t.SetField(BitMiracle.LibTiff.Classic.TiffTag.ROWSPERSTRIP, 8);
+                    for (int row = 0; row < 8; row++)
+                        t.WriteScanline(Enumerable.Repeat((byte)(row * 30 + p), 16).ToArray(), row);
+                    t.WriteDirectory();
+                }
+            }
+        }
+
+        private static void WritePdf(string file, int pages)
+        {
+            using (var d = new PdfSharp.Pdf.PdfDocument())
+            {
+                for (int p = 0; p < pages; p++)
+                    d.AddPage();
+                d.Save(file);
             }
         }
     }
