@@ -212,6 +212,50 @@ namespace Backend.Tests
             }
         }
 
+        // OAuth mail over Exchange: the link to the console is built from the web settings (a wildcard host becomes this machine).
+        [Fact]
+        public void TheOAuthLinkIsMailedWithTheConsoleAddress()
+        {
+            var keptSettings = MyData.ServerSettings;
+            string keptFolder = Microsoft.Exchange.WebServices.MailboxFolder.Path;
+            bool keptEmail = Norrator.Settings.Register.Settings.EmailOAuthLink;
+            string keptHost = Norrator.Settings.Register.Settings.WebHost, keptPort = Norrator.Settings.Register.Settings.WebPort;
+            Microsoft.Exchange.WebServices.MailboxFolder.Path = Path.Combine(m_Folder, "mailboxes");
+            MyData.ServerSettings = new ServerSettings
+            {
+                SmtpProtocol = ServerSettings.ProtocolType.Exchange, SmtpServerAddress = "mail.corp.test/EWS/Exchange.",
+                SmtpServerDomain = "CORP", SmtpServerUserName = "scanner", SmtpServerUserPassword = "secret"
+            };
+            try
+            {
+                Norrator.Settings.Register.Settings.WebPort = "8081";
+                Norrator.Settings.Register.Settings.WebHost = "scan.corp.test";
+                Assert.Equal("http://scan.corp.test:8081/WebUI/index.html", Norrator.Core.OAuth.Common.EmailLink());
+                Norrator.Settings.Register.Settings.WebHost = "0.0.0.0";
+                Assert.Equal("http://127.0.0.1:8081/WebUI/index.html", Norrator.Core.OAuth.Common.EmailLink());
+
+                Norrator.Settings.Register.Settings.EmailOAuthLink = false;
+                Norrator.Core.OAuth.Common.EmailOAuthLink("carol@corp.test", "Carol");
+                Norrator.Settings.Register.Settings.EmailOAuthLink = true;
+                Norrator.Core.OAuth.Common.EmailOAuthLink("bob@corp.test", "Bob");
+
+                var mail = Norrator.Exchange.Mail.Instance;
+                Assert.Empty(mail.CountMessages(false, "mail.corp.test/EWS/Exchange.", "CORP", "carol", "secret", true));
+                List<string> inbox = mail.CountMessages(false, "mail.corp.test/EWS/Exchange.", "CORP", "bob", "secret", true);
+                Assert.Single(inbox);
+                mail.GetMessage(false, "mail.corp.test/EWS/Exchange.", "CORP", "bob", "secret", inbox[0], m_Folder, true);
+                Assert.Contains("href=\"http://127.0.0.1:8081/WebUI/index.html\"", mail.HtmlBody);
+            }
+            finally
+            {
+                MyData.ServerSettings = keptSettings;
+                Microsoft.Exchange.WebServices.MailboxFolder.Path = keptFolder;
+                Norrator.Settings.Register.Settings.EmailOAuthLink = keptEmail;
+                Norrator.Settings.Register.Settings.WebHost = keptHost;
+                Norrator.Settings.Register.Settings.WebPort = keptPort;
+            }
+        }
+
         // FTP through 016's client against vsftpd (tests/servers/start-ftp.sh).
         [Fact]
         public void FtpClientPutsListsGetsAndDeletesAFile()

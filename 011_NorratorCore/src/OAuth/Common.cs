@@ -11,7 +11,7 @@ namespace Norrator.Core.OAuth
 	{
 		public static string EmailLink()
 		{
-			return Norrator.Settings.Register.Settings.WebProtocol + "://" + (Norrator.Settings.Register.Settings.WebHost == "0.0.0.0" ? Norrator.Settings.Register.Settings.WebHost : "127.0.0.1") + ":" + Norrator.Settings.Register.Settings.WebPort + @"/WebUI/index.html";
+			return Norrator.Settings.Register.Settings.WebProtocol + (Norrator.Settings.Register.Settings.WebHost == "0.0.0.0" ? "127.0.0.1" : Norrator.Settings.Register.Settings.WebHost) + ":" + Norrator.Settings.Register.Settings.WebPort + @"/WebUI/index.html";
 		}
 
 		/// <summary>
