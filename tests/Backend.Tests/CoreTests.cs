@@ -67,6 +67,26 @@ namespace Backend.Tests
             Assert.Throws<NullReferenceException>(() => Data.Available_Users);
         }
 
+        // An end connector that is installed is not run without a licence naming it.
+        [Fact]
+        public void AConnectorIsNotRunWithoutALicence()
+        {
+            Guid guid = Guid.NewGuid();
+            var variables = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("Job", "1") };
+            Assert.Empty(Norrator.Core.Connectors.Front.ExecuteConnector(guid, "", variables));
+
+            MyData.Connectors[guid] = new Norrator.Settings.Connectors.ConnectorSettings { Name = "core-test", Assembly = typeof(Executer).Assembly };
+            try
+            {
+                Assert.Empty(Norrator.Core.Connectors.Front.ExecuteConnector(guid, "", variables));
+                Assert.Equal(0, Executer.Runs);
+            }
+            finally
+            {
+                MyData.Connectors.Remove(guid);
+            }
+        }
+
         // Forms recognition and master forms are refused without the module in a licence.
         [Fact]
         public void FormsRecognitionIsRefusedWithoutALicence()
@@ -426,5 +446,17 @@ namespace Backend.Tests
                 d.Save(file);
             }
         }
+    }
+}
+
+/// <summary>What ExecuteConnector looks for in a connector's assembly; it counts its runs.</summary>
+public class Executer
+{
+    public static int Runs;
+
+    public List<KeyValuePair<string, string>> Execute(string settings, List<KeyValuePair<string, string>> variables)
+    {
+        Runs++;
+        return variables;
     }
 }
