@@ -345,7 +345,7 @@ namespace Backend.Tests
             Assert.Null(profile.ADObject);
         }
 
-        // Samsung device settings against the REST stand-in: list, refused install of a present app, uninstall, then gone.
+        // Samsung device settings against the REST stand-in: list, refused install of a present app, uninstall, install.
         [Fact]
         public void SamsungDeviceSettingsFindAndRemoveTheScanApp()
         {
@@ -361,6 +361,21 @@ namespace Backend.Tests
                 Assert.True(settings.UninstallApplication(), settings.LastError);
                 Assert.Empty(device.Applications);
                 Assert.False(settings.UninstallApplication());
+
+                // The package is read from CarAPP beside the program.
+                string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CarAPP");
+                string package = Path.Combine(folder, "SKSMP_SMAR_v1_00_full_IWise_S-210_and_greater2.par");
+                Directory.CreateDirectory(folder);
+                File.WriteAllBytes(package, new byte[1234]);
+                try
+                {
+                    Assert.True(settings.InstallApplication(), settings.LastError);
+                    Assert.Equal(new[] { "SMAR" }, device.Applications);
+                }
+                finally
+                {
+                    File.Delete(package);
+                }
 
                 settings.Password = "wrong";
                 Assert.False(settings.IsApplicationExisting());
