@@ -1,0 +1,34 @@
+// Stands in for the printer SDK's message library of function version 4.9 (DRADEVIO.OpenAPISDK.MessageSetup4_9Library), written from
+// 022's callers (SequenceSetupLibrary V4_9): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.CommonLibrarySettingNS
+{
+    /// <summary>Named by 022's tables (nameof) beside LogInfo; no caller gives or reads a value, so it holds nothing.</summary>
+    public class CheckDataInfo
+    {
+    }
+
+    public class CommonLibrarySetting
+    {
+        private LogInfo m_LogInfo;
+        private CheckDataInfo m_CheckDataInfo;
+
+        public LogInfo LogInfo { get { return m_LogInfo; } set { m_LogInfo = value; } }
+        public CheckDataInfo CheckDataInfo { get { return m_CheckDataInfo; } set { m_CheckDataInfo = value; } }
+    }
+
+    public class LogInfo
+    {
+        private int m_OutputType;
+        private string m_OutputFolder;
+        private int m_MaxSize;
+
+        public int OutputType { get { return m_OutputType; } set { m_OutputType = value; } }
+        public string OutputFolder { get { return m_OutputFolder; } set { m_OutputFolder = value; } }
+        public int MaxSize { get { return m_MaxSize; } set { m_MaxSize = value; } }
+    }
+}
