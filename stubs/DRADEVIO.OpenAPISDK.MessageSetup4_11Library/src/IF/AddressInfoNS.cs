@@ -1,0 +1,18 @@
+// Stands in for the printer SDK's message library of function version 4.11 (DRADEVIO.OpenAPISDK.MessageSetup4_11Library), written from
+// 022's callers (SequenceSetupLibrary V4_11): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AddressInfoNS
+{
+    public class AddressInfo : DataModelsBase
+    {
+        private String m_IPAddress;
+        private String m_MacAddress;
+
+        public String IPAddress { get { return m_IPAddress; } set { m_IPAddress = value; } }
+        public String MacAddress { get { return m_MacAddress; } set { m_MacAddress = value; } }
+    }
+}
