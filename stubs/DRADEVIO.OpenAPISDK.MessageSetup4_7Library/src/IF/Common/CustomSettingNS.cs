@@ -1,0 +1,25 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.IconNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.CustomSettingNS
+{
+    public class CustomSetting
+    {
+        private String m_ID;
+        private String m_Type;
+        private String m_Interlock;
+        private String m_Name;
+        private DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.IconNS.Icon m_Icon;
+
+        public String ID { get { return m_ID; } set { m_ID = value; } }
+        public String Type { get { return m_Type; } set { m_Type = value; } }
+        public String Interlock { get { return m_Interlock; } set { m_Interlock = value; } }
+        public String Name { get { return m_Name; } set { m_Name = value; } }
+        public DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+    }
+}

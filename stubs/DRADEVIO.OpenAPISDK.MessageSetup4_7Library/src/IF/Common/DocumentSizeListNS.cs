@@ -1,0 +1,26 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentSizeListNS
+{
+    public class DocumentSize
+    {
+        private string m_Size;
+
+        public string Size { get { return m_Size; } set { m_Size = value; } }
+    }
+
+    public class DocumentSizeList
+    {
+        private string m_ArraySize;
+        private DocumentSize[] m_DocumentSize;
+
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        [System.Xml.Serialization.XmlElement("DocumentSize")]
+        public DocumentSize[] DocumentSize { get { return m_DocumentSize; } set { m_DocumentSize = value; } }
+    }
+}

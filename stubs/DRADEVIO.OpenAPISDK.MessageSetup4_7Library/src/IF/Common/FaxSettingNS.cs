@@ -1,0 +1,18 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.FaxSettingNS
+{
+    public class FaxSetting
+    {
+        private string m_PollingSendBox;
+        private string m_BulletinBoardBox;
+
+        public string PollingSendBox { get { return m_PollingSendBox; } set { m_PollingSendBox = value; } }
+        public string BulletinBoardBox { get { return m_BulletinBoardBox; } set { m_BulletinBoardBox = value; } }
+    }
+}

@@ -1,0 +1,24 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.IconNS
+{
+    public class Icon
+    {
+        private string m_No;
+        private string m_Width;
+        private string m_Height;
+        private string m_ColorTone;
+        private string m_PaletteNo;
+
+        public string No { get { return m_No; } set { m_No = value; } }
+        public string Width { get { return m_Width; } set { m_Width = value; } }
+        public string Height { get { return m_Height; } set { m_Height = value; } }
+        public string ColorTone { get { return m_ColorTone; } set { m_ColorTone = value; } }
+        public string PaletteNo { get { return m_PaletteNo; } set { m_PaletteNo = value; } }
+    }
+}

@@ -1,0 +1,24 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.InputDeviceInformationNS
+{
+    public class BrowserInputDeviceInformation
+    {
+    }
+
+    public class InputDevice
+    {
+    }
+
+    public class InputDeviceInformation
+    {
+        private BrowserInputDeviceInformation m_BrowserInputDeviceInformation;
+
+        public BrowserInputDeviceInformation BrowserInputDeviceInformation { get { return m_BrowserInputDeviceInformation; } set { m_BrowserInputDeviceInformation = value; } }
+    }
+}

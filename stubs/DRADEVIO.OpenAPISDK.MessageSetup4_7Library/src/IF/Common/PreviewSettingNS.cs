@@ -1,0 +1,20 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PreviewSettingNS
+{
+    public class PreviewSetting
+    {
+        private string m_Enable;
+        private string m_DisplayType;
+
+        [System.Xml.Serialization.XmlElement("Enable")]
+        public string Enable { get { return m_Enable; } set { m_Enable = value; } }
+        [System.Xml.Serialization.XmlElement("DisplayType")]
+        public string DisplayType { get { return m_DisplayType; } set { m_DisplayType = value; } }
+    }
+}

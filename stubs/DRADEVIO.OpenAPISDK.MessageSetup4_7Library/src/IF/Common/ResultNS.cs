@@ -1,0 +1,27 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ResultNS
+{
+    public class ErrorInfo
+    {
+        private string m_Code;
+        private string m_Description;
+
+        public string Code { get { return m_Code; } set { m_Code = value; } }
+        public string Description { get { return m_Description; } set { m_Description = value; } }
+    }
+
+    public class Result
+    {
+        private string m_ResultInfo;
+        private ErrorInfo m_ErrorInfo;
+
+        public string ResultInfo { get { return m_ResultInfo; } set { m_ResultInfo = value; } }
+        public ErrorInfo ErrorInfo { get { return m_ErrorInfo; } set { m_ErrorInfo = value; } }
+    }
+}

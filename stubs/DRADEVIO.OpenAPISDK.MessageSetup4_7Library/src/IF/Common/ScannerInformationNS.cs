@@ -1,0 +1,24 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ScannerInformationNS
+{
+    public class ReadingSize
+    {
+    }
+
+    public class ScannerInformation
+    {
+        private string m_Color;
+        private string m_Adf;
+        private ReadingSize m_ReadingSize;
+
+        public string Color { get { return m_Color; } set { m_Color = value; } }
+        public string Adf { get { return m_Adf; } set { m_Adf = value; } }
+        public ReadingSize ReadingSize { get { return m_ReadingSize; } set { m_ReadingSize = value; } }
+    }
+}

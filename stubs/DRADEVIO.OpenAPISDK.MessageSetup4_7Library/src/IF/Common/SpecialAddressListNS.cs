@@ -1,0 +1,28 @@
+// Stands in for the printer SDK's message library of function version 4.7 (DRADEVIO.OpenAPISDK.MessageSetup4_7Library), written from
+// 022's callers (SequenceSetupLibrary V4_7): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressListNS
+{
+    public class SpecialAddress
+    {
+        private string m_ID;
+        private string m_Address;
+
+        public string ID { get { return m_ID; } set { m_ID = value; } }
+        public string Address { get { return m_Address; } set { m_Address = value; } }
+    }
+
+    public class SpecialAddressList
+    {
+        private SpecialAddress[] m_SpecialAddress;
+        private string m_ArraySize;
+
+        [XmlElement("SpecialAddress")]
+        public SpecialAddress[] SpecialAddress { get { return m_SpecialAddress; } set { m_SpecialAddress = value; } }
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+    }
+}
