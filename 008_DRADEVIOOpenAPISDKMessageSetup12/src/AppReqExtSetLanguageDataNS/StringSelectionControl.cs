@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS
+{
+    public class StringSelectionControl
+    {
+
+        //Member variables
+        private ListButton m_ListButton;
+
+        /// <summary>
+        /// Member initialization
+        /// </summary>
+        public StringSelectionControl()
+        {
+            // A missing ListButton stays null; Equals treats null and null as equal.
+            m_ListButton = null;
+        }
+
+        //Accessor
+        public ListButton ListButton
+        {
+            get { return m_ListButton; }
+            set { m_ListButton = value; }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
+{
+    /// <summary>
+    /// Holds a single Enable string; null is a distinct value that matches only null.
+    /// </summary>
+    public class SslSetting
+    {
+      private string m_Enable = null;
+
+      /// <summary>
+      /// コンストラクタ
+      /// </summary>
+      public SslSetting()
+      {
+      }
+
+      /// <summary>
+      /// Enable
+      /// </summary>
+      public string Enable
+      {
+        set
+        {
+          m_Enable = value;
+        }
+        get
+        {
+          return m_Enable;
+        }
+      }
+    }
+}

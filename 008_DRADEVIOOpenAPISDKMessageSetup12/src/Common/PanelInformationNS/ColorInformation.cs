@@ -1,0 +1,28 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PanelInformationNS
+{
+    /// <summary>
+    /// Panel colour capability. Color and Depth are kept as raw strings from the message and are
+    /// not parsed as numbers.
+    /// </summary>
+    public class ColorInformation
+    {
+        private string m_Color;
+        private string m_Depth;
+
+        public ColorInformation()
+        { }
+
+        public string Color
+        {
+            get { return m_Color; }
+            set { m_Color = value; }
+        }
+        public string Depth
+        {
+            get { return m_Depth; }
+            set { m_Depth = value; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS
+{
+    /// <summary>
+    /// Print protocol
+    /// </summary>
+    public class PrintProtocol {
+        private RawPortInfoList m_RawPortInfoList;
+        private LprInfo m_LprInfo;
+        private IppInfo m_IppInfo;
+        public PrintProtocol() {
+            this.m_RawPortInfoList = null;
+            this.m_LprInfo = null;
+            this.m_IppInfo = null;
+        }
+
+        /// <summary>
+        /// Raw Port information
+        /// </summary>
+        public RawPortInfoList RawPortInfoList {
+            get {
+                return this.m_RawPortInfoList;
+            }
+            set {
+                this.m_RawPortInfoList = value;
+            }
+        }
+
+        /// <summary>
+        /// LPR information
+        /// </summary>
+        public LprInfo LprInfo {
+            get {
+                return this.m_LprInfo;
+            }
+            set {
+                this.m_LprInfo = value;
+            }
+        }
+
+        /// <summary>
+        /// IPP information
+        /// </summary>
+        public IppInfo IppInfo {
+            get {
+                return this.m_IppInfo;
+            }
+            set {
+                this.m_IppInfo = value;
+            }
+        }
+    }
+}

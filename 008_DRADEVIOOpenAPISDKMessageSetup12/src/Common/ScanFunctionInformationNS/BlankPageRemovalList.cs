@@ -1,0 +1,57 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
+{
+        /// <summary>
+        /// List of blank-page-removal strings, serialized as repeated BlankPageRemoval elements.
+        /// The array may be null.
+        /// </summary>
+        public class BlankPageRemovalList
+        {
+            /// <summary>
+            /// ファイル出力白紙削除
+            /// 値の範囲:
+            ///   Trust
+            /// </summary>
+            private string[] m_BlankPageRemoval;
+
+            public BlankPageRemovalList()
+	        {
+	        }
+
+            /// <summary>
+            /// プロパティ
+            /// 配列要素数
+            /// 値の範囲:
+            ///  0～ 
+            /// </summary>
+            public string ArraySize
+            {
+                get
+                {
+                    if (this.m_BlankPageRemoval == null)
+                    {
+                        return "0";
+                    }
+                    return this.m_BlankPageRemoval.Length.ToString();
+                }
+                set
+                {
+                }
+            }
+
+            /// <summary>
+            /// ファイル出力白紙削除
+            /// 値の範囲:
+            ///   Trust
+            /// </summary>
+            [XmlElement("BlankPageRemoval")]
+            public string[] BlankPageRemoval
+            {
+                get { return m_BlankPageRemoval; }
+                set { m_BlankPageRemoval = value; }
+            }
+        }
+}

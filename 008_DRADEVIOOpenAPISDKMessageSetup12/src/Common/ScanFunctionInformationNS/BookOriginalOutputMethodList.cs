@@ -1,0 +1,45 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// Book original output method list
+    /// </summary>
+    public class BookOriginalOutputMethodList {
+        private string[] m_OutputMethod;
+
+        public  BookOriginalOutputMethodList() {}
+
+        /// <summary>
+        /// The count as a string for XML. Writing to it has no effect; the value always comes from
+        /// the array.
+        /// </summary>
+        public string ArraySize {
+            get {
+                if(this.m_OutputMethod == null) {
+                    return "0"; // Return 0 when the object is null.
+                }   
+                else
+                {
+                    return this.m_OutputMethod.Length.ToString();
+                }
+            }
+            set {
+
+            }
+        }
+
+        /// <summary>
+        /// Book original output method
+        /// </summary>
+        [XmlElement("OutputMethod")]
+        public string[] OutputMethod {
+            get {
+                return this.m_OutputMethod;
+            }
+            set {
+                this.m_OutputMethod = value;
+            }
+        }
+    }
+}

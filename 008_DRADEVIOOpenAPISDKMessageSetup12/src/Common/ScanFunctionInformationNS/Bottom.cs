@@ -1,0 +1,47 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// Y軸方向の書き出し位置に指定できる最小/最大値
+    /// </summary>
+    public class Bottom
+    {
+        /// <summary>
+        /// 最小値
+        /// </summary>
+        private string m_MIN;
+        /// <summary>
+        /// 最大値
+        /// </summary>
+        private string m_MAX;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public Bottom()
+        {
+        }
+
+        ///<summary>
+        ///最小値
+        ///</summary>
+        public string MIN
+        {
+            get { return this.m_MIN; }
+            set { this.m_MIN = value; }
+        }
+
+        ///<summary>
+        ///最大値
+        ///</summary>
+        public string MAX
+        {
+            get { return this.m_MAX; }
+            set { this.m_MAX = value; }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// Permitted level of Mobile printing
+    /// </summary>
+    public class PrintingAllowedLevelList {
+        private string[] m_PrintingAllowedLevel;
+
+        public  PrintingAllowedLevelList() {}
+
+        /// <summary>
+        /// The count as a string, for XML output. The setter is empty, so a deserialized value is
+        /// discarded and the count always comes from the array.
+        /// </summary>
+        public string ArraySize {
+            get {
+                if(this.m_PrintingAllowedLevel == null) {
+                    return "0"; //  Return 0 when the object is null.
+                }   
+                else
+                {
+                    return this.m_PrintingAllowedLevel.Length.ToString();
+                }
+            }
+            set {
+
+            }
+        }
+
+        /// <summary>
+        /// Permitted level of Mobile printing
+        /// </summary>
+        [XmlElement("PrintingAllowedLevel")]
+        public string[] PrintingAllowedLevel {
+            get {
+                return this.m_PrintingAllowedLevel;
+            }
+            set {
+                this.m_PrintingAllowedLevel = value;
+            }
+        }
+    }
+}
