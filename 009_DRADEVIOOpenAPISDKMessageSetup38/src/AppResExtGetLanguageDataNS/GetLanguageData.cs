@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.TableNS;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml;

@@ -1,0 +1,29 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetApplicationDetailsNS
+{
+        /// <summary>
+        /// ID and No are kept as strings; equality is exact and case-sensitive.
+        /// </summary>
+        public class ApplicationRegistration 
+    {
+        private string   m_ID;   
+        private string   m_No;   
+
+        public ApplicationRegistration()
+        {	
+        }
+        public string   ID
+        {
+            set{ m_ID = value; }
+            get{ return m_ID; }
+        }       
+
+        public string   No
+        {
+            set{ m_No = value; }
+            get{ return m_No; }
+        }       
+    }
+}

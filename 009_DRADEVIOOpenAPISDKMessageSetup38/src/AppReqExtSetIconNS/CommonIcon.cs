@@ -1,0 +1,36 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetIconNS
+{
+	/// <summary>
+	/// Pairs a registration type with an icon. Either may be null, and a null is kept as null by
+	/// Clone.
+	/// </summary>
+	public class CommonIcon
+    {
+		private DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.RegistrationTypeNS.RegistrationType m_RegistrationType;
+		private DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.IconNS.Icon m_Icon;
+
+		public CommonIcon()
+		{
+			m_RegistrationType = null;
+			m_Icon = null;
+		}
+
+		public DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.RegistrationTypeNS.RegistrationType RegistrationType
+		{
+			get { return m_RegistrationType; }
+			set { m_RegistrationType = value; }
+		}
+
+		public DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.IconNS.Icon Icon
+		{
+			get { return m_Icon; }
+			set { m_Icon = value; }
+		}
+	}
+}

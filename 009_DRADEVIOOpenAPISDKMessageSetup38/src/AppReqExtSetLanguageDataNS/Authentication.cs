@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS
+{
+	/// <summary>
+	/// The Title string is shared on Clone, and CustomSetting is deep-copied when it is present.
+	/// </summary>
+	public class Authentication
+    {
+		private string m_Title;
+		private CustomSetting m_CustomSetting;
+
+		public Authentication()
+		{
+			m_CustomSetting = null;
+		}
+
+		public string Title
+		{
+			get { return m_Title; }
+			set { m_Title = value; }
+		}
+
+		public CustomSetting CustomSetting
+		{
+			get { return m_CustomSetting; }
+			set { m_CustomSetting = value; }
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS
+{
+    /// <summary>
+    /// One selectable entry, made of an ID and a display Name.
+    /// </summary>
+    public class Selection
+    {
+
+        public Selection()
+        {
+        }
+
+        public Selection Clone()
+        {
+            Selection c = new Selection();
+            c.ID = m_ID;
+            c.Name = m_Name;
+            return c;
+        }
+
+        /// <summary> 
+        /// ID
+        /// </summary>
+        private string m_ID;
+        /// <summary> 
+        /// Name
+        /// </summary>
+        private string m_Name;
+
+        /// <summary> 
+        /// ID的存取子
+        /// </summary>
+        public string ID
+        {
+            set { m_ID = value; }
+            get { return m_ID; }
+        }
+
+        /// <summary> 
+        /// Name的存取子
+        /// </summary>
+        public string Name
+        {
+            set { m_Name = value; }
+            get { return m_Name; }
+        }
+    }
+}

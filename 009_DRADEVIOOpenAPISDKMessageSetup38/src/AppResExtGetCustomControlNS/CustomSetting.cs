@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetCustomControlNS
+{
+	/// <summary>
+	/// Identifies a custom setting only by its ID text.
+	/// </summary>
+	public class CustomSetting
+	{
+		public string ID
+		{
+			get { return m_ID; }
+			set { m_ID = value; }
+		}
+		private string m_ID;
+        public CustomSetting()
+        {
+        }
+
+	} // end class CustomSetting
+}

@@ -1,0 +1,57 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS
+{
+  /// <summary>
+  /// Character String System Component Class
+  /// </summary>
+  public class LinkButton
+  {
+    /// <summary>
+    /// ボタンの種類
+    /// </summary>
+    private string m_ID;
+    /// <summary>
+    /// ボタン名称名称
+    /// </summary>
+    private string m_Name;
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    public LinkButton()
+    {
+    }
+    /// <summary>
+    /// Deep copy of the object
+    /// </summary>
+    /// <returns>a copy of the object</returns>
+    public LinkButton Clone()
+    {
+      // ID and Name are immutable strings, so copying the references gives a full deep copy.
+      LinkButton copy = new LinkButton();
+
+      copy.ID = this.m_ID;
+
+      copy.Name = this.m_Name;
+
+      return copy;
+     }
+    /// <summary>
+    /// ボタンの種類
+    /// </summary>
+    public string ID
+    {
+      get{return(this.m_ID);}
+      set{this.m_ID=value;}
+    }
+    /// <summary>
+    /// ボタン名称名称
+    /// </summary>
+    public string Name
+    {
+      get{return(this.m_Name);}
+      set{this.m_Name=value;}
+    }
+  }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
+{
+    /// <summary>
+    /// Pairs a primary and a secondary setting. Either may be null, and Clone and Equals treat each
+    /// one independently.
+    /// </summary>
+    public class AuthenticationOpenAPIProtocolSetting
+    {
+        private PrimarySetting m_PrimarySetting;
+        private SecondarySetting m_SecondarySetting;
+
+        public AuthenticationOpenAPIProtocolSetting()
+        {
+            m_PrimarySetting = null;
+            m_SecondarySetting = null;
+        }
+
+        public PrimarySetting PrimarySetting
+        {
+            get { return m_PrimarySetting; }
+            set { m_PrimarySetting = value; }
+        }
+
+        public SecondarySetting SecondarySetting
+        {
+            get { return m_SecondarySetting; }
+            set { m_SecondarySetting = value; }
+        }
+    }
+}

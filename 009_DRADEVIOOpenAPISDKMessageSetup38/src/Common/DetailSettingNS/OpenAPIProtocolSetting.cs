@@ -1,0 +1,76 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
+{
+	/// <summary>
+	/// Class for OpenAPIProtocolSetting.
+	/// </summary>
+    public class OpenAPIProtocolSetting
+    {
+		private PrimarySetting m_PrimarySetting;
+
+		private SecondarySetting m_SecondarySetting;
+
+		/// <summary>
+		/// Constructor of OpenAPIProtocolSetting
+		/// </summary>
+		public OpenAPIProtocolSetting()
+        {
+            this.m_PrimarySetting = null;
+            this.m_SecondarySetting = null;
+        }
+
+		/// <summary>
+		/// The function to make Clone of OpenAPIProtocolSetting Class object.
+		/// </summary>
+		/// <returns>The clone of OpenAPIProtocolSetting Class object.</returns>
+        public OpenAPIProtocolSetting Clone()
+        {
+            OpenAPIProtocolSetting obj = new OpenAPIProtocolSetting();
+            
+            if (this.m_PrimarySetting != null)
+            {
+                obj.PrimarySetting = this.m_PrimarySetting.Clone();
+            }
+            
+            if (this.m_SecondarySetting != null)
+            {
+                obj.SecondarySetting = this.m_SecondarySetting.Clone();
+            }
+            
+            return obj;
+        }
+
+  		/// <summary>
+		/// Member of m_PrimarySetting.
+		/// </summary>
+        public PrimarySetting PrimarySetting
+        {
+            get
+            {
+                return this.m_PrimarySetting;
+            }
+            set
+            {
+                this.m_PrimarySetting = value;
+            }
+        }
+
+		/// <summary>
+		/// Member of m_SecondarySetting.
+		/// </summary>
+        public SecondarySetting SecondarySetting
+        {
+            get
+            {
+                return this.m_SecondarySetting;
+            }
+            set
+            {
+                this.m_SecondarySetting = value;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
+{
+	/// <summary>
+	/// Class for PullFunction.
+	/// </summary>
+    public class PullFunction
+    {
+		private string m_AppNode;
+
+		/// <summary>
+		/// Indicates JobNotify setting.
+		/// </summary>
+		private JobNotifySetting m_JobNotifySetting;
+
+		/// <summary>
+		/// Indicates AuthenticationType.
+		/// </summary>
+		/// <remarks>
+		///  0: No Authentication
+		///  1: External Authentication
+		///  2: Administrator Authentication
+		///  missing:2:Administrator Authentication
+		/// </remarks>
+		private string m_AuthenticationType;
+
+		/// <summary>
+		/// Indicates WithRelayServerAuthentication Function Setting.
+		/// </summary>
+		/// <remarks>
+		///  0: Disable
+		///  1: Enable
+		///  missing:*:*:-1
+		///  XML DEFAULT:*:*:None
+		/// </remarks>
+		private string m_WithRelayServerAuthentication;
+
+		/// <summary>
+		/// Constructor of PullFunction
+		/// </summary>
+		public PullFunction()
+        {
+            this.m_JobNotifySetting = null;
+        }
+
+		/// <summary>
+		/// The function to make Clone of PullFunction Class object.
+		/// </summary>
+		/// <returns>The clone of PullFunction Class object.</returns>
+        public PullFunction Clone()
+        {
+            PullFunction obj = new PullFunction();
+            
+            obj.AppNode = m_AppNode;
+            
+            // The null check is needed because Clone is an instance call, and the constructor
+            // already leaves the field null.
+            if (this.m_JobNotifySetting != null)
+            {
+                obj.JobNotifySetting = this.m_JobNotifySetting.Clone();
+            }
+            
+            obj.AuthenticationType = m_AuthenticationType;
+            
+            obj.WithRelayServerAuthentication = m_WithRelayServerAuthentication;
+            
+            return obj;
+        }
+
+  		/// <summary>
+		/// Member of m_AppNode.
+		/// </summary>
+        public string AppNode
+        {
+            get
+            {
+                return this.m_AppNode;
+            }
+            set
+            {
+                this.m_AppNode = value;
+            }
+        }
+
+		/// <summary>
+		/// Member of m_JobNotifySetting.
+		/// </summary>
+        public JobNotifySetting JobNotifySetting
+        {
+            get
+            {
+                return this.m_JobNotifySetting;
+            }
+            set
+            {
+                this.m_JobNotifySetting = value;
+            }
+        }
+
+		/// <summary>
+		/// Member of m_AuthenticationType.
+		/// </summary>
+        public string AuthenticationType
+        {
+            get
+            {
+                return this.m_AuthenticationType;
+            }
+            set
+            {
+                this.m_AuthenticationType = value;
+            }
+        }
+
+		/// <summary>
+		/// Member of m_WithRelayServerAuthentication.
+		/// </summary>
+        public string WithRelayServerAuthentication
+        {
+            get
+            {
+                return this.m_WithRelayServerAuthentication;
+            }
+            set
+            {
+                this.m_WithRelayServerAuthentication = value;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,46 @@
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PanelInformationNS
+{
+    /// <summary>
+    /// Touch screen size of the physical
+    /// </summary>
+    public class PhysicalSize {
+        private string m_X;
+        private string m_Y;
+
+        public  PhysicalSize() {}
+
+        /// <summary>
+        /// X and Y are kept as strings and copied by reference.
+        /// </summary>
+        public PhysicalSize Clone() {
+            PhysicalSize added = new PhysicalSize();
+            added.X = this.m_X;
+            added.Y = this.m_Y;
+            return added;
+        }
+
+        /// <summary>
+        /// Touch panel horizontal size (mm)
+        /// </summary>
+        public string X {
+            get {
+                return this.m_X;
+            }
+            set {
+                this.m_X = value;
+            }
+        }
+
+        /// <summary>
+        /// touch panel vertical size (mm)
+        /// </summary>
+        public string Y {
+            get {
+                return this.m_Y;
+            }
+            set {
+                this.m_Y = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS
+{
+	/// <summary>
+	/// This class defines LprInfo.
+	/// </summary>
+	public class LprInfo {
+		/// <summary>
+		/// The Constructor
+		/// </summary>
+		public LprInfo() {
+			m_QueueList = null;
+		}
+
+
+		/// <summary>
+		/// Enable and PortNo are strings and are shared; the queue list is deep copied through its
+		/// Clone.
+		/// </summary>
+		public LprInfo Clone() {
+			LprInfo ret = new LprInfo();
+			ret.Enable = this.m_Enable;
+			ret.PortNo = this.m_PortNo;
+			if (this.m_QueueList != null) {
+			    ret.QueueList = m_QueueList.Clone();
+			}
+			return ret;
+		}
+
+
+
+		private string m_Enable;
+		private string m_PortNo;
+		private QueueList m_QueueList;
+
+		public string Enable
+		{
+		    get { return this.m_Enable; }
+		    set { this.m_Enable = value; }
+		}
+		public string PortNo
+		{
+		    get { return this.m_PortNo; }
+		    set { this.m_PortNo = value; }
+		}
+
+		public QueueList QueueList
+		{
+		    get { return this.m_QueueList; }
+		    set { this.m_QueueList = value; }
+		}  
+
+
+   }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// カスタムサイズでのスキャンエリアの最大値
+    /// </summary>
+    public class CustomSizeMax
+    {
+        /// <summary>
+        /// X方向の最大値
+        /// </summary>
+        private string m_X;
+        /// <summary>
+        /// Y方向の最大値
+        /// </summary>
+        private string m_Y;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public CustomSizeMax()
+        {
+        }
+
+        /// <summary>
+        /// クローン作成
+        /// </summary>
+        /// <returns>クローンインスタンス</returns>
+        public CustomSizeMax Clone()
+        {
+            // Both maximums are kept as strings, so no numeric check or conversion happens here.
+            CustomSizeMax instance = new CustomSizeMax();
+            instance.X = this.m_X;
+            instance.Y = this.m_Y;
+            return instance;
+        }
+
+        ///<summary>
+        ///X方向の最大値
+        ///</summary>
+        public string X
+        {
+            get { return this.m_X; }
+            set { this.m_X = value; }
+        }
+
+        ///<summary>
+        ///Y方向の最大値
+        ///</summary>
+        public string Y
+        {
+            get { return this.m_Y; }
+            set { this.m_Y = value; }
+        }
+    }
+}

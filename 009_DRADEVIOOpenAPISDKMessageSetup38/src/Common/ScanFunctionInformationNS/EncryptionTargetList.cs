@@ -1,0 +1,64 @@
+using System.Xml.Serialization;
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+	/// <summary>
+	/// Holds the repeated EncryptionTarget elements as a plain array that Add and RemoveAt replace
+	/// in full on every change, so a reference kept by a caller can go stale.
+	/// </summary>
+	public class EncryptionTargetList
+	{
+        /// <summary>
+        /// XmlElement makes each entry its own EncryptionTarget element with no wrapping array
+        /// element, and a null array writes no elements at all.
+        /// </summary>
+        [XmlElement("EncryptionTarget")]
+        public string[] EncryptionTarget
+        {
+            get { return m_EncryptionTarget; }
+            set { m_EncryptionTarget = value; }
+        }
+        private string[] m_EncryptionTarget;
+
+        public EncryptionTargetList()
+        {
+        }
+
+        /// <summary>
+        /// The strings are shared but the array is new, so Add or RemoveAt on the copy leaves this
+        /// instance unchanged.
+        /// </summary>
+        public EncryptionTargetList Clone()
+        {
+            EncryptionTargetList EncryptionTargetListData = new EncryptionTargetList();
+            // Make a deep copy of [EncryptionTarget]
+            if (this.m_EncryptionTarget != null)
+            {
+                EncryptionTargetListData.EncryptionTarget = new string[this.m_EncryptionTarget.Length];
+                for (int i = 0; i < this.m_EncryptionTarget.Length; i++)
+                {
+                    EncryptionTargetListData.EncryptionTarget[i] = this.m_EncryptionTarget[i];
+                }
+            }
+            return EncryptionTargetListData;
+        }
+		
+        /// <summary>
+        /// Read-only count as text so it serializes as an attribute-free element; the empty setter
+        /// exists only so XmlSerializer accepts the property and discards incoming values.
+        /// </summary>
+        public string ArraySize
+        {
+            get
+            {
+                if (m_EncryptionTarget == null)
+                {
+                    return "0";
+                }
+                return m_EncryptionTarget.Length.ToString();
+            }
+            set {}
+        }
+	}
+}

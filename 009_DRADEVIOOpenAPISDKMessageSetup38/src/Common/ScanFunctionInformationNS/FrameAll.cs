@@ -1,0 +1,38 @@
+using System.Xml.Serialization;
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+	/// <summary>
+	/// MIN and MAX are kept as text, and nothing here checks that MIN is not above MAX.
+	/// </summary>
+	public class FrameAll
+	{
+		public string MIN
+		{
+			get { return m_MIN; }
+			set { m_MIN = value; }
+		}
+		private string m_MIN;
+		public string MAX
+		{
+			get { return m_MAX; }
+			set { m_MAX = value; }
+		}
+		private string m_MAX;
+        public FrameAll()
+        {
+        }
+
+		/// <summary>
+		/// Clone
+		/// </summary>
+		public FrameAll Clone ()
+		{
+  			FrameAll data = new FrameAll();
+            data.MIN = this.m_MIN;
+            data.MAX = this.m_MAX;
+            return data;		
+		}
+	} // end class FrameAll
+}

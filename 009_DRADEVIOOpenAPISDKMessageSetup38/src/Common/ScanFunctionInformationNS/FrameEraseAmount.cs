@@ -1,0 +1,43 @@
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+     /// <summary>
+    /// Use this when the frame can be erased.
+    /// </summary>
+    public class FrameEraseAmount
+    {
+        ///<xsd:element name="SettingRange" type="FrameEraseSettingRangeType" minOccurs="1" maxOccurs="1" />
+        private FrameEraseSettingRange m_SettingRange;
+
+        public FrameEraseAmount()
+        {
+            // SettingRange is required in the message but starts as null; the caller has to set
+            // it.
+            m_SettingRange = null;
+        }
+        #region Methods
+        /// <summary>
+        /// Deep copy of FrameEraseAmount class.
+        /// </summary>
+        public FrameEraseAmount Clone()
+        {
+            FrameEraseAmount c = new FrameEraseAmount();
+            // Writes the field directly rather than going through the property; both reach the
+            // same value.
+            if (m_SettingRange != null) c.m_SettingRange = m_SettingRange.Clone();
+            return c;
+        }
+        #endregion
+        #region Properties
+        /// <summary>
+        /// Get or SET the range of the frame delete amount.
+        /// </summary>
+        public FrameEraseSettingRange SettingRange
+        {
+            get { return m_SettingRange; }
+            set { m_SettingRange = value; }
+        }
+        #endregion
+    }
+}

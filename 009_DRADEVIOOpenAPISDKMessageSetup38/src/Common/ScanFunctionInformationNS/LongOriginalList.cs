@@ -1,0 +1,89 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// 長尺原稿方式リスト
+    /// </summary>
+    public class LongOriginalList
+    {
+        #region Member
+
+        /// <summary>
+        /// 長尺原稿方式
+        /// </summary>
+        private string[] m_LongOriginal = null;
+        #endregion
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public LongOriginalList()
+        {
+        }
+        #region Methods
+        /// <summary>
+        /// オブジェクトをクローンします。
+        /// </summary>
+        /// <returns>クローンされたクラスを返します。</returns>
+        public LongOriginalList Clone()
+        {
+            // Clone builds a new array, so a later Add or RemoveAt on either object does not
+            // change the other. The shared strings are immutable.
+            LongOriginalList __obj = new LongOriginalList();
+            // A null list stays null in the clone rather than becoming empty, keeping Equals true
+            // between the two.
+            if (this.m_LongOriginal != null)
+            {
+                __obj.LongOriginal = new string[this.m_LongOriginal.Length];
+                for (int Cnt = 0; Cnt < this.m_LongOriginal.Length; Cnt++)
+                {
+                    __obj.LongOriginal[Cnt] = this.m_LongOriginal[Cnt];
+                }
+            }
+            return __obj;
+        }
+        #endregion
+
+        #region Properties
+        /// <summary>
+        /// 該当子要素の要素数を取得および設定します。
+        /// </summary>
+        public String ArraySize
+        {
+            get
+            {
+                // A null list reports "0", the same as an empty one.
+                if (this.m_LongOriginal == null)
+                {
+                    return "0";
+                }
+                return this.m_LongOriginal.Length.ToString();
+            }
+            // Assignments are dropped. The count is always derived from the array.
+            set
+            {
+            }
+        }
+
+        /// <summary>入力物
+        /// 長尺原稿方式を取得および設定します。
+        /// </summary>
+        [XmlElement("LongOriginal")]
+        public string[] LongOriginal
+        {
+            get
+            {
+                // The live array is returned, so element writes through it change this object.
+                return this.m_LongOriginal;
+            }
+            set
+            {
+                this.m_LongOriginal = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+	/// <summary>
+	/// Groups seven optional PDF encryption option lists. Each list may be null independently, and
+	/// a null list stays null through Clone and Equals.
+	/// </summary>
+	public class PdfEncryptionList
+	{
+		private EnableList m_EnableList;
+		private EncryptionLevelList m_EncryptionLevelList;
+		private PrintingAllowedLevelList m_PrintingAllowedLevelList;
+		private ExtractionList m_ExtractionList;
+		private EncryptionTargetList m_EncryptionTargetList;
+		private ChangePermissionLevelList m_ChangePermissionLevelList;
+		private EncryptionTypeSettingList m_EncryptionTypeSettingList;
+
+		public PdfEncryptionList()
+		{
+			m_EnableList = null;
+			m_EncryptionLevelList = null;
+			m_PrintingAllowedLevelList = null;
+			m_ExtractionList = null;
+			m_EncryptionTargetList = null;
+			m_ChangePermissionLevelList = null;
+			m_EncryptionTypeSettingList = null;
+		}
+
+		/// <summary>
+		/// Each present list is deep-copied with its own Clone, so editing the copy leaves this
+		/// instance unchanged.
+		/// </summary>
+		public PdfEncryptionList Clone()
+		{
+			PdfEncryptionList PdfEncryptionList = new PdfEncryptionList();
+			if(m_EnableList != null)
+			{
+				PdfEncryptionList.EnableList = m_EnableList.Clone();
+			}
+			if(m_EncryptionLevelList != null)
+			{
+				PdfEncryptionList.EncryptionLevelList = m_EncryptionLevelList.Clone();
+			}
+			if(m_PrintingAllowedLevelList != null)
+			{
+				PdfEncryptionList.PrintingAllowedLevelList = m_PrintingAllowedLevelList.Clone();
+			}
+			if(m_ExtractionList != null)
+			{
+				PdfEncryptionList.ExtractionList = m_ExtractionList.Clone();
+			}
+			if(m_EncryptionTargetList != null)
+			{
+				PdfEncryptionList.EncryptionTargetList = m_EncryptionTargetList.Clone();
+			}
+			if(m_ChangePermissionLevelList != null)
+			{
+				PdfEncryptionList.ChangePermissionLevelList = m_ChangePermissionLevelList.Clone();
+			}
+			if(m_EncryptionTypeSettingList != null)
+			{
+				PdfEncryptionList.EncryptionTypeSettingList = m_EncryptionTypeSettingList.Clone();
+			}
+			return PdfEncryptionList;
+		}
+
+		public EnableList EnableList
+		{
+			get { return m_EnableList; }
+			set { m_EnableList = value; }
+		}
+
+		public EncryptionLevelList EncryptionLevelList
+		{
+			get { return m_EncryptionLevelList; }
+			set { m_EncryptionLevelList = value; }
+		}
+
+		public PrintingAllowedLevelList PrintingAllowedLevelList
+		{
+			get { return m_PrintingAllowedLevelList; }
+			set { m_PrintingAllowedLevelList = value; }
+		}
+
+		public ExtractionList ExtractionList
+		{
+			get { return m_ExtractionList; }
+			set { m_ExtractionList = value; }
+		}
+
+		public EncryptionTargetList EncryptionTargetList
+		{
+			get { return m_EncryptionTargetList; }
+			set { m_EncryptionTargetList = value; }
+		}
+
+		public ChangePermissionLevelList ChangePermissionLevelList
+		{
+			get { return m_ChangePermissionLevelList; }
+			set { m_ChangePermissionLevelList = value; }
+		}
+
+		public EncryptionTypeSettingList EncryptionTypeSettingList
+		{
+			get { return m_EncryptionTypeSettingList; }
+			set { m_EncryptionTypeSettingList = value; }
+		}
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// Repeated "PdfViewMode" string elements. A null array means the list is absent, which is
+    /// distinct from empty.
+    /// </summary>
+    public class PdfViewModeList
+    {
+        private string[] m_PdfViewMode;
+
+        public PdfViewModeList()
+        {
+        }
+
+        /// <summary>
+        /// The new array isolates the copy's length and slots from this one; strings are shared.
+        /// </summary>
+        public PdfViewModeList Clone()
+        {
+            PdfViewModeList target = new PdfViewModeList();
+            if (m_PdfViewMode != null)
+            {
+                target.PdfViewMode = new string[m_PdfViewMode.Length];
+                for (int counter = 0; counter < m_PdfViewMode.Length; counter++)
+                {
+                    target.PdfViewMode[counter] = m_PdfViewMode[counter];
+                }
+            }
+            return target;
+        }
+
+        /// <summary>
+        /// Count as text; "0" when the array is null.
+        /// </summary>
+        public string ArraySize
+        {
+            get
+            {
+                if (m_PdfViewMode == null)
+                {
+                    return ("0");
+                }
+                return (m_PdfViewMode.Length.ToString());
+            }
+            // Writable only so that XmlSerializer emits the property; input is dropped.
+            set
+            {
+                //do nothing
+            }
+        }
+
+        /// <summary>
+        /// The array is exposed live, with no defensive copy.
+        /// </summary>
+        [XmlElement("PdfViewMode")]
+        public string[] PdfViewMode
+        {
+            get
+            {
+                return m_PdfViewMode;
+            }
+            set
+            {
+                m_PdfViewMode = value;
+            }
+        }
+    }
+}

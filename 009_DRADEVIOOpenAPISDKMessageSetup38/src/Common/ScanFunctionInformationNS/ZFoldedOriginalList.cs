@@ -1,0 +1,72 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// Repeated "ZFoldedOriginal" string elements. A null array means no elements were present,
+    /// which is distinct from an empty array in Equals.
+    /// </summary>
+    public class ZFoldedOriginalList
+    {
+        private string[] m_ZFoldedOriginal;
+
+        public ZFoldedOriginalList()
+        {
+        }
+
+        /// <summary>
+        /// Creates a new array, so resizing or editing the copy leaves this list unchanged. The
+        /// strings themselves are shared, which is harmless because they are immutable.
+        /// </summary>
+        public ZFoldedOriginalList Clone()
+        {
+            ZFoldedOriginalList target = new ZFoldedOriginalList();
+            if (m_ZFoldedOriginal != null)
+            {
+                target.ZFoldedOriginal = new string[m_ZFoldedOriginal.Length];
+                for (int counter = 0; counter < m_ZFoldedOriginal.Length; counter++)
+                {
+                    target.ZFoldedOriginal[counter] = m_ZFoldedOriginal[counter];
+                }
+            }
+            return target;
+        }
+
+        /// <summary>
+        /// Count as a string; "0" both when the array is null and when it is empty.
+        /// </summary>
+        public string ArraySize
+        {
+            get
+            {
+                if (m_ZFoldedOriginal == null)
+                {
+                    return ("0");
+                }
+                return (m_ZFoldedOriginal.Length.ToString());
+            }
+            // Kept writable so XmlSerializer includes the property; assigned values are ignored.
+            set
+            {
+                //do nothing
+            }
+        }
+
+        /// <summary>
+        /// Exposes the live array; the setter does not copy.
+        /// </summary>
+        [XmlElement("ZFoldedOriginal")]
+        public string[] ZFoldedOriginal
+        {
+            get
+            {
+                return m_ZFoldedOriginal;
+            }
+            set
+            {
+                m_ZFoldedOriginal = value;
+            }
+        }
+    }
+}

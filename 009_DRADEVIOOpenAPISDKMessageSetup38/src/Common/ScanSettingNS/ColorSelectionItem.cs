@@ -1,0 +1,47 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanSettingNS
+{
+    /// <summary>
+    /// This is the class of ColorSelectionItem.
+    /// </summary>
+    public class ColorSelectionItem
+    {
+        #region -Members-
+        private ColorModeList m_ColorModeList;
+        #endregion
+
+        #region -Constructor-
+        /// <summary>
+        /// This is the constructor of ColorSelectionItem.
+        /// </summary>
+        public ColorSelectionItem()
+        {
+            // No list is present until one is assigned, so Clone and Equals must handle a null
+            // ColorModeList.
+            m_ColorModeList = null;
+        }
+        #endregion
+
+        #region -Public Methods-
+
+        #endregion
+
+        #region -Properties-
+        /// <summary>
+        /// Color Mode list (multiple mode).
+        /// </summary>
+        public ColorModeList ColorModeList
+        {
+            get
+            {
+                return (m_ColorModeList);
+            }
+            set
+            {
+                m_ColorModeList = value;
+            }
+        }
+        #endregion
+    }
+}

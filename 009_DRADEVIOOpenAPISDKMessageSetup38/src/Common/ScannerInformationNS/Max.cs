@@ -1,0 +1,77 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScannerInformationNS
+{
+    /// <summary>
+    /// This is the class of Max.
+    /// </summary>
+    public class Max
+    {
+        #region Constructor
+        /// <summary>
+        /// This is the constructor of Max.
+        /// </summary> 
+        public Max()
+        {
+        }
+        #endregion
+
+        #region -Public Methods-
+        /// <summary>
+        /// This method copy the class object.
+        /// </summary>
+        public Max Clone()
+        {
+            Max tObj = new Max();
+
+            // X and Y are strings and are copied by reference, which is enough for immutable
+            // values.
+            tObj.X = m_X;
+            tObj.Y = m_Y;
+
+            return (tObj);
+        }
+
+        #endregion
+
+        #region -Member-
+        /// <summary>
+        /// The width of image data scanned by 600dpi image processing. [mm]
+        /// </summary>
+        private string m_X;
+        /// <summary>
+        /// Y has no unit note of its own. Like X, it is held as text and is never parsed here.
+        /// </summary>
+        private string m_Y;
+        #endregion
+
+        #region -Properties-
+        /// <summary>
+        /// The width of image data scanned by 600dpi image processing. [mm]
+        /// </summary> 
+        public string X
+        {
+            get
+            {
+                return (m_X);
+            }
+            set
+            {
+                m_X = value;
+            }
+        }
+        public string Y
+        {
+            get
+            {
+                return (m_Y);
+            }
+            set
+            {
+                m_Y = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.CommonLibrarySettingNS
+{
+    /// <summary>
+    /// CommonLibrarySetting
+    /// </summary>
+    public class CommonLibrarySetting : CommonLibrary.IF.DataModelsBase
+    {
+        private LogInfo m_LogInfo;
+
+        /// <summary>
+        /// Default constructor. All of properties are same as default value.
+        /// </summary>
+        public CommonLibrarySetting()
+        {
+            // LogInfo starts as null, not as an empty object. Clone and Equals both treat null as
+            // a distinct state.
+            m_LogInfo = null;
+        }
+
+        /// <summary>
+        /// LogInfo
+        /// </summary>
+        public LogInfo LogInfo
+        {
+            get { return this.m_LogInfo; }
+            set { this.m_LogInfo = value; }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DeviceLoginSettingNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.DeviceCommunicationSettingNS
+{
+	/// <summary>
+	/// Top-level settings object that groups send, function version, device login and receive
+	/// settings; XML conversion comes from DataModelsBase.
+	/// </summary>
+	public class DeviceCommunicationSetting : DataModelsBase
+	{
+		private SendSetting m_SendSetting;
+		private FunctionVersionSetting m_FunctionVersionSetting;
+		private DeviceLoginSetting m_DeviceLoginSetting;
+		private ReceiveSetting m_ReceiveSetting;
+
+		public DeviceCommunicationSetting() : base()
+		{
+			m_SendSetting = null;
+			m_FunctionVersionSetting = null;
+			m_DeviceLoginSetting = null;
+			m_ReceiveSetting = null;
+		}
+
+		public SendSetting SendSetting {
+			get { return this.m_SendSetting; }
+			set { this.m_SendSetting = value; }
+		}
+
+
+		public FunctionVersionSetting FunctionVersionSetting {
+			get { return this.m_FunctionVersionSetting; }
+			set { this.m_FunctionVersionSetting = value; }
+		}
+
+
+		public DeviceLoginSetting DeviceLoginSetting {
+			get { return this.m_DeviceLoginSetting; }
+			set { this.m_DeviceLoginSetting = value; }
+		}
+
+
+		public ReceiveSetting ReceiveSetting {
+			get { return this.m_ReceiveSetting; }
+			set { this.m_ReceiveSetting = value; }
+		}
+	}
+}
