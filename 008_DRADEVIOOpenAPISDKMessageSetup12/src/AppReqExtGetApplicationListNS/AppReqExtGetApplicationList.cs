@@ -38,9 +38,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtGetApplicationL
 		}
 
 
-
-
-
 				/// <summary>
 				/// FunctionVersion プロパティへのアクセスを提供します。
 				/// </summary>

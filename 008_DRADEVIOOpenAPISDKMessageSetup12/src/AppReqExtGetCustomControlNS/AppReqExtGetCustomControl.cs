@@ -22,8 +22,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtGetCustomContro
 		public AppReqExtGetCustomControl()
 		{													m_FunctionVersion = null;
 									m_ApplicationRegistration = null;
-									// CustomSetting also starts null, so Clone and Equals must
-									// cope with its absence.
 									m_CustomSetting = null;
 								}
 		
@@ -40,7 +38,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtGetCustomContro
 			// this wrapper.
 			return base.XmlSerialize();
 		}
-		
 		
 		
 		/// <summary>

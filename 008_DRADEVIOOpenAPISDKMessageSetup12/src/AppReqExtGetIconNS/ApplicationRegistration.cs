@@ -19,8 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtGetIconNS
             return;
         }
 
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>

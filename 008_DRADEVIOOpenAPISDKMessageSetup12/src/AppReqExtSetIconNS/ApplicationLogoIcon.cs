@@ -22,9 +22,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetIconNS
 		} 
 		#endregion
 		
-		#region メソッド
-		#endregion
-		
 		
 		#region プロパティ
 		/// <summary>

@@ -6,9 +6,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS
 {
-	/// <summary>
-	/// The Title string is shared on Clone, and CustomSetting is deep-copied when it is present.
-	/// </summary>
 	public class Authentication
     {
 		private string m_Title;

@@ -4,11 +4,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS
 {
-        /// <summary>
-        /// Wraps a LinkButton array that serializes as repeated LinkButton elements with no wrapper
-        /// element. A null array and an empty array are different states: both report ArraySize
-        /// "0", but Equals treats them as unequal.
-        /// </summary>
         public class LinkButtonList 
     {
         private LinkButton[]   m_LinkButton;   

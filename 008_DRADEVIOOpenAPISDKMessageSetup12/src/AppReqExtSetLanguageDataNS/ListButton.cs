@@ -20,8 +20,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageData
             return;
         }
 
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>

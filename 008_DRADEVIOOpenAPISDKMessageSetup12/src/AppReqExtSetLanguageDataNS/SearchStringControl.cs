@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS
 {
-        /// <summary>
-        /// Holds a single optional ListButton; a null ListButton is kept as null by Clone and
-        /// compared as a value by Equals.
-        /// </summary>
         public class SearchStringControl 
     {
         private ListButton   m_ListButton;   

@@ -14,7 +14,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageData
         /// </summary>
         public StringSelectionControl()
         {
-            // A missing ListButton stays null; Equals treats null and null as equal.
             m_ListButton = null;
         }
 

@@ -12,9 +12,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageData
     /// </remarks>
     public class ToggleControl
 	{
-        #region log
-
-		#endregion
         #region メンバ変数
         /// <summary>
 		/// TrueButtonName
@@ -42,8 +39,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageData
         /// </summary>
         /// <param name="obj">比較対象</param>
         /// <returns>一致する場合はtrue</returns>
-        #region 免責
-        #endregion
 		#endregion
 		#region プロパティ
         /// <summary>

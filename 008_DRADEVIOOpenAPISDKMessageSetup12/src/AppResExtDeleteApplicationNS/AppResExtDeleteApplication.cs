@@ -24,7 +24,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtDeleteApplicati
         /// </summary>
         public AppResExtDeleteApplication()
         {
-            // All members start null, and Clone and Equals treat null as a distinct state.
             m_FunctionVersion = null;
             m_Result = null;
             m_ApplicationRegistration = null;

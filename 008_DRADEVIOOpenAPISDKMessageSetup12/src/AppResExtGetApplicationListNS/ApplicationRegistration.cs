@@ -45,9 +45,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationL
 		} 
 		#endregion
 		
-		#region メソッド
-		#endregion
-		
 		
 		#region プロパティ
 		/// <summary>

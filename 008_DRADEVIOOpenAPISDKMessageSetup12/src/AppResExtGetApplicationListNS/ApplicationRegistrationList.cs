@@ -49,7 +49,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationL
         }
 
 
-
         /// <summary>
         ///   <para>The ApplicationRegistration of the object.</para>
         /// </summary>

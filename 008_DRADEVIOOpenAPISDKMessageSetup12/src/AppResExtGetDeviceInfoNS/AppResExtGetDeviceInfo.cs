@@ -79,12 +79,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetDeviceInfoNS
 		private DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.PrintFunctionInformation m_PrintFunctionInformation;
 		
 		
-		
-		
-		
-		
-		
-		
 		#region コンストラクタ
 		
 		/// <summary>

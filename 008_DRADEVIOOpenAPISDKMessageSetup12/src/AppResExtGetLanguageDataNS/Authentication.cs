@@ -20,8 +20,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
 		}
 		#endregion
 
-		#region <<Clone & Equals>>
-		#endregion
 
 		#region <<propaties(member variable)>> 
 		/// <summary>
@@ -42,8 +40,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
 		}
 		#endregion
 
-		#region <<Method>>
-		#endregion
 
 		#region <<member variable>>
 		#region <<add property(member variable)>>

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS
 {
-    /// <summary>
-    /// One control entry in the language data. Each typed sub-control is optional, and Clone and
-    /// Equals cover all eleven fields in the same order.
-    /// </summary>
     public class Control
     {
         private string m_CustomName;

@@ -3,11 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS
 {
-    /// <summary>
-    /// Data for one screen in the language data response. Clone and Equals walk the same five
-    /// fields, so a field added here must be added to both or copies will drift from the source and
-    /// still compare equal.
-    /// </summary>
     public class Screen
     {
         private string m_ID;
@@ -16,10 +11,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
         private LinkButtonList m_LinkButtonList;
         private Authentication m_Authentication;
 
-        /// <summary>
-        /// The string fields start as null as well. A new Screen therefore equals another new
-        /// Screen, because Equals treats two nulls as a match.
-        /// </summary>
         public Screen()
         {
             m_LinkButtonList = null;

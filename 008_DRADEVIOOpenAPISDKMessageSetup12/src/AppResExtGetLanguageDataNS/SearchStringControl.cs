@@ -30,13 +30,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
 			m_ListButton = null;
 		}
 
-		#region Clone
-
-		#endregion
-
-		#region Equals
-
-		#endregion
 
 		#endregion
 

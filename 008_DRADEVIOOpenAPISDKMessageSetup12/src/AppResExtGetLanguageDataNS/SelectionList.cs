@@ -13,9 +13,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
     /// </remarks>
     public class SelectionList
 	{
-        #region log
-
-		#endregion
         #region メンバ変数
         /// <summary>
 		/// Selection
@@ -41,8 +38,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
         /// </summary>
         /// <param name="obj">比較対象</param>
         /// <returns>一致する場合はtrue</returns>
-        #region 免責
-        #endregion
 		#endregion
 		#region プロパティ
         /// <summary>

@@ -16,13 +16,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
 		/// </summary>
 		public StringSelectionControl()
 		{
-			// With no ListButton the property stays null, and Clone and Equals keep that null.
 			m_ListButton = null;
 		}
 		#endregion
 
-		#region <<Clone & Equals>>
-		#endregion
 
 		#region <<propaties(member variable)>> 
 		/// <summary>
@@ -35,8 +32,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageData
 		}
 		#endregion
 
-		#region <<Method>>
-		#endregion
 
 		#region <<member variable>>
 		#region <<add property(member variable)>>

@@ -11,9 +11,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtLoginNS
     /// </summary>
     public class AppResExtLogin : DataModelsBase
     {
-        /// <summary>
-        /// Each member can be null, and Clone and Equals keep null distinct from an empty object.
-        /// </summary>
         private FunctionVersion m_FunctionVersion;
         private Result m_Result;
         private OperatorInfo m_OperatorInfo;

@@ -27,8 +27,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtSetApplicationD
         /// </summary>
         public AppResExtSetApplicationDetails()
         {
-            // All members start null; Clone and Equals treat null as a distinct state, not as an
-            // empty value.
             m_FunctionVersion = null;
             m_Result = null;
         }

@@ -15,8 +15,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.CommonLibrarySettingNS
         /// </summary>
         public CommonLibrarySetting()
         {
-            // LogInfo starts as null, not as an empty object. Clone and Equals both treat null as
-            // a distinct state.
             m_LogInfo = null;
         }
 

@@ -48,8 +48,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.StatusInfoNS
         }
         #endregion
 
-        #region Public Method
-        #endregion
 
         /// <summary>Gets or sets the status error information.</summary>
         ///

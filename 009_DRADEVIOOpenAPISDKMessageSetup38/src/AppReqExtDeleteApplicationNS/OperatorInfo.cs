@@ -19,8 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtDeleteApplicati
         {
         }
         #endregion
-        #region public method
-        #endregion
         #region public member
         /// <summary>
         /// 認証管理形式は認証用KEY

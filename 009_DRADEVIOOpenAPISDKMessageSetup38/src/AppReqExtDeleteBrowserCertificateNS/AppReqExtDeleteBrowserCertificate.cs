@@ -44,7 +44,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtDeleteBrowserCe
 		}
 		
 		
-		
 		/// <summary>
 		/// Sets/Gets the FunctionVersion value.
 		/// </summary>

@@ -39,7 +39,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetAccountMapCo
 		}
 		
 		
-		
 		/// <summary>
 		/// Sets/Gets the FunctionVersion value.
 		/// </summary>

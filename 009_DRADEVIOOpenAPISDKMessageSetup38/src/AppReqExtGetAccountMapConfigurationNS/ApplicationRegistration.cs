@@ -12,9 +12,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetAccountMapCo
     /// </remarks>
     public class ApplicationRegistration
 	{
-        #region log
-
-		#endregion
         #region メンバ変数
         /// <summary>
 		/// ID
@@ -42,8 +39,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetAccountMapCo
         /// </summary>
         /// <param name="obj">比較対象</param>
         /// <returns>一致する場合はtrue</returns>
-        #region 免責
-        #endregion
 		#endregion
 		#region プロパティ
         /// <summary>

@@ -38,9 +38,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetApplicationL
 		}
 
 
-
-
-
 				/// <summary>
 				/// FunctionVersion プロパティへのアクセスを提供します。
 				/// </summary>

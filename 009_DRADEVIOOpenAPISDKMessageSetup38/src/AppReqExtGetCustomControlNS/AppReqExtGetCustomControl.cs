@@ -23,8 +23,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetCustomContro
 		public AppReqExtGetCustomControl()
 		{													m_FunctionVersion = null;
 									m_ApplicationRegistration = null;
-									// CustomSetting also starts null, so Clone and Equals must
-									// cope with its absence.
 									m_CustomSetting = null;
 								}
 		
@@ -41,7 +39,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetCustomContro
 			// this wrapper.
 			return base.XmlSerialize();
 		}
-		
 		
 		
 		/// <summary>

@@ -41,7 +41,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtRebootNS
 		}
 		
 		
-		
 		/// <summary>
 		/// Sets/Gets the FunctionVersion value.
 		/// </summary>

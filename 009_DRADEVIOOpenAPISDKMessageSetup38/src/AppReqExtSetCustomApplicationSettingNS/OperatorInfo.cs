@@ -6,10 +6,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetCustomApplicationSettingNS
 {
-	/// <summary>
-	/// Holds the AuthKey string sent with the request. Clone copies the reference, which is fine
-	/// because strings are immutable.
-	/// </summary>
 	public class OperatorInfo
     {
 		private string m_AuthKey;

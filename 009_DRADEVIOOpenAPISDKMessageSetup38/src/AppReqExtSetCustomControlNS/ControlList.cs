@@ -15,7 +15,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetCustomContro
         /// </summary>
         public ControlList()
         {
-            // A null array is different from an empty array both in Equals and in ArraySize text.
             m_Control = null;
         }
 

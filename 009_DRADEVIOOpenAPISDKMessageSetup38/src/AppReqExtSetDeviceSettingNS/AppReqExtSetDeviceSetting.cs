@@ -34,10 +34,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetDeviceSettin
 
 	#endregion
 	#region constructor
-		/// <summary>
-		/// All reference fields start null; Clone and Equals rely on null meaning "group absent"
-		/// rather than an empty object.
-		/// </summary>
 		public AppReqExtSetDeviceSetting()
 		: base(){
 			m_FunctionVersion = null;
@@ -64,10 +60,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetDeviceSettin
 
 	#endregion
 	#region public properties accessor
-		/// <summary>
-		/// Properties store and return the reference given, with no copy; use Clone to detach a
-		/// snapshot.
-		/// </summary>
 		public DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion {
 			get {return m_FunctionVersion;}
 			set { m_FunctionVersion = value; }

@@ -29,8 +29,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetDeviceSettin
 		/// </summary>
 		public JobLog()
 		{
-			// Both nested objects start as null, so Clone and Equals treat them as absent rather
-			// than empty.
 			this.m_FullSetting = null;
 			this.m_JobLogFunction = null;
 		}

@@ -22,9 +22,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetIconNS
 		} 
 		#endregion
 		
-		#region メソッド
-		#endregion
-		
 		
 		#region プロパティ
 		/// <summary>

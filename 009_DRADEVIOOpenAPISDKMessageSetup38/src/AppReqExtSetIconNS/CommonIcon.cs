@@ -6,10 +6,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetIconNS
 {
-	/// <summary>
-	/// Pairs a registration type with an icon. Either may be null, and a null is kept as null by
-	/// Clone.
-	/// </summary>
 	public class CommonIcon
     {
 		private DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.RegistrationTypeNS.RegistrationType m_RegistrationType;

@@ -20,8 +20,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageData
             return;
         }
 
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>

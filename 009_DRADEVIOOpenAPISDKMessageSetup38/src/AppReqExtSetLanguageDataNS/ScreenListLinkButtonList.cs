@@ -37,8 +37,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageData
         /// </summary>
         public ScreenListLinkButtonList Clone()
         {
-            // The copy keeps the same length and the same null slots as the source, so Equals on
-            // the copy returns true.
             ScreenListLinkButtonList c = new ScreenListLinkButtonList();
             if (m_ScreenListLinkButton != null) c.ScreenListLinkButton = new ScreenListLinkButton[m_ScreenListLinkButton.Length];
             for (int i = 0; m_ScreenListLinkButton != null && i < m_ScreenListLinkButton.Length; i++)

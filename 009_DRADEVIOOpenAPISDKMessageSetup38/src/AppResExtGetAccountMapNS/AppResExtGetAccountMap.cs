@@ -33,8 +33,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetAccountMapNS
         /// </summary>
         public AppResExtGetAccountMap()
         {
-            // Null here means the member is absent, which Clone and Equals keep apart from an
-            // empty value.
             m_FunctionVersion = null;
             m_Result = null;
             m_AccountMap = null;

@@ -45,17 +45,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetApplicationD
 
         #endregion Constructor
 
-        #region Clone
-
-        #endregion Clone
-
-        #region Equals
-
-        #endregion Equals
-
-        #region Methods
-
-        #endregion Methods
 
         #region Parameter methods
 

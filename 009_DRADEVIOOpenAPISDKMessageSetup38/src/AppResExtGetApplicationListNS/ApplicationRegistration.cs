@@ -45,9 +45,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetApplicationL
 		} 
 		#endregion
 		
-		#region メソッド
-		#endregion
-		
 		
 		#region プロパティ
 		/// <summary>

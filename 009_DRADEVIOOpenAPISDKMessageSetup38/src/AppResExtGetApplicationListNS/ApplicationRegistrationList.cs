@@ -49,7 +49,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetApplicationL
         }
 
 
-
         /// <summary>
         ///   <para>The ApplicationRegistration of the object.</para>
         /// </summary>

@@ -28,8 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetDeviceInfoNS
             // instance's elements.
             AuthenticationDeviceList Clone = new AuthenticationDeviceList();
 
-            // A null array stays null in the copy rather than becoming empty, so Equals still sees
-            // the two as matching.
             if (this.m_AuthenticationDevice != null)
             {
                 Clone.AuthenticationDevice = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[this.m_AuthenticationDevice.Length];

@@ -25,8 +25,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetDeviceSettin
 		}
 		#endregion
 
-		#region <<Clone & Equals>>
-		#endregion
 
 		#region <<propaties(member variable)>> 
 		/// <summary>
@@ -55,8 +53,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetDeviceSettin
 		}
 		#endregion
 
-		#region <<Method>>
-		#endregion
 
 		#region <<member variable>>
 		#region <<add property(member variable)>>

@@ -63,8 +63,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageData
 		}
 		#endregion
 
-		#region <<Method>>
-		#endregion
 
 		#region <<member variable>>
 		#region <<add property(member variable)>>

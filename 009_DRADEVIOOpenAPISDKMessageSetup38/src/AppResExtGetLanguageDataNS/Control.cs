@@ -4,10 +4,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS
 {
-    /// <summary>
-    /// One control entry in the language data. Each typed sub-control is optional, and Clone and
-    /// Equals cover all eleven fields in the same order.
-    /// </summary>
     public class Control
     {
         private string m_CustomName;

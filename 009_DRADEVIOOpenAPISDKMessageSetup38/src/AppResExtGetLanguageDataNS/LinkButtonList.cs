@@ -26,8 +26,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageData
         /// <returns> 自己のコピー </returns>
         public LinkButtonList Clone()
         {
-            // Null stays null and empty stays empty in the copy, so Equals keeps telling them
-            // apart.
             LinkButtonList c = new LinkButtonList();
             // クラス配列型メンバのコピー
             if (this.m_LinkButton != null)

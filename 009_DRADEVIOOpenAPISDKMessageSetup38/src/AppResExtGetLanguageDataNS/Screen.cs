@@ -4,11 +4,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS
 {
-    /// <summary>
-    /// Data for one screen in the language data response. Clone and Equals walk the same five
-    /// fields, so a field added here must be added to both or copies will drift from the source and
-    /// still compare equal.
-    /// </summary>
     public class Screen
     {
         private string m_ID;
@@ -17,10 +12,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageData
         private LinkButtonList m_LinkButtonList;
         private Authentication m_Authentication;
 
-        /// <summary>
-        /// The string fields start as null as well. A new Screen therefore equals another new
-        /// Screen, because Equals treats two nulls as a match.
-        /// </summary>
         public Screen()
         {
             m_LinkButtonList = null;
@@ -41,8 +32,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageData
             my.ID = m_ID;
             my.Message = m_Message;
             my.ShortMessage = m_ShortMessage;
-            // A null child stays null in the copy rather than becoming an empty object. Equals
-            // tells null apart from empty, so this keeps a clone equal to its source.
             if (m_LinkButtonList != null)
             {
                 my.LinkButtonList = m_LinkButtonList.Clone();

@@ -18,8 +18,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtSetAccountMapCo
         /// </summary>
         public AppResExtSetAccountMapConfiguration()
         {
-            // Both members start as null, not as empty objects. Clone and Equals keep null
-            // distinct from a present value.
             m_FunctionVersion = null;
             m_Result = null;
         }

@@ -48,13 +48,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtSetBrowserAppli
 			return (AppResExtSetBrowserApplicationCertificate)base.XmlDeserialize(s);		
 		}
 
-		#region Clone
-
-		#endregion
-
-		#region Equals
-
-		#endregion
 
 		#endregion
 

@@ -11,10 +11,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtSetCustomContro
     /// </summary>
     public class AppResExtSetCustomControl : DataModelsBase
     {
-        /// <summary>
-        /// Each member is a nested object that can be null. Clone and Equals keep null distinct
-        /// from an empty object.
-        /// </summary>
         private FunctionVersion m_FunctionVersion;
         private Result m_Result;
 

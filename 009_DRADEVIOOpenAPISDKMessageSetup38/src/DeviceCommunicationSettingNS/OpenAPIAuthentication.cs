@@ -6,10 +6,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.DeviceCommunicationSettingNS
 {
-	/// <summary>
-	/// User name and password pair. Clone copies both strings, and Equals compares them
-	/// case-sensitively.
-	/// </summary>
 	public class OpenAPIAuthentication
     {
 		private string m_UserName;

@@ -48,8 +48,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.StatusInfoNS
         }
         #endregion
 
-        #region Public Method
-        #endregion
 
         /// <summary>Gets or sets the status error information.</summary>
         ///

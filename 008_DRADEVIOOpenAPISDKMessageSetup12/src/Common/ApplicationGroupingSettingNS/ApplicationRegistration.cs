@@ -24,9 +24,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ApplicationGroupi
         }
         #endregion
 
-        #region "Function"
-
-        #endregion
 
         #region "Public Property"
         /// <summary>

@@ -7,10 +7,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ApplicationGroupi
 {
     public class GeneralApplicationRegistrationList
     {
-        /// <summary>
-        /// A null array and an empty array both report ArraySize "0", but Equals treats them as
-        /// different.
-        /// </summary>
         private ApplicationRegistration[] m_ApplicationRegistration;
         /// <summary>機能ごとの設定
         /// <para>機能ごとの設定</para>

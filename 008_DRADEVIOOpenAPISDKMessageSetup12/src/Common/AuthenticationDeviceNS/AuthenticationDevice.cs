@@ -55,9 +55,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationDev
 		#endregion
 
 
-		#region Methods
-		#endregion
-
 		#region Properties
 		/// <summary>
 		/// Installed

@@ -7,10 +7,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationInf
     {
         // AuthenticationInformation
         private string m_AuthSetting;
-        /// <summary>
-        /// The string fields are never initialised explicitly, so they start as null; Equals treats
-        /// null and an empty string as different values.
-        /// </summary>
         private string m_TrackSetting;
         /// <summary>
         /// Only the server list is a reference type that gets deep-copied. Strings are immutable,

@@ -19,8 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.BrowserHardKeySet
 		}
 		#endregion
 
-		#region <<Clone & Equals>>
-		#endregion
 
 		#region <<propaties(member variable)>> 
 		/// <summary>
@@ -153,8 +151,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.BrowserHardKeySet
 		}
 		#endregion
 
-		#region <<Method>>
-		#endregion
 
 		#region <<member variable>>
 		#region <<add property(member variable)>>

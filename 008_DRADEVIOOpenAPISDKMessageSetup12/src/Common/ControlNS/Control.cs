@@ -17,8 +17,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS
 		/// </summary>
 		public Control()
 		{
-			// Every nested object starts out null, so a control that has no Icon or sub-control
-			// keeps null rather than an empty object. Clone and Equals both depend on that.
 			m_Icon = null;
 			m_CustomScreenUpdateSetting = null;
 			m_StringControl = null;
@@ -33,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS
 		}
 		#endregion
 
-		#region <<Clone & Equals>>
+		#region <<Clone>>
 		/// <summary>
 		/// インスタンスの複製を作成します
 		/// </summary>
@@ -69,9 +67,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS
 			c.EditType = m_EditType ;
 			#endregion
 			#region <<add property(Copy class)>>
-			// If a new class-typed property is added, it needs a null-guarded Clone here and a
-			// matching check in Equals. Otherwise copies will share state or compare as equal when
-			// they differ.
 			if ( m_Icon != null )
 			{
 				c.Icon = m_Icon.Clone();
@@ -308,8 +303,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS
 		}
 		#endregion
 
-		#region <<Method>>
-		#endregion
 
 		#region <<member variable>>
 		#region <<add property(member variable)>>

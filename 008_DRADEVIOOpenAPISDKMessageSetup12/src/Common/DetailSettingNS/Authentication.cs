@@ -87,9 +87,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
         ///</summary>
         public Authentication()
         {
-            // Every nested setting starts null, so a fresh instance describes no authentication
-            // options until the caller fills them in. Clone relies on this default for fields it
-            // skips.
             m_AuthenticationOpenAPIProtocolSetting = null;
             m_AuthenticationFunction = null;
             m_AuthenticationControlList = null;

@@ -13,10 +13,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
     /// </summary>
     public class AuthenticationControlList
     {
-        /// <summary>
-        /// A null array and an empty array are different states in Equals, while ArraySize reports
-        /// "0" for both.
-        /// </summary>
         private Control[] m_Control;
         
         /// <summary>

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
 {
-    /// <summary>
-    /// Pairs a primary and a secondary setting. Either may be null, and Clone and Equals treat each
-    /// one independently.
-    /// </summary>
     public class AuthenticationOpenAPIProtocolSetting
     {
         private PrimarySetting m_PrimarySetting;

@@ -29,8 +29,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
             m_ToolBarSetting = null;
             m_StatusBarSetting = null;
         }
-        #region Methods
-        #endregion
         #region Properties
         /// <summary>
         /// Get or SET the start URL. 

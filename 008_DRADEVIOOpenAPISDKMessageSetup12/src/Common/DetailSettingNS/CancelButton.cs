@@ -28,8 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
         public CancelButton()
         {
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

@@ -30,13 +30,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
 				
 		}
 
-		#region Clone
-
-		#endregion
-
-		#region Equals
-
-		#endregion
 
 		#endregion
 

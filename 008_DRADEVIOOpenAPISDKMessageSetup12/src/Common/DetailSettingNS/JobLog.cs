@@ -31,13 +31,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
 			m_NearFullSetting = null;
 		}
 
-		#region Clone
-
-		#endregion
-
-		#region Equals
-
-		#endregion
 
 		#endregion
 

@@ -19,9 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
 
 
         #region constructor
-        /// <summary>
-        /// The nested settings start as null; Clone and Equals both treat null as a valid value.
-        /// </summary>
         public JobNotifySetting()
         {
             this.m_OpenAPIProtocolSetting = null;
@@ -47,11 +44,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
             m_PullPrintEventSetting = pullPrintEventSetting;
         }
         #endregion constructor
-
-
-        #region public method
-        
-        #endregion public method
 
 
         #region property

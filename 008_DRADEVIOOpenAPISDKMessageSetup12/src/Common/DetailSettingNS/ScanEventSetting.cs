@@ -48,8 +48,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
         public ScanEventSetting()
         {
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

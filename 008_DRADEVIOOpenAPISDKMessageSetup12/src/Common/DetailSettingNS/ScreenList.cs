@@ -8,10 +8,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
 {
     public class ScreenList
     {
-        /// <summary>
-        /// A null array and an empty array are different states. ArraySize gives "0" for both, but
-        /// Equals treats them as unequal.
-        /// </summary>
         private Screen[] m_Screen;
         /// <summary>機能ごとの設定
         /// <para>機能ごとの設定</para>

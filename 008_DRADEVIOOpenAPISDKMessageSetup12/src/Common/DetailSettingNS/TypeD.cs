@@ -13,15 +13,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS
         /// </summary> 
         public TypeD()
         {
-            // All three parts start unset. Clone and Equals treat a null part as a valid state.
             m_OpenAPIProtocolSetting = null;
             m_ScanTypeDFunction = null;
             m_SearchablePdfAdditionalFileName = null;
         }
         #endregion
 
-        #region -Public Methods-
-        #endregion
 
         #region -Member-
         private OpenAPIProtocolSetting m_OpenAPIProtocolSetting;

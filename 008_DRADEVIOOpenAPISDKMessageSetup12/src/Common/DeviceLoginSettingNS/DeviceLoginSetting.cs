@@ -35,17 +35,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DeviceLoginSettin
 
         #endregion Constructor
 
-        #region Clone
-
-        #endregion Clone
-
-        #region Equals
-
-        #endregion Equals
-
-        #region Methods
-
-        #endregion Methods
 
         #region Parameter methods
 

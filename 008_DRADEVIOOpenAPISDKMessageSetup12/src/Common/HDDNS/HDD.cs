@@ -10,10 +10,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.HDDNS
     public class HDD
     {
 
-        /// <summary>
-        /// Stored as the raw text exchanged with the device; Equals treats null and any text as
-        /// different.
-        /// </summary>
         private string m_Installed;
 
         /// <summary>

@@ -56,9 +56,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.IconNS
 
 		#endregion
 
-		#region Equals
-
-		#endregion
 
 		#endregion
 

@@ -33,8 +33,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ImageTransferProt
         public Encription()
         {
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

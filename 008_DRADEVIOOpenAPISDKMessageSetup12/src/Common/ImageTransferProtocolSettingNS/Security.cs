@@ -25,8 +25,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ImageTransferProt
             // The encryption setting starts null, so it is omitted from XML until it is assigned.
             this.m_Encription = null;
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

@@ -13,9 +13,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ImageTransferProt
         {
         }
 
-        #region Public Method
-
-        #endregion
 
         /// <summary>Gets or sets the Enable.</summary>
         ///

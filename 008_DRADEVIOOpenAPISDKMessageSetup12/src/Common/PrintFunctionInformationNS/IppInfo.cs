@@ -19,10 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInfo
         private OperationList m_OperationList;
         private string m_UserAuthSync;
 
-        /// <summary>
-        /// Every field starts as null. A null sub-object makes Clone skip it, and Equals treats it
-        /// as matching only another null.
-        /// </summary>
         public IppInfo()
         {
             m_IppAuthentication = null;

@@ -16,8 +16,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInfo
 		}
 
 
-
-
 		private string m_Enable;
 		private string m_PortNo;
 		private QueueList m_QueueList;

@@ -23,9 +23,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInfo
         }
         #endregion
 
-        #region -Public Methods-
-
-        #endregion
 
         #region -Properties-
         /// <summary>

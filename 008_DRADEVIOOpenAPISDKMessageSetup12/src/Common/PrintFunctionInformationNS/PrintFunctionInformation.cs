@@ -32,8 +32,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInfo
             this.m_InterpreterInfoList = null;
             this.m_PrintProtocol = null;
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

@@ -37,8 +37,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
             this.m_BackgroundRemovalList = null;
             this.m_BackgroundRemovalTypeList = null;
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

@@ -21,7 +21,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
         /// <summary>Initializes a new instance of the BookOriginal class.</summary>
         public BookOriginal()
         {
-            // All five parts start absent, and Clone and Equals keep absent distinct from present.
             m_BookOriginalValueList = null;
             m_OutputMethodList = null;
             m_OpeningMethodList = null;

@@ -2,10 +2,6 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// A wrapper around one setting range. Both Clone and Equals defer to CenterEraseSettingRange,
-    /// with null handled on both sides.
-    /// </summary>
     public class CenterEraseAmount
     {
         /// <summary>

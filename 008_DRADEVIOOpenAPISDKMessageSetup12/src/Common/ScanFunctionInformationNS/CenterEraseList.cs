@@ -15,8 +15,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_Value == null) return("0"); else return(m_Value.Length.ToString()); }
@@ -30,7 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_Value; }
 		    set { this.m_Value = value; }
 		}
-
 
 
 		private string[] m_Value;

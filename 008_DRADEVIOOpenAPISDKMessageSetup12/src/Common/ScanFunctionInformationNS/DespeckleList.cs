@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// Repeated "Despeckle" string elements. A null array differs from an empty one in Equals.
-    /// </summary>
     public class DespeckleList
     {
         private string[] m_Despeckle;

@@ -13,11 +13,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
         {
         }
 
-        #region Public Method
-        #endregion
-
-        #region Public Method
-        #endregion
 
         /// <summary>Gets or sets the size of the array.</summary>
         ///

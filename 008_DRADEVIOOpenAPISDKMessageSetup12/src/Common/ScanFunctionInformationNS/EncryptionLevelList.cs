@@ -15,8 +15,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		/// <summary>
 		/// The count is returned as a string; a null array counts as zero.
 		/// </summary>
@@ -32,7 +30,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_EncryptionLevel; }
 		    set { this.m_EncryptionLevel = value; }
 		}
-
 
 
 		private string[] m_EncryptionLevel;

@@ -15,8 +15,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_EncryptionType == null) return("0"); else return(m_EncryptionType.Length.ToString()); }
@@ -30,7 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_EncryptionType; }
 		    set { this.m_EncryptionType = value; }
 		}
-
 
 
 		private string[] m_EncryptionType;

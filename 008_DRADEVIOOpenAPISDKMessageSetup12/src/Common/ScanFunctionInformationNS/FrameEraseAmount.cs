@@ -16,8 +16,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
             // it.
             m_SettingRange = null;
         }
-        #region Methods
-        #endregion
         #region Properties
         /// <summary>
         /// Get or SET the range of the frame delete amount.

@@ -12,14 +12,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		/// The Constructor
 		/// </summary>
 		public FrameSeparate() {
-			// All four sides start null, and Clone and Equals treat a null side as absent.
 			m_Top = null;
 			m_Bottom = null;
 			m_Left = null;
 			m_Right = null;
 		}
-
-
 
 
 		private Top                   m_Top;

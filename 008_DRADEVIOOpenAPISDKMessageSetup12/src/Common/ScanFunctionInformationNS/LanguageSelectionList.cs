@@ -17,8 +17,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
         }
         #endregion
 
-        #region -Public Methods-
-        #endregion
 
         #region -Member-
         private string[] m_LanguageSelection;

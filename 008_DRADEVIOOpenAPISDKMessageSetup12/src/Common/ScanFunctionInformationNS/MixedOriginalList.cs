@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// Repeated "MixedOriginal" string elements. A null array is kept distinct from an empty one by
-    /// Clone and Equals.
-    /// </summary>
     public class MixedOriginalList
     {
         private string[] m_MixedOriginal;

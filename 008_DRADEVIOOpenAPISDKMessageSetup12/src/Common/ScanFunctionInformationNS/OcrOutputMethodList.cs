@@ -15,8 +15,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_OutputMethod == null) return("0"); else return(m_OutputMethod.Length.ToString()); }
@@ -29,7 +27,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_OutputMethod; }
 		    set { this.m_OutputMethod = value; }
 		}
-
 
 
 		private string[] m_OutputMethod;

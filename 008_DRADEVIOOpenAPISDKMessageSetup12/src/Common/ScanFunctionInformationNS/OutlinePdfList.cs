@@ -15,8 +15,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_OutlinePdf == null) return("0"); else return(m_OutlinePdf.Length.ToString()); }
@@ -30,7 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_OutlinePdf; }
 		    set { this.m_OutlinePdf = value; }
 		}
-
 
 
 		private string[] m_OutlinePdf;

@@ -16,9 +16,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
-
 		private FileNameSetToTitleList m_FileNameSetToTitleList;
 
 

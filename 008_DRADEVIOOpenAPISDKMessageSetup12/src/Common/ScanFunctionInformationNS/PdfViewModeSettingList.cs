@@ -17,8 +17,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		private EnableList            m_EnableList;
 		private PdfViewModeList       m_PdfViewModeList;
 

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// Repeated "PhotoType" string elements. Null and empty arrays behave the same for ArraySize
-    /// but differ in Equals.
-    /// </summary>
     public class PhotoTypeList
     {
         private string[] m_PhotoType;

@@ -116,9 +116,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
         /// </summary>
         public ScanFunctionInformation()
         {
-            // Every member starts as null, and a null member is a state that Clone keeps and that
-            // Equals checks. A default-built instance therefore equals only another instance whose
-            // members are all null.
             m_FileTypeList = null;
             m_PageSettingList = null;
             m_PdfEncryptionList = null;
@@ -169,9 +166,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
             }
             set
             {
-                // The setter stores the caller's reference without copying it. Changes the caller
-                // later makes to that list show through this object; use Clone to get an
-                // independent copy.
                 m_FileTypeList = value;
             }
         }

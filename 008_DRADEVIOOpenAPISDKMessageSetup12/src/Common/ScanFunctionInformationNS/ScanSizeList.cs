@@ -28,21 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
 
         #endregion
 
-        #region 
-
-        #endregion
-
-        #region 
-
-        #endregion
-
-        #region 
-
-        #endregion
-
-        #region 
-
-        #endregion
 
         #region 
 

@@ -21,8 +21,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
             m_SignatureTypeList = null;
         }
 
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>

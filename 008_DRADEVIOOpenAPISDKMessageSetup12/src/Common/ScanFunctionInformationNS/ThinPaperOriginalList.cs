@@ -23,8 +23,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanFunctionInfor
         public ThinPaperOriginalList()
         {
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>

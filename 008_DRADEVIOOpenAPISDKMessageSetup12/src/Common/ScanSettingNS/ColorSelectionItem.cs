@@ -17,15 +17,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScanSettingNS
         /// </summary>
         public ColorSelectionItem()
         {
-            // No list is present until one is assigned, so Clone and Equals must handle a null
-            // ColorModeList.
             m_ColorModeList = null;
         }
         #endregion
 
-        #region -Public Methods-
-
-        #endregion
 
         #region -Properties-
         /// <summary>

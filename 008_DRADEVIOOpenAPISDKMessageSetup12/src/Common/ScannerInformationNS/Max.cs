@@ -17,8 +17,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScannerInformatio
         }
         #endregion
 
-        #region -Public Methods-
-        #endregion
 
         #region -Member-
         /// <summary>

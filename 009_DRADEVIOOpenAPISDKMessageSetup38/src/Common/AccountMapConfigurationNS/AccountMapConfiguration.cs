@@ -22,8 +22,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapConfigu
 
 		public AccountMapConfiguration()
 		{
-			// Both parts start null, so an instance without them is valid and Clone and Equals
-			// must handle that.
 			m_PrintConfiguration = null;
 			m_ScanConfiguration = null;
 		}

@@ -19,16 +19,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS
 		/// </summary>
 		public CopyMap()
 		{
-			// All three lists start null. A map with no list therefore stays null through Clone
-			// and Equals.
 			m_DocumentAccountList = null;
 			m_GeneralDocumentAccountList = null;
 			m_FinishUpAccount = null;
 		}
 		#endregion
 
-		#region <<Clone & Equals>>
-		#endregion
 
 		#region <<propaties(member variable)>> 
 		/// <summary>
@@ -57,8 +53,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS
 		}
 		#endregion
 
-		#region <<Method>>
-		#endregion
 
 		#region <<member variable>>
 		#region <<add property(member variable)>>

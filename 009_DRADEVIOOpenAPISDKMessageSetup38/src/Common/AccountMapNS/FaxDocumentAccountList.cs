@@ -25,8 +25,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS
 		}
 
 
-
-
 		/// <summary>
 		/// ArraySize（配列の要素数）を設定または取得します。
 		/// </summary>

@@ -11,10 +11,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS
     public class ScanDocumentAccountList
     {
         #region Variable
-        /// <summary>
-        /// Null and a zero-length array are different states: Equals treats them as unequal, while
-        /// ArraySize reports "0" for both.
-        /// </summary>
         private ScanDocumentAccount[] m_ScanDocumentAccount;
         #endregion
 

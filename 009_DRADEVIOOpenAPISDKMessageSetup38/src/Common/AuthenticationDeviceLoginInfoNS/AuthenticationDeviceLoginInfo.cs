@@ -13,10 +13,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationDev
 		/// </summary>
 		private string m_LoginFromAuthDevice;
 		private string m_AutoLogoutLoginControl;
-		/// <summary>
-		/// The only nested object, copied through its own Clone and compared through its own
-		/// Equals.
-		/// </summary>
 		private AuthenticationDeviceInformation m_AuthenticationDevice;
 
 		/// <summary>

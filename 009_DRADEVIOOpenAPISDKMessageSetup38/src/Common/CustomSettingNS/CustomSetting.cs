@@ -33,8 +33,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.CustomSettingNS
         {
             
             
-            
-            
             m_Icon = null;
         }
         public String ID

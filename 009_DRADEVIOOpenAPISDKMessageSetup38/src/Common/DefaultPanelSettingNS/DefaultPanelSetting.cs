@@ -27,8 +27,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DefaultPanelSetti
 
 		public DefaultPanelSetting()
 		{
-			// ShortCutList starts null, so Clone and Equals must treat a missing list as a real
-			// state.
 			m_ShortCutList = null;
 		}
 

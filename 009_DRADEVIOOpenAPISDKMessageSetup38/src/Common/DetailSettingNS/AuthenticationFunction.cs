@@ -47,13 +47,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
 			m_UserConfiguration = null;
 		}
 
-		#region Clone
-
-		#endregion
-
-		#region Equals
-
-		#endregion
 
 		#endregion
 

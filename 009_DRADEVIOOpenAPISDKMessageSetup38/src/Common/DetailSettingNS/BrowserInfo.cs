@@ -29,8 +29,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
 		/// </summary>
 		public BrowserInfo()
 		{
-						// Null marks an absent status bar block. Clone and Equals both treat null
-						// as a valid state.
 						m_StatusBarSetting = null;
 		}
 		

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
 {
-    /// <summary>
-    /// Groups optional sub-settings. Any of them may be null, and a null sub-setting is carried
-    /// through Clone and Equals as null.
-    /// </summary>
     public class DetailSetting
     {
         private Scan m_Scan;
@@ -40,9 +36,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
             m_AuthenticationDeviceLoginInfo = null;
         }
 
-        /// <summary>
-        /// Setters store the reference as given. Only Clone breaks that sharing.
-        /// </summary>
         public Scan Scan
         {
             get { return m_Scan; }

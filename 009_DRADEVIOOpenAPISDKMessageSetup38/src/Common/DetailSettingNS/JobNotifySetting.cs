@@ -19,9 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
 
 
         #region constructor
-        /// <summary>
-        /// The nested settings start as null; Clone and Equals both treat null as a valid value.
-        /// </summary>
         public JobNotifySetting()
         {
             this.m_OpenAPIProtocolSetting = null;

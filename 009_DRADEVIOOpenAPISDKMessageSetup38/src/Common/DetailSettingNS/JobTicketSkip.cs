@@ -9,10 +9,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
     {
         #region メンバ変数
 
-        /// <summary>
-        /// Per the property comment, null counts as Disable like "false", but Equals still treats
-        /// null and "false" as different.
-        /// </summary>
         private string m_Enable;
 
         #endregion

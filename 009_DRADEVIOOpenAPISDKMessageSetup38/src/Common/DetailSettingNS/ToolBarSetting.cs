@@ -48,9 +48,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
 
 		#endregion
 
-		#region Equals
-
-		#endregion
 
 		#endregion
 

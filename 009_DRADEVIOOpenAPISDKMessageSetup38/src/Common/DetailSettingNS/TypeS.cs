@@ -9,10 +9,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformati
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
 {
-    /// <summary>
-    /// Scan settings grouped with screen, custom setting and transfer protocol data. Every member
-    /// may be null, and Clone and Equals keep a null member null.
-    /// </summary>
     public class TypeS
     {
 
@@ -54,10 +50,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS
             this.m_ImageTransferProtocolSetting = imageTransferProtocolSetting;
         }
 
-        /// <summary>
-        /// Every argument is stored by reference, not copied, so the caller and this object share
-        /// the same members until Clone is used.
-        /// </summary>
         public TypeS(ScanSetting scanSetting, ScanTypeSFunction scanTypeSFunction, string listType, CustomSettingList customSettingList, ScreenList screenList, Screen screen, ImageTransferProtocolSetting imageTransferProtocolSetting, SearchablePdfAdditionalFileName searchablePdfAdditionalFileName)
         {
             this.m_ScanSetting = scanSetting;

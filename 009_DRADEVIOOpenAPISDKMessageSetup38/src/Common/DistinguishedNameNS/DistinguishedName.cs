@@ -29,7 +29,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DistinguishedName
 		}
 
 
-
 		private string m_CommonName;
 		private string m_OrganizationalUnit;
 		private string m_Organization;

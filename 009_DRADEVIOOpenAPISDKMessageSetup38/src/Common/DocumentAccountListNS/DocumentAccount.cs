@@ -39,8 +39,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentAccountLi
             this.m_MediaInfoList = null;
             this.m_ColorTypeAccount = null;
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

@@ -20,8 +20,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FaultNS
         /// </summary>
         public Fault()
         {
-            // A Fault can have no detail at all. Clone and Equals both keep that null distinct
-            // from an empty detail.
             m_detail = null;
         }
 

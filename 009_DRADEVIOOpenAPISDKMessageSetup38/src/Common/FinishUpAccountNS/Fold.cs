@@ -28,8 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FinishUpAccountNS
         public Fold()
         {
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

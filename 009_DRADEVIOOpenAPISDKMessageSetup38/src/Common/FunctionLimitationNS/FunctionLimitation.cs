@@ -4,11 +4,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionLimitationNS
 {
-    /// <summary>
-    /// Every member is a string or a nested object kept exactly as set, with no parsing or checking
-    /// of its value. A null member means the element is absent, and Clone and Equals both treat
-    /// null as distinct from an empty string.
-    /// </summary>
     public class FunctionLimitation
     {
         /// <summary>
@@ -78,8 +73,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionLimitatio
         /// </summary>
         public FunctionLimitation()
         {
-            // A null OutputLimitation stays null in Clone and only equals another null in Equals,
-            // so leaving it unset is a state callers can test for.
             m_OutputLimitation = null;
         }
 

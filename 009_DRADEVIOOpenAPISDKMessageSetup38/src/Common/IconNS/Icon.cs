@@ -56,9 +56,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.IconNS
 
 		#endregion
 
-		#region Equals
-
-		#endregion
 
 		#endregion
 

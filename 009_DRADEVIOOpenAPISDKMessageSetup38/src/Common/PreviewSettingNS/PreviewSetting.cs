@@ -32,9 +32,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PreviewSettingNS
 
         #endregion
 
-        #region Methods
-
-        #endregion
 
         #region Accessors
         /// <summary>

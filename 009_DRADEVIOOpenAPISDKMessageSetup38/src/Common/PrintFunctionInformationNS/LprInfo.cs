@@ -31,7 +31,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInfo
 		}
 
 
-
 		private string m_Enable;
 		private string m_PortNo;
 		private QueueList m_QueueList;

@@ -30,8 +30,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintWithoutAuthS
             // The detail starts null, so it is left out of the XML until it is assigned.
             this.m_PrintWithoutAuthDetail = null;
         }
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>入力物

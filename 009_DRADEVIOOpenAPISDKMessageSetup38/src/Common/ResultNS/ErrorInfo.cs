@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ResultNS
 {
-    /// <summary>
-    /// Error code and description pair; both default to null and a null matches only null in
-    /// Equals.
-    /// </summary>
     public class ErrorInfo
     {
       private string m_Code = null;

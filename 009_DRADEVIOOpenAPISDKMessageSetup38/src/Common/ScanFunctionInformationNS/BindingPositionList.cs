@@ -23,8 +23,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		/// <returns>The clone of BindingPositionList Class object.</returns>
         public BindingPositionList Clone()
         {
-            // When the source array is null, the clone keeps a null array rather than an empty
-            // one, so Equals between the two still holds.
             BindingPositionList obj = new BindingPositionList();
             
             if (this.m_BindingPosition != null)

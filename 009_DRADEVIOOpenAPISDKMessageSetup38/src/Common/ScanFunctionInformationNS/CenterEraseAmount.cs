@@ -2,10 +2,6 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// A wrapper around one setting range. Both Clone and Equals defer to CenterEraseSettingRange,
-    /// with null handled on both sides.
-    /// </summary>
     public class CenterEraseAmount
     {
         /// <summary>
@@ -32,8 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             CenterEraseAmount c = new CenterEraseAmount();
             if (m_SettingRange != null)
             {
-                // A null range stays null in the copy, and Equals below treats two null ranges as
-                // equal.
                 c.SettingRange = m_SettingRange.Clone();
             }
             return c;

@@ -31,8 +31,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_Value == null) return("0"); else return(m_Value.Length.ToString()); }
@@ -46,7 +44,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_Value; }
 		    set { this.m_Value = value; }
 		}
-
 
 
 		private string[] m_Value;

@@ -34,11 +34,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             return obj;
         }
 
-        #region Public Method
-        #endregion
-
-        #region Public Method
-        #endregion
 
         /// <summary>Gets or sets the size of the array.</summary>
         ///

@@ -31,8 +31,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		/// <summary>
 		/// The count is returned as a string; a null array counts as zero.
 		/// </summary>
@@ -48,7 +46,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_EncryptionLevel; }
 		    set { this.m_EncryptionLevel = value; }
 		}
-
 
 
 		private string[] m_EncryptionLevel;

@@ -31,8 +31,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_EncryptionType == null) return("0"); else return(m_EncryptionType.Length.ToString()); }
@@ -46,7 +44,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_EncryptionType; }
 		    set { this.m_EncryptionType = value; }
 		}
-
 
 
 		private string[] m_EncryptionType;

@@ -2,10 +2,6 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// Holds the encryption-type list and the password-type list used for PDF encryption. Both may
-    /// be null, and null is kept by Clone and checked by Equals.
-    /// </summary>
     public class EncryptionTypeSettingList
     {
         /// <summary>

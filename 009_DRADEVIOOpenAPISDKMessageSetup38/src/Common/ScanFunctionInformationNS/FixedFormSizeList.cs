@@ -39,8 +39,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             // other alone; the shared strings cannot be changed.
             FixedFormSizeList target = new FixedFormSizeList();
 
-            // A null list stays null in the copy instead of becoming empty, which keeps Equals
-            // true between the original and the copy.
             if(m_FixedFormSize != null)
             {
                 target.FixedFormSize = new String[m_FixedFormSize.Length];
@@ -55,17 +53,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 
         #endregion
 
-        #region 
-
-        #endregion
-
-        #region 
-
-        #endregion
-
-        #region 
-
-        #endregion
 
         #region 
 

@@ -12,7 +12,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		/// The Constructor
 		/// </summary>
 		public FrameSeparate() {
-			// All four sides start null, and Clone and Equals treat a null side as absent.
 			m_Top = null;
 			m_Bottom = null;
 			m_Left = null;
@@ -40,7 +39,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 			}
 			return ret;
 		}
-
 
 
 		private Top                   m_Top;

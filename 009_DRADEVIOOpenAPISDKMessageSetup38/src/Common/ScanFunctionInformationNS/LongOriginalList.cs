@@ -33,8 +33,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             // Clone builds a new array, so a later Add or RemoveAt on either object does not
             // change the other. The shared strings are immutable.
             LongOriginalList __obj = new LongOriginalList();
-            // A null list stays null in the clone rather than becoming empty, keeping Equals true
-            // between the two.
             if (this.m_LongOriginal != null)
             {
                 __obj.LongOriginal = new string[this.m_LongOriginal.Length];

@@ -30,8 +30,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_OutputMethod == null) return("0"); else return(m_OutputMethod.Length.ToString()); }
@@ -44,7 +42,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_OutputMethod; }
 		    set { this.m_OutputMethod = value; }
 		}
-
 
 
 		private string[] m_OutputMethod;

@@ -12,8 +12,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
         /// <summary>Initializes a new instance of the OriginalTypeInfo class.</summary>
         public OriginalTypeInfo()
         {
-            // Both lists start absent, and Clone and Equals treat an absent list as a distinct
-            // state from a present one.
             m_OriginalTypeList = null;
             m_PhotoTypeList = null;
         }

@@ -31,8 +31,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		public string ArraySize
 		{
 		    get { if (m_OutlinePdf == null) return("0"); else return(m_OutlinePdf.Length.ToString()); }
@@ -46,7 +44,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		    get { return this.m_OutlinePdf; }
 		    set { this.m_OutlinePdf = value; }
 		}
-
 
 
 		private string[] m_OutlinePdf;

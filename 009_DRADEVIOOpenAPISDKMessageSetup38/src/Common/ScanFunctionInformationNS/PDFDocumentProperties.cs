@@ -28,8 +28,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
-
 		private FileNameSetToTitleList m_FileNameSetToTitleList;
 
 

@@ -4,10 +4,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
 {
-	/// <summary>
-	/// Groups seven optional PDF encryption option lists. Each list may be null independently, and
-	/// a null list stays null through Clone and Equals.
-	/// </summary>
 	public class PdfEncryptionList
 	{
 		private EnableList m_EnableList;

@@ -33,7 +33,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 		}
 
 
-
 		private EnableList            m_EnableList;
 		private PdfViewModeList       m_PdfViewModeList;
 

@@ -116,9 +116,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
         /// </summary>
         public ScanFunctionInformation()
         {
-            // Every member starts as null, and a null member is a state that Clone keeps and that
-            // Equals checks. A default-built instance therefore equals only another instance whose
-            // members are all null.
             m_FileTypeList = null;
             m_PageSettingList = null;
             m_PdfEncryptionList = null;
@@ -203,9 +200,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             {
                 c.SearchablePDF = m_SearchablePDF.Clone();
             }
-            // The PDF-related members above are copied one by one, like the rest. A new member
-            // added to the class must also be added here and in Equals, or copies will silently
-            // drop it.
             if (m_PDFDocumentProperties != null)
             {
                 c.PDFDocumentProperties = m_PDFDocumentProperties.Clone();

@@ -40,8 +40,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             // strings cannot be changed.
             ScanSizeList target = new ScanSizeList();
 
-            // A null list stays null in the copy instead of turning into an empty array, so Equals
-            // still treats the original and the copy as equal.
             if(m_ScanSize != null)
             {
                 target.ScanSize = new String[m_ScanSize.Length];
@@ -56,17 +54,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
 
         #endregion
 
-        #region 
-
-        #endregion
-
-        #region 
-
-        #endregion
-
-        #region 
-
-        #endregion
 
         #region 
 

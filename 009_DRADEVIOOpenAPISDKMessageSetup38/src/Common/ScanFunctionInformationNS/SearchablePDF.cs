@@ -2,10 +2,6 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// Groups four optional sub-lists for searchable PDF capability. Each one may be null
-    /// independently, and that null state is kept by Clone and checked by Equals.
-    /// </summary>
     public class SearchablePDF
     {
         private EnableList m_EnableList;

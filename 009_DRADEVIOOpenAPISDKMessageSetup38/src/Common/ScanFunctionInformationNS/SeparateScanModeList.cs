@@ -31,8 +31,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             // Strings are immutable, so a new array with the same references is enough for an
             // independent copy.
             SeparateScanModeList instance = new SeparateScanModeList();
-            // A null array stays null in the copy, which keeps it apart from an empty array under
-            // Equals.
             if (this.m_SeparateScanMode != null)
             {
                 instance.SeparateScanMode = new string[this.m_SeparateScanMode.Length];

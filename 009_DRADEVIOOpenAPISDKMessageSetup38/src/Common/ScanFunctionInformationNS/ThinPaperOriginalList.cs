@@ -34,8 +34,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInfor
             // change the other. The string elements are shared, which cannot leak changes because
             // strings are immutable.
             ThinPaperOriginalList __obj = new ThinPaperOriginalList();
-            // A null list stays null in the clone rather than becoming an empty array, so the
-            // clone compares equal to its source under Equals.
             if (this.m_ThinPaperOriginal != null)
             {
                 __obj.ThinPaperOriginal = new string[this.m_ThinPaperOriginal.Length];

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanFunctionInformationNS
 {
-    /// <summary>
-    /// Repeated "ZFoldedOriginal" string elements. A null array means no elements were present,
-    /// which is distinct from an empty array in Equals.
-    /// </summary>
     public class ZFoldedOriginalList
     {
         private string[] m_ZFoldedOriginal;

@@ -27,8 +27,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanSettingNS
             m_ColorMode = colorMode;
         }
 
-        #region メソッド
-        #endregion
 
         #region プロパティ
         /// <summary>
@@ -39,8 +37,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanSettingNS
             // リストの要素数を取得する
             get
             {
-                // A null array reports "0", the same as an empty array, even though Equals treats
-                // the two as different.
                 if (null == m_ColorMode)
                 {
                     return "0";

@@ -16,9 +16,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScanSettingNS
 		}
 
 
-
-
-
 		private ResolutionList        m_ResolutionList;
 
 

@@ -18,7 +18,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ShortCutListNS
 		/// </summary>
 		public OpenAPIApplication()
 		{
-			// A null registration is treated as absent by Clone and Equals.
 			m_ApplicationRegistration = null;
 		}
 

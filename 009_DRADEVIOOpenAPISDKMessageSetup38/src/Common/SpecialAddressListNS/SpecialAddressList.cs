@@ -21,8 +21,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressLis
             m_SpecialAddress = null;
         }
 
-        #region Methods
-        #endregion
 
         #region Properties
         /// <summary>

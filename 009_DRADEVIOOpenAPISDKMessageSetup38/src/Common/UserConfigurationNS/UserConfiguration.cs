@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.UserConfigurationNS
 {
-        /// <summary>
-        /// Both children are optional; each child present is deep-copied by Clone and compared
-        /// field by field.
-        /// </summary>
         public class UserConfiguration 
     {
         private DefaultApplication   m_DefaultApplication;   

@@ -38,8 +38,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.UserContactNS
         /// </summary>
         public UserContact(string contact, string internalNumber, string location, string name)
         {
-            // Any of the four values may be null; Equals then needs the other side to be null in
-            // the same place.
             m_Contact = contact;
             m_InternalNumber = internalNumber;
             m_Location = location;
