@@ -1,43 +1,17 @@
 using System;
-using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AddressInfoNS
 {
     /// <summary>
-    /// IP and MAC address pair, both kept as text. ANY_DEVICE is a special value that stands for
-    /// any device instead of a real address.
+    /// IP and MAC address pair of the device, both kept as text.
     /// </summary>
     public class AddressInfo : DataModelsBase
     {
-        public const string ANY_DEVICE = "_@_ANY_DEVICE_@_";
         private String m_IPAddress;
         private String m_MacAddress;
 
         public AddressInfo() { }
-
-        public AddressInfo(String iPAddress, String macAddress)
-        {
-            this.m_IPAddress = iPAddress;
-            this.m_MacAddress = macAddress;
-        }
-
-        /// <summary>
-        /// new hides the base method rather than overriding it, so a call through a DataModelsBase
-        /// reference runs the base version directly.
-        /// </summary>
-        new public String XmlSerialize()
-        {
-            return base.XmlSerialize();
-        }
-
-        /// <summary>
-        /// The cast throws when the text does not deserialize to an AddressInfo.
-        /// </summary>
-        new public AddressInfo XmlDeserialize(String s)
-        {
-            return (AddressInfo)base.XmlDeserialize(s);
-        }
 
         public String IPAddress
         {
