@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS
 {

@@ -1,0 +1,42 @@
+using System;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS
+{
+	/// <summary>
+	/// StringSelectionControlに設定されているパラメータ値を持つクラス
+	/// </summary>
+	public class StringSelectionControl
+	{
+		#region <<Constructor>>
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		public StringSelectionControl()
+		{
+			m_ListButton = null;
+		}
+		#endregion
+
+
+		#region <<propaties(member variable)>> 
+		/// <summary>
+		/// ListButton
+		/// </summary>
+		public ListButton ListButton
+		{
+			get { return m_ListButton; }
+			set { m_ListButton = value; }
+		}
+		#endregion
+
+
+		#region <<member variable>>
+		#region <<add property(member variable)>>
+		private ListButton m_ListButton ;
+		#endregion
+		#endregion
+	}
+}
