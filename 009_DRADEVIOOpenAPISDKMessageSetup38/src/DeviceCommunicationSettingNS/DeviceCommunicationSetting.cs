@@ -13,14 +13,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.DeviceCommunicationSetti
 		private SendSetting m_SendSetting;
 		private FunctionVersionSetting m_FunctionVersionSetting;
 		private DeviceLoginSetting m_DeviceLoginSetting;
-		private ReceiveSetting m_ReceiveSetting;
 
 		public DeviceCommunicationSetting() : base()
 		{
 			m_SendSetting = null;
 			m_FunctionVersionSetting = null;
 			m_DeviceLoginSetting = null;
-			m_ReceiveSetting = null;
 		}
 
 		public SendSetting SendSetting {
@@ -41,9 +39,5 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.DeviceCommunicationSetti
 		}
 
 
-		public ReceiveSetting ReceiveSetting {
-			get { return this.m_ReceiveSetting; }
-			set { this.m_ReceiveSetting = value; }
-		}
 	}
 }
