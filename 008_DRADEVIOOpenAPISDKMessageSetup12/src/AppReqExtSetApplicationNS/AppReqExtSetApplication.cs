@@ -5,8 +5,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.RegistrationTypeNS;
 namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetApplicationNS
 {
 	/// <summary>
-	/// Application registration request; SolutionKey is a plain string and is the only field copied
-	/// by reference.
+	/// Application registration request.
 	/// </summary>
 	public class AppReqExtSetApplication : CommonLibrary.IF.DataModelsBase {
 	#region private fields
@@ -17,9 +16,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetApplicationN
 
 	#endregion
 	#region constructor
-		/// <summary>
-		/// SolutionKey is not assigned here; as a string field it still defaults to null.
-		/// </summary>
 		public AppReqExtSetApplication()
 		: base(){
 			m_FunctionVersion = null;

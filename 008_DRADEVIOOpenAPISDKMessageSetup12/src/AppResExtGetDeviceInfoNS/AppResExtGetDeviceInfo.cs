@@ -86,9 +86,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetDeviceInfoNS
 		/// </summary>
         public AppResExtGetDeviceInfo():base()
 		{ 
-			// Only object-typed members are reset here; DeviceInfoType, InputStringLimitation and
-			// AccountMapOperationMethod are left at the language default, which is also null, so a
-			// fresh instance has every member null.
 			m_FunctionVersion = null;
 			m_Result = null;
 			m_DeviceInformation = null;

@@ -32,7 +32,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtSetApplicationN
     /// </summary>
     public AppResExtSetApplication()
     {
-      // RemainingContentAreaSize is not set here, so it starts as null like the other fields.
       m_FunctionVersion = null;
       m_Result = null;
       m_ApplicationRegistration = null;
