@@ -5,7 +5,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.FunctionVersionNS;
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtGetCustomApplicationSettingNS
 {
     /// <summary>
-    /// Request model asking for the custom application setting.
+    /// Request model asking for a custom application setting of a given Kind.
     /// </summary>
     public class AppReqExtGetCustomApplicationSetting : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
     {

@@ -37,6 +37,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtSetApplication
     /// </summary>
     public AppResExtSetApplication()
     {
+      // RemainingContentAreaSize is not set here, so it starts as null like the other fields.
       m_FunctionVersion = null;
       m_Result = null;
       m_ApplicationRegistration = null;
