@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetCustomApplicationSettingNS
+{
+	public class OperatorInfo
+    {
+		private string m_AuthKey;
+
+		public OperatorInfo()
+		{
+		}
+
+		public string AuthKey
+		{
+			get { return m_AuthKey; }
+			set { m_AuthKey = value; }
+		}
+	}
+}
