@@ -44,9 +44,9 @@ namespace Norrator.SDK.Modules
             /// Dispatches on Type. A value outside the declared enum members matches no case and
             /// yields null, which the Execute methods then pass on unchanged.
             /// </summary>
-            public Settings.Manager.SQLCommand toCommand()
+            public Norrator.Settings.Manager.SQLCommand toCommand()
             {
-                Settings.Manager.SQLCommand command = null;
+                Norrator.Settings.Manager.SQLCommand command = null;
 
                 switch (this.Type)
                 {
@@ -76,9 +76,9 @@ namespace Norrator.SDK.Modules
                 return command;
             }
 
-            public Settings.Manager.SQLAlterCommand toAlterCommand()
+            public Norrator.Settings.Manager.SQLAlterCommand toAlterCommand()
             {
-                Settings.Manager.SQLAlterCommand command = new Settings.Manager.SQLAlterCommand();
+                Norrator.Settings.Manager.SQLAlterCommand command = new Norrator.Settings.Manager.SQLAlterCommand();
 
                 command.Table = this.Table;
                 // Each pair is converted with toSQLData, so the key/value order of each list is
@@ -87,36 +87,36 @@ namespace Norrator.SDK.Modules
 
                 return command;
             }
-            public Settings.Manager.SQLCreateCommand toCreateCommand()
+            public Norrator.Settings.Manager.SQLCreateCommand toCreateCommand()
             {
-                Settings.Manager.SQLCreateCommand command = new Settings.Manager.SQLCreateCommand();
+                Norrator.Settings.Manager.SQLCreateCommand command = new Norrator.Settings.Manager.SQLCreateCommand();
 
                 command.Table = this.Table;
                 command.Columns.AddRange(this.Columns.Select(x => x.toSQLData()));
 
                 return command;
             }
-            public Settings.Manager.SQLDeleteCommand toDeleteCommand()
+            public Norrator.Settings.Manager.SQLDeleteCommand toDeleteCommand()
             {
-                Settings.Manager.SQLDeleteCommand command = new Settings.Manager.SQLDeleteCommand();
+                Norrator.Settings.Manager.SQLDeleteCommand command = new Norrator.Settings.Manager.SQLDeleteCommand();
 
                 command.Table = this.Table;
                 command.Where.AddRange(this.Where.Select(x => x.toSQLData()));
 
                 return command;
             }
-            public Settings.Manager.SQLInsertCommand toInsertCommand()
+            public Norrator.Settings.Manager.SQLInsertCommand toInsertCommand()
             {
-                Settings.Manager.SQLInsertCommand command = new Settings.Manager.SQLInsertCommand();
+                Norrator.Settings.Manager.SQLInsertCommand command = new Norrator.Settings.Manager.SQLInsertCommand();
 
                 command.Table = this.Table;
                 command.Columns.AddRange(this.Columns.Select(x => x.toSQLData()));
 
                 return command;
             }
-            public Settings.Manager.SQLReplaceCommand toReplaceCommand()
+            public Norrator.Settings.Manager.SQLReplaceCommand toReplaceCommand()
             {
-                Settings.Manager.SQLReplaceCommand command = new Settings.Manager.SQLReplaceCommand();
+                Norrator.Settings.Manager.SQLReplaceCommand command = new Norrator.Settings.Manager.SQLReplaceCommand();
 
                 command.Table = this.Table;
                 command.Columns.AddRange(this.Columns.Select(x => x.toSQLData()));
@@ -128,9 +128,9 @@ namespace Norrator.SDK.Modules
             /// The four flags are copied as given, with no check that they are consistent with each
             /// other or with Objects.
             /// </summary>
-            public Settings.Manager.SQLSelectCommand toSelectCommand()
+            public Norrator.Settings.Manager.SQLSelectCommand toSelectCommand()
             {
-                Settings.Manager.SQLSelectCommand command = new Settings.Manager.SQLSelectCommand();
+                Norrator.Settings.Manager.SQLSelectCommand command = new Norrator.Settings.Manager.SQLSelectCommand();
 
                 command.AllObjects = this.AllObjects;
                 command.CountObjects = this.CountObjects;
@@ -144,9 +144,9 @@ namespace Norrator.SDK.Modules
 
                 return command;
             }
-            public Settings.Manager.SQLUpdateCommand toUpdateCommand()
+            public Norrator.Settings.Manager.SQLUpdateCommand toUpdateCommand()
             {
-                Settings.Manager.SQLUpdateCommand command = new Settings.Manager.SQLUpdateCommand();
+                Norrator.Settings.Manager.SQLUpdateCommand command = new Norrator.Settings.Manager.SQLUpdateCommand();
 
                 command.Table = this.Table;
                 command.Columns.AddRange(this.Columns.Select(x => x.toSQLData()));
@@ -171,7 +171,7 @@ namespace Norrator.SDK.Modules
         /// </summary>
         public static int ExecuteNonQuery(List<SQLGenericCommand> commands)
         {
-            List<Norrator.Settings.Manager.SQLCommand> sql_commands = new List<Settings.Manager.SQLCommand>();
+            List<Norrator.Settings.Manager.SQLCommand> sql_commands = new List<Norrator.Settings.Manager.SQLCommand>();
             // Order is preserved, so later commands in the batch can depend on earlier ones.
             foreach (SQLGenericCommand command in commands)
             {
