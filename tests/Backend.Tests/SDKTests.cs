@@ -54,19 +54,28 @@ namespace Backend.Tests
             return new KeyValuePair<string, SQLData>(name, new SQLData { DataType = type, Value = value });
         }
 
+        public class OcrModuleSettings
+        {
+            public string Language;
+            public int Dpi;
+        }
+
         // A module's settings saved into its workflow and loaded back, found by module id or by the module's guid.
         [Fact]
         public void ModuleSettingsAreSavedIntoTheWorkflowAndLoadedBack()
         {
             var workflow = SavedWorkflow("sdk-modules");
             Guid byGuid = Guid.NewGuid(), byId = Guid.NewGuid();
+            string ocr = Modules.Convert.SettingsClassToString(new OcrModuleSettings { Language = "German", Dpi = 300 }, typeof(OcrModuleSettings));
 
-            Assert.Equal(string.Empty, Modules.Settings.Save(workflow, null, byGuid, Modules.ModuleType.Process, "<ocr>on</ocr>"));
+            Assert.Equal(string.Empty, Modules.Settings.Save(workflow, null, byGuid, Modules.ModuleType.Process, ocr));
             Assert.Equal(string.Empty, Modules.Settings.Save(workflow, "barcode-1", byId, Modules.ModuleType.Capture, "<barcode>qr</barcode>"));
             Assert.Equal(string.Empty, Modules.Settings.Save(workflow, "barcode-1", byId, Modules.ModuleType.Capture, "<barcode>ean</barcode>"));
 
             object loaded = Modules.Workflow.GetWorkflowObject(workflow.Id);
-            Assert.Equal("<ocr>on</ocr>", Modules.Settings.Load(loaded, null, byGuid, Modules.ModuleType.Process));
+            var back = (OcrModuleSettings)Modules.Convert.StringToSettingClass(Modules.Settings.Load(loaded, null, byGuid, Modules.ModuleType.Process), typeof(OcrModuleSettings));
+            Assert.Equal("German", back.Language);
+            Assert.Equal(300, back.Dpi);
             Assert.Equal("<barcode>ean</barcode>", Modules.Settings.Load(loaded, "barcode-1", Guid.NewGuid(), Modules.ModuleType.Capture));
             Assert.Equal(2, ((WorkflowSettings)loaded).WorkflowCurrentModules.Count);
             Assert.Equal(string.Empty, Modules.Settings.Load(loaded, "no-such-module", byId, Modules.ModuleType.Capture));
