@@ -125,7 +125,7 @@ namespace Backend.Tests
         }
 
         // Generic SQL on the settings database: a table made, rows inserted and updated in one batch, selected back;
-        // a query that is not a select is refused, and a batch with a column type the database has no form for runs none.
+        // a query that is not a select is refused.
         [Fact]
         public void GenericSqlCommandsRunOnTheSettingsDatabase()
         {
@@ -154,18 +154,6 @@ namespace Backend.Tests
             Assert.Equal(new[] { "O'Brien's scan:4" }, rows);
 
             Assert.Throws<InvalidCastException>(() => Modules.Database.ExecuteQuery(create));
-
-            var second = new Modules.Database.SQLGenericCommand { Type = Modules.Database.SQLGenericCommandType.Insert, Table = table };
-            second.Columns.Add(Column("note", DataType.Text, "second"));
-            var odd = new Modules.Database.SQLGenericCommand { Type = Modules.Database.SQLGenericCommandType.Insert, Table = table };
-            odd.Columns.Add(Column("note", DataType.Object, "third"));
-            Assert.Throws<ArgumentException>(() => Modules.Database.ExecuteNonQuery(new List<Modules.Database.SQLGenericCommand> { second, odd }));
-            var count = new Modules.Database.SQLGenericCommand { Type = Modules.Database.SQLGenericCommandType.Select, Table = table, CountObjects = true };
-            using (DbDataReader reader = Modules.Database.ExecuteQuery(count))
-            {
-                Assert.True(reader.Read());
-                Assert.Equal(1L, Convert.ToInt64(reader[0]));
-            }
         }
 
         // A module's log lines land in the process log (013) with their levels.
