@@ -1,0 +1,21 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtDeleteBrowserCertificateNS
+{
+    public class AppReqExtDeleteBrowserCertificate : DataModelsBase
+    {
+        private string m_CertificateID;
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public string CertificateID { get { return m_CertificateID; } set { m_CertificateID = value; } }
+    }
+}

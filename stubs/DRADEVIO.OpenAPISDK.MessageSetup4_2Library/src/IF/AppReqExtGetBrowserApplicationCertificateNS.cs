@@ -1,0 +1,30 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetBrowserApplicationCertificateNS
+{
+    public class AppReqExtGetBrowserApplicationCertificate : DataModelsBase
+    {
+        private ApplicationRegistration m_ApplicationRegistration;
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+    }
+
+    public class ApplicationRegistration
+    {
+        private string m_ID;
+        private string m_No;
+
+        public string ID { get { return m_ID; } set { m_ID = value; } }
+        public string No { get { return m_No; } set { m_No = value; } }
+    }
+}

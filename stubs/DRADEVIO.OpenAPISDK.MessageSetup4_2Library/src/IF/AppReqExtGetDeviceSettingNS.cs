@@ -1,0 +1,21 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetDeviceSettingNS
+{
+    public class AppReqExtGetDeviceSetting : DataModelsBase
+    {
+        private string m_SettingType;
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public string SettingType { get { return m_SettingType; } set { m_SettingType = value; } }
+    }
+}

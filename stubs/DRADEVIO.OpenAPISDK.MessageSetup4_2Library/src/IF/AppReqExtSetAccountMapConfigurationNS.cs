@@ -1,0 +1,42 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DocumentSizeListNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetAccountMapConfigurationNS
+{
+    public class AppReqExtSetAccountMapConfiguration : DataModelsBase
+    {
+        private ApplicationRegistration m_ApplicationRegistration;
+        private string m_CurrencyUnit;
+        private string m_UnitSize;
+        private DocumentSizeList m_DocumentSizeList;
+        private string m_ScanAccountForm;
+        private AccountMapConfiguration m_Configuration;
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+        public string CurrencyUnit { get { return m_CurrencyUnit; } set { m_CurrencyUnit = value; } }
+        public string UnitSize { get { return m_UnitSize; } set { m_UnitSize = value; } }
+        public DocumentSizeList DocumentSizeList { get { return m_DocumentSizeList; } set { m_DocumentSizeList = value; } }
+        public string ScanAccountForm { get { return m_ScanAccountForm; } set { m_ScanAccountForm = value; } }
+        public AccountMapConfiguration Configuration { get { return m_Configuration; } set { m_Configuration = value; } }
+    }
+
+    public class ApplicationRegistration
+    {
+        private string m_ID;
+        private string m_No;
+
+        public string ID { get { return m_ID; } set { m_ID = value; } }
+        public string No { get { return m_No; } set { m_No = value; } }
+    }
+}

@@ -1,0 +1,31 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DetailSettingNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationDetailsNS
+{
+    public class AppReqExtSetApplicationDetails : DataModelsBase
+    {
+        private ApplicationRegistration m_ApplicationRegistration;
+        private DetailSetting m_DetailSetting;
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+        public DetailSetting DetailSetting { get { return m_DetailSetting; } set { m_DetailSetting = value; } }
+    }
+
+    public class ApplicationRegistration
+    {
+        private string m_No;
+
+        public string No { get { return m_No; } set { m_No = value; } }
+    }
+}

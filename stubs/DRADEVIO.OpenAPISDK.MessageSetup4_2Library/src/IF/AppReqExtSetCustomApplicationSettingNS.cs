@@ -1,0 +1,33 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomApplicationSettingNS
+{
+    public class AppButton
+    {
+        private string m_Name;
+
+        public string Name { get { return m_Name; } set { m_Name = value; } }
+    }
+
+    public class AppReqExtSetCustomApplicationSetting : DataModelsBase
+    {
+        private string m_Kind;
+        private AppButton m_AppButton;
+        private ApplicationGroupingSetting m_ApplicationGroupingSetting;
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public string Kind { get { return m_Kind; } set { m_Kind = value; } }
+        public AppButton AppButton { get { return m_AppButton; } set { m_AppButton = value; } }
+        public ApplicationGroupingSetting ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
+    }
+}

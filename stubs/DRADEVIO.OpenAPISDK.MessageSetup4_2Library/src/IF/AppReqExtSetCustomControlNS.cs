@@ -1,0 +1,53 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ControlNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS
+{
+    public class AppReqExtSetCustomControl : DataModelsBase
+    {
+        private ControlList m_ControlList;
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public ControlList ControlList { get { return m_ControlList; } set { m_ControlList = value; } }
+    }
+
+    public class ControlList
+    {
+        private Control[] m_Control;
+
+        public ControlList Clone()
+        {
+            ControlList c = new ControlList();
+            if (m_Control != null)
+            {
+                c.m_Control = new Control[m_Control.Length];
+                for (int i = 0; i < m_Control.Length; i++)
+                {
+                    if (m_Control[i] != null) c.m_Control[i] = m_Control[i].Clone();
+                }
+            }
+            return c;
+        }
+
+        /// <summary>The count of Control, "0" when there is none; a value set is ignored.</summary>
+        public string ArraySize { get { return (m_Control == null) ? "0" : m_Control.Length.ToString(); } set { } }
+        [XmlElement("Control")]
+        public Control[] Control { get { return m_Control; } set { m_Control = value; } }
+    }
+
+    public class CustomSetting
+    {
+        private string m_ID;
+
+        public string ID { get { return m_ID; } set { m_ID = value; } }
+    }
+}

@@ -1,0 +1,46 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetCustomApplicationSettingNS
+{
+    public class AppButton
+    {
+        private string m_Name;
+
+        public string Name { get { return m_Name; } set { m_Name = value; } }
+    }
+
+    public class AppResExtGetCustomApplicationSetting : DataModelsBase
+    {
+        private Result m_Result;
+        private string m_Kind;
+        private AppButton m_AppButton;
+        private ApplicationGroupingSettingList m_ApplicationGroupingSettingList;
+
+        public AppResExtGetCustomApplicationSetting XmlDeserialize(string s)
+        {
+            return (AppResExtGetCustomApplicationSetting)base.XmlDeserialize(s);
+        }
+
+        public Result Result { get { return m_Result; } set { m_Result = value; } }
+        public string Kind { get { return m_Kind; } set { m_Kind = value; } }
+        public AppButton AppButton { get { return m_AppButton; } set { m_AppButton = value; } }
+        public ApplicationGroupingSettingList ApplicationGroupingSettingList { get { return m_ApplicationGroupingSettingList; } set { m_ApplicationGroupingSettingList = value; } }
+    }
+
+    public class ApplicationGroupingSettingList
+    {
+        private ApplicationGroupingSetting[] m_ApplicationGroupingSetting;
+
+        /// <summary>The count of ApplicationGroupingSetting, "0" when there is none; a value set is ignored.</summary>
+        public string ArraySize { get { return (m_ApplicationGroupingSetting == null) ? "0" : m_ApplicationGroupingSetting.Length.ToString(); } set { } }
+        [XmlElement("ApplicationGroupingSetting")]
+        public ApplicationGroupingSetting[] ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
+    }
+}

@@ -1,0 +1,35 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetCustomControlNS
+{
+    public class AppResExtGetCustomControl : DataModelsBase
+    {
+        private Result m_Result;
+        private ControlList m_ControlList;
+
+        public AppResExtGetCustomControl XmlDeserialize(string s)
+        {
+            return (AppResExtGetCustomControl)base.XmlDeserialize(s);
+        }
+
+        public Result Result { get { return m_Result; } set { m_Result = value; } }
+        public ControlList ControlList { get { return m_ControlList; } set { m_ControlList = value; } }
+    }
+
+    public class ControlList
+    {
+        private Control[] m_Control;
+
+        /// <summary>The count of Control, "0" when there is none; a value set is ignored.</summary>
+        public string ArraySize { get { return (m_Control == null) ? "0" : m_Control.Length.ToString(); } set { } }
+        [XmlElement("Control")]
+        public Control[] Control { get { return m_Control; } set { m_Control = value; } }
+    }
+}

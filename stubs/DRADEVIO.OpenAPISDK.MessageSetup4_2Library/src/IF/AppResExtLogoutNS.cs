@@ -1,0 +1,22 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtLogoutNS
+{
+    public class AppResExtLogout : DataModelsBase
+    {
+        private Result m_Result;
+
+        public AppResExtLogout XmlDeserialize(string s)
+        {
+            return (AppResExtLogout)base.XmlDeserialize(s);
+        }
+
+        public Result Result { get { return m_Result; } set { m_Result = value; } }
+    }
+}

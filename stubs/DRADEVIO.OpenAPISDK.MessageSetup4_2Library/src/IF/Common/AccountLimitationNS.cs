@@ -1,0 +1,17 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AccountLimitationNS
+{
+    public class AccountLimitation
+    {
+        private string m_Entry;
+        private string m_AccountLimit;
+
+        public string Entry { get { return m_Entry; } set { m_Entry = value; } }
+        public string AccountLimit { get { return m_AccountLimit; } set { m_AccountLimit = value; } }
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FaxSettingNS
+{
+    public class FaxSetting
+    {
+        private string m_PollingSendBox;
+        private string m_BulletinBoardBox;
+
+        public string PollingSendBox { get { return m_PollingSendBox; } set { m_PollingSendBox = value; } }
+        public string BulletinBoardBox { get { return m_BulletinBoardBox; } set { m_BulletinBoardBox = value; } }
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PrintSideAccountNS
+{
+    public class PrintSideAccount
+    {
+        private string m_Simplex;
+        private string m_Duplex;
+
+        public string Simplex { get { return m_Simplex; } set { m_Simplex = value; } }
+        public string Duplex { get { return m_Duplex; } set { m_Duplex = value; } }
+    }
+}

@@ -1,0 +1,19 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ScanTypeAccountNS
+{
+    public class ScanTypeAccount
+    {
+        private string m_PushScan;
+        private string m_PullScan;
+        private string m_NetWorkFax;
+
+        public string PushScan { get { return m_PushScan; } set { m_PushScan = value; } }
+        public string PullScan { get { return m_PullScan; } set { m_PullScan = value; } }
+        public string NetWorkFax { get { return m_NetWorkFax; } set { m_NetWorkFax = value; } }
+    }
+}

@@ -1,0 +1,15 @@
+// Stands in for the printer SDK's message library of function version 4.2 (DRADEVIO.OpenAPISDK.MessageSetup4_2Library), written from
+// 022's callers (SequenceSetupLibrary V4_2): only the types and members they use, in the shapes of 4_12.
+
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ScreenSaverSettingNS
+{
+    public class ScreenSaverSetting
+    {
+        private string m_Enable;
+
+        public string Enable { get { return m_Enable; } set { m_Enable = value; } }
+    }
+}
