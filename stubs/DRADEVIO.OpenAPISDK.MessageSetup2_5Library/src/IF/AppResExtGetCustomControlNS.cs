@@ -4,6 +4,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetCustomControlNS
@@ -24,5 +25,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetCustomContro
 
     public class ControlList
     {
+        private string m_ArraySize;
+        private DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ControlNS.Control[] m_Control;
+
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        [XmlElement("Control")]
+        public DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 }

@@ -4,6 +4,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetCustomControlNS
@@ -39,11 +40,27 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetCustomContro
 
     public class ControlList
     {
+        private string m_ArraySize;
+        private DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control[] m_Control;
+
         public ControlList Clone()
         {
             ControlList obj_ = new ControlList();
+            obj_.ArraySize = m_ArraySize;
+            if (m_Control != null)
+            {
+                obj_.Control = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control[m_Control.Length];
+                for (int i = 0; i < m_Control.Length; i++)
+                {
+                    obj_.Control[i] = (m_Control[i] == null) ? null : m_Control[i].Clone();
+                }
+            }
             return obj_;
         }
+
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        [XmlElement("Control")]
+        public DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 
     public class CustomSetting

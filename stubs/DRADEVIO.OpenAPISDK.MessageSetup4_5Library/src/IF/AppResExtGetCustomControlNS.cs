@@ -4,6 +4,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetCustomControlNS
@@ -18,5 +19,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetCustomContro
         }
 
         public Result Result { get { return m_Result; } set { m_Result = value; } }
+    }
+
+    public class ControlList
+    {
+        private string m_ArraySize;
+        private DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control[] m_Control;
+
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        [XmlElement("Control")]
+        public DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 }

@@ -10,7 +10,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AddressInfoNS
     public class AddressInfo : DataModelsBase
     {
         private String m_IPAddress;
+        private String m_MacAddress;
 
         public String IPAddress { get { return m_IPAddress; } set { m_IPAddress = value; } }
+        public String MacAddress { get { return m_MacAddress; } set { m_MacAddress = value; } }
     }
 }

@@ -15,6 +15,17 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.IconNS
         private string m_ColorTone;
         private string m_PaletteNo;
 
+        public Icon Clone()
+        {
+            Icon obj_ = new Icon();
+            obj_.No = m_No;
+            obj_.Width = m_Width;
+            obj_.Height = m_Height;
+            obj_.ColorTone = m_ColorTone;
+            obj_.PaletteNo = m_PaletteNo;
+            return obj_;
+        }
+
         public string No { get { return m_No; } set { m_No = value; } }
         public string Width { get { return m_Width; } set { m_Width = value; } }
         public string Height { get { return m_Height; } set { m_Height = value; } }

@@ -31,6 +31,32 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private StringSelectionControl m_StringSelectionControl;
         private SearchStringControl m_SearchStringControl;
 
+        public Control Clone()
+        {
+            Control obj_ = new Control();
+            obj_.Name = m_Name;
+            obj_.CustomName = m_CustomName;
+            obj_.Message = m_Message;
+            obj_.ShortMessage = m_ShortMessage;
+            obj_.ID = m_ID;
+            obj_.MeaningType = m_MeaningType;
+            obj_.UsageType = m_UsageType;
+            obj_.EditType = m_EditType;
+            obj_.Icon = (m_Icon == null) ? null : m_Icon.Clone();
+            obj_.CustomScreenUpdateSetting = (m_CustomScreenUpdateSetting == null) ? null : m_CustomScreenUpdateSetting.Clone();
+            obj_.Type = m_Type;
+            obj_.StringControl = (m_StringControl == null) ? null : m_StringControl.Clone();
+            obj_.NumericControl = (m_NumericControl == null) ? null : m_NumericControl.Clone();
+            obj_.ToggleControl = (m_ToggleControl == null) ? null : m_ToggleControl.Clone();
+            obj_.DateAndTimeControl = (m_DateAndTimeControl == null) ? null : m_DateAndTimeControl.Clone();
+            obj_.TextControl = (m_TextControl == null) ? null : m_TextControl.Clone();
+            obj_.StaticSelectionControl = (m_StaticSelectionControl == null) ? null : m_StaticSelectionControl.Clone();
+            obj_.StaticMultipleSelectionControl = (m_StaticMultipleSelectionControl == null) ? null : m_StaticMultipleSelectionControl.Clone();
+            obj_.StringSelectionControl = (m_StringSelectionControl == null) ? null : m_StringSelectionControl.Clone();
+            obj_.SearchStringControl = (m_SearchStringControl == null) ? null : m_SearchStringControl.Clone();
+            return obj_;
+        }
+
         public string Name { get { return m_Name; } set { m_Name = value; } }
         public string CustomName { get { return m_CustomName; } set { m_CustomName = value; } }
         public string Message { get { return m_Message; } set { m_Message = value; } }
@@ -57,6 +83,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
     {
         private string m_Enable;
 
+        public CustomScreenUpdateSetting Clone()
+        {
+            CustomScreenUpdateSetting obj_ = new CustomScreenUpdateSetting();
+            obj_.Enable = m_Enable;
+            return obj_;
+        }
+
         public string Enable { get { return m_Enable; } set { m_Enable = value; } }
     }
 
@@ -65,6 +98,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private Value m_Value;
         private string m_DisplayType;
         private string m_DefaultType;
+
+        public DateAndTimeControl Clone()
+        {
+            DateAndTimeControl obj_ = new DateAndTimeControl();
+            obj_.Value = (m_Value == null) ? null : m_Value.Clone();
+            obj_.DisplayType = m_DisplayType;
+            obj_.DefaultType = m_DefaultType;
+            return obj_;
+        }
 
         public Value Value { get { return m_Value; } set { m_Value = value; } }
         public string DisplayType { get { return m_DisplayType; } set { m_DisplayType = value; } }
@@ -75,6 +117,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
     {
         private string m_ID;
         private string m_Name;
+
+        public ListButton Clone()
+        {
+            ListButton obj_ = new ListButton();
+            obj_.ID = m_ID;
+            obj_.Name = m_Name;
+            return obj_;
+        }
 
         public string ID { get { return m_ID; } set { m_ID = value; } }
         public string Name { get { return m_Name; } set { m_Name = value; } }
@@ -87,6 +137,17 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private string m_InputType;
         private string m_Min;
         private string m_Max;
+
+        public NumericControl Clone()
+        {
+            NumericControl obj_ = new NumericControl();
+            obj_.Value = m_Value;
+            obj_.DisplayType = m_DisplayType;
+            obj_.InputType = m_InputType;
+            obj_.Min = m_Min;
+            obj_.Max = m_Max;
+            return obj_;
+        }
 
         public string Value { get { return m_Value; } set { m_Value = value; } }
         public string DisplayType { get { return m_DisplayType; } set { m_DisplayType = value; } }
@@ -105,6 +166,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private string m_Max;
         private string m_StringInputUseSetting;
 
+        public SearchStringControl Clone()
+        {
+            SearchStringControl obj_ = new SearchStringControl();
+            obj_.Value = m_Value;
+            obj_.ListType = m_ListType;
+            obj_.ListButton = (m_ListButton == null) ? null : m_ListButton.Clone();
+            obj_.KeyBoardType = m_KeyBoardType;
+            obj_.Min = m_Min;
+            obj_.Max = m_Max;
+            obj_.StringInputUseSetting = m_StringInputUseSetting;
+            return obj_;
+        }
+
         public string Value { get { return m_Value; } set { m_Value = value; } }
         public string ListType { get { return m_ListType; } set { m_ListType = value; } }
         public ListButton ListButton { get { return m_ListButton; } set { m_ListButton = value; } }
@@ -120,6 +194,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private String m_Name;
         private DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.IconNS.Icon m_Icon;
 
+        public Selection Clone()
+        {
+            Selection obj_ = new Selection();
+            obj_.ID = m_ID;
+            obj_.Name = m_Name;
+            obj_.Icon = (m_Icon == null) ? null : m_Icon.Clone();
+            return obj_;
+        }
+
         public String ID { get { return m_ID; } set { m_ID = value; } }
         public String Name { get { return m_Name; } set { m_Name = value; } }
         public DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
@@ -129,6 +212,21 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
     {
         private Selection[] m_Selection;
         private string m_ArraySize;
+
+        public SelectionList Clone()
+        {
+            SelectionList obj_ = new SelectionList();
+            if (m_Selection != null)
+            {
+                obj_.Selection = new Selection[m_Selection.Length];
+                for (int i = 0; i < m_Selection.Length; i++)
+                {
+                    obj_.Selection[i] = (m_Selection[i] == null) ? null : m_Selection[i].Clone();
+                }
+            }
+            obj_.ArraySize = m_ArraySize;
+            return obj_;
+        }
 
         [XmlElement("Selection")]
         public Selection[] Selection { get { return m_Selection; } set { m_Selection = value; } }
@@ -141,6 +239,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private string m_ListType;
         private SelectionList m_SelectionList;
 
+        public StaticMultipleSelectionControl Clone()
+        {
+            StaticMultipleSelectionControl obj_ = new StaticMultipleSelectionControl();
+            obj_.ValueList = (m_ValueList == null) ? null : m_ValueList.Clone();
+            obj_.ListType = m_ListType;
+            obj_.SelectionList = (m_SelectionList == null) ? null : m_SelectionList.Clone();
+            return obj_;
+        }
+
         public ValueList ValueList { get { return m_ValueList; } set { m_ValueList = value; } }
         public string ListType { get { return m_ListType; } set { m_ListType = value; } }
         public SelectionList SelectionList { get { return m_SelectionList; } set { m_SelectionList = value; } }
@@ -151,6 +258,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private string m_Value;
         private string m_ListType;
         private SelectionList m_SelectionList;
+
+        public StaticSelectionControl Clone()
+        {
+            StaticSelectionControl obj_ = new StaticSelectionControl();
+            obj_.Value = m_Value;
+            obj_.ListType = m_ListType;
+            obj_.SelectionList = (m_SelectionList == null) ? null : m_SelectionList.Clone();
+            return obj_;
+        }
 
         public string Value { get { return m_Value; } set { m_Value = value; } }
         public string ListType { get { return m_ListType; } set { m_ListType = value; } }
@@ -165,6 +281,17 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private String m_Min;
         private String m_Max;
 
+        public StringControl Clone()
+        {
+            StringControl obj_ = new StringControl();
+            obj_.Value = m_Value;
+            obj_.DisplayType = m_DisplayType;
+            obj_.KeyBoardType = m_KeyBoardType;
+            obj_.Min = m_Min;
+            obj_.Max = m_Max;
+            return obj_;
+        }
+
         public String Value { get { return m_Value; } set { m_Value = value; } }
         public String DisplayType { get { return m_DisplayType; } set { m_DisplayType = value; } }
         public String KeyBoardType { get { return m_KeyBoardType; } set { m_KeyBoardType = value; } }
@@ -176,12 +303,26 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
     {
         private ListButton m_ListButton;
 
+        public StringSelectionControl Clone()
+        {
+            StringSelectionControl obj_ = new StringSelectionControl();
+            obj_.ListButton = (m_ListButton == null) ? null : m_ListButton.Clone();
+            return obj_;
+        }
+
         public ListButton ListButton { get { return m_ListButton; } set { m_ListButton = value; } }
     }
 
     public class TextControl
     {
         private string m_Value;
+
+        public TextControl Clone()
+        {
+            TextControl obj_ = new TextControl();
+            obj_.Value = m_Value;
+            return obj_;
+        }
 
         public string Value { get { return m_Value; } set { m_Value = value; } }
     }
@@ -190,6 +331,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
     {
         private string m_Hour;
         private string m_Minute;
+
+        public TimeZone2 Clone()
+        {
+            TimeZone2 obj_ = new TimeZone2();
+            obj_.Hour = m_Hour;
+            obj_.Minute = m_Minute;
+            return obj_;
+        }
 
         public string Hour { get { return m_Hour; } set { m_Hour = value; } }
         public string Minute { get { return m_Minute; } set { m_Minute = value; } }
@@ -200,6 +349,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private string m_Value;
         private string m_TrueButtonName;
         private string m_FalseButtonName;
+
+        public ToggleControl Clone()
+        {
+            ToggleControl obj_ = new ToggleControl();
+            obj_.Value = m_Value;
+            obj_.TrueButtonName = m_TrueButtonName;
+            obj_.FalseButtonName = m_FalseButtonName;
+            return obj_;
+        }
 
         public string Value { get { return m_Value; } set { m_Value = value; } }
         public string TrueButtonName { get { return m_TrueButtonName; } set { m_TrueButtonName = value; } }
@@ -215,6 +373,18 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
         private string m_Minute;
         private TimeZone2 m_TimeZone2;
 
+        public Value Clone()
+        {
+            Value obj_ = new Value();
+            obj_.Year = m_Year;
+            obj_.Month = m_Month;
+            obj_.Day = m_Day;
+            obj_.Hour = m_Hour;
+            obj_.Minute = m_Minute;
+            obj_.TimeZone2 = (m_TimeZone2 == null) ? null : m_TimeZone2.Clone();
+            return obj_;
+        }
+
         public string Year { get { return m_Year; } set { m_Year = value; } }
         public string Month { get { return m_Month; } set { m_Month = value; } }
         public string Day { get { return m_Day; } set { m_Day = value; } }
@@ -227,6 +397,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS
     {
         private string[] m_Value;
         private string m_ArraySize;
+
+        public ValueList Clone()
+        {
+            ValueList obj_ = new ValueList();
+            obj_.Value = (m_Value == null) ? null : (string[])m_Value.Clone();
+            obj_.ArraySize = m_ArraySize;
+            return obj_;
+        }
 
         [XmlElement("Value")]
         public string[] Value { get { return m_Value; } set { m_Value = value; } }
