@@ -177,16 +177,14 @@ namespace Norrator.Settings
                         {
                             item.WorkflowId = workflow.Id;
                             item.Id = CreateWorkFlowQuestion(item);
-                            if (item.Id > 0)
-                                typeRes = "OK";
+                            if (item.Id <= 0)
+                                typeRes = Language.Resource.SQL_InsertNotSuccessfully;
                         }
                         else
                             typeRes = SaveWorkflowQuestion(item);
 
-                        // Question and connector helpers report success with the literal "OK",
-                        // while this method reports success with string.Empty. Both conventions
-                        // meet here.
-                        if (typeRes != "OK")
+                        // Like this method, the question helpers report success with string.Empty.
+                        if (!string.IsNullOrEmpty(typeRes))
                         {
                             res = typeRes;
                             break;
@@ -220,16 +218,16 @@ namespace Norrator.Settings
                                 connector.WorkflowId = -1;
 
                             // The connector is passed by ref and written back into the list only
-                            // when the save returns "OK". A failed connector keeps its old state
-                            // in the list.
+                            // when the save succeeds (string.Empty). A failed connector keeps its
+                            // old state in the list.
                             string tmpRes = SaveWorkflowConnector(workflow.Id, ref connector);
 
-                            if (tmpRes != "OK")
+                            if (!string.IsNullOrEmpty(tmpRes))
                                 res = tmpRes;
                             else
                                 workflow.Connectors[i] = connector;
                         }
-                        else if (!RemoveWorkflowConnector(connector))
+                        else if (RemoveWorkflowConnector(connector))
                             workflow.Connectors.RemoveAt(i);
                         else
                             res = Language.Resource.SQL_DeleteNotSuccessfully;

@@ -30,13 +30,13 @@ namespace Norrator.Core.Events
         /// </summary>
         public static void Start()
         {
-            // Monitors
+            // Monitors: the folders of the log files; the files themselves are named by date (as Refresh reads them)
 
-            monitor_applicationlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogApplicationFile), System.IO.Path.GetFileName(Naming.Path.LogApplicationFile));
-            monitor_networklog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkFile), System.IO.Path.GetFileName(Naming.Path.LogNetworkFile));
-            monitor_processlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogProcessFile), System.IO.Path.GetFileName(Naming.Path.LogProcessFile));
-            monitor_taskprocesslog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogTaskProcessFile), System.IO.Path.GetFileName(Naming.Path.LogTaskProcessFile));
-            monitor_networkweblog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkWebFile), System.IO.Path.GetFileName(Naming.Path.LogNetworkWebFile));
+            monitor_applicationlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogApplicationFile), "*.log");
+            monitor_networklog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkFile), "*.log");
+            monitor_processlog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogProcessFile), "*.log");
+            monitor_taskprocesslog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogTaskProcessFile), "*.log");
+            monitor_networkweblog = new FileSystemWatcher(System.IO.Path.GetDirectoryName(Naming.Path.LogNetworkWebFile), "*.log");
 
             // Handlers
 
@@ -255,13 +255,13 @@ namespace Norrator.Core.Events
 
                                 if (!string.IsNullOrEmpty(line))
                                 {
-                                    string[] parts = line.Split('|');
+                                    string[] parts = line.Split('\t');
                                     if (parts.Length == 3)
                                     {
                                         Event evt = new Event();
                                         evt.Source = source;
                                         evt.Time = parts[0];
-                                        if (parts[1].Contains(LogType.Info.ToString())) { evt.Type = Type.Information; }
+                                        if (parts[1].Contains(LogType.Information.ToString())) { evt.Type = Type.Information; }
                                         else if (parts[1].Contains(LogType.Warning.ToString())) { evt.Type = Type.Warning; }
                                         else if (parts[1].Contains(LogType.Error.ToString())) { evt.Type = Type.Error; }
                                         else if (parts[1].Contains(LogType.Detailed.ToString())) { evt.Type = Type.Detailed; }

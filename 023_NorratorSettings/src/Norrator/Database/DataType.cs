@@ -2,13 +2,14 @@ namespace Norrator.Database
 {
     /// <summary>
     /// Column types for the SQL builders; the name, upper-cased, is the SQL type written
-    /// (the members of 014's Norrator.SDK.Database.DataType that the code uses).
+    /// (the same members as 014's Norrator.SDK.Database.DataType, which converts to these by name).
     /// </summary>
     public enum DataType
     {
         Integer,
         Text,
         Datetime,
-        VarChar
+        VarChar,
+        Object
     }
 }
