@@ -15,10 +15,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 
         /// <summary>
         /// The TotalStatus of a status information that succeeded, and of one that did not (the
-        /// message libraries answer "1" and "2"; a failed exchange with the device is "2").
+        /// message libraries answer "1" and "2"; a failed exchange with the device is "2"), under
+        /// the names the version sequences read them.
         /// </summary>
         protected const string STATUS_OK = "1";
         protected const string STATUS_CONNECTION_ERROR = "2";
+        protected const string MESSAGE_STATUS_SUCCESS = STATUS_OK;
+        protected const string MESSAGE_STATUS_FAIL = STATUS_CONNECTION_ERROR;
         public SequenceManager()
         {
         }

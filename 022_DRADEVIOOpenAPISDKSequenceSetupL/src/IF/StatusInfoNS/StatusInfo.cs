@@ -10,6 +10,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS
     public class StatusInfo : DataModelsBase
     {
         /// <summary>
+        /// The TotalStatus of a call that succeeded ("1"), under the names the version sequences
+        /// read it, and of one that failed ("2", as the message libraries report a failed exchange).
+        /// </summary>
+        public const string STATUS_SUCCESS = "1";
+        public const string MODE_SUCCESS = "1";
+        public const string STATUS_NORMAL = "1";
+        public const string STATUS_INTERRUPT = "2";
+
+        /// <summary>
         /// Null until set. Equals treats two null values as equal.
         /// </summary>
         private string m_TotalStatus;

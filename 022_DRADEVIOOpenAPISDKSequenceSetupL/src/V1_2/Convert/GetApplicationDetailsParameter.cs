@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtGetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtCommonNS;
 using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
@@ -15,7 +14,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
     using AppResExtGetApplicationDetails = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails;
     using ReqGetApplicationDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails;
     using ResGetApplicationDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails;
-    using AppResExt = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtCommonNS;
     using DetailSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.DetailSetting;
     using Scan = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.Scan;
     using TypeS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.TypeS;

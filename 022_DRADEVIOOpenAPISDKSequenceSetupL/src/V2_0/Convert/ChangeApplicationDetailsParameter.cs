@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonInfoNS;
 using MsgAppReqExtSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetApplicationDetailsNS;
 using MsgAppReqExtSetCustomControlNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS;
 using ReqSetApplicationDetailsSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;

@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonInfoNS;
 using MsgAppReqExtDeleteApplicationNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtDeleteApplicationNS;
 using MsgAppResExtDeleteApplicationNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtDeleteApplicationNS;
 using ReqDeleteApplicationSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;

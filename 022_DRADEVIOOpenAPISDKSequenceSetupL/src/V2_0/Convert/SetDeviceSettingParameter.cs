@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetDeviceSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.EntityNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.OtherNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetDeviceSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert

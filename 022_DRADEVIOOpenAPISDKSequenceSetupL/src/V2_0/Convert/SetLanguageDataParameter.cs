@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonInfoNS;
 using MsgAppReqExtSetLanguageDataNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS;
 using ReqSetLanguageDataSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 

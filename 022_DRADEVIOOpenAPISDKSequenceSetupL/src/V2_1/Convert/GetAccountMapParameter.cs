@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.OtherNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.EntityNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetAccountMapNS;
 

@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.EntityNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.OtherNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS;
 

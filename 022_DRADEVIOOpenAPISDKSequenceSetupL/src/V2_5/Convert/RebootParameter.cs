@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtRebootNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.CommonInfoNS;
 using MsgAppReqExtRebootNS = DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtRebootNS;
 using ReqRebootSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
 

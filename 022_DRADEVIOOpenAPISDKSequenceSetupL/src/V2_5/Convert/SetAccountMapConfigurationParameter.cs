@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.CommonInfoNS;
 using MsgAppReqExtSetAccountMapConfigurationNS = DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetAccountMapConfigurationNS;
 using ReqSetAccoountMapConfigurationSdkIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS;
 

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.CommonInfoNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtDeleteApplicationNS;
 using MsgAppReqExtDeleteApplicationNS = DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtDeleteApplicationNS;

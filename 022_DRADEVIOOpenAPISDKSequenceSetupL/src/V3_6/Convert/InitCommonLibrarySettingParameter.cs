@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.CommonInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 using MsgCommonLibrarySettingNS = DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.CommonLibrarySettingNS;
 

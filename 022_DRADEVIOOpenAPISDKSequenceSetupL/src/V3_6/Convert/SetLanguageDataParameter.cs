@@ -4,9 +4,6 @@ using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ControlListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {

@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.EntityNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.OtherNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS;
 

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.CommonInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 using MsgDeviceCommunicationSettingNS = DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.DeviceCommunicationSettingNS;
 

@@ -1,14 +1,12 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtCommonNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using AppReqExtGetLanguageData = DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData;
 using AppResExtGetLanguageData = DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData;
 using ReqGetLanguageData = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData;
 using ResGetLanguageData = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData;
-using AppResExt = DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtCommonNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 {

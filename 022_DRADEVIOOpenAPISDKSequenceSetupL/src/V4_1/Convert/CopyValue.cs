@@ -7,7 +7,6 @@ using System.Reflection;
 
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library;
 using MSG4_1IF = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF;
-using MSG4_1DEF = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Define;
 using SDKIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 #endregion

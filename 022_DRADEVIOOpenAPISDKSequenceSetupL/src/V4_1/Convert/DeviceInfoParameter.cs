@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetDeviceInfoNS;
-using HWRESETITY = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForResponse;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetBrowserCertificateListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtGetBrowserCertificateListNS;
-using APPETITY = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForRequest;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetBrowserCertificateListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetBrowserCertificateListNS;
-using APPRESETITY=DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForResponse;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 {

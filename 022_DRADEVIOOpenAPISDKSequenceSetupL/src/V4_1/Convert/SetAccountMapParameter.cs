@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetAccountMapNS;
-using APPETITY = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppEntityNSForRequest;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 {

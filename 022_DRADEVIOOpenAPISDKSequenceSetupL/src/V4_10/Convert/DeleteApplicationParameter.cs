@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.OtherNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.EntityNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtDeleteApplicationNS;
 

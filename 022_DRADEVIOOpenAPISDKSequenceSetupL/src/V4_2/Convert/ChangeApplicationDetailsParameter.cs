@@ -7,7 +7,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetApplicationDetailsNS;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS.Args;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
 {

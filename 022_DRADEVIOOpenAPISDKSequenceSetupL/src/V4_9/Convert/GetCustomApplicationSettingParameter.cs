@@ -4,7 +4,8 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetCustomApplicationSetting
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
 
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Message;
+using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetCustomApplicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 {

@@ -2,7 +2,7 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
 
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Message;
+using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetDeviceSettingNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
