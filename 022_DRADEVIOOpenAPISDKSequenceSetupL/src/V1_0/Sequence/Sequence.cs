@@ -72,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Sequence
         /// <summary>
         /// マネージャ
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageSetup1_0Library.MainControlManager m_Main;
 
         /// <summary>
         /// ログインパラメータ
@@ -89,7 +89,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Sequence
         /// </summary>
         /// <param name="main">マネージャ</param>
         /// <param name="loginParam">ログインパラメータ</param>
-        public Sequence(MainControlManager main, DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting loginParam)
+        public Sequence(MessageSetup1_0Library.MainControlManager main, DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting loginParam)
             : base()
         {
             m_Authkey = string.Empty;

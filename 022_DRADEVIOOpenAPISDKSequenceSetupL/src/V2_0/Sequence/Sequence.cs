@@ -126,7 +126,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Sequence
         /// <summary>
         /// MainControlManager of MessageSetupLibrary
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageSetup2_0Library.MainControlManager m_Main;
 
         #region Cache for Login
 
@@ -147,7 +147,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Sequence
         /// </summary>
         /// <param name="mainControlManager">MainControlManager of MessageSetupLibrary</param>
         /// <param name="deviceLoginSetting">Login Parameter</param>
-        public Sequence(MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
+        public Sequence(MessageSetup2_0Library.MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
         {
             // The key starts empty, not null, because IsLogin calls Equals on it and would throw
             // on null.

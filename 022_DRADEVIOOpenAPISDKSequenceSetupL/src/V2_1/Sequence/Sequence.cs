@@ -111,7 +111,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Sequence
 
 
         //主幹
-        private MainControlManager m_Main;
+        private MessageSetup2_1Library.MainControlManager m_Main;
 
         // Login
         AppReqExtLogin m_AppReqExtLogin;
@@ -122,7 +122,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Sequence
         /// </summary>
         /// <param name="mainControlManager">主幹</param>
         /// <param name="deviceLoginSetting">ログイン設定</param>
-        public Sequence(MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
+        public Sequence(MessageSetup2_1Library.MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
         {
             // An empty key means no session. IsLogin depends on this starting value never being
             // null.

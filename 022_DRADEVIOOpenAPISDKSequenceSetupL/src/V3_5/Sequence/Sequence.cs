@@ -104,7 +104,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Sequence
         private const string NOT_SET_USER_PASSWORD = "DeviceCommunicationSetting.DeviceLoginSetting.OperatorInfo.UserPassword is not set. Set the DeviceCommunicationSetting.DeviceLoginSetting.OperatorInfo.UserPassword parameter and call InitDeviceCommunicationSetting method.";
         private const string NOT_SET_DEVICE_LOCK = "DeviceCommunicationSetting.DeviceLoginSetting.DeviceLock is not set. Set the DeviceCommunicationSetting.DeviceLoginSetting.DeviceLock parameter and call InitDeviceCommunicationSetting method.";
 
-        private MainControlManager m_Main;
+        private MessageSetup3_5Library.MainControlManager m_Main;
         private AppReqExtLogin m_AppReqExtLogin;
         private string m_Authkey;
 
@@ -113,7 +113,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Sequence
         /// </summary>
         /// <param name="mainControlManager">MainControlManagerのインスタンス</param>
         /// <param name="deviceLoginSetting">DeviceLoginSettingのインスタンス</param>
-        public Sequence(MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
+        public Sequence(MessageSetup3_5Library.MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
         {
             // Starting with an empty key makes IsLogin false until Login() succeeds.
             this.m_Authkey = string.Empty;

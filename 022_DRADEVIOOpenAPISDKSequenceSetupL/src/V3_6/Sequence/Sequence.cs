@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Sequence
 
         #endregion
         
-        private MainControlManager m_Main;
+        private MessageSetup3_6Library.MainControlManager m_Main;
         private MessageSetup3_6Library.IF.AppReqExtLoginNS.AppReqExtLogin m_AppReqExtLogin;
         
         private string m_Authkey;
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Sequence
         /// The login request is built once from the given settings. Missing OperatorInfo leaves it
         /// null, and Login reports that only when a login is attempted, not here.
         /// </summary>
-        public Sequence(MainControlManager mainControlManager , DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
+        public Sequence(MessageSetup3_6Library.MainControlManager mainControlManager , DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
         {
             // The key starts empty, so a new instance reports IsLogin false and each change method
             // logs in and out around its own request until the public Login is called.

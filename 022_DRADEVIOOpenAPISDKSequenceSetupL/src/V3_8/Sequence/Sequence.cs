@@ -146,7 +146,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Sequence
 
         #region メンバ変数
         //DRADEVIO.OpenAPISDK.MessageSetup3_8Library.MainControlクラスのインスタンス
-        private MainControlManager m_Main;
+        private MessageSetup3_8Library.MainControlManager m_Main;
 
         //ログイン情報
         private AppReqExtLogin m_AppReqExtLogin;
@@ -160,7 +160,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Sequence
         /// SequenceSetupLibraryコンストラクタです。<para/>
         /// MainControlクラスのインスタンスの設定、ログイン情報を作成を行います。
         /// </summary>
-        public Sequence(MainControlManager mainControlManager, DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
+        public Sequence(MessageSetup3_8Library.MainControlManager mainControlManager, DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
         {
             // IsLogin calls Equals on this field, so it has to start as an empty string rather
             // than null. An empty key means no session is held.

@@ -156,7 +156,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Receive
         /// 4.10版受信コンストラクタ
         /// </summary>
         /// <param name="main">制御クラス</param>
-        public Receive(MainControlManager main)
+        public Receive(MessageSetup4_10Library.MainControlManager main)
             : base()
         {
             //フィールドの初期化
@@ -166,7 +166,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Receive
 
         #region フィールド
         /// <summary>制御クラス</summary>
-        private MainControlManager m_Main;
+        private MessageSetup4_10Library.MainControlManager m_Main;
         #endregion
     }
 }

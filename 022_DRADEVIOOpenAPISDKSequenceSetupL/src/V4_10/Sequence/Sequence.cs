@@ -158,7 +158,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Sequence
         /// <summary>
         /// MessageSetup API
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageSetup4_10Library.MainControlManager m_Main;
 
         private AppReqExtLogin m_AppReqExtLogin;
 
@@ -169,7 +169,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Sequence
         /// </summary>
         /// <param name="mainControlManager">messageSetup API</param>
         /// <param name="deviceLoginSetting">装置アクセス設定</param>
-        public Sequence(MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
+        public Sequence(MessageSetup4_10Library.MainControlManager mainControlManager, DeviceLoginSetting deviceLoginSetting)
         {
             // m_Authkey starts empty rather than null because IsLogin calls Equals on it.
             m_Authkey = string.Empty;
