@@ -322,6 +322,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             SDKTrace.Trace(e.Report.XmlSerialize(), m_MFPLogInfo);
 
             string strReportResult = null;
+            NotifyConnectionResultInfoEventHandler c = m_NotifyConnectionResultInfo;
             // Any exception thrown by the registered handler is caught and turned into a text
             // message, never rethrown to the sender. Every exit, including the early return, sets
             // strReportResult so the finally block has something to log.

@@ -42,14 +42,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             deviceCommunicationSetting.SendSetting.Port = 50001;
             deviceCommunicationSetting.SendSetting.Ssl = false;
             deviceCommunicationSetting.SendSetting.OpenAPIVersion = new OpenAPIVersion();
-            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new ProtocolVersion();
+            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new IF.DeviceCommunicationSettingNS.ProtocolVersion();
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Major = "101";
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Minor = "0";
-            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion = new ImplementVersion();
+            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion = new IF.DeviceCommunicationSettingNS.ImplementVersion();
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.Core = "";
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = "";
             deviceCommunicationSetting.FunctionVersionSetting = new FunctionVersionSetting();
-            deviceCommunicationSetting.FunctionVersionSetting.FunctionVersion = new FunctionVersion(ApplicationType.Setup, "3", "7");
+            deviceCommunicationSetting.FunctionVersionSetting.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.Setup, "3", "7");
 
             ResultStatus resultStatus;
 
@@ -86,7 +86,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                             // it. Its ImplementVersion starts null, so the implement fields change
                             // only when a listed entry was chosen.
                             OpenApiVersion openApiVersion = new OpenApiVersion();
-                            openApiVersion.ProtocolVersion = new ProtocolVersion();
+                            openApiVersion.ProtocolVersion = new SequenceCommonLibrary.IF.DeviceDescriptionNS.ProtocolVersion();
                             openApiVersion.ProtocolVersion.Major = 0;
                             openApiVersion.ProtocolVersion.Minor = 0;
 

@@ -365,8 +365,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Sequence
                         {
                             // Custom controls are sent only for a CustomApplication type and only
                             // when the converter built any. Other application types ignore
-                            // reqSetCustomControlMessage.
-                            if (reqFirstMessage.ApplicationRegistration.FunctionVersion.ApplicationType == ((int)MessageSetupLibrary.V4_0.ApplicationType.CustomApplication).ToString()
+                            // reqSetCustomControlMessage. A CustomApplication is type "2" in the
+                            // message, the number V2_1 and V2_5 compare with.
+                            if (reqFirstMessage.ApplicationRegistration.FunctionVersion.ApplicationType == "2"
                                 && reqSetCustomControlMessage != null)
                             {
                                 int i;

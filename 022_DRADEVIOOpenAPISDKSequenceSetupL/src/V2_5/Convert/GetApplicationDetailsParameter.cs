@@ -8,6 +8,8 @@ using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetApplicationDetai
 using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
+// The reply side's custom settings: the message library holds classes of the same names.
+using ControlList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
 {

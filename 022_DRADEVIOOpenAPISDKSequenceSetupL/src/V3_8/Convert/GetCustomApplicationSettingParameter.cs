@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
                               "ResGetCustomApplicationSetting.AppButton"}};
             CopyValue copyValue = new CopyValue();
             ResGetCustomApplicationSetting res = new ResGetCustomApplicationSetting();
-            bool ret = copyValue.CopyTo(false, param, input, res);
+            copyValue.CopyTo(false, param, input, res);
             return res;
         }
     }

@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                               "ReqGetAccoountMapConfiguration.ApplicationRegistration"}};
             CopyValue copyValue = new CopyValue();
             AppReqExtGetAccountMapConfiguration msg = new AppReqExtGetAccountMapConfiguration();
-            bool ret = copyValue.CopyTo(true, param, input, msg);
+            copyValue.CopyTo(true, param, input, msg);
             return msg;
         }
 
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             ResGetAccountMapConfiguration res = new ResGetAccountMapConfiguration();
             // Response-direction copy passes false, the opposite of the request conversions. The
             // result of CopyTo is ignored.
-            bool ret = copyValue.CopyTo(false, param, input, res);
+            copyValue.CopyTo(false, param, input, res);
             return res;
         }
     }

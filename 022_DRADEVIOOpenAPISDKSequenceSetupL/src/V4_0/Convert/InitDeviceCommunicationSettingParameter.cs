@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             CopyValue copyValue = new CopyValue();
             DeviceCommunicationSetting msg = new DeviceCommunicationSetting();
             // Request-direction copy: the flag is true, as in every ToReqMessage here.
-            bool ret = copyValue.CopyTo(true, this.ParameterTable, input, msg);
+            copyValue.CopyTo(true, this.ParameterTable, input, msg);
             return msg;
         }
     }

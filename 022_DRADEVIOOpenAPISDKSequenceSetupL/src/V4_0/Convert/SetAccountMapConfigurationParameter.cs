@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             AppReqExtSetAccountMapConfiguration msg = new AppReqExtSetAccountMapConfiguration();
             // The result of CopyTo is not checked, so the message is returned even if copying was
             // incomplete.
-            bool ret = copyValue.CopyTo(true, param, input, msg);
+            copyValue.CopyTo(true, param, input, msg);
             return msg;
         }
 

@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             DeviceInfo res = new DeviceInfo();
             // The result of CopyTo is ignored, so any member it fails to copy is left at its
             // default.
-            bool ret = copyValue.CopyTo(false, param, input, res);
+            copyValue.CopyTo(false, param, input, res);
             return res;
 
         }

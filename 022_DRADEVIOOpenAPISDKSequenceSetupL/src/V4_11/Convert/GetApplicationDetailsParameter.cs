@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             CopyValue copyValue = new CopyValue();
             MessageSetup4_11Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails msg = 
                 new MessageSetup4_11Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
-            bool ret = copyValue.CopyTo(true, param, input, msg);
+            copyValue.CopyTo(true, param, input, msg);
 
             return msg;
         }

@@ -54,13 +54,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
 		public static AppReqExtConfirm ToReqMessage(ReqConfirm input)
 		{
 			// The Item row uses a literal string for its source key instead of nameof, so renaming
-			// the property will not update it.
+			// the property will not update it. ReqConfirm holds no Session or ApplicationRegistration,
+			// so those two rows name them as text, as the earlier versions' tables do.
 			String[,] ParameterTable = 
 			{
 				{nameof(AppReqExtConfirm)+"."+nameof(AppReqExtConfirm.Session),
-					nameof(ReqConfirm) +"."+ nameof(ReqConfirm.Session)},
+					nameof(ReqConfirm) +"."+ "Session"},
 				{nameof(AppReqExtConfirm)+"."+nameof(AppReqExtConfirm.ApplicationRegistration),
-					nameof(ReqConfirm) +"."+ nameof(ReqConfirm.ApplicationRegistration)},
+					nameof(ReqConfirm) +"."+ "ApplicationRegistration"},
 				{nameof(AppReqExtConfirm)+"."+nameof(AppReqExtConfirm.Item),
 					"ReqConfirmNS" +"."+ nameof(ReqConfirm.Item)}
 

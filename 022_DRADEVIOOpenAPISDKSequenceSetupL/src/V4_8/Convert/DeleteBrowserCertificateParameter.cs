@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
            };
             IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate outputRequest = new IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
             //プロパティ同士をコピー
-            CommonLibrary.BaseLibrary.CopyValue copy = new CommonLibrary.BaseLibrary.CopyValue();
+            CopyValue copy = new CopyValue();
             // As in GetLanguageDataParameter, the app-side name comes first and is the
             // destination, hence true. If CertificateID is not copied, it keeps its default.
             copy.CopyTo(true, conversionList, input, outputRequest);

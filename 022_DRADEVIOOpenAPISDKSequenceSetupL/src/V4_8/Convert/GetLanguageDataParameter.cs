@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
            };
             IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData outputRequest = new IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
             //プロパティ同士をコピー
-            CommonLibrary.BaseLibrary.CopyValue copy = new CommonLibrary.BaseLibrary.CopyValue();
+            CopyValue copy = new CopyValue();
             // The first column of conversionList always names the app-side property, which is the
             // destination here, so this call passes true.
             copy.CopyTo(true, conversionList, input, outputRequest);
@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             };
             SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData result = new SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData();
             //プロパティ同士をコピー
-            CommonLibrary.BaseLibrary.CopyValue copy = new CommonLibrary.BaseLibrary.CopyValue();
+            CopyValue copy = new CopyValue();
             // Here the app side is the source, but it stays in the first column, so the flag is
             // false rather than true as in ToReqMessage.
             copy.CopyTo(false, conversionList, input, result);
