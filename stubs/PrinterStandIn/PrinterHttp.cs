@@ -1,6 +1,7 @@
 // Stands in for the printer's HTTP side: GET /OpenAPI/DeviceDescription/ (UPnP device description), POST /OpenAPI
 // (OpenAPI SOAP AppReq messages, plain or MIME, answered with AppRes messages that keep state; a login gives out the
-// AuthKey later requests carry, an unknown AuthKey is answered with a SOAP fault), WebDAV GET/PUT/DELETE
+// AuthKey later requests carry, an unknown AuthKey or a message the request's function version lacks is answered with
+// a SOAP fault), WebDAV GET/PUT/DELETE
 // under /DAV/Browser/Application/<folder>/ (Digest: folder ID and application ID), and the job log (Digest: log admin).
 using System;
 using System.Collections.Generic;
@@ -146,6 +147,7 @@ namespace PrinterStandIn
                    "<controlURL>/OpenAPI</controlURL>" +
                    "</service></serviceList>" +
                    "</device>" +
+                   DescriptionConfigurationXml() +
                    "</root>";
         }
 
@@ -198,6 +200,13 @@ namespace PrinterStandIn
                 ReceivedMessages.Add(name);
             }
             string resName = "AppRes" + name.Substring("AppReq".Length);
+            XmlElement fv = message["FunctionVersion"];
+            string unsupported = UnsupportedMessage(name, fv);
+            if (unsupported != null)
+            {
+                return HttpReply.Xml(500, Envelope(headerNs, null, "<SOAP-ENV:Fault><faultcode>SOAP-ENV:Client</faultcode><faultstring>" +
+                    SecurityEscape(unsupported) + "</faultstring></SOAP-ENV:Fault>"));
+            }
             // A request that carries an operator's AuthKey must carry one a login gave out and no logout took back.
             XmlNode authKey = message.SelectSingleNode("*[local-name()='OperatorInfo']/*[local-name()='AuthKey']");
             if (authKey != null)
@@ -211,13 +220,12 @@ namespace PrinterStandIn
                 }
             }
             StringBuilder inner = new StringBuilder();
-            XmlElement fv = message["FunctionVersion"];
             if (fv != null)
             {
                 inner.Append(fv.OuterXml);
             }
             string attachment = Attachment(text, end);
-            inner.Append(Handle(name, message, ref attachment));
+            inner.Append(HandleSpecial(name, message, ref attachment) ?? Handle(name, message, ref attachment));
             string resBody = "<m:" + resName + " xmlns:m=\"" + message.NamespaceURI + "\">" + StripNs(inner.ToString()) + "</m:" + resName + ">";
             if (attachment == null)
             {
