@@ -359,11 +359,11 @@ namespace PrinterStandIn
                 {
                     store.Remove(no);
                     m_Attachments.Remove(storeKind + "/" + no);
+                    // The reply names the registration it removed, as a Set's names the one it stored.
+                    string removed = noNode.ParentNode.LocalName;
+                    return Result(null) + "<" + removed + "><No>" + no + "</No></" + removed + ">";
                 }
-                else
-                {
-                    store.Clear();
-                }
+                store.Clear();
                 return Result(null);
             }
         }

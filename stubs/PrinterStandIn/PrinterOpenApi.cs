@@ -1,7 +1,7 @@
 // Stands in for the printer's own description and the OpenAPI replies that come from it: which messages each setup
 // function version has (a request for a message its version lacks is answered with a SOAP fault), device information
-// and device settings from the description, icons and language data kept under the keys a request names them by,
-// the confirm item, and connection tests (ExecuteConnect) run against the addresses the request gives.
+// and device settings from the description, icons, custom controls and language data kept under the keys a request
+// names them by, the confirm item, and connection tests (ExecuteConnect) run against the addresses the request gives.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -46,7 +46,7 @@ namespace PrinterStandIn
 
         /// <summary>Device settings by SettingType; until a SetDeviceSetting replaces one, they come from the description.</summary>
         private Dictionary<string, string> m_DeviceSettings;
-        /// <summary>Icons and language data: kind to entries, each under its key parts.</summary>
+        /// <summary>Icons, custom controls and language data, each entry under its key parts.</summary>
         private readonly List<KeyedEntry> m_Keyed = new List<KeyedEntry>();
 
         private class KeyedEntry
@@ -198,6 +198,18 @@ namespace PrinterStandIn
                     {
                         return Keyed("Icon", name.Substring(9, 3), message, IconKey(message), file, ref attachment);
                     }
+                case "AppReqExtSetCustomControl":
+                case "AppReqExtGetCustomControl":
+                    attachment = null;
+                    string[] control =
+                    {
+                        Text(message, "*[local-name()='ApplicationRegistration']/*[local-name()='No']"),
+                        Text(message, "*[local-name()='CustomSetting']/*[local-name()='ID']")
+                    };
+                    lock (m_Lock)
+                    {
+                        return Keyed("CustomControl", name.Substring(9, 3), message, control, file, ref attachment);
+                    }
                 case "AppReqExtSetLanguageData":
                 case "AppReqExtGetLanguageData":
                 case "AppReqExtDeleteLanguageData":
@@ -289,7 +301,7 @@ namespace PrinterStandIn
                 }
                 m_Keyed.RemoveAll(matches.Contains);
                 StringBuilder stored = new StringBuilder();
-                foreach (XmlElement e in DataElements(message, "ApplicationRegistration"))
+                foreach (XmlElement e in DataElements(message))
                 {
                     stored.Append(e.OuterXml);
                 }
@@ -324,12 +336,14 @@ namespace PrinterStandIn
 
         /// <summary>
         /// ExecuteConnect: the printer tries each server address the request's ConnectionPattern names (an HTTP GET,
-        /// to loopback only) and reports per server what came of it.
+        /// to loopback only) and reports per server what came of it; when NotifyExecutionStatus turns notification on
+        /// ("2") and names a HOST on loopback, it also posts each result there as a DevRptExtNotifyConnectionResultInfo.
         /// </summary>
         private string ExecuteConnect(XmlElement message)
         {
             XmlElement pattern = message["ConnectionPattern"];
             StringBuilder sb = new StringBuilder(Result(null) + "<ConnectionResult>");
+            List<string> reports = new List<string>();
             if (pattern != null)
             {
                 string[][] servers =
@@ -347,14 +361,55 @@ namespace PrinterStandIn
                     {
                         XmlElement address = testing[which + "Address"];
                         if (address == null || address.InnerText.Length == 0) continue;
-                        sb.Append("<" + which + "AddressCommunicationResult><CommunicationConfirmationResultInfo>" +
-                                  ConnectionTest(address.InnerText, server[1]) +
-                                  "</CommunicationConfirmationResultInfo></" + which + "AddressCommunicationResult>");
+                        string result = "<CommunicationConfirmationResultInfo>" + ConnectionTest(address.InnerText, server[1]) +
+                                        "</CommunicationConfirmationResultInfo>";
+                        sb.Append("<" + which + "AddressCommunicationResult>" + result + "</" + which + "AddressCommunicationResult>");
+                        reports.Add("<DeviceInformation><DeviceID>" + MacText + "</DeviceID><TargetServerType>" + server[1] +
+                                    "</TargetServerType><ServerAddressType>" + (which == "Primary" ? "1" : "2") +
+                                    "</ServerAddressType>" + result + "</DeviceInformation>");
                     }
                     sb.Append("</" + server[0] + ">");
                 }
             }
+            NotifyConnectionResults(message, reports);
             return sb.Append("</ConnectionResult>").ToString();
+        }
+
+        private void NotifyConnectionResults(XmlElement message, List<string> reports)
+        {
+            string setting = Text(message, "*[local-name()='NotifyExecutionStatus']/*[local-name()='NotificationSetting']");
+            string host = Text(message, "*[local-name()='NotifyExecutionStatus']/*[local-name()='Addressinformation']/*[local-name()='HOST']/*[local-name()='NotificationAddress']");
+            string port = Text(message, "*[local-name()='NotifyExecutionStatus']/*[local-name()='Addressinformation']/*[local-name()='HOST']/*[local-name()='Portnumber']");
+            IPAddress ip;
+            int portNo;
+            if (setting != "2" || host == null || !IPAddress.TryParse(host, out ip) || !IPAddress.IsLoopback(ip) || !int.TryParse(port, out portNo))
+            {
+                return;
+            }
+            XmlElement fv = message["FunctionVersion"];
+            string[] version = new string[4];
+            string[] parts = { "ApplicationType", "Major", "Minor", "Special" };
+            for (int i = 0; i < parts.Length; i++)
+            {
+                version[i] = fv == null || fv[parts[i]] == null ? "" : fv[parts[i]].InnerText;
+            }
+            IPEndPoint to = new IPEndPoint(ip, portNo);
+            // Posted after the reply, as the printer reports while and after it tests.
+            StartThread(() =>
+            {
+                foreach (string report in reports)
+                {
+                    try
+                    {
+                        string status;
+                        PostDeviceMessage(to, "DevRptExtNotifyConnectionResultInfo", version[0], version[1], version[2], version[3], report, out status);
+                    }
+                    catch (Exception)
+                    {
+                        // a listener that is gone misses the report, as it would from a printer
+                    }
+                }
+            });
         }
 
         /// <summary>
