@@ -1,7 +1,7 @@
 // Stands in for the printer's own description and the OpenAPI replies that come from it: which messages each setup
 // function version has (a request for a message its version lacks is answered with a SOAP fault), device information
-// and device settings from the description, icons, custom controls and language data kept under the keys a request
-// names them by, the confirm item, and connection tests (ExecuteConnect) run against the addresses the request gives.
+// and device settings from the description, icons, custom controls, account maps, custom application settings, browser
+// certificates and language data kept under the keys a request names them by, the confirm item, and connection tests (ExecuteConnect) run against the addresses the request gives.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -210,6 +210,33 @@ namespace PrinterStandIn
                     {
                         return Keyed("CustomControl", name.Substring(9, 3), message, control, file, ref attachment);
                     }
+                case "AppReqExtSetAccountMap":
+                case "AppReqExtGetAccountMap":
+                    attachment = null;
+                    string[] map =
+                    {
+                        Text(message, "*[local-name()='ApplicationRegistration']/*[local-name()='No']"),
+                        Text(message, "*[local-name()='SpecialUserType']")
+                    };
+                    lock (m_Lock)
+                    {
+                        return Keyed("AccountMap", name.Substring(9, 3), message, map, file, ref attachment);
+                    }
+                case "AppReqExtSetCustomApplicationSetting":
+                case "AppReqExtGetCustomApplicationSetting":
+                    attachment = null;
+                    lock (m_Lock)
+                    {
+                        return CustomApplicationSetting(name == "AppReqExtSetCustomApplicationSetting", message);
+                    }
+                case "AppReqExtSetBrowserCertificate":
+                case "AppReqExtGetBrowserCertificateList":
+                case "AppReqExtDeleteBrowserCertificate":
+                    attachment = null;
+                    lock (m_Lock)
+                    {
+                        return BrowserCertificate(name.Substring(9, 3), message, file);
+                    }
                 case "AppReqExtSetLanguageData":
                 case "AppReqExtGetLanguageData":
                 case "AppReqExtDeleteLanguageData":
@@ -323,6 +350,104 @@ namespace PrinterStandIn
             }
             m_Keyed.RemoveAll(matches.Contains);
             return Result(null);
+        }
+
+        /// <summary>
+        /// Custom application settings by Kind: a Set replaces the kind's AppButton and the grouping setting of the
+        /// GroupNo it names; a Get gives the AppButton and every grouping setting of the kind as a list.
+        /// </summary>
+        private string CustomApplicationSetting(bool set, XmlElement message)
+        {
+            string kind = Text(message, "*[local-name()='Kind']") ?? "";
+            if (set)
+            {
+                foreach (XmlElement e in DataElements(message, "Kind"))
+                {
+                    string[] key = { kind, e.LocalName + ":" + Text(e, "*[local-name()='GroupNo']") };
+                    m_Keyed.RemoveAll(k => k.Kind == "CustomApplicationSetting" && KeyMatches(k.Key, key));
+                    m_Keyed.Add(new KeyedEntry { Kind = "CustomApplicationSetting", Key = key, Xml = e.OuterXml });
+                }
+                return Result(null);
+            }
+            StringBuilder buttons = new StringBuilder(), groups = new StringBuilder();
+            int count = 0;
+            foreach (KeyedEntry e in m_Keyed.FindAll(k => k.Kind == "CustomApplicationSetting" && k.Key[0] == kind))
+            {
+                if (e.Key[1].StartsWith("ApplicationGroupingSetting:", StringComparison.Ordinal))
+                {
+                    groups.Append(e.Xml);
+                    count++;
+                }
+                else
+                {
+                    buttons.Append(e.Xml);
+                }
+            }
+            return Result(null) + "<Kind>" + SecurityEscape(kind) + "</Kind>" + buttons +
+                   (count == 0 ? "" : "<ApplicationGroupingSettingList><ArraySize>" + count + "</ArraySize>" + groups + "</ApplicationGroupingSettingList>");
+        }
+
+        /// <summary>
+        /// Browser certificates: a Set reads the certificate the request carries (PKCS#12 with its Password, or DER/PEM)
+        /// and keeps its details under a new CertificateID; the list gives the details of those of the CertificateType
+        /// asked; a Delete removes the one its CertificateID names.
+        /// </summary>
+        private string BrowserCertificate(string verb, XmlElement message, string file)
+        {
+            string type = Text(message, "*[local-name()='CertificateType']");
+            if (verb == "Set")
+            {
+                System.Security.Cryptography.X509Certificates.X509Certificate2 cert;
+                try
+                {
+                    cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(
+                        Convert.FromBase64String(file ?? ""), Text(message, "*[local-name()='Password']"));
+                }
+                catch (Exception)
+                {
+                    return Result("Not a certificate");
+                }
+                string id = (m_NextNo++).ToString();
+                DateTime until = cert.NotAfter.ToUniversalTime();
+                string details = "<BrowserCertificateDetails><CertificateID>" + id + "</CertificateID><Enable>1</Enable>" +
+                                 DistinguishedName("IssuerDN", cert.Issuer) + DistinguishedName("SubjectDN", cert.Subject) +
+                                 "<SerialNumber>" + cert.SerialNumber + "</SerialNumber><Validity><Year>" + until.Year + "</Year><Month>" +
+                                 until.Month + "</Month><Day>" + until.Day + "</Day><Hour>" + until.Hour + "</Hour><Minute>" + until.Minute +
+                                 "</Minute><Second>" + until.Second + "</Second></Validity></BrowserCertificateDetails>";
+                m_Keyed.Add(new KeyedEntry { Kind = "BrowserCertificate", Key = new[] { id, type }, Xml = details });
+                return Result(null) + "<CertificateID>" + id + "</CertificateID>";
+            }
+            string[] asked = { Text(message, "*[local-name()='CertificateID']"), type };
+            List<KeyedEntry> matches = m_Keyed.FindAll(k => k.Kind == "BrowserCertificate" && KeyMatches(k.Key, asked));
+            if (verb == "Get")
+            {
+                StringBuilder list = new StringBuilder("<BrowserCertificateDetailsList><ArraySize>" + matches.Count + "</ArraySize>");
+                matches.ForEach(k => list.Append(k.Xml));
+                return Result(null) + list + "</BrowserCertificateDetailsList>";
+            }
+            if (asked[0] == null || matches.Count == 0)
+            {
+                return Result("Not registered");
+            }
+            m_Keyed.RemoveAll(matches.Contains);
+            return Result(null);
+        }
+
+        /// <summary>The CommonName, OrganizationalUnit, Organization and Country of a distinguished name.</summary>
+        private static string DistinguishedName(string element, string name)
+        {
+            StringBuilder sb = new StringBuilder("<" + element + ">");
+            string[][] parts = { new[] { "CN", "CommonName" }, new[] { "OU", "OrganizationalUnit" }, new[] { "O", "Organization" }, new[] { "C", "Country" } };
+            foreach (string[] part in parts)
+            {
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(name,
+                    "(?:^|,)\\s*" + part[0] + "=(\"[^\"]*\"|[^,]*)");
+                if (m.Success)
+                {
+                    sb.Append("<" + part[1] + ">" + SecurityEscape(m.Groups[1].Value.Trim().Trim('"')) + "</" + part[1] + ">");
+                }
+            }
+            return sb.Append("</" + element + ">").ToString();
         }
 
         private static bool KeyMatches(string[] stored, string[] asked)
