@@ -16,6 +16,8 @@ using ListApp = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtGetAppli
 using ListAppRes = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetApplicationListNS;
 using DeleteApp = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtDeleteApplicationNS;
 using DeleteAppRes = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtDeleteApplicationNS;
+using Interrupt = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtInterruptCommunicationCheckNS;
+using InterruptRes = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtInterruptCommunicationCheckNS;
 
 namespace Backend.Tests
 {
@@ -132,6 +134,23 @@ namespace Backend.Tests
             Assert.NotNull(error.Fault);
             Assert.Null(reply.ApplicationRegistration);
             Assert.Empty(ListApplications());
+        }
+
+        [Fact]
+        public void AMessageTheRequestedFunctionVersionLacksIsAFault()
+        {
+            // InterruptCommunicationCheck came with function version 4.10: the printer answers it for 4.10, not for 4.9.
+            Interrupt.AppReqExtInterruptCommunicationCheck request = new Interrupt.AppReqExtInterruptCommunicationCheck();
+            request.FunctionVersion = new FunctionVersion { ApplicationType = "1", Major = "4", Minor = "10", Special = "0" };
+            InterruptRes.AppResExtInterruptCommunicationCheck reply = new InterruptRes.AppResExtInterruptCommunicationCheck();
+            Assert.Equal("1", m_Main.AppReqExtInterruptCommunicationCheck(request, ref reply).TotalStatus);
+
+            request.FunctionVersion.Minor = "9";
+            StatusInfo status = m_Main.AppReqExtInterruptCommunicationCheck(request, ref reply);
+            Assert.Equal("2", status.TotalStatus);
+            StatusErrorInfo error = Assert.Single(status.ErrorInfoList.StatusErrorInfo);
+            Assert.Equal("2", error.StatusID);
+            Assert.NotNull(error.Fault);
         }
     }
 }
