@@ -1,8 +1,8 @@
 // Stands in for the printer's HTTP side: GET /OpenAPI/DeviceDescription/ (UPnP device description), POST /OpenAPI
 // (OpenAPI SOAP AppReq messages, plain or MIME, answered with AppRes messages that keep state; a login gives out the
 // AuthKey later requests carry, an unknown AuthKey or a message the request's function version lacks is answered with
-// a SOAP fault), WebDAV GET/PUT/DELETE
-// under /DAV/Browser/Application/<folder>/ (Digest: folder ID and application ID), and the job log (Digest: log admin).
+// a SOAP fault), WebDAV GET/PUT/DELETE under /DAV/Browser/Application/<folder>/ (Digest: folder ID and application ID),
+// and the job log (Digest: log admin).
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,7 +1,8 @@
 // Stands in for the printer's own description and the OpenAPI replies that come from it: which messages each setup
 // function version has (a request for a message its version lacks is answered with a SOAP fault), device information
 // and device settings from the description, icons, custom controls, account maps, custom application settings, browser
-// certificates and language data kept under the keys a request names them by, the confirm item, and connection tests (ExecuteConnect) run against the addresses the request gives.
+// certificates and language data kept under the keys a request names them by, the confirm item, and connection tests
+// (ExecuteConnect) run against the addresses the request gives, their results also posted to the listener it names.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -23,6 +24,9 @@ namespace PrinterStandIn
             "1.0", "1.1", "1.2", "1.3", "2.0", "2.1", "2.5", "3.5", "3.6", "3.7", "3.8",
             "4.0", "4.1", "4.2", "4.5", "4.6", "4.7", "4.8", "4.9", "4.10", "4.11", "4.12"
         };
+        /// <summary>Whether logging out asks for confirmation and whether the screen saver runs (device settings).</summary>
+        public bool LogoutConfirmation = true;
+        public bool ScreenSaver = false;
         /// <summary>The setup application type in a FunctionInfo of the description.</summary>
         public const string SetupApplicationType = "6";
 
@@ -46,7 +50,8 @@ namespace PrinterStandIn
 
         /// <summary>Device settings by SettingType; until a SetDeviceSetting replaces one, they come from the description.</summary>
         private Dictionary<string, string> m_DeviceSettings;
-        /// <summary>Icons, custom controls and language data, each entry under its key parts.</summary>
+        /// <summary>Icons, custom controls, account maps, custom application settings, browser certificates and language
+        /// data, each entry under its key parts.</summary>
         private readonly List<KeyedEntry> m_Keyed = new List<KeyedEntry>();
 
         private class KeyedEntry
@@ -153,16 +158,22 @@ namespace PrinterStandIn
         }
 
         /// <summary>
-        /// The settings the description implies, by SettingType (the values the setup library's SettingType numbers):
-        /// logout asks for confirmation, no screen saver, and the job log is on when the printer keeps one.
+        /// The settings the description gives, by SettingType (the setup library's SettingType numbers; off "1", on "2",
+        /// as the setup library reads these flags):
+        /// logout confirmation, screen saver, and the job log, on when the printer keeps one.
         /// </summary>
         private Dictionary<string, string> DescriptionSettings()
         {
             Dictionary<string, string> settings = new Dictionary<string, string>();
-            settings["1"] = "<LogoutSetting><ConfirmationScreen>1</ConfirmationScreen></LogoutSetting>";
-            settings["2"] = "<ScreenSaverSetting><Enable>2</Enable></ScreenSaverSetting>";
-            settings["5"] = "<JobLog><Enable>" + (JobLogPath != null ? "1" : "2") + "</Enable></JobLog>";
+            settings["1"] = "<LogoutSetting><ConfirmationScreen>" + OffOn(LogoutConfirmation) + "</ConfirmationScreen></LogoutSetting>";
+            settings["2"] = "<ScreenSaverSetting><Enable>" + OffOn(ScreenSaver) + "</Enable></ScreenSaverSetting>";
+            settings["5"] = "<JobLog><Enable>" + OffOn(JobLogPath != null) + "</Enable></JobLog>";
             return settings;
+        }
+
+        private static string OffOn(bool on)
+        {
+            return on ? "2" : "1";
         }
 
         /// <summary>
@@ -409,7 +420,7 @@ namespace PrinterStandIn
                 }
                 string id = (m_NextNo++).ToString();
                 DateTime until = cert.NotAfter.ToUniversalTime();
-                string details = "<BrowserCertificateDetails><CertificateID>" + id + "</CertificateID><Enable>1</Enable>" +
+                string details = "<BrowserCertificateDetails><CertificateID>" + id + "</CertificateID><Enable>" + OffOn(true) + "</Enable>" +
                                  DistinguishedName("IssuerDN", cert.Issuer) + DistinguishedName("SubjectDN", cert.Subject) +
                                  "<SerialNumber>" + cert.SerialNumber + "</SerialNumber><Validity><Year>" + until.Year + "</Year><Month>" +
                                  until.Month + "</Month><Day>" + until.Day + "</Day><Hour>" + until.Hour + "</Hour><Minute>" + until.Minute +
