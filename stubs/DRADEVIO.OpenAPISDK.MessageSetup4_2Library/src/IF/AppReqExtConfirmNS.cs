@@ -4,12 +4,14 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtConfirmNS
 {
     public class AppReqExtConfirm : DataModelsBase
     {
         private string m_Item;
+        private FunctionVersion m_FunctionVersion;
 
         public new string XmlSerialize()
         {
@@ -17,5 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtConfirmNS
         }
 
         public string Item { get { return m_Item; } set { m_Item = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
     }
 }

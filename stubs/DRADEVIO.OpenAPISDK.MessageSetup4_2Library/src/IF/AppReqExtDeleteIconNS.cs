@@ -4,6 +4,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtDeleteIconNS
 {
@@ -13,6 +14,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtDeleteIconNS
         private string m_IconType;
         private Icon m_Icon;
         private ApplicationGroupingSetting m_ApplicationGroupingSetting;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -23,6 +26,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtDeleteIconNS
         public string IconType { get { return m_IconType; } set { m_IconType = value; } }
         public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
         public ApplicationGroupingSetting ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class ApplicationGroupingSetting
@@ -46,5 +51,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtDeleteIconNS
         private string m_No;
 
         public string No { get { return m_No; } set { m_No = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -4,6 +4,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetAccountMapNS
 {
@@ -11,6 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetAccountMapNS
     {
         private ApplicationRegistration m_ApplicationRegistration;
         private string m_SpecialUserType;
+        private FunctionVersion m_FunctionVersion;
 
         public new string XmlSerialize()
         {
@@ -19,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetAccountMapNS
 
         public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
         public string SpecialUserType { get { return m_SpecialUserType; } set { m_SpecialUserType = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
     }
 
     public class ApplicationRegistration

@@ -4,12 +4,14 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetApplicationDetailsNS
 {
     public class AppReqExtGetApplicationDetails : DataModelsBase
     {
         private ApplicationRegistration m_ApplicationRegistration;
+        private FunctionVersion m_FunctionVersion;
 
         public new string XmlSerialize()
         {
@@ -17,6 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetApplicationD
         }
 
         public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
     }
 
     public class ApplicationRegistration

@@ -4,14 +4,18 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetApplicationListNS
 {
     public class AppReqExtGetApplicationList : DataModelsBase
     {
+        private FunctionVersion m_FunctionVersion;
+
         public new string XmlSerialize()
         {
             return base.XmlSerialize();
         }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
     }
 }

@@ -4,12 +4,15 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetBrowserApplicationCertificateNS
 {
     public class AppReqExtGetBrowserApplicationCertificate : DataModelsBase
     {
         private ApplicationRegistration m_ApplicationRegistration;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -17,6 +20,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetBrowserAppli
         }
 
         public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class ApplicationRegistration
@@ -26,5 +31,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetBrowserAppli
 
         public string ID { get { return m_ID; } set { m_ID = value; } }
         public string No { get { return m_No; } set { m_No = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -4,12 +4,14 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetCustomApplicationSettingNS
 {
     public class AppReqExtGetCustomApplicationSetting : DataModelsBase
     {
         private string m_Kind;
+        private FunctionVersion m_FunctionVersion;
 
         public new string XmlSerialize()
         {
@@ -17,5 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetCustomApplic
         }
 
         public string Kind { get { return m_Kind; } set { m_Kind = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
     }
 }

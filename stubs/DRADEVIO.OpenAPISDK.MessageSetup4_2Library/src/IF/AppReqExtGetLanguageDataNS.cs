@@ -4,12 +4,14 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetLanguageDataNS
 {
     public class AppReqExtGetLanguageData : DataModelsBase
     {
         private string m_SpecifiedLanguage;
+        private FunctionVersion m_FunctionVersion;
 
         public new string XmlSerialize()
         {
@@ -17,5 +19,6 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetLanguageData
         }
 
         public string SpecifiedLanguage { get { return m_SpecifiedLanguage; } set { m_SpecifiedLanguage = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DocumentSizeListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetAccountMapConfigurationNS
 {
@@ -17,6 +18,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetAccountMapCo
         private DocumentSizeList m_DocumentSizeList;
         private string m_ScanAccountForm;
         private AccountMapConfiguration m_Configuration;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -29,6 +32,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetAccountMapCo
         public DocumentSizeList DocumentSizeList { get { return m_DocumentSizeList; } set { m_DocumentSizeList = value; } }
         public string ScanAccountForm { get { return m_ScanAccountForm; } set { m_ScanAccountForm = value; } }
         public AccountMapConfiguration Configuration { get { return m_Configuration; } set { m_Configuration = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class ApplicationRegistration
@@ -38,5 +43,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetAccountMapCo
 
         public string ID { get { return m_ID; } set { m_ID = value; } }
         public string No { get { return m_No; } set { m_No = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -5,6 +5,7 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DetailSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationDetailsNS
 {
@@ -12,6 +13,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationD
     {
         private ApplicationRegistration m_ApplicationRegistration;
         private DetailSetting m_DetailSetting;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -20,6 +23,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationD
 
         public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
         public DetailSetting DetailSetting { get { return m_DetailSetting; } set { m_DetailSetting = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class ApplicationRegistration
@@ -27,5 +32,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationD
         private string m_No;
 
         public string No { get { return m_No; } set { m_No = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -14,6 +14,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationN
         private RegistrationType m_RegistrationType;
         private ApplicationRegistration m_ApplicationRegistration;
         private string m_SolutionKey;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -23,6 +25,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationN
         public RegistrationType RegistrationType { get { return m_RegistrationType; } set { m_RegistrationType = value; } }
         public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
         public string SolutionKey { get { return m_SolutionKey; } set { m_SolutionKey = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class ApplicationRegistration
@@ -38,5 +42,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationN
         public string Node { get { return m_Node; } set { m_Node = value; } }
         public string No { get { return m_No; } set { m_No = value; } }
         public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -4,6 +4,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetBrowserCertificateNS
 {
@@ -14,6 +15,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetBrowserCerti
         private string m_FileName;
         private string m_theSignedForm;
         private System.IO.Stream m_FileStream;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -26,5 +29,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetBrowserCerti
         public string theSignedForm { get { return m_theSignedForm; } set { m_theSignedForm = value; } }
         [XmlIgnore]
         public System.IO.Stream FileStream { get { return m_FileStream; } set { m_FileStream = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

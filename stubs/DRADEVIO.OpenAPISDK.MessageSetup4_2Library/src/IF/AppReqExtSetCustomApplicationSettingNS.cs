@@ -5,6 +5,7 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomApplicationSettingNS
 {
@@ -20,6 +21,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomApplic
         private string m_Kind;
         private AppButton m_AppButton;
         private ApplicationGroupingSetting m_ApplicationGroupingSetting;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -29,5 +32,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomApplic
         public string Kind { get { return m_Kind; } set { m_Kind = value; } }
         public AppButton AppButton { get { return m_AppButton; } set { m_AppButton = value; } }
         public ApplicationGroupingSetting ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

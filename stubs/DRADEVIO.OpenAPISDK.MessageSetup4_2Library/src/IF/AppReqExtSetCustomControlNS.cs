@@ -5,12 +5,17 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS
 {
     public class AppReqExtSetCustomControl : DataModelsBase
     {
         private ControlList m_ControlList;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
+        private ApplicationRegistration m_ApplicationRegistration;
+        private CustomSetting m_CustomSetting;
 
         public new string XmlSerialize()
         {
@@ -18,6 +23,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomContro
         }
 
         public ControlList ControlList { get { return m_ControlList; } set { m_ControlList = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
+        public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+        public CustomSetting CustomSetting { get { return m_CustomSetting; } set { m_CustomSetting = value; } }
     }
 
     public class ControlList
@@ -49,5 +58,21 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomContro
         private string m_ID;
 
         public string ID { get { return m_ID; } set { m_ID = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
+    }
+
+    public class ApplicationRegistration
+    {
+        private String m_No;
+        private String m_ID;
+
+        public String No { get { return m_No; } set { m_No = value; } }
+        public String ID { get { return m_ID; } set { m_ID = value; } }
     }
 }

@@ -13,6 +13,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PreviewSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PrintWithoutAuthSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ScreenSaverSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ServerDownCounterLimitSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetDeviceSettingNS
 {
@@ -29,6 +30,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetDeviceSettin
         private FunctionLimitation m_FunctionLimitation;
         private CacheFunctionSetting m_CacheFunctionSetting;
         private ServerDownCounterLimitSetting m_ServerDownCounterLimitSetting;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -46,6 +49,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetDeviceSettin
         public FunctionLimitation FunctionLimitation { get { return m_FunctionLimitation; } set { m_FunctionLimitation = value; } }
         public CacheFunctionSetting CacheFunctionSetting { get { return m_CacheFunctionSetting; } set { m_CacheFunctionSetting = value; } }
         public ServerDownCounterLimitSetting ServerDownCounterLimitSetting { get { return m_ServerDownCounterLimitSetting; } set { m_ServerDownCounterLimitSetting = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class JobLog
@@ -53,5 +58,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetDeviceSettin
         private string m_Enable;
 
         public string Enable { get { return m_Enable; } set { m_Enable = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.IconNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.RegistrationTypeNS;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetIconNS
 {
@@ -19,6 +20,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetIconNS
         private string m_FileName;
         private string m_theSignedForm;
         private System.IO.Stream m_FileStream;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -34,6 +37,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetIconNS
         public string theSignedForm { get { return m_theSignedForm; } set { m_theSignedForm = value; } }
         [XmlIgnore]
         public System.IO.Stream FileStream { get { return m_FileStream; } set { m_FileStream = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class ApplicationGroupingSetting
@@ -73,5 +78,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetIconNS
         private ApplicationGroupingSetting m_ApplicationGroupingSetting;
 
         public ApplicationGroupingSetting ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -4,6 +4,7 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS
 {
@@ -13,6 +14,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageData
         private ControlList m_ControlList;
         private Screen m_Screen;
         private ScreenList m_ScreenList;
+        private FunctionVersion m_FunctionVersion;
+        private OperatorInfo m_OperatorInfo;
 
         public new string XmlSerialize()
         {
@@ -23,6 +26,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageData
         public ControlList ControlList { get { return m_ControlList; } set { m_ControlList = value; } }
         public Screen Screen { get { return m_Screen; } set { m_Screen = value; } }
         public ScreenList ScreenList { get { return m_ScreenList; } set { m_ScreenList = value; } }
+        public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
     }
 
     public class Authentication
@@ -190,5 +195,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageData
 
         public string TrueButtonName { get { return m_TrueButtonName; } set { m_TrueButtonName = value; } }
         public string FalseButtonName { get { return m_FalseButtonName; } set { m_FalseButtonName = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private string m_AuthKey;
+
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

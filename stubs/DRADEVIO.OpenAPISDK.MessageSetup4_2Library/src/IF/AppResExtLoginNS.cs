@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtLoginNS
     public class AppResExtLogin : DataModelsBase
     {
         private Result m_Result;
+        private OperatorInfo m_OperatorInfo;
 
         public AppResExtLogin XmlDeserialize(string s)
         {
@@ -18,5 +19,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtLoginNS
         }
 
         public Result Result { get { return m_Result; } set { m_Result = value; } }
+        public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
+    }
+
+    public class OperatorInfo
+    {
+        private String m_AuthKey;
+
+        public String AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

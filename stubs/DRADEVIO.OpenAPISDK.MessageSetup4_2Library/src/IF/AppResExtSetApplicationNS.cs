@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtSetApplicationN
     public class AppResExtSetApplication : DataModelsBase
     {
         private Result m_Result;
+        private ApplicationRegistration m_ApplicationRegistration;
 
         public AppResExtSetApplication XmlDeserialize(string s)
         {
@@ -18,5 +19,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtSetApplicationN
         }
 
         public Result Result { get { return m_Result; } set { m_Result = value; } }
+        public ApplicationRegistration ApplicationRegistration { get { return m_ApplicationRegistration; } set { m_ApplicationRegistration = value; } }
+    }
+
+    public class ApplicationRegistration
+    {
+        private String m_No;
+
+        public String No { get { return m_No; } set { m_No = value; } }
     }
 }

@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtSetIconNS
     public class AppResExtSetIcon : DataModelsBase
     {
         private Result m_Result;
+        private Icon m_Icon;
 
         public AppResExtSetIcon XmlDeserialize(string s)
         {
@@ -18,5 +19,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtSetIconNS
         }
 
         public Result Result { get { return m_Result; } set { m_Result = value; } }
+        public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+    }
+
+    public class Icon
+    {
+        private String m_No;
+
+        public String No { get { return m_No; } set { m_No = value; } }
     }
 }

@@ -12,6 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetCustomContro
     public class AppResExtGetCustomControl : DataModelsBase
     {
         private Result m_Result;
+        private ControlList m_ControlList;
 
         public AppResExtGetCustomControl XmlDeserialize(string s)
         {
@@ -19,6 +20,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetCustomContro
         }
 
         public Result Result { get { return m_Result; } set { m_Result = value; } }
+        public ControlList ControlList { get { return m_ControlList; } set { m_ControlList = value; } }
     }
 
     public class ControlList
