@@ -29,7 +29,10 @@ namespace Norrator.Settings.Clients
         OKIEWB,
         Plustek,
         HP,
-        Mobile
+        Mobile,
+        // the client kinds 011's OpenAPI device settings pick a solution key file for
+        NORRATOR_MN_WEB,
+        NORRATOR_INDEX
     }
 
     /// <summary>

@@ -93,8 +93,8 @@ namespace Norrator.GUI.OpenAPI
             this.openapiport = 50001;
             this.supportedopenapiscanversions = new List<ClientSettingsOpenAPI.ScanVersion>();
             this.supportedopenapisetupversions = new List<ClientSettingsOpenAPI.SetupVersion>();
-            this.highestopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.Invalid;
-            this.highestopenapisetupversion = ClientSettingsOpenAPI.SetupVersion.Invalid;
+            this.highestopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.NotSet;
+            this.highestopenapisetupversion = ClientSettingsOpenAPI.SetupVersion.NotSet;
             // The client settings are looked up by IP when the object is built. The parameterless
             // constructor looks them up with an empty IP.
             this.clientsettings = MyData.settingsManager.GetClientByIP(this.ipaddress);
@@ -254,28 +254,28 @@ namespace Norrator.GUI.OpenAPI
                     this.selectedopenapisetupversion = this.highestopenapisetupversion;
 
                     // don't let us use "too" advanced api versions
-                    if (this.selectedopenapiscanversion > ClientSettingsOpenAPI.ScanVersion.V37)
+                    if (this.selectedopenapiscanversion > ClientSettingsOpenAPI.ScanVersion.Version37)
                     {
-                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.V37;
+                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.Version37;
                     }
-                    if (this.selectedopenapisetupversion > ClientSettingsOpenAPI.SetupVersion.V38)
+                    if (this.selectedopenapisetupversion > ClientSettingsOpenAPI.SetupVersion.Version38)
                     {
-                        this.selectedopenapisetupversion = ClientSettingsOpenAPI.SetupVersion.V38;
+                        this.selectedopenapisetupversion = ClientSettingsOpenAPI.SetupVersion.Version38;
                     }
 
                     // For the typed (non-browser) client, a V35 selection falls back to V31 when
                     // the device also supports V31. Uninstall applies the same step without the
                     // webclient check.
-                    if (!this.webclient && this.selectedopenapiscanversion == ClientSettingsOpenAPI.ScanVersion.V35 && this.supportedopenapiscanversions.Contains(ClientSettingsOpenAPI.ScanVersion.V31))
+                    if (!this.webclient && this.selectedopenapiscanversion == ClientSettingsOpenAPI.ScanVersion.Version35 && this.supportedopenapiscanversions.Contains(ClientSettingsOpenAPI.ScanVersion.Version31))
                     {
-                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.V31;
+                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.Version31;
                     }
 
-                    manager.InitCommonLibrarySetting(LogLevel.ErrorAndOscOut, System.AppDomain.CurrentDomain.BaseDirectory);
+                    manager.InitCommonLibrarySetting(LogLevel.Error, System.AppDomain.CurrentDomain.BaseDirectory);
                     // A setup version already stored for this client overrides the computed one,
                     // so the device is spoken to with the same interface version it was installed
                     // with.
-                    if (this.clientsettings.ExtraSettingsOpenApi.InstalledSetupVersion != ClientSettingsOpenAPI.SetupVersion.Invalid)
+                    if (this.clientsettings.ExtraSettingsOpenApi.InstalledSetupVersion != ClientSettingsOpenAPI.SetupVersion.NotSet)
                     {
                         this.selectedopenapisetupversion = this.clientsettings.ExtraSettingsOpenApi.InstalledSetupVersion;
                     }
@@ -285,30 +285,30 @@ namespace Norrator.GUI.OpenAPI
                     SetupFunctionVersionType sfvt;
                     switch (this.selectedopenapisetupversion)
                     {
-                        case ClientSettingsOpenAPI.SetupVersion.V10: sfvt = SetupFunctionVersionType.V10; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V11: sfvt = SetupFunctionVersionType.V11; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V12: sfvt = SetupFunctionVersionType.V12; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V13: sfvt = SetupFunctionVersionType.V13; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V20: sfvt = SetupFunctionVersionType.V20; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V21: sfvt = SetupFunctionVersionType.V21; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V25: sfvt = SetupFunctionVersionType.V25; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V35: sfvt = SetupFunctionVersionType.V35; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V36: sfvt = SetupFunctionVersionType.V36; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V37: sfvt = SetupFunctionVersionType.V37; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V38: sfvt = SetupFunctionVersionType.V38; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V40: sfvt = SetupFunctionVersionType.V40; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V41: sfvt = SetupFunctionVersionType.V41; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V42: sfvt = SetupFunctionVersionType.V42; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V45: sfvt = SetupFunctionVersionType.V45; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V46: sfvt = SetupFunctionVersionType.V46; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V47: sfvt = SetupFunctionVersionType.V47; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V48: sfvt = SetupFunctionVersionType.V48; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V49: sfvt = SetupFunctionVersionType.V49; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V410: sfvt = SetupFunctionVersionType.V410; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V411: sfvt = SetupFunctionVersionType.V411; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V412: sfvt = SetupFunctionVersionType.V412; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version10: sfvt = SetupFunctionVersionType.v1_0; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version11: sfvt = SetupFunctionVersionType.v1_1; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version12: sfvt = SetupFunctionVersionType.v1_2; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version13: sfvt = SetupFunctionVersionType.v1_3; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version20: sfvt = SetupFunctionVersionType.v2_0; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version21: sfvt = SetupFunctionVersionType.v2_1; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version25: sfvt = SetupFunctionVersionType.v2_5; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version35: sfvt = SetupFunctionVersionType.v3_5; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version36: sfvt = SetupFunctionVersionType.v3_6; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version37: sfvt = SetupFunctionVersionType.v3_7; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version38: sfvt = SetupFunctionVersionType.v3_8; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version40: sfvt = SetupFunctionVersionType.v4_0; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version41: sfvt = SetupFunctionVersionType.v4_1; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version42: sfvt = SetupFunctionVersionType.v4_2; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version45: sfvt = SetupFunctionVersionType.v4_5; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version46: sfvt = SetupFunctionVersionType.v4_6; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version47: sfvt = SetupFunctionVersionType.v4_7; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version48: sfvt = SetupFunctionVersionType.v4_8; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version49: sfvt = SetupFunctionVersionType.v4_9; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version410: sfvt = SetupFunctionVersionType.v4_10; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version411: sfvt = SetupFunctionVersionType.v4_11; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version412: sfvt = SetupFunctionVersionType.v4_12; break;
                         // Any value not listed, including Invalid, falls back to V21.
-                        default: sfvt = SetupFunctionVersionType.V21; break;
+                        default: sfvt = SetupFunctionVersionType.v2_1; break;
                     }
                     manager.InitDeviceCommunicationSetting(sfvt, this.openapiport, 10000, this.openapissl, this.openapiusername, this.openapipassword, this.clienthostname, this.devicepassword);
 
@@ -335,7 +335,7 @@ namespace Norrator.GUI.OpenAPI
                     }
 
                     // now install
-                    if (this.clientsettings.ExtraSettingsOpenApi.InstalledScanVersion != ClientSettingsOpenAPI.ScanVersion.Invalid)
+                    if (this.clientsettings.ExtraSettingsOpenApi.InstalledScanVersion != ClientSettingsOpenAPI.ScanVersion.NotSet)
                     {
                         this.selectedopenapiscanversion = this.clientsettings.ExtraSettingsOpenApi.InstalledScanVersion;
                     }
@@ -344,7 +344,7 @@ namespace Norrator.GUI.OpenAPI
                     // Both a typed and a browser configuration are built, but only one is sent,
                     // depending on webclient.
                     ScanTypeDApplicationSetting typed_settings = new ScanTypeDApplicationSetting();
-                    typed_settings.DefaultMode = Mode.BasicFunctions;
+                    typed_settings.DefaultMode = Mode.Scan;
                     typed_settings.AutoNumbering = true;
                     typed_settings.ID = NorratorInstallerProperties.ClientId;
                     typed_settings.Name = this.clientsettings.ExtraSettingsOpenApi == null || String.IsNullOrEmpty(this.clientsettings.ExtraSettingsOpenApi.ButtonName) ? NorratorInstallerProperties.ProductName : this.clientsettings.ExtraSettingsOpenApi.ButtonName;
@@ -380,7 +380,7 @@ namespace Norrator.GUI.OpenAPI
                     typed_settings.Server.UseSSL = false; // ONLY HTTP AS WE DONT HAVE A CERTIFICATE
                     typed_settings.Server.Timeout = 30;
                     // 1 (None) - DOES NOT WORK SINCE 3.5!!! 2 (Nt Authentication) 3 (Norrator)
-                    typed_settings.Function.AuthenticationType = this.clientsettings.Group.Authentication || this.clientsettings.Authentication || Register.Settings.bESTLink || Register.Settings.EmbeddedSSODatabase ? ApplicationAuthenticationType.Norrator : ApplicationAuthenticationType.None;
+                    typed_settings.Function.AuthenticationType = this.clientsettings.Group.Authentication || this.clientsettings.Authentication || Register.Settings.bESTLink || Register.Settings.EmbeddedSSODatabase ? ApplicationAuthenticationType.Custom : ApplicationAuthenticationType.None;
                     typed_settings.Function.EnableJobNotify = true; // always on
                     // Job notifications go to the same address, port, SSL setting and timeout as
                     // the application server, so these lines must run after the server fields are
@@ -615,22 +615,22 @@ namespace Norrator.GUI.OpenAPI
                     this.selectedopenapisetupversion = this.highestopenapisetupversion;
 
                     // don't let us use "too" advanced api versions
-                    if (this.selectedopenapiscanversion > ClientSettingsOpenAPI.ScanVersion.V37)
+                    if (this.selectedopenapiscanversion > ClientSettingsOpenAPI.ScanVersion.Version37)
                     {
-                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.V37;
+                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.Version37;
                     }
-                    if (this.selectedopenapisetupversion > ClientSettingsOpenAPI.SetupVersion.V38)
+                    if (this.selectedopenapisetupversion > ClientSettingsOpenAPI.SetupVersion.Version38)
                     {
-                        this.selectedopenapisetupversion = ClientSettingsOpenAPI.SetupVersion.V38;
-                    }
-
-                    if (this.selectedopenapiscanversion == ClientSettingsOpenAPI.ScanVersion.V35 && this.supportedopenapiscanversions.Contains(ClientSettingsOpenAPI.ScanVersion.V31))
-                    {
-                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.V31;
+                        this.selectedopenapisetupversion = ClientSettingsOpenAPI.SetupVersion.Version38;
                     }
 
-                    manager.InitCommonLibrarySetting(LogLevel.ErrorAndOscOut, System.AppDomain.CurrentDomain.BaseDirectory);
-                    if (this.clientsettings.ExtraSettingsOpenApi.InstalledSetupVersion != ClientSettingsOpenAPI.SetupVersion.Invalid)
+                    if (this.selectedopenapiscanversion == ClientSettingsOpenAPI.ScanVersion.Version35 && this.supportedopenapiscanversions.Contains(ClientSettingsOpenAPI.ScanVersion.Version31))
+                    {
+                        this.selectedopenapiscanversion = ClientSettingsOpenAPI.ScanVersion.Version31;
+                    }
+
+                    manager.InitCommonLibrarySetting(LogLevel.Error, System.AppDomain.CurrentDomain.BaseDirectory);
+                    if (this.clientsettings.ExtraSettingsOpenApi.InstalledSetupVersion != ClientSettingsOpenAPI.SetupVersion.NotSet)
                     {
                         this.selectedopenapisetupversion = this.clientsettings.ExtraSettingsOpenApi.InstalledSetupVersion;
                     }
@@ -640,29 +640,29 @@ namespace Norrator.GUI.OpenAPI
                     SetupFunctionVersionType sfvt;
                     switch (this.selectedopenapisetupversion)
                     {
-                        case ClientSettingsOpenAPI.SetupVersion.V10: sfvt = SetupFunctionVersionType.V10; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V11: sfvt = SetupFunctionVersionType.V11; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V12: sfvt = SetupFunctionVersionType.V12; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V13: sfvt = SetupFunctionVersionType.V13; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V20: sfvt = SetupFunctionVersionType.V20; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V21: sfvt = SetupFunctionVersionType.V21; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V25: sfvt = SetupFunctionVersionType.V25; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V35: sfvt = SetupFunctionVersionType.V35; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V36: sfvt = SetupFunctionVersionType.V36; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V37: sfvt = SetupFunctionVersionType.V37; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V38: sfvt = SetupFunctionVersionType.V38; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V40: sfvt = SetupFunctionVersionType.V40; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V41: sfvt = SetupFunctionVersionType.V41; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V42: sfvt = SetupFunctionVersionType.V42; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V45: sfvt = SetupFunctionVersionType.V45; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V46: sfvt = SetupFunctionVersionType.V46; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V47: sfvt = SetupFunctionVersionType.V47; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V48: sfvt = SetupFunctionVersionType.V48; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V49: sfvt = SetupFunctionVersionType.V49; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V410: sfvt = SetupFunctionVersionType.V410; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V411: sfvt = SetupFunctionVersionType.V411; break;
-                        case ClientSettingsOpenAPI.SetupVersion.V412: sfvt = SetupFunctionVersionType.V412; break;
-                        default: sfvt = SetupFunctionVersionType.V21; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version10: sfvt = SetupFunctionVersionType.v1_0; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version11: sfvt = SetupFunctionVersionType.v1_1; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version12: sfvt = SetupFunctionVersionType.v1_2; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version13: sfvt = SetupFunctionVersionType.v1_3; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version20: sfvt = SetupFunctionVersionType.v2_0; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version21: sfvt = SetupFunctionVersionType.v2_1; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version25: sfvt = SetupFunctionVersionType.v2_5; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version35: sfvt = SetupFunctionVersionType.v3_5; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version36: sfvt = SetupFunctionVersionType.v3_6; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version37: sfvt = SetupFunctionVersionType.v3_7; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version38: sfvt = SetupFunctionVersionType.v3_8; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version40: sfvt = SetupFunctionVersionType.v4_0; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version41: sfvt = SetupFunctionVersionType.v4_1; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version42: sfvt = SetupFunctionVersionType.v4_2; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version45: sfvt = SetupFunctionVersionType.v4_5; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version46: sfvt = SetupFunctionVersionType.v4_6; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version47: sfvt = SetupFunctionVersionType.v4_7; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version48: sfvt = SetupFunctionVersionType.v4_8; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version49: sfvt = SetupFunctionVersionType.v4_9; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version410: sfvt = SetupFunctionVersionType.v4_10; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version411: sfvt = SetupFunctionVersionType.v4_11; break;
+                        case ClientSettingsOpenAPI.SetupVersion.Version412: sfvt = SetupFunctionVersionType.v4_12; break;
+                        default: sfvt = SetupFunctionVersionType.v2_1; break;
                     }
                     manager.InitDeviceCommunicationSetting(sfvt, this.openapiport, 10000, this.openapissl, this.openapiusername, this.openapipassword, this.clienthostname, this.devicepassword);
 
