@@ -20,6 +20,8 @@ using Norrator.Settings;
 using Norrator.Settings.Client;
 using Norrator.Settings.Clients;
 using Norrator.Settings.LoadBalancing;
+using ConnectionResult = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.ConnectionResult;
+using Register = Norrator.Settings.Register;
 
 #pragma warning disable 1591
 
@@ -424,22 +426,22 @@ namespace Norrator.GUI.OpenAPI
                     browser_settings.Server.Port = this.openapiwebserverport;
                     browser_settings.Server.UseSSL = false; // ONLY HTTP AS WE DONT HAVE A CERTIFICATE
                     browser_settings.Server.Timeout = 60;
-                    browser_settings.BrowserHardKey.Box = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.Copy = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.EnlargeDisplay = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.FaxScan = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.Guide = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.Interrupt = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.Preview = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.Program = BrowserHardKeyOperationType.Enabled;
+                    browser_settings.BrowserHardKey.Box = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.Copy = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.EnlargeDisplay = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.FaxScan = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.Guide = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.Interrupt = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.Preview = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.Program = BrowserHardKeyOperationType.PreviousOperation;
                     for (int i = 0; i < browser_settings.BrowserHardKey.Registration.Length; i++)
                     {
-                        browser_settings.BrowserHardKey.Registration[i] = BrowserHardKeyOperationType.Enabled;
+                        browser_settings.BrowserHardKey.Registration[i] = BrowserHardKeyOperationType.PreviousOperation;
                     }
-                    browser_settings.BrowserHardKey.Start = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.Stop = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.Universal = BrowserHardKeyOperationType.Enabled;
-                    browser_settings.BrowserHardKey.VoiceGuide = BrowserHardKeyOperationType.Enabled;
+                    browser_settings.BrowserHardKey.Start = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.Stop = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.Universal = BrowserHardKeyOperationType.PreviousOperation;
+                    browser_settings.BrowserHardKey.VoiceGuide = BrowserHardKeyOperationType.PreviousOperation;
                     browser_settings.Function.AuthenticationType = ApplicationAuthenticationType.None;
                     browser_settings.Function.EnableJobNotify = true; // always on
                     browser_settings.Function.JobNotifyServer.Address = browser_settings.Server.Address;
@@ -448,7 +450,7 @@ namespace Norrator.GUI.OpenAPI
                     browser_settings.Function.JobNotifyServer.Timeout = browser_settings.Server.Timeout;
                     browser_settings.FunctionVersion.Major = ((int)this.selectedopenapiscanversion).ToString().Substring(0, 1);
                     browser_settings.FunctionVersion.Minor = ((int)this.selectedopenapiscanversion).ToString().Substring(1, ((int)this.selectedopenapiscanversion).ToString().Length - 1);
-                    browser_settings.Browser.Cookie = CookieType.Enabled;
+                    browser_settings.Browser.Cookie = CookieType.UseCookie;
                     browser_settings.Browser.EnableStatusBar = false;
                     browser_settings.Browser.FolderID = browser_settings.ID;
                     browser_settings.Browser.UseLocalContents = false; // DON'T USE MFP!
@@ -540,7 +542,8 @@ namespace Norrator.GUI.OpenAPI
                                 // settings.
                                 this.authentication = this.clientsettings.Group.Authentication || this.clientsettings.Authentication;
                             }
-                            else if (connectionresult == ConnectionResult.BadRequest)
+                            // 022's ConnectionResult has no BadRequest; Partial, which the facade never returns either, stands in its place
+                            else if (connectionresult == ConnectionResult.Partial)
                             {
                                 installed = false;
                                 this.installdetails = resultcode = KMOpenApiInstallationResources.Client_OpenAPI_DeviceSettings_InstallDevice_InstallResultDetails_Result_InUse;
