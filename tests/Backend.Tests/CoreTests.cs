@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Xml;
+using DRADEVIO.OpenAPISDK.BaseLayer.Discovery;
 using Norrator.Core;
 using Norrator.Log;
 using Norrator.Settings;
@@ -404,6 +405,110 @@ namespace Backend.Tests
                 Assert.Equal("Authentication failed. Error: 401.", settings.LastError);
             }
         }
+        // OpenAPI device settings against the printer stand-in. The code reads the device description at the
+        // address alone (port 80) and then speaks OpenAPI on the port the description names, so the stand-in
+        // listens on 127.0.0.1:80 (the tests run as root).
+        private static Printer StartOpenApiPrinter()
+        {
+            Printer printer = new Printer(System.Net.IPAddress.Loopback, 80, 0, 0);
+            printer.Start();
+            return printer;
+        }
+
+        private static void SaveOpenApiClient(string buttonName)
+        {
+            var group = new GroupSettings { Type = GroupType.Client, Name = "OpenAPI printers" };
+            MyData.settingsManager.SaveGroup(ref group);
+            var client = new Norrator.Settings.Clients.ClientSettings { Name = "mfp-openapi", IP = "127.0.0.1", Type = Norrator.Settings.Clients.ClientType.DradeVio, Group = group, Status = true };
+            client.ExtraSettingsOpenApi = new Norrator.Settings.Client.ClientSettingsOpenAPI { ButtonName = buttonName, InstalledScanVersion = Norrator.Settings.Client.ClientSettingsOpenAPI.ScanVersion.Version37 };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveClient(ref client));
+        }
+
+        // Uninstall logs in, lists the applications and deletes the client's button, which 022's facade installed
+        // the way InstallClient registers it; a second uninstall finds nothing. InstallClient itself stops at the
+        // licence (no licence is stored here): nothing is registered.
+        [Fact]
+        public void OpenApiDeviceSettingsRemoveTheClientAndInstallNothingWithoutALicence()
+        {
+            using (Printer printer = StartOpenApiPrinter())
+            {
+                string button = "Scan-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                SaveOpenApiClient(button);
+                var facade = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.MainControlManagerFacade("127.0.0.1");
+                facade.InitCommonLibrarySetting(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.LogLevel.Error, m_Folder);
+                facade.InitDeviceCommunicationSetting(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.SetupFunctionVersionType.v3_8, printer.HttpPort, 10000, false, "", "", "installer", "");
+                var app = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanTypeDApplicationSetting { Name = button, ID = "NorratorClient", Node = "/ExStarter/037/NorratorClient.aspx" };
+                app.Server.Address = "127.0.0.1";
+                app.Server.Port = 8080;
+                app.FunctionVersion.Major = "3";
+                app.FunctionVersion.Minor = "7";
+                int no;
+                Assert.Equal(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.ConnectionResult.OK, facade.Login());
+                Assert.Equal(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.ConnectionResult.OK, facade.SetApplication(app, out no));
+                facade.Logout();
+
+                var settings = new Norrator.GUI.OpenAPI.DeviceSettings("127.0.0.1") { OpenApiServerAddress = "127.0.0.1", OpenApiServerPort = 8080 };
+                Assert.True(settings.Uninstall(), settings.InstallResultDetails);
+                Assert.Equal(string.Format(Norrator.GUI.Setup.KMOpenApiInstallationResources.Client_OpenAPI_DeviceSettings_Uninstall_InstallDetails_OpenApiApplicationInstallFormat, 1), settings.InstallResultDetails);
+                Assert.Equal(printer.HttpPort, settings.OpenApiPort);
+                Assert.Equal(Norrator.Settings.Client.ClientSettingsOpenAPI.SetupVersion.Version412, settings.HighestOpenApiSetupVersion);
+                Assert.Equal(Norrator.Settings.Client.ClientSettingsOpenAPI.SetupVersion.Version38, settings.SelectedOpenApiSetupVersion);
+                Assert.False(settings.Uninstall());
+                Assert.Equal(Norrator.GUI.Setup.KMOpenApiInstallationResources.Client_OpenAPI_DeviceSettings_Uninstall_InstallDetails_OpenApiApplicationDoesNotExist, settings.InstallResultDetails);
+
+                Assert.False(settings.InstallClient());
+                Assert.Equal(Norrator.GUI.Setup.KMOpenApiInstallationResources.Client_OpenAPI_DeviceSettings_InstallDevice_InstallResult_Exception, settings.InstallResult);
+                Assert.Equal(1, printer.ReceivedMessages.Count(m => m == "AppReqExtSetApplication"));
+            }
+        }
+
+        // No device answering: the description can't be read, so nothing is installed and the details say why.
+        [Fact]
+        public void OpenApiDeviceSettingsRefuseADeviceThatDoesNotAnswer()
+        {
+            SaveOpenApiClient("Scan");
+            var settings = new Norrator.GUI.OpenAPI.DeviceSettings("127.0.0.1");
+            Assert.False(settings.InstallClient());
+            Assert.False(string.IsNullOrEmpty(settings.InstallResultDetails));
+            Assert.Equal(Norrator.Settings.Client.ClientSettingsOpenAPI.SetupVersion.NotSet, settings.HighestOpenApiSetupVersion);
+        }
+
+        // The device searcher reports the stand-in that answers M-SEARCH (SSDP pointed at it), then the end.
+        [Fact]
+        public void TheDeviceSearcherReportsThePrinterAndTheEnd()
+        {
+            string address = DiscoverySetting.SsdpAddress;
+            int port = DiscoverySetting.SsdpPort;
+            using (Printer printer = new Printer())
+            {
+                printer.Start();
+                DiscoverySetting.SsdpAddress = "127.0.0.1";
+                DiscoverySetting.SsdpPort = printer.SsdpPort;
+                try
+                {
+                    var searcher = new DeviceSearcher();
+                    var found = new List<Norrator.GUI.OpenAPI.DeviceSettings>();
+                    var ended = new ManualResetEvent(false);
+                    searcher.EventReceiveDevice += (s, e) => { lock (found) found.Add(e.Device); };
+                    searcher.EventSearchEnd += (s, e) => ended.Set();
+
+                    Assert.True(searcher.StartSearch());
+                    Assert.True(searcher.IsSearchFound());
+                    Assert.False(searcher.StartSearch());
+                    Assert.True(ended.WaitOne(30000), "no end of search");
+                    Assert.False(searcher.IsSearchFound());
+                    var device = Assert.Single(found);
+                    Assert.Equal("127.0.0.1", device.IpAddress);
+                    Assert.Equal("00.11.AA.BB.CC.DD", device.MacAddress);
+                }
+                finally
+                {
+                    DiscoverySetting.SsdpAddress = address;
+                    DiscoverySetting.SsdpPort = port;
+                }
+            }
+        }
+
         // The appender adds the pages of one file to a TIFF or a PDF.
         [Fact]
         public void TheAppenderAddsPagesToATiffAndToAPdf()
