@@ -20,15 +20,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         {
             // Each row pairs a source path with a destination path for CopyTo. Both columns name
             // the same path here because the input and output types share the class name
-            // CommonLibrarySetting. The final pair of nulls ends the table, so any new row must go
-            // above it.
+            // CommonLibrarySetting. CopyTo reads every row, so the table holds no closing row.
             ParameterTable = new string[,]
             {
                 // InitCommonLibrarySettingReq
                 { "CommonLibrarySetting.LogInfo", "CommonLibrarySetting.LogInfo"},
                 { "CommonLibrarySetting.CheckDataInfo", "CommonLibrarySetting.CheckDataInfo"}
-            ,
-                {null,null}
             };
         }
         ///<summary>

@@ -20,8 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         ///</summary>
         public InitDeviceCommunicationSettingParameter()
         {
-            // Four paired paths, one for each communication sub-setting. The closing pair of nulls
-            // ends the table and must stay last.
+            // Four paired paths, one for each communication sub-setting (CopyTo reads every row).
             ParameterTable = new string[,]
             {
                 // InitDeviceCommunicationSettingReq
@@ -29,8 +28,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 { "DeviceCommunicationSetting.ReceiveSetting", "DeviceCommunicationSetting.ReceiveSetting"},
                 { "DeviceCommunicationSetting.FunctionVersionSetting", "DeviceCommunicationSetting.FunctionVersionSetting"},
                 { "DeviceCommunicationSetting.DeviceLoginSetting", "DeviceCommunicationSetting.DeviceLoginSetting"}
-            ,
-                {null,null}
             };
         }
         ///<summary>

@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using System.Linq;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
+using PrinterStandIn;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// 022 SequenceSetupLibrary: the setup jobs through MainControlManager, Facade.SetupClient and
+    /// MainControlManagerFacade (as 011 calls it), against the printer stand-in.
+    /// </summary>
+    public class SequenceSetupTests : IDisposable
+    {
+        private readonly Printer m_Printer = new Printer();
+        private readonly string m_LogFolder = Path.Combine(Path.GetTempPath(), "SequenceSetupTests-" + Guid.NewGuid().ToString("N"));
+
+        public SequenceSetupTests()
+        {
+            m_Printer.Start();
+            Directory.CreateDirectory(m_LogFolder);
+        }
+
+        public void Dispose()
+        {
+            m_Printer.Dispose();
+            try { Directory.Delete(m_LogFolder, true); } catch (IOException) { }
+        }
+
+        private MainControlManagerFacade Facade(SetupFunctionVersionType version)
+        {
+            MainControlManagerFacade facade = new MainControlManagerFacade("127.0.0.1");
+            facade.InitCommonLibrarySetting(LogLevel.Error, m_LogFolder);
+            facade.InitDeviceCommunicationSetting(version, m_Printer.HttpPort, 10000, false, "", "", "admin", "secret");
+            return facade;
+        }
+
+        [Theory]
+        [InlineData(SetupFunctionVersionType.v1_0)]
+        [InlineData(SetupFunctionVersionType.v1_1)]
+        [InlineData(SetupFunctionVersionType.v1_2)]
+        [InlineData(SetupFunctionVersionType.v1_3)]
+        [InlineData(SetupFunctionVersionType.v2_0)]
+        [InlineData(SetupFunctionVersionType.v2_1)]
+        [InlineData(SetupFunctionVersionType.v2_5)]
+        [InlineData(SetupFunctionVersionType.v3_5)]
+        [InlineData(SetupFunctionVersionType.v3_6)]
+        [InlineData(SetupFunctionVersionType.v3_7)]
+        [InlineData(SetupFunctionVersionType.v3_8)]
+        [InlineData(SetupFunctionVersionType.v4_0)]
+        [InlineData(SetupFunctionVersionType.v4_1)]
+        [InlineData(SetupFunctionVersionType.v4_2)]
+        [InlineData(SetupFunctionVersionType.v4_5)]
+        [InlineData(SetupFunctionVersionType.v4_6)]
+        [InlineData(SetupFunctionVersionType.v4_7)]
+        [InlineData(SetupFunctionVersionType.v4_8)]
+        [InlineData(SetupFunctionVersionType.v4_9)]
+        [InlineData(SetupFunctionVersionType.v4_10)]
+        [InlineData(SetupFunctionVersionType.v4_11)]
+        [InlineData(SetupFunctionVersionType.v4_12)]
+        public void EachFunctionVersionLogsInAndListsApplications(SetupFunctionVersionType version)
+        {
+            using (MainControlManagerFacade facade = Facade(version))
+            {
+                Assert.Equal(ConnectionResult.Ack, facade.Login());
+                Assert.True(facade.IsLogin);
+                ApplicationInfoCollection list;
+                Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
+                Assert.Empty(list);
+                Assert.Equal(ConnectionResult.Ack, facade.Logout());
+                Assert.False(facade.IsLogin);
+            }
+        }
+
+        [Fact]
+        public void TheFacadeInstallsListsAndDeletesAnApplicationAs011Does()
+        {
+            using (MainControlManagerFacade facade = Facade(SetupFunctionVersionType.v3_8))
+            {
+                Assert.Equal(ConnectionResult.Ack, facade.Login());
+                ScanTypeDApplicationSetting setting = new ScanTypeDApplicationSetting();
+                setting.AutoNumbering = true;
+                setting.ID = "seqsetup-test";
+                setting.Name = "Scan to folder";
+                setting.Node = "/ExStarter/035/seqsetup-test.aspx";
+                setting.Server.Address = "127.0.0.1";
+                setting.Server.Port = 8080;
+                setting.Server.Timeout = 30;
+                setting.Function.EnableJobNotify = true;
+                setting.Function.JobNotifyServer.Address = "127.0.0.1";
+                setting.FunctionVersion.Major = "3";
+                setting.FunctionVersion.Minor = "5";
+                int no;
+                Assert.Equal(ConnectionResult.Ack, facade.SetApplication(setting, out no));
+                Assert.NotEqual(0, no);
+
+                ApplicationInfoCollection list;
+                Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
+                ApplicationInfo listed = Assert.Single(list.Cast<ApplicationInfo>());
+                Assert.Equal("Scan to folder", listed.Name);
+                Assert.Equal(no, listed.No);
+
+                Assert.Equal(ConnectionResult.Ack, facade.DeleteApplication(no));
+                Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
+                Assert.Empty(list);
+                // A second delete of the same number: the printer refuses, and the facade keeps its answer.
+                Assert.Equal(ConnectionResult.Nack, facade.DeleteApplication(no));
+                Assert.Equal("2", facade.LastConnectionError.TotalStatus);
+                Assert.Equal(ConnectionResult.Ack, facade.Logout());
+            }
+        }
+    }
+}
