@@ -2,7 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
+using AppInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
 using PrinterStandIn;
 using Xunit;
@@ -67,7 +68,7 @@ namespace Backend.Tests
             {
                 Assert.Equal(ConnectionResult.Ack, facade.Login());
                 Assert.True(facade.IsLogin);
-                ApplicationInfoCollection list;
+                AppInfo.ApplicationInfoCollection list;
                 Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
                 Assert.Empty(list);
                 Assert.Equal(ConnectionResult.Ack, facade.Logout());
@@ -97,9 +98,9 @@ namespace Backend.Tests
                 Assert.Equal(ConnectionResult.Ack, facade.SetApplication(setting, out no));
                 Assert.NotEqual(0, no);
 
-                ApplicationInfoCollection list;
+                AppInfo.ApplicationInfoCollection list;
                 Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
-                ApplicationInfo listed = Assert.Single(list.Cast<ApplicationInfo>());
+                AppInfo.ApplicationInfo listed = Assert.Single(list.Cast<AppInfo.ApplicationInfo>());
                 Assert.Equal("Scan to folder", listed.Name);
                 Assert.Equal(no, listed.No);
 
@@ -111,6 +112,35 @@ namespace Backend.Tests
                 Assert.Equal("2", facade.LastConnectionError.TotalStatus);
                 Assert.Equal(ConnectionResult.Ack, facade.Logout());
             }
+        }
+
+        /// <summary>A Facade request as an SDK user sends it: to the stand-in's port, at function version 4.12.</summary>
+        private T Protocol<T>(T request) where T : SetupAppRequest
+        {
+            request.ClientProtocol.UseDeviceDescription = false;
+            request.ClientProtocol.Port = m_Printer.HttpPort;
+            request.ClientProtocol.FunctionVersion.Major = 4;
+            request.ClientProtocol.FunctionVersion.Minor = 12;
+            return request;
+        }
+
+        [Fact]
+        public void FacadeRequestsReadDeviceInfoAndChangeADeviceSetting()
+        {
+            DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.DeviceInfo info = Protocol(new GetDeviceInfoRequest()).Send("127.0.0.1");
+            Assert.Equal(m_Printer.SerialNo, info.SerialNo);
+            Assert.Equal(m_Printer.ProductID, info.ProductID);
+
+            GetDeviceSettingRequest get = Protocol(new GetDeviceSettingRequest());
+            get.DeviceSettingType = DeviceSettingType.Logout;
+            LogoutSettingInfo before = Assert.IsType<LogoutSettingInfo>(get.Send("127.0.0.1", "secret"));
+            Assert.True(before.EnableConfirmationScreen);
+
+            SetLogoutSettingRequest set = Protocol(new SetLogoutSettingRequest());
+            set.LogoutSetting.EnableConfirmationScreen = false;
+            Assert.True(set.Send("127.0.0.1", "secret"));
+            LogoutSettingInfo after = Assert.IsType<LogoutSettingInfo>(get.Send("127.0.0.1", "secret"));
+            Assert.False(after.EnableConfirmationScreen);
         }
     }
 }

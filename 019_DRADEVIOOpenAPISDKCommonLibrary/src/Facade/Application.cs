@@ -53,13 +53,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 		JobManagementApplication = JobManagement,
 		ScreenSaverApplication = ScreenSaver,
 		BrowserApplication = GeneralBrowser,
-		// the client kinds the printer setup library (022) sends and checks (numbers of this repository's own, after Link)
-		Others = 14,
+		// the client kinds the printer setup library (022) sends and checks (numbers of this repository's own, after Link);
+		// its setup client, its requests and its device-setting requests are all the setup application (Setup)
+		Others = Setup,
 		SetupCardAuth = 15,
 		OpenAPI = 16,
 		AuthenticationApp = 17,
-		KIP = 18,
-		App_DeviceSettingChangeApplicationService = 19,
+		KIP = Setup,
+		App_DeviceSettingChangeApplicationService = Setup,
 		PlatformService = 20,
 		Fax = 21,
 		DSSetup = 22,
