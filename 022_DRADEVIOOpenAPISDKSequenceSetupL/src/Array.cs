@@ -29,7 +29,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 		/// <summary>OK: ACK under the name MainControlManagerFacade's callers read it</summary>
 		OK = Ack,
 		/// <summary>Error: NACK under the name MainControlManagerFacade's callers read it</summary>
-		Error = Nack
+		Error = Nack,
+		/// <summary>Bad request: the result MainControlManagerFacade's callers read as the application in use</summary>
+		BadRequest = 4
 	}
 
 	/// <summary>

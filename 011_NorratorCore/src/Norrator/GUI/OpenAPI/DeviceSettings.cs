@@ -542,8 +542,7 @@ namespace Norrator.GUI.OpenAPI
                                 // settings.
                                 this.authentication = this.clientsettings.Group.Authentication || this.clientsettings.Authentication;
                             }
-                            // 022's ConnectionResult has no BadRequest; Partial, which the facade never returns either, stands in its place
-                            else if (connectionresult == ConnectionResult.Partial)
+                            else if (connectionresult == ConnectionResult.BadRequest)
                             {
                                 installed = false;
                                 this.installdetails = resultcode = KMOpenApiInstallationResources.Client_OpenAPI_DeviceSettings_InstallDevice_InstallResultDetails_Result_InUse;
