@@ -5,8 +5,23 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
 using AppInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
+using SDKLibraryInvalidOperationException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryInvalidOperationException;
+using SDKLibraryNotSupportedException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNotSupportedException;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
 using PrinterStandIn;
 using Xunit;
+using DeviceLoginOperator = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.OperatorInfo;
+using GetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
+using SetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 
 namespace Backend.Tests
 {
@@ -141,6 +156,97 @@ namespace Backend.Tests
             Assert.True(set.Send("127.0.0.1", "secret"));
             LogoutSettingInfo after = Assert.IsType<LogoutSettingInfo>(get.Send("127.0.0.1", "secret"));
             Assert.False(after.EnableConfirmationScreen);
+        }
+
+        /// <summary>MainControlManager as an SDK user starts it, at setup function version 4.12.</summary>
+        private MainControlManager Manager()
+        {
+            MainControlManager main = new MainControlManager("127.0.0.1");
+            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
+            setting.SendSetting = new SendSetting();
+            setting.SendSetting.Port = m_Printer.HttpPort;
+            setting.SendSetting.Timeout = 10000;
+            setting.FunctionVersionSetting = new FunctionVersionSetting();
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "12", Special = "" };
+            setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
+            main.InitDeviceCommunicationSetting(setting);
+            return main;
+        }
+
+        private static ScanTypeDApplicationSetting ScanApplication(string name)
+        {
+            ScanTypeDApplicationSetting setting = new ScanTypeDApplicationSetting();
+            setting.AutoNumbering = true;
+            setting.ID = "seqsetup-" + name;
+            setting.Name = name;
+            setting.Node = "/ExStarter/412/seqsetup.aspx";
+            setting.Server.Address = "127.0.0.1";
+            setting.Server.Port = 8080;
+            setting.FunctionVersion.Major = "4";
+            setting.FunctionVersion.Minor = "12";
+            return setting;
+        }
+
+        private static string Install(MainControlManager main, string name)
+        {
+            ResApplicationRegistration installed = new ResApplicationRegistration();
+            Assert.Equal("1", main.SetApplication(ScanApplication(name).ToReqApplicationRegistration(), ref installed).TotalStatus);
+            return installed.ApplicationRegistration.No;
+        }
+
+        [Fact]
+        public void AnUninitialisedCallAndAnUnsupportedFunctionVersionGiveTheLibrarysMessages()
+        {
+            MainControlManager main = new MainControlManager("127.0.0.1");
+            SDKLibraryInvalidOperationException notInitialised = Assert.Throws<SDKLibraryInvalidOperationException>(() => main.Login());
+            Assert.StartsWith("InitDeviceCommunicationSetting method is not called.", notInitialised.Message);
+
+            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
+            setting.SendSetting = new SendSetting { Port = m_Printer.HttpPort, Timeout = 10000 };
+            setting.FunctionVersionSetting = new FunctionVersionSetting();
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "3", Special = "" };
+            SDKLibraryNotSupportedException unsupported = Assert.Throws<SDKLibraryNotSupportedException>(() => main.InitDeviceCommunicationSetting(setting));
+            Assert.Equal("Specified function version is not supported.", unsupported.Message);
+        }
+
+        [Fact]
+        public void TheManagerReadsAndChangesApplicationDetails()
+        {
+            MainControlManager main = Manager();
+            string no = Install(main, "Scan to mail");
+
+            ReqGetApplicationDetails get = new ReqGetApplicationDetails();
+            get.ApplicationRegistration = new GetDetails.ApplicationRegistration { No = no };
+            ResGetApplicationDetails details = new ResGetApplicationDetails();
+            Assert.Equal("1", main.GetApplicationDetails(get, ref details).TotalStatus);
+            ScanTypeDApplicationSetting read = new ScanTypeDApplicationSetting();
+            read.Parse(details.DetailSetting);
+            Assert.Equal(8080, read.Server.Port);
+
+            read.Server.Port = 8443;
+            ReqSetApplicationDetails change = new ReqSetApplicationDetails();
+            change.ApplicationRegistration = new SetDetails.ApplicationRegistration { No = no, ID = "seqsetup-Scan to mail" };
+            change.DetailSetting = read.ToDetailSetting();
+            Assert.Equal("1", main.ChangeApplicationDetails(change).TotalStatus);
+
+            details = new ResGetApplicationDetails();
+            Assert.Equal("1", main.GetApplicationDetails(get, ref details).TotalStatus);
+            read = new ScanTypeDApplicationSetting();
+            read.Parse(details.DetailSetting);
+            Assert.Equal(8443, read.Server.Port);
+        }
+
+        [Fact]
+        public void TheManagerConfirmsAnItemAndReboots()
+        {
+            MainControlManager main = Manager();
+            ReqConfirm confirm = new ReqConfirm();
+            confirm.Item = "3";
+            ResConfirm confirmed = new ResConfirm();
+            Assert.Equal("1", main.Confirm(confirm, ref confirmed).TotalStatus);
+            Assert.Equal("3", confirmed.Item);
+
+            Assert.Equal("1", main.Reboot(new ReqReboot()).TotalStatus);
         }
     }
 }
