@@ -17,10 +17,19 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using PrinterStandIn;
 using Xunit;
 using DeviceLoginOperator = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.OperatorInfo;
 using GetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
+using SetCustom = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
+using SetLanguage = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using SetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 
 namespace Backend.Tests
@@ -247,6 +256,69 @@ namespace Backend.Tests
             Assert.Equal("3", confirmed.Item);
 
             Assert.Equal("1", main.Reboot(new ReqReboot()).TotalStatus);
+        }
+
+        [Fact]
+        public void FacadeRequestsSetGetAndDeleteAnApplicationsLogoIcon()
+        {
+            string no = Install(Manager(), "Scan to box");
+            byte[] icon = { 0x42, 0x4D, 1, 2, 3, 4, 5 };
+
+            SetApplicationLogoIconRequest set = Protocol(new SetApplicationLogoIconRequest());
+            set.ApplicationNo = int.Parse(no);
+            set.ApplicationID = "seqsetup-Scan to box";
+            Assert.True(set.Send("127.0.0.1", "secret", new MemoryStream(icon)));
+
+            GetApplicationLogoIconRequest get = Protocol(new GetApplicationLogoIconRequest());
+            get.ApplicationNo = int.Parse(no);
+            get.ApplicationID = "seqsetup-Scan to box";
+            MemoryStream read = new MemoryStream();
+            get.Send("127.0.0.1").CopyTo(read);
+            Assert.Equal(icon, read.ToArray());
+
+            DeleteIconRequest delete = Protocol(new DeleteIconRequest());
+            delete.IconType = IconType.ApplicationLogo;
+            delete.ApplicationNo = int.Parse(no);
+            delete.ApplicationID = "seqsetup-Scan to box";
+            Assert.True(delete.Send("127.0.0.1", "secret"));
+            Assert.Null(get.Send("127.0.0.1"));
+            Assert.True(get.HasNackError);
+        }
+
+        [Fact]
+        public void TheManagerSetsGetsAndDeletesLanguageData()
+        {
+            MainControlManager main = Manager();
+            ReqSetLanguageData set = new ReqSetLanguageData();
+            set.SpecifiedLanguage = "fr";
+            set.Screen = new SetLanguage.Screen { ID = "1", Message = "Numeriser", ShortMessage = "Scan" };
+            Assert.Equal("1", main.SetLanguageData(set).TotalStatus);
+
+            ResGetLanguageData read = new ResGetLanguageData();
+            Assert.Equal("1", main.GetLanguageData(new ReqGetLanguageData("fr"), ref read).TotalStatus);
+            Assert.Equal("Numeriser", read.Screen.Message);
+
+            ReqDeleteLanguageData delete = new ReqDeleteLanguageData();
+            delete.SpecifiedLanguage = "fr";
+            Assert.Equal("1", main.DeleteLanguageData(delete).TotalStatus);
+            read = new ResGetLanguageData();
+            Assert.Equal("2", main.GetLanguageData(new ReqGetLanguageData("fr"), ref read).TotalStatus);
+        }
+
+        [Fact]
+        public void TheManagerSetsAndGetsACustomApplicationSetting()
+        {
+            MainControlManager main = Manager();
+            ReqSetCustomApplicationSetting set = new ReqSetCustomApplicationSetting();
+            set.Kind = "1";
+            set.AppButton = new SetCustom.AppButton { Name = "Norrator" };
+            Assert.Equal("1", main.SetCustomApplicationSetting(set).TotalStatus);
+
+            ReqGetCustomApplicationSetting get = new ReqGetCustomApplicationSetting();
+            get.Kind = "1";
+            ResGetCustomApplicationSetting read = new ResGetCustomApplicationSetting();
+            Assert.Equal("1", main.GetCustomApplicationSetting(get, ref read).TotalStatus);
+            Assert.Equal("Norrator", read.AppButton.Name);
         }
     }
 }

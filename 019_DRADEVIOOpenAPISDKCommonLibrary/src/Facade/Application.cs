@@ -53,19 +53,21 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 		JobManagementApplication = JobManagement,
 		ScreenSaverApplication = ScreenSaver,
 		BrowserApplication = GeneralBrowser,
-		// the client kinds the printer setup library (022) sends and checks (numbers of this repository's own, after Link);
-		// its setup client, its requests and its device-setting requests are all the setup application (Setup)
+		// the client kinds the printer setup library (022) sends and checks: each Facade request starts with KIP and checks
+		// its own kind, and hands on to SetupClient, which takes Others alone and picks versions carrying Setup; so they
+		// are all the setup application's number
 		Others = Setup,
-		SetupCardAuth = 15,
-		OpenAPI = 16,
-		AuthenticationApp = 17,
+		SetupCardAuth = Setup,
+		OpenAPI = Setup,
+		AuthenticationApp = Setup,
 		KIP = Setup,
 		App_DeviceSettingChangeApplicationService = Setup,
-		PlatformService = 20,
-		Fax = 21,
-		DSSetup = 22,
-		SMART_surveyor = 23,
-		AUTH_PLUGIN_API = 24,
+		PlatformService = Setup,
+		Fax = Setup,
+		DSSetup = Setup,
+		SMART_surveyor = Setup,
+		AUTH_PLUGIN_API = Setup,
+		// application kinds (numbers of this repository's own, after Link)
 		ScanToPC = 25,
 		StoreInAdvancedBox = 26,
 		StoreInAdvancedBoxForUA = 27,
