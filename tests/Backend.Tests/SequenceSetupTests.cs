@@ -24,12 +24,20 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSetting
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
 using PrinterStandIn;
 using Xunit;
 using DeviceLoginOperator = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.OperatorInfo;
 using GetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
 using SetCustom = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
 using SetLanguage = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
+using GetMap = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
+using GetMapConfiguration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
 using SetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 
 namespace Backend.Tests
@@ -170,10 +178,15 @@ namespace Backend.Tests
         /// <summary>MainControlManager as an SDK user starts it, at setup function version 4.12.</summary>
         private MainControlManager Manager()
         {
+            return Manager(m_Printer);
+        }
+
+        private MainControlManager Manager(Printer printer)
+        {
             MainControlManager main = new MainControlManager("127.0.0.1");
             DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
             setting.SendSetting = new SendSetting();
-            setting.SendSetting.Port = m_Printer.HttpPort;
+            setting.SendSetting.Port = printer.HttpPort;
             setting.SendSetting.Timeout = 10000;
             setting.FunctionVersionSetting = new FunctionVersionSetting();
             setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "12", Special = "" };
@@ -319,6 +332,49 @@ namespace Backend.Tests
             ResGetCustomApplicationSetting read = new ResGetCustomApplicationSetting();
             Assert.Equal("1", main.GetCustomApplicationSetting(get, ref read).TotalStatus);
             Assert.Equal("Norrator", read.AppButton.Name);
+        }
+
+        [Fact]
+        public void MultiAppRegisterSetsAnAccountMapAndItsConfigurationOnEveryPrinter()
+        {
+            using (Printer second = new Printer())
+            {
+                second.Start();
+                MfpInfoCollection printers = new MfpInfoCollection();
+                foreach (Printer printer in new[] { m_Printer, second })
+                {
+                    printers.Add(new MfpInfo("127.0.0.1") { OpenAPIPort = printer.HttpPort, DeviceLoginUser = "admin", DeviceLoginPassword = "secret" });
+                }
+                AccountMapSetting map = new AccountMapSetting(3, "seqsetup-map", DRADEVIO.OpenAPISDK.SequenceSetupLibrary.SpecialUserType.PublicOrAdmin);
+                map.CopyMap.Enable = true;
+                map.CopyMap.FinishUp.Punch = 5;
+                AccountMapConfigurationSetting configuration = new AccountMapConfigurationSetting(3, "seqsetup-map", "EUR",
+                    UnitSizeType.Metric, ScanSendCreditType.EachSession);
+
+                MultiAppRegister register = new MultiAppRegister(SetupFunctionVersionType.v4_12, 2);
+                register.InitLogSetting(LogLevel.Error, m_LogFolder);
+                Assert.Equal(RegistrationResult.AllAck, register.SetAccountMap(map, printers));
+                Assert.Equal(RegistrationResult.AllAck, register.SetAccountMapConfiguration(configuration, printers));
+
+                foreach (Printer printer in new[] { m_Printer, second })
+                {
+                    MainControlManager main = Manager(printer);
+                    ReqGetAccountMap get = new ReqGetAccountMap();
+                    get.ApplicationRegistration = new GetMap.ApplicationRegistration { No = "3" };
+                    get.SpecialUserType = "1";
+                    ResGetAccountMap read = new ResGetAccountMap();
+                    Assert.Equal("1", main.GetAccountMap(get, ref read).TotalStatus);
+                    AccountMapSetting readMap = new AccountMapSetting();
+                    readMap.Parse(read);
+                    Assert.Equal(5m, readMap.CopyMap.FinishUp.Punch);
+
+                    ReqGetAccountMapConfiguration getConfiguration = new ReqGetAccountMapConfiguration();
+                    getConfiguration.ApplicationRegistration = new GetMapConfiguration.ApplicationRegistration { No = "3" };
+                    ResGetAccountMapConfiguration readConfiguration = new ResGetAccountMapConfiguration();
+                    Assert.Equal("1", main.GetAccountMapConfiguration(getConfiguration, ref readConfiguration).TotalStatus);
+                    Assert.Equal("EUR", readConfiguration.CurrencyUnit);
+                }
+            }
         }
     }
 }
