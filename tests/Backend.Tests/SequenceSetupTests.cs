@@ -376,5 +376,46 @@ namespace Backend.Tests
                 }
             }
         }
+
+        /// <summary>A self-signed certificate (CN=seqsetup-test, O=Backend, RSA 1024, valid for a hundred years), DER.</summary>
+        private static readonly byte[] s_Certificate = Convert.FromBase64String(
+            "MIICMjCCAZugAwIBAgIUX/l2XbCAj7IS0JGP1uodYo8OMwswDQYJKoZIhvcNAQELBQAwKjEWMBQGA1UEAwwNc2Vxc2V0dXAtdGVz" +
+            "dDEQMA4GA1UECgwHQmFja2VuZDAgFw0yNjEyMTMxNzI2MDJaGA8yMTI2MTExOTE3MjYwMlowKjEWMBQGA1UEAwwNc2Vxc2V0dXAt" +
+            "dGVzdDEQMA4GA1UECgwHQmFja2VuZDCBnzANBgkqhkiG9w0BAQEFAAOBjQAwgYkCgYEAxRfcpg0FE6BdQYOxCDUR4hKSAsLC5WVe" +
+            "h8wb4YRH3Oxrsd8D69AC3mt41sSpFmHdNC0TRI90Ksd2Fspl0lgmLDhkIvVHpBWXGhvQdkWF3HFhoHwFKZEPUaU7ca1HJZqBCMDC" +
+            "iIZylw/N3Rcn+pvT8qn4SK78Meq298lbP6fxrh0CAwEAAaNTMFEwHQYDVR0OBBYEFNt/OKr/74p803pLupL95wum7wtuMB8GA1Ud" +
+            "IwQYMBaAFNt/OKr/74p803pLupL95wum7wtuMA8GA1UdEwEB/wQFMAMBAf8wDQYJKoZIhvcNAQELBQADgYEANimjK8BvPvA8medx" +
+            "KdEMKr4KHBbSgoINvEibz2LoDr4dhOWTxa7i7AjaZY5aoSlldx/GnqcOoFHGsEi4oUSZuqWin47IJ5u1Y0BeTyTj51/EeUL6kmBJ" +
+            "LaE41gmrLE3D4+KkX9f3HS62iu4un/tkVL4ctRdA10I2os+NdgvyHJs=");
+
+        [Fact]
+        public void FacadeRequestsSetListAndDeleteBrowserCertificates()
+        {
+            SetBrowserCertificateRequest set = Protocol(new SetBrowserCertificateRequest());
+            long id = set.Send("127.0.0.1", "secret", new MemoryStream(s_Certificate));
+            Assert.NotEqual(0, id);
+
+            GetBrowserCertificateInfosRequest list = Protocol(new GetBrowserCertificateInfosRequest());
+            BrowserCertificate listed = Assert.Single(list.Send("127.0.0.1", "secret").Cast<BrowserCertificate>());
+            Assert.Equal(id, listed.CertificateID);
+            Assert.Equal("5FF9765DB0808FB212D0918FD6EA1D628F0E330B", listed.SerialNumber.Replace(":", "").ToUpperInvariant());
+
+            DeleteBrowserCertificateRequest delete = Protocol(new DeleteBrowserCertificateRequest());
+            delete.CertificateID = (uint)id;
+            Assert.True(delete.Send("127.0.0.1", "secret"));
+            Assert.Empty(list.Send("127.0.0.1", "secret"));
+
+            // The browser application certificate comes back as it was set.
+            SetBrowserApplicationCertificateRequest setApplication = Protocol(new SetBrowserApplicationCertificateRequest());
+            setApplication.ApplicationNo = 4;
+            setApplication.ApplicationID = "seqsetup-browser";
+            Assert.True(setApplication.Send("127.0.0.1", "secret", new MemoryStream(s_Certificate)));
+            GetBrowserApplicationCertificateRequest getApplication = Protocol(new GetBrowserApplicationCertificateRequest());
+            getApplication.ApplicationNo = 4;
+            getApplication.ApplicationID = "seqsetup-browser";
+            MemoryStream read = new MemoryStream();
+            getApplication.Send("127.0.0.1", "secret").CopyTo(read);
+            Assert.Equal(s_Certificate, read.ToArray());
+        }
     }
 }
