@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
 using AppInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
@@ -30,6 +33,11 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS;
+using ConnectRes = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS;
 using PrinterStandIn;
 using Xunit;
 using DeviceLoginOperator = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.OperatorInfo;
@@ -38,6 +46,7 @@ using SetCustom = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplic
 using SetLanguage = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using GetMap = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
 using GetMapConfiguration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
+using Connect = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
 using SetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 
 namespace Backend.Tests
@@ -181,7 +190,7 @@ namespace Backend.Tests
             return Manager(m_Printer);
         }
 
-        private MainControlManager Manager(Printer printer)
+        private MainControlManager Manager(Printer printer, ReceiveSetting receive = null)
         {
             MainControlManager main = new MainControlManager("127.0.0.1");
             DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
@@ -191,7 +200,16 @@ namespace Backend.Tests
             setting.FunctionVersionSetting = new FunctionVersionSetting();
             setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "12", Special = "" };
             setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
-            main.InitDeviceCommunicationSetting(setting);
+            if (receive == null)
+            {
+                main.InitDeviceCommunicationSetting(setting);
+            }
+            else
+            {
+                // a manager that receives the main function version's events
+                setting.ReceiveSetting = receive;
+                main.InitDeviceCommunicationSetting(setting, null);
+            }
             return main;
         }
 
@@ -416,6 +434,46 @@ namespace Backend.Tests
             MemoryStream read = new MemoryStream();
             getApplication.Send("127.0.0.1", "secret").CopyTo(read);
             Assert.Equal(s_Certificate, read.ToArray());
+        }
+
+        [Fact]
+        public void ExecuteConnectTestsAnAddressAndTheReportArrivesAsAnEvent()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int eventPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            MainControlManager main = Manager();
+            MainControlManager events = Manager(m_Printer, new ReceiveSetting { Port = eventPort, Timeout = 10000 });
+            RptNotifyConnectionResultInfo report = null;
+            ManualResetEvent reported = new ManualResetEvent(false);
+            events.EventNotifyConnectionResultInfo += (sender, e) => { report = e.Report; reported.Set(); };
+            events.StartReceiveEventControl();
+            try
+            {
+                ReqExecuteConnect connect = new ReqExecuteConnect();
+                connect.ConnectionPattern = new Connect.ConnectionPattern();
+                connect.ConnectionPattern.ApplicationServerTesting = new Connect.ApplicationServerTesting();
+                connect.ConnectionPattern.ApplicationServerTesting.PrimaryAddress = "http://127.0.0.1:" + m_Printer.HttpPort + "/OpenAPI/DeviceDescription/";
+                connect.NotifyExecutionStatus = new Connect.NotifyExecutionStatus { NotificationSetting = "2" };
+                connect.NotifyExecutionStatus.Addressinformation = new Connect.Addressinformation();
+                connect.NotifyExecutionStatus.Addressinformation.HOST = new Connect.HOST { NotificationAddress = "127.0.0.1", Portnumber = eventPort.ToString() };
+                ConnectRes.ResExecuteConnect result = new ConnectRes.ResExecuteConnect();
+                Assert.Equal("1", main.ExecuteConnect(connect, ref result).TotalStatus);
+                Assert.Equal("1", result.ConnectionResult.ApplicationServerTesting.PrimaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
+
+                Assert.True(reported.WaitOne(10000));
+                Assert.Equal("1", report.DeviceInformation.TargetServerType);
+                Assert.Equal("1", report.DeviceInformation.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
+
+                ResInterruptCommunicationCheck interrupted = new ResInterruptCommunicationCheck();
+                Assert.Equal("1", main.InterruptCommunicationCheck(new ReqInterruptCommunicationCheck(), ref interrupted).TotalStatus);
+            }
+            finally
+            {
+                events.StopReceiveEventControl();
+            }
         }
     }
 }
