@@ -38,6 +38,7 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheck
 using ConnectRes = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
 using PrinterStandIn;
 using Xunit;
 using DeviceLoginOperator = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.OperatorInfo;
@@ -474,6 +475,26 @@ namespace Backend.Tests
             {
                 events.StopReceiveEventControl();
             }
+        }
+
+        [Fact]
+        public void TheManagerUploadsListsAndDeletesDeviceContents()
+        {
+            m_Printer.AddFolder("seqsetup", "seqsetup-app");
+            MainControlManager main = Manager();
+            main.InitDeviceContentsSetting(new DeviceContentsSetting(m_Printer.HttpPort, false, 10000));
+
+            Assert.True(main.UploadContent("seqsetup-app", "seqsetup", "page.html", new MemoryStream(new byte[] { 60, 112, 62 })).TotalStatus);
+            ContentsPropertyList list;
+            uint freeSpace;
+            string version;
+            Assert.True(main.GetContentsList("seqsetup-app", "seqsetup", out list, out freeSpace, out version).TotalStatus);
+            ContentsProperty listed = Assert.Single(list.Cast<ContentsProperty>());
+            Assert.Equal("page.html", listed.Name);
+            Assert.Equal(3, (int)listed.Size);
+
+            Assert.True(main.DeleteContent("seqsetup-app", "seqsetup/page.html").TotalStatus);
+            Assert.Empty(m_Printer.FolderFiles("seqsetup"));
         }
     }
 }
