@@ -1,55 +1,54 @@
-using System;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
+using System.Net;
 using System.Threading;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
+using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
-using AppInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
-using SDKLibraryInvalidOperationException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryInvalidOperationException;
-using SDKLibraryNotSupportedException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNotSupportedException;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS;
-using ConnectRes = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using PrinterStandIn;
 using Xunit;
+using AppInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
+using Connect = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
+using ConnectRes = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
 using DeviceLoginOperator = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.OperatorInfo;
 using GetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
-using SetCustom = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
-using SetLanguage = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 using GetMap = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
 using GetMapConfiguration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
-using Connect = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
+using SDKLibraryInvalidOperationException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryInvalidOperationException;
+using SDKLibraryNotSupportedException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNotSupportedException;
+using SetCustom = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
 using SetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-
+using SetLanguage = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 namespace Backend.Tests
 {
     /// <summary>
@@ -110,49 +109,32 @@ namespace Backend.Tests
             {
                 Assert.Equal(ConnectionResult.Ack, facade.Login());
                 Assert.True(facade.IsLogin);
+                int no;
+                Assert.Equal(ConnectionResult.Ack, facade.SetApplication(ScanApplication("Scan " + version), out no));
                 AppInfo.ApplicationInfoCollection list;
                 Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
-                Assert.Empty(list);
+                AppInfo.ApplicationInfo listed = Assert.Single(list.Cast<AppInfo.ApplicationInfo>());
+                Assert.Equal("Scan " + version, listed.Name);
+                Assert.Equal(no, listed.No);
                 Assert.Equal(ConnectionResult.Ack, facade.Logout());
                 Assert.False(facade.IsLogin);
             }
         }
 
         [Fact]
-        public void TheFacadeInstallsListsAndDeletesAnApplicationAs011Does()
+        public void TheFacadeDeletesAnApplicationAndKeepsThePrintersRefusal()
         {
             using (MainControlManagerFacade facade = Facade(SetupFunctionVersionType.v3_8))
             {
-                Assert.Equal(ConnectionResult.Ack, facade.Login());
-                ScanTypeDApplicationSetting setting = new ScanTypeDApplicationSetting();
-                setting.AutoNumbering = true;
-                setting.ID = "seqsetup-test";
-                setting.Name = "Scan to folder";
-                setting.Node = "/ExStarter/035/seqsetup-test.aspx";
-                setting.Server.Address = "127.0.0.1";
-                setting.Server.Port = 8080;
-                setting.Server.Timeout = 30;
-                setting.Function.EnableJobNotify = true;
-                setting.Function.JobNotifyServer.Address = "127.0.0.1";
-                setting.FunctionVersion.Major = "3";
-                setting.FunctionVersion.Minor = "5";
                 int no;
-                Assert.Equal(ConnectionResult.Ack, facade.SetApplication(setting, out no));
-                Assert.NotEqual(0, no);
-
-                AppInfo.ApplicationInfoCollection list;
-                Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
-                AppInfo.ApplicationInfo listed = Assert.Single(list.Cast<AppInfo.ApplicationInfo>());
-                Assert.Equal("Scan to folder", listed.Name);
-                Assert.Equal(no, listed.No);
-
+                Assert.Equal(ConnectionResult.Ack, facade.SetApplication(ScanApplication("Scan to folder"), out no));
                 Assert.Equal(ConnectionResult.Ack, facade.DeleteApplication(no));
+                AppInfo.ApplicationInfoCollection list;
                 Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
                 Assert.Empty(list);
                 // A second delete of the same number: the printer refuses, and the facade keeps its answer.
                 Assert.Equal(ConnectionResult.Nack, facade.DeleteApplication(no));
                 Assert.Equal("2", facade.LastConnectionError.TotalStatus);
-                Assert.Equal(ConnectionResult.Ack, facade.Logout());
             }
         }
 
