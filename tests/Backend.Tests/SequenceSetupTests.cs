@@ -1,13 +1,54 @@
-using System;
 using System.IO;
 using System.Linq;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
+using System.Net.Sockets;
+using System.Net;
+using System.Threading;
+using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
-using AppInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using PrinterStandIn;
 using Xunit;
-
+using AppInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
+using Connect = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
+using ConnectRes = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
+using DeviceLoginOperator = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.OperatorInfo;
+using GetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
+using GetMap = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
+using GetMapConfiguration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
+using SDKLibraryInvalidOperationException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryInvalidOperationException;
+using SDKLibraryNotSupportedException = DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNotSupportedException;
+using SetCustom = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
+using SetDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
+using SetLanguage = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
 namespace Backend.Tests
 {
     /// <summary>
@@ -68,49 +109,32 @@ namespace Backend.Tests
             {
                 Assert.Equal(ConnectionResult.Ack, facade.Login());
                 Assert.True(facade.IsLogin);
+                int no;
+                Assert.Equal(ConnectionResult.Ack, facade.SetApplication(ScanApplication("Scan " + version), out no));
                 AppInfo.ApplicationInfoCollection list;
                 Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
-                Assert.Empty(list);
+                AppInfo.ApplicationInfo listed = Assert.Single(list.Cast<AppInfo.ApplicationInfo>());
+                Assert.Equal("Scan " + version, listed.Name);
+                Assert.Equal(no, listed.No);
                 Assert.Equal(ConnectionResult.Ack, facade.Logout());
                 Assert.False(facade.IsLogin);
             }
         }
 
         [Fact]
-        public void TheFacadeInstallsListsAndDeletesAnApplicationAs011Does()
+        public void TheFacadeDeletesAnApplicationAndKeepsThePrintersRefusal()
         {
             using (MainControlManagerFacade facade = Facade(SetupFunctionVersionType.v3_8))
             {
-                Assert.Equal(ConnectionResult.Ack, facade.Login());
-                ScanTypeDApplicationSetting setting = new ScanTypeDApplicationSetting();
-                setting.AutoNumbering = true;
-                setting.ID = "seqsetup-test";
-                setting.Name = "Scan to folder";
-                setting.Node = "/ExStarter/035/seqsetup-test.aspx";
-                setting.Server.Address = "127.0.0.1";
-                setting.Server.Port = 8080;
-                setting.Server.Timeout = 30;
-                setting.Function.EnableJobNotify = true;
-                setting.Function.JobNotifyServer.Address = "127.0.0.1";
-                setting.FunctionVersion.Major = "3";
-                setting.FunctionVersion.Minor = "5";
                 int no;
-                Assert.Equal(ConnectionResult.Ack, facade.SetApplication(setting, out no));
-                Assert.NotEqual(0, no);
-
-                AppInfo.ApplicationInfoCollection list;
-                Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
-                AppInfo.ApplicationInfo listed = Assert.Single(list.Cast<AppInfo.ApplicationInfo>());
-                Assert.Equal("Scan to folder", listed.Name);
-                Assert.Equal(no, listed.No);
-
+                Assert.Equal(ConnectionResult.Ack, facade.SetApplication(ScanApplication("Scan to folder"), out no));
                 Assert.Equal(ConnectionResult.Ack, facade.DeleteApplication(no));
+                AppInfo.ApplicationInfoCollection list;
                 Assert.Equal(ConnectionResult.Ack, facade.GetApplicationList(out list));
                 Assert.Empty(list);
                 // A second delete of the same number: the printer refuses, and the facade keeps its answer.
                 Assert.Equal(ConnectionResult.Nack, facade.DeleteApplication(no));
                 Assert.Equal("2", facade.LastConnectionError.TotalStatus);
-                Assert.Equal(ConnectionResult.Ack, facade.Logout());
             }
         }
 
@@ -141,6 +165,318 @@ namespace Backend.Tests
             Assert.True(set.Send("127.0.0.1", "secret"));
             LogoutSettingInfo after = Assert.IsType<LogoutSettingInfo>(get.Send("127.0.0.1", "secret"));
             Assert.False(after.EnableConfirmationScreen);
+        }
+
+        /// <summary>MainControlManager as an SDK user starts it, at setup function version 4.12.</summary>
+        private MainControlManager Manager()
+        {
+            return Manager(m_Printer);
+        }
+
+        private MainControlManager Manager(Printer printer, ReceiveSetting receive = null)
+        {
+            MainControlManager main = new MainControlManager("127.0.0.1");
+            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
+            setting.SendSetting = new SendSetting();
+            setting.SendSetting.Port = printer.HttpPort;
+            setting.SendSetting.Timeout = 10000;
+            setting.FunctionVersionSetting = new FunctionVersionSetting();
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "12", Special = "" };
+            setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
+            if (receive == null)
+            {
+                main.InitDeviceCommunicationSetting(setting);
+            }
+            else
+            {
+                // a manager that receives the main function version's events
+                setting.ReceiveSetting = receive;
+                main.InitDeviceCommunicationSetting(setting, null);
+            }
+            return main;
+        }
+
+        private static ScanTypeDApplicationSetting ScanApplication(string name)
+        {
+            ScanTypeDApplicationSetting setting = new ScanTypeDApplicationSetting();
+            setting.AutoNumbering = true;
+            setting.ID = "seqsetup-" + name;
+            setting.Name = name;
+            setting.Node = "/ExStarter/412/seqsetup.aspx";
+            setting.Server.Address = "127.0.0.1";
+            setting.Server.Port = 8080;
+            setting.FunctionVersion.Major = "4";
+            setting.FunctionVersion.Minor = "12";
+            return setting;
+        }
+
+        private static string Install(MainControlManager main, string name)
+        {
+            ResApplicationRegistration installed = new ResApplicationRegistration();
+            Assert.Equal("1", main.SetApplication(ScanApplication(name).ToReqApplicationRegistration(), ref installed).TotalStatus);
+            return installed.ApplicationRegistration.No;
+        }
+
+        [Fact]
+        public void AnUninitialisedCallAndAnUnsupportedFunctionVersionGiveTheLibrarysMessages()
+        {
+            MainControlManager main = new MainControlManager("127.0.0.1");
+            SDKLibraryInvalidOperationException notInitialised = Assert.Throws<SDKLibraryInvalidOperationException>(() => main.Login());
+            Assert.StartsWith("InitDeviceCommunicationSetting method is not called.", notInitialised.Message);
+
+            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
+            setting.SendSetting = new SendSetting { Port = m_Printer.HttpPort, Timeout = 10000 };
+            setting.FunctionVersionSetting = new FunctionVersionSetting();
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "3", Special = "" };
+            SDKLibraryNotSupportedException unsupported = Assert.Throws<SDKLibraryNotSupportedException>(() => main.InitDeviceCommunicationSetting(setting));
+            Assert.Equal("Specified function version is not supported.", unsupported.Message);
+        }
+
+        [Fact]
+        public void TheManagerReadsAndChangesApplicationDetails()
+        {
+            MainControlManager main = Manager();
+            string no = Install(main, "Scan to mail");
+
+            ReqGetApplicationDetails get = new ReqGetApplicationDetails();
+            get.ApplicationRegistration = new GetDetails.ApplicationRegistration { No = no };
+            ResGetApplicationDetails details = new ResGetApplicationDetails();
+            Assert.Equal("1", main.GetApplicationDetails(get, ref details).TotalStatus);
+            ScanTypeDApplicationSetting read = new ScanTypeDApplicationSetting();
+            read.Parse(details.DetailSetting);
+            Assert.Equal(8080, read.Server.Port);
+
+            read.Server.Port = 8443;
+            ReqSetApplicationDetails change = new ReqSetApplicationDetails();
+            change.ApplicationRegistration = new SetDetails.ApplicationRegistration { No = no, ID = "seqsetup-Scan to mail" };
+            change.DetailSetting = read.ToDetailSetting();
+            Assert.Equal("1", main.ChangeApplicationDetails(change).TotalStatus);
+
+            details = new ResGetApplicationDetails();
+            Assert.Equal("1", main.GetApplicationDetails(get, ref details).TotalStatus);
+            read = new ScanTypeDApplicationSetting();
+            read.Parse(details.DetailSetting);
+            Assert.Equal(8443, read.Server.Port);
+        }
+
+        [Fact]
+        public void TheManagerConfirmsAnItemAndReboots()
+        {
+            MainControlManager main = Manager();
+            ReqConfirm confirm = new ReqConfirm();
+            confirm.Item = "3";
+            ResConfirm confirmed = new ResConfirm();
+            Assert.Equal("1", main.Confirm(confirm, ref confirmed).TotalStatus);
+            Assert.Equal("3", confirmed.Item);
+
+            Assert.Equal("1", main.Reboot(new ReqReboot()).TotalStatus);
+        }
+
+        [Fact]
+        public void FacadeRequestsSetGetAndDeleteAnApplicationsLogoIcon()
+        {
+            string no = Install(Manager(), "Scan to box");
+            byte[] icon = { 0x42, 0x4D, 1, 2, 3, 4, 5 };
+
+            SetApplicationLogoIconRequest set = Protocol(new SetApplicationLogoIconRequest());
+            set.ApplicationNo = int.Parse(no);
+            set.ApplicationID = "seqsetup-Scan to box";
+            Assert.True(set.Send("127.0.0.1", "secret", new MemoryStream(icon)));
+
+            GetApplicationLogoIconRequest get = Protocol(new GetApplicationLogoIconRequest());
+            get.ApplicationNo = int.Parse(no);
+            get.ApplicationID = "seqsetup-Scan to box";
+            MemoryStream read = new MemoryStream();
+            get.Send("127.0.0.1").CopyTo(read);
+            Assert.Equal(icon, read.ToArray());
+
+            DeleteIconRequest delete = Protocol(new DeleteIconRequest());
+            delete.IconType = IconType.ApplicationLogo;
+            delete.ApplicationNo = int.Parse(no);
+            delete.ApplicationID = "seqsetup-Scan to box";
+            Assert.True(delete.Send("127.0.0.1", "secret"));
+            Assert.Null(get.Send("127.0.0.1"));
+            Assert.True(get.HasNackError);
+        }
+
+        [Fact]
+        public void TheManagerSetsGetsAndDeletesLanguageData()
+        {
+            MainControlManager main = Manager();
+            ReqSetLanguageData set = new ReqSetLanguageData();
+            set.SpecifiedLanguage = "fr";
+            set.Screen = new SetLanguage.Screen { ID = "1", Message = "Numeriser", ShortMessage = "Scan" };
+            Assert.Equal("1", main.SetLanguageData(set).TotalStatus);
+
+            ResGetLanguageData read = new ResGetLanguageData();
+            Assert.Equal("1", main.GetLanguageData(new ReqGetLanguageData("fr"), ref read).TotalStatus);
+            Assert.Equal("Numeriser", read.Screen.Message);
+
+            ReqDeleteLanguageData delete = new ReqDeleteLanguageData();
+            delete.SpecifiedLanguage = "fr";
+            Assert.Equal("1", main.DeleteLanguageData(delete).TotalStatus);
+            read = new ResGetLanguageData();
+            Assert.Equal("2", main.GetLanguageData(new ReqGetLanguageData("fr"), ref read).TotalStatus);
+        }
+
+        [Fact]
+        public void TheManagerSetsAndGetsACustomApplicationSetting()
+        {
+            MainControlManager main = Manager();
+            ReqSetCustomApplicationSetting set = new ReqSetCustomApplicationSetting();
+            set.Kind = "1";
+            set.AppButton = new SetCustom.AppButton { Name = "Norrator" };
+            Assert.Equal("1", main.SetCustomApplicationSetting(set).TotalStatus);
+
+            ReqGetCustomApplicationSetting get = new ReqGetCustomApplicationSetting();
+            get.Kind = "1";
+            ResGetCustomApplicationSetting read = new ResGetCustomApplicationSetting();
+            Assert.Equal("1", main.GetCustomApplicationSetting(get, ref read).TotalStatus);
+            Assert.Equal("Norrator", read.AppButton.Name);
+        }
+
+        [Fact]
+        public void MultiAppRegisterSetsAnAccountMapAndItsConfigurationOnEveryPrinter()
+        {
+            using (Printer second = new Printer())
+            {
+                second.Start();
+                MfpInfoCollection printers = new MfpInfoCollection();
+                foreach (Printer printer in new[] { m_Printer, second })
+                {
+                    printers.Add(new MfpInfo("127.0.0.1") { OpenAPIPort = printer.HttpPort, DeviceLoginUser = "admin", DeviceLoginPassword = "secret" });
+                }
+                AccountMapSetting map = new AccountMapSetting(3, "seqsetup-map", DRADEVIO.OpenAPISDK.SequenceSetupLibrary.SpecialUserType.PublicOrAdmin);
+                map.CopyMap.Enable = true;
+                map.CopyMap.FinishUp.Punch = 5;
+                AccountMapConfigurationSetting configuration = new AccountMapConfigurationSetting(3, "seqsetup-map", "EUR",
+                    UnitSizeType.Metric, ScanSendCreditType.EachSession);
+
+                MultiAppRegister register = new MultiAppRegister(SetupFunctionVersionType.v4_12, 2);
+                register.InitLogSetting(LogLevel.Error, m_LogFolder);
+                Assert.Equal(RegistrationResult.AllAck, register.SetAccountMap(map, printers));
+                Assert.Equal(RegistrationResult.AllAck, register.SetAccountMapConfiguration(configuration, printers));
+
+                foreach (Printer printer in new[] { m_Printer, second })
+                {
+                    MainControlManager main = Manager(printer);
+                    ReqGetAccountMap get = new ReqGetAccountMap();
+                    get.ApplicationRegistration = new GetMap.ApplicationRegistration { No = "3" };
+                    get.SpecialUserType = "1";
+                    ResGetAccountMap read = new ResGetAccountMap();
+                    Assert.Equal("1", main.GetAccountMap(get, ref read).TotalStatus);
+                    AccountMapSetting readMap = new AccountMapSetting();
+                    readMap.Parse(read);
+                    Assert.Equal(5m, readMap.CopyMap.FinishUp.Punch);
+
+                    ReqGetAccountMapConfiguration getConfiguration = new ReqGetAccountMapConfiguration();
+                    getConfiguration.ApplicationRegistration = new GetMapConfiguration.ApplicationRegistration { No = "3" };
+                    ResGetAccountMapConfiguration readConfiguration = new ResGetAccountMapConfiguration();
+                    Assert.Equal("1", main.GetAccountMapConfiguration(getConfiguration, ref readConfiguration).TotalStatus);
+                    Assert.Equal("EUR", readConfiguration.CurrencyUnit);
+                }
+            }
+        }
+
+        /// <summary>A self-signed certificate (CN=seqsetup-test, O=Backend, RSA 1024, valid for a hundred years), DER.</summary>
+        private static readonly byte[] s_Certificate = Convert.FromBase64String(
+            "MIICMjCCAZugAwIBAgIUX/l2XbCAj7IS0JGP1uodYo8OMwswDQYJKoZIhvcNAQELBQAwKjEWMBQGA1UEAwwNc2Vxc2V0dXAtdGVz" +
+            "dDEQMA4GA1UECgwHQmFja2VuZDAgFw0yNjEyMTMxNzI2MDJaGA8yMTI2MTExOTE3MjYwMlowKjEWMBQGA1UEAwwNc2Vxc2V0dXAt" +
+            "dGVzdDEQMA4GA1UECgwHQmFja2VuZDCBnzANBgkqhkiG9w0BAQEFAAOBjQAwgYkCgYEAxRfcpg0FE6BdQYOxCDUR4hKSAsLC5WVe" +
+            "h8wb4YRH3Oxrsd8D69AC3mt41sSpFmHdNC0TRI90Ksd2Fspl0lgmLDhkIvVHpBWXGhvQdkWF3HFhoHwFKZEPUaU7ca1HJZqBCMDC" +
+            "iIZylw/N3Rcn+pvT8qn4SK78Meq298lbP6fxrh0CAwEAAaNTMFEwHQYDVR0OBBYEFNt/OKr/74p803pLupL95wum7wtuMB8GA1Ud" +
+            "IwQYMBaAFNt/OKr/74p803pLupL95wum7wtuMA8GA1UdEwEB/wQFMAMBAf8wDQYJKoZIhvcNAQELBQADgYEANimjK8BvPvA8medx" +
+            "KdEMKr4KHBbSgoINvEibz2LoDr4dhOWTxa7i7AjaZY5aoSlldx/GnqcOoFHGsEi4oUSZuqWin47IJ5u1Y0BeTyTj51/EeUL6kmBJ" +
+            "LaE41gmrLE3D4+KkX9f3HS62iu4un/tkVL4ctRdA10I2os+NdgvyHJs=");
+
+        [Fact]
+        public void FacadeRequestsSetListAndDeleteBrowserCertificates()
+        {
+            SetBrowserCertificateRequest set = Protocol(new SetBrowserCertificateRequest());
+            long id = set.Send("127.0.0.1", "secret", new MemoryStream(s_Certificate));
+            Assert.NotEqual(0, id);
+
+            GetBrowserCertificateInfosRequest list = Protocol(new GetBrowserCertificateInfosRequest());
+            BrowserCertificate listed = Assert.Single(list.Send("127.0.0.1", "secret").Cast<BrowserCertificate>());
+            Assert.Equal(id, listed.CertificateID);
+            Assert.Equal("5FF9765DB0808FB212D0918FD6EA1D628F0E330B", listed.SerialNumber.Replace(":", "").ToUpperInvariant());
+
+            DeleteBrowserCertificateRequest delete = Protocol(new DeleteBrowserCertificateRequest());
+            delete.CertificateID = (uint)id;
+            Assert.True(delete.Send("127.0.0.1", "secret"));
+            Assert.Empty(list.Send("127.0.0.1", "secret"));
+
+            // The browser application certificate comes back as it was set.
+            SetBrowserApplicationCertificateRequest setApplication = Protocol(new SetBrowserApplicationCertificateRequest());
+            setApplication.ApplicationNo = 4;
+            setApplication.ApplicationID = "seqsetup-browser";
+            Assert.True(setApplication.Send("127.0.0.1", "secret", new MemoryStream(s_Certificate)));
+            GetBrowserApplicationCertificateRequest getApplication = Protocol(new GetBrowserApplicationCertificateRequest());
+            getApplication.ApplicationNo = 4;
+            getApplication.ApplicationID = "seqsetup-browser";
+            MemoryStream read = new MemoryStream();
+            getApplication.Send("127.0.0.1", "secret").CopyTo(read);
+            Assert.Equal(s_Certificate, read.ToArray());
+        }
+
+        [Fact]
+        public void ExecuteConnectTestsAnAddressAndTheReportArrivesAsAnEvent()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int eventPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            MainControlManager main = Manager();
+            MainControlManager events = Manager(m_Printer, new ReceiveSetting { Port = eventPort, Timeout = 10000 });
+            RptNotifyConnectionResultInfo report = null;
+            ManualResetEvent reported = new ManualResetEvent(false);
+            events.EventNotifyConnectionResultInfo += (sender, e) => { report = e.Report; reported.Set(); };
+            events.StartReceiveEventControl();
+            try
+            {
+                ReqExecuteConnect connect = new ReqExecuteConnect();
+                connect.ConnectionPattern = new Connect.ConnectionPattern();
+                connect.ConnectionPattern.ApplicationServerTesting = new Connect.ApplicationServerTesting();
+                connect.ConnectionPattern.ApplicationServerTesting.PrimaryAddress = "http://127.0.0.1:" + m_Printer.HttpPort + "/OpenAPI/DeviceDescription/";
+                connect.NotifyExecutionStatus = new Connect.NotifyExecutionStatus { NotificationSetting = "2" };
+                connect.NotifyExecutionStatus.Addressinformation = new Connect.Addressinformation();
+                connect.NotifyExecutionStatus.Addressinformation.HOST = new Connect.HOST { NotificationAddress = "127.0.0.1", Portnumber = eventPort.ToString() };
+                ConnectRes.ResExecuteConnect result = new ConnectRes.ResExecuteConnect();
+                Assert.Equal("1", main.ExecuteConnect(connect, ref result).TotalStatus);
+                Assert.Equal("1", result.ConnectionResult.ApplicationServerTesting.PrimaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
+
+                Assert.True(reported.WaitOne(10000));
+                Assert.Equal("1", report.DeviceInformation.TargetServerType);
+                Assert.Equal("1", report.DeviceInformation.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
+
+                ResInterruptCommunicationCheck interrupted = new ResInterruptCommunicationCheck();
+                Assert.Equal("1", main.InterruptCommunicationCheck(new ReqInterruptCommunicationCheck(), ref interrupted).TotalStatus);
+            }
+            finally
+            {
+                events.StopReceiveEventControl();
+            }
+        }
+
+        [Fact]
+        public void TheManagerUploadsListsAndDeletesDeviceContents()
+        {
+            m_Printer.AddFolder("seqsetup", "seqsetup-app");
+            MainControlManager main = Manager();
+            main.InitDeviceContentsSetting(new DeviceContentsSetting(m_Printer.HttpPort, false, 10000));
+
+            Assert.True(main.UploadContent("seqsetup-app", "seqsetup", "page.html", new MemoryStream(new byte[] { 60, 112, 62 })).TotalStatus);
+            ContentsPropertyList list;
+            uint freeSpace;
+            string version;
+            Assert.True(main.GetContentsList("seqsetup-app", "seqsetup", out list, out freeSpace, out version).TotalStatus);
+            ContentsProperty listed = Assert.Single(list.Cast<ContentsProperty>());
+            Assert.Equal("page.html", listed.Name);
+            Assert.Equal(3, (int)listed.Size);
+
+            Assert.True(main.DeleteContent("seqsetup-app", "seqsetup/page.html").TotalStatus);
+            Assert.Empty(m_Printer.FolderFiles("seqsetup"));
         }
     }
 }
