@@ -21,13 +21,10 @@ namespace MailBee
         private string m_LastError = string.Empty;
         private bool m_Aborted;
 
-        /// <summary>The key is kept as given; nothing checks it.</summary>
+        /// <summary>The key is taken as given; nothing checks it.</summary>
         protected MailClientBase(string licenseKey)
         {
-            LicenseKey = licenseKey;
         }
-
-        protected string LicenseKey { get; private set; }
 
         protected abstract MailService Service { get; }
 

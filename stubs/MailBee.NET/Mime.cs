@@ -50,8 +50,6 @@ namespace MailBee.Mime
 
         public string AsString { get { return m_List.ToString(); } }
 
-        public int Count { get { return m_List.Mailboxes.Count(); } }
-
         /// <summary>Blank entries (as from a trailing ';' in a list) are skipped.</summary>
         public void Add(string address)
         {

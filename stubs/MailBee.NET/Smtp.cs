@@ -35,8 +35,6 @@ namespace MailBee.SmtpMail
 
         public SmtpServer this[int index] { get { return m_Servers[index]; } }
 
-        public int Count { get { return m_Servers.Count; } }
-
         public void Add(string serverName)
         {
             m_Servers.Add(new SmtpServer(serverName, null, null));
