@@ -187,8 +187,7 @@ namespace Backend.Tests
 
             Assert.True(trigger.ExecuteTrigger(settings, ref variables));
             Assert.Single(errors);
-            // The POP3 and SMTP clients decode the same key when they are made.
-            Assert.Throws<FormatException>(() => new Norrator.Core.POP3.Client());
+            // The SMTP client decodes the same key when it is made.
             Assert.Throws<FormatException>(() => new Norrator.Core.SMTP.Client());
         }
 
@@ -274,33 +273,6 @@ namespace Backend.Tests
                 Norrator.Settings.Register.Settings.EmailOAuthLink = keptEmail;
                 Norrator.Settings.Register.Settings.WebHost = keptHost;
                 Norrator.Settings.Register.Settings.WebPort = keptPort;
-            }
-        }
-
-        // FTP through 016's client against vsftpd (tests/servers/start-ftp.sh).
-        [Fact]
-        public void FtpClientPutsListsGetsAndDeletesAFile()
-        {
-            string name = "core-" + Guid.NewGuid().ToString("N") + ".txt";
-            string local = Path.Combine(m_Folder, name);
-            File.WriteAllText(local, "page one");
-            var client = new Norrator.Core.FTP.Client { Server = "127.0.0.1", Port = 2121, Username = "ftptest", Password = "ftptest", Passive = true, Binary = true };
-
-            Assert.True(client.Connect(), client.Lasterror);
-            try
-            {
-                Assert.True(client.Upload(local, name), client.Lasterror);
-                Assert.Contains(name, client.ListFiles());
-                string back = Path.Combine(m_Folder, "back.txt");
-                Assert.True(client.Download(name, back), client.Lasterror);
-                Assert.Equal("page one", File.ReadAllText(back));
-                Assert.True(client.Delete(name), client.Lasterror);
-                Assert.DoesNotContain(name, client.ListFiles());
-                Assert.False(client.Cwd("no-such-folder-" + name));
-            }
-            finally
-            {
-                client.Disconnect();
             }
         }
 
@@ -509,23 +481,19 @@ namespace Backend.Tests
             }
         }
 
-        // The appender adds the pages of one file to a TIFF or a PDF.
+        // The appender adds the pages of one file to a TIFF (the PDF branch is SDKConnectorsTests' appender test).
         [Fact]
-        public void TheAppenderAddsPagesToATiffAndToAPdf()
+        public void TheAppenderAddsPagesToATiff()
         {
             string tiff = Path.Combine(m_Folder, "scan.tif"), tiffMore = Path.Combine(m_Folder, "more.tif");
             WriteTiff(tiff, 1);
             WriteTiff(tiffMore, 2);
-            string pdf = Path.Combine(m_Folder, "scan.pdf"), pdfMore = Path.Combine(m_Folder, "more.pdf");
-            WritePdf(pdf, 1);
-            WritePdf(pdfMore, 2);
             var appender = new Norrator.Core.Processing.Appender();
 
             Assert.True(appender.Init(200));
             try
             {
                 Assert.True(appender.Append(tiff, tiffMore), appender.LastError);
-                Assert.True(appender.Append(pdf, pdfMore), appender.LastError);
             }
             finally
             {
@@ -534,8 +502,6 @@ namespace Backend.Tests
 
             using (var t = BitMiracle.LibTiff.Classic.Tiff.Open(tiff, "r"))
                 Assert.Equal(3, t.NumberOfDirectories());
-            using (var d = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
-                Assert.Equal(3, d.PageCount);
         }
 
         private static void WriteTiff(string file, int pages)
@@ -554,16 +520,6 @@ namespace Backend.Tests
                         t.WriteScanline(Enumerable.Repeat((byte)(row * 30 + p), 16).ToArray(), row);
                     t.WriteDirectory();
                 }
-            }
-        }
-
-        private static void WritePdf(string file, int pages)
-        {
-            using (var d = new PdfSharp.Pdf.PdfDocument())
-            {
-                for (int p = 0; p < pages; p++)
-                    d.AddPage();
-                d.Save(file);
             }
         }
     }

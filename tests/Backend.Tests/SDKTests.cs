@@ -171,7 +171,7 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Error", "Warning", "Information" }, levels);
         }
 
-        // FTP through the module helpers against vsftpd (tests/servers/start-ftp.sh).
+        // FTP through the module helpers (011's FTP client) against vsftpd (tests/servers/start-ftp.sh).
         [Fact]
         public void FtpPutsListsGetsAndDeletesAFile()
         {
@@ -195,6 +195,7 @@ namespace Backend.Tests
                 Assert.Equal("module page", File.ReadAllText(back));
                 Assert.True(Modules.Inet.FTP.DeleteFile(name), Modules.Inet.FTP.GetLastError());
                 Assert.DoesNotContain(name, Modules.Inet.FTP.GetFiles());
+                Assert.False(Modules.Inet.FTP.ChangeFolder("no-such-folder-" + name));
             }
             finally
             {
