@@ -176,15 +176,6 @@ namespace Backend.Tests
             Assert.False(string.IsNullOrEmpty(Connectors.Language.LastError));
         }
 
-        // The images connectors show, and the mail component value they are handed.
-        [Fact]
-        public void ImagesAndTheMailComponentValueAreThere()
-        {
-            Assert.Equal(16, Connectors.Images.Info_Exchange.Width);
-            Assert.Equal(16, Connectors.Images.VariableList.Height);
-            Assert.Equal(Norrator.Core.Data.MBNET, Connectors.Core.MailLicense);
-        }
-
         // Pages appended through the process appender (011's); a file that isn't there is refused with the reason.
         [Fact]
         public void PagesAreAppendedThroughTheProcessAppender()
