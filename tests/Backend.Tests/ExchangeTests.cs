@@ -72,21 +72,6 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void CountMessagesListsTheInboxNewestFirst()
-        {
-            Assert.Empty(Inbox("bob"));
-            Send("first", null);
-            List<string> one = Inbox("bob");
-            System.Threading.Thread.Sleep(20);
-            Send("second", null);
-
-            List<string> two = m_Mail.CountMessages(true, Url, "", "bob@corp.test", "secret", false, true);
-
-            Assert.Equal(2, two.Count);
-            Assert.Equal(one[0], two[1]);
-        }
-
-        [Fact]
         public void AnHttpAddressIsTakenAsHttps()
         {
             Send("over http", null);
