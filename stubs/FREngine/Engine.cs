@@ -19,7 +19,6 @@ namespace FREngine
 
     public enum LanguageCategoryEnum
     {
-        LC_Predefined = 0,
         LC_MTC = 1
     }
 

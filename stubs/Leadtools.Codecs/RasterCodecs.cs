@@ -20,7 +20,6 @@ namespace Leadtools.Codecs
 
     public enum CodecsLoadByteOrder
     {
-        Rgb = 0,
         Bgr = 1
     }
 
