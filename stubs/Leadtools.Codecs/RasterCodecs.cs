@@ -50,13 +50,10 @@ namespace Leadtools.Codecs
         public CodecsRasterizeDocumentOptions RasterizeDocument { get { return m_Rasterize; } }
     }
 
-    /// <summary>What a file holds: format, page count and the first page's size and depth (0 for a PDF).</summary>
+    /// <summary>What a file holds: page count and the first page's depth (0 for a PDF).</summary>
     public class CodecsImageInfo : IDisposable
     {
-        public RasterImageFormat Format { get; internal set; }
         public int TotalPages { get; internal set; }
-        public int Width { get; internal set; }
-        public int Height { get; internal set; }
         public int BitsPerPixel { get; internal set; }
 
         public void Dispose()
@@ -119,17 +116,14 @@ namespace Leadtools.Codecs
             if (format == RasterImageFormat.Pdf)
             {
                 using (PdfDocument document = PdfReader.Open(fileName, PdfDocumentOpenMode.Import))
-                    return new CodecsImageInfo { Format = format, TotalPages = document.PageCount };
+                    return new CodecsImageInfo { TotalPages = document.PageCount };
             }
             RequireTiff(fileName, format);
             using (Tiff tif = Open(fileName, "r"))
             {
                 return new CodecsImageInfo
                 {
-                    Format = format,
                     TotalPages = tif.NumberOfDirectories(),
-                    Width = tif.GetField(TiffTag.IMAGEWIDTH)[0].ToInt(),
-                    Height = tif.GetField(TiffTag.IMAGELENGTH)[0].ToInt(),
                     BitsPerPixel = tif.GetFieldDefaulted(TiffTag.BITSPERSAMPLE)[0].ToInt() * tif.GetFieldDefaulted(TiffTag.SAMPLESPERPIXEL)[0].ToInt()
                 };
             }

@@ -105,7 +105,6 @@ namespace Leadtools
             }
         }
 
-        public int Width { get { return CurrentPage.Width; } }
         public int Height { get { return CurrentPage.Height; } }
         public int BitsPerPixel { get { return CurrentPage.BitsPerSample * CurrentPage.SamplesPerPixel; } }
         public int XResolution { get { return CurrentPage.XResolution; } }
