@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DeviceLoginSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.DeviceCommunicationSettingNS
 {
@@ -11,11 +10,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.DeviceCommunicationSetti
     {
         private SendSetting m_SendSetting;
         private FunctionVersionSetting m_FunctionVersionSetting;
-        private DeviceLoginSetting m_DeviceLoginSetting;
 
         public SendSetting SendSetting { get { return m_SendSetting; } set { m_SendSetting = value; } }
         public FunctionVersionSetting FunctionVersionSetting { get { return m_FunctionVersionSetting; } set { m_FunctionVersionSetting = value; } }
-        public DeviceLoginSetting DeviceLoginSetting { get { return m_DeviceLoginSetting; } set { m_DeviceLoginSetting = value; } }
     }
 
     public class FunctionVersionSetting

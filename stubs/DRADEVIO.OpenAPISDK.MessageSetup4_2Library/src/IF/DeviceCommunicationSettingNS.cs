@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DeviceLoginSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.DeviceCommunicationSettingNS
@@ -12,11 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.DeviceCommunicationSetti
     {
         private SendSetting m_SendSetting;
         private FunctionVersionSetting m_FunctionVersionSetting;
-        private DeviceLoginSetting m_DeviceLoginSetting;
 
         public SendSetting SendSetting { get { return m_SendSetting; } set { m_SendSetting = value; } }
         public FunctionVersionSetting FunctionVersionSetting { get { return m_FunctionVersionSetting; } set { m_FunctionVersionSetting = value; } }
-        public DeviceLoginSetting DeviceLoginSetting { get { return m_DeviceLoginSetting; } set { m_DeviceLoginSetting = value; } }
     }
 
     public class FunctionVersionSetting
