@@ -3,16 +3,15 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AddressInfoNS
 {
-    public class AddressInfo : DataModelsBase
+    public class AddressInfo
     {
-        private String m_IPAddress;
-        private String m_MacAddress;
+        private string m_IPAddress;
+        private string m_MacAddress;
 
-        public String IPAddress { get { return m_IPAddress; } set { m_IPAddress = value; } }
-        public String MacAddress { get { return m_MacAddress; } set { m_MacAddress = value; } }
+        public string IPAddress { get { return m_IPAddress; } set { m_IPAddress = value; } }
+        public string MacAddress { get { return m_MacAddress; } set { m_MacAddress = value; } }
     }
 }

@@ -43,16 +43,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetIconNS
 
     public class ApplicationGroupingSetting
     {
-        private String m_GroupNo;
+        private string m_GroupNo;
 
-        public String GroupNo { get { return m_GroupNo; } set { m_GroupNo = value; } }
+        public string GroupNo { get { return m_GroupNo; } set { m_GroupNo = value; } }
     }
 
     public class ApplicationLogoIcon
     {
-        private DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.IconNS.Icon m_Icon;
+        private Icon m_Icon;
 
-        public DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+        public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
     }
 
     public class ApplicationRegistration
@@ -67,10 +67,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetIconNS
     public class CommonIcon
     {
         private RegistrationType m_RegistrationType;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.IconNS.Icon m_Icon;
+        private Icon m_Icon;
 
         public RegistrationType RegistrationType { get { return m_RegistrationType; } set { m_RegistrationType = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+        public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
     }
 
     public class GroupIcon

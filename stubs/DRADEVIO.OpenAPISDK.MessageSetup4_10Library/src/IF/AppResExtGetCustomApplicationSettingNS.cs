@@ -37,10 +37,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetCustomAppli
     public class ApplicationGroupingSettingList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] m_ApplicationGroupingSetting;
+        private ApplicationGroupingSetting[] m_ApplicationGroupingSetting;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("ApplicationGroupingSetting")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
+        public ApplicationGroupingSetting[] ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
     }
 }

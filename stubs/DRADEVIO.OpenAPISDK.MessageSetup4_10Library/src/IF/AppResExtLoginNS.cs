@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtLoginNS
 
     public class OperatorInfo
     {
-        private String m_AuthKey;
+        private string m_AuthKey;
 
-        public String AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
+        public string AuthKey { get { return m_AuthKey; } set { m_AuthKey = value; } }
     }
 }

@@ -71,11 +71,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtExecuteConnect
     {
         private string m_NotificationAddress;
         private string m_Portnumber;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SslSettingNS.SslSetting m_SslSetting;
+        private SslSetting m_SslSetting;
 
         public string NotificationAddress { get { return m_NotificationAddress; } set { m_NotificationAddress = value; } }
         public string Portnumber { get { return m_Portnumber; } set { m_Portnumber = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SslSettingNS.SslSetting SslSetting { get { return m_SslSetting; } set { m_SslSetting = value; } }
+        public SslSetting SslSetting { get { return m_SslSetting; } set { m_SslSetting = value; } }
     }
 
     public class JobStatusNotificationServerTesting

@@ -121,10 +121,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDat
 
     public class ScreenList
     {
-        private String m_ArraySize;
+        private string m_ArraySize;
         private ScreenListScreen[] m_ScreenListScreen;
 
-        public String ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [System.Xml.Serialization.XmlElement("ScreenListScreen")]
         public ScreenListScreen[] ScreenListScreen { get { return m_ScreenListScreen; } set { m_ScreenListScreen = value; } }
     }

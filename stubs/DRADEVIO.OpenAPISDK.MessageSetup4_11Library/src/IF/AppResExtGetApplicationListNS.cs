@@ -27,13 +27,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetApplication
 
     public class ApplicationRegistration
     {
-        private String m_Name;
+        private string m_Name;
         private string m_No;
         private FunctionVersion m_FunctionVersion;
         private GeneralBrowserDetail m_GeneralBrowserDetail;
         private string m_EntryShortCut;
 
-        public String Name { get { return m_Name; } set { m_Name = value; } }
+        public string Name { get { return m_Name; } set { m_Name = value; } }
         public string No { get { return m_No; } set { m_No = value; } }
         public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
         public GeneralBrowserDetail GeneralBrowserDetail { get { return m_GeneralBrowserDetail; } set { m_GeneralBrowserDetail = value; } }

@@ -26,11 +26,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetCustomContr
     public class ControlList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Control[] m_Control;
+        private Control[] m_Control;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("Control")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
+        public Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 
     public class CustomSetting

@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetDeviceInfoN
     public class AppResExtGetDeviceInfo : DataModelsBase
     {
         private Result m_Result;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DeviceInformationNS.DeviceInformation m_DeviceInformation;
+        private DeviceInformation m_DeviceInformation;
         private ScannerInformation m_ScannerInformation;
         private OpenAPIInformation m_OpenAPIInformation;
         private AuthenticationInformation m_AuthenticationInformation;
@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetDeviceInfoN
         }
 
         public Result Result { get { return m_Result; } set { m_Result = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DeviceInformationNS.DeviceInformation DeviceInformation { get { return m_DeviceInformation; } set { m_DeviceInformation = value; } }
+        public DeviceInformation DeviceInformation { get { return m_DeviceInformation; } set { m_DeviceInformation = value; } }
         public ScannerInformation ScannerInformation { get { return m_ScannerInformation; } set { m_ScannerInformation = value; } }
         public OpenAPIInformation OpenAPIInformation { get { return m_OpenAPIInformation; } set { m_OpenAPIInformation = value; } }
         public AuthenticationInformation AuthenticationInformation { get { return m_AuthenticationInformation; } set { m_AuthenticationInformation = value; } }
@@ -81,11 +81,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetDeviceInfoN
     public class AuthenticationDeviceList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] m_AuthenticationDevice;
+        private AuthenticationDevice[] m_AuthenticationDevice;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [System.Xml.Serialization.XmlElement("AuthenticationDevice")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice { get { return m_AuthenticationDevice; } set { m_AuthenticationDevice = value; } }
+        public AuthenticationDevice[] AuthenticationDevice { get { return m_AuthenticationDevice; } set { m_AuthenticationDevice = value; } }
     }
 
     public class JobLogInformation

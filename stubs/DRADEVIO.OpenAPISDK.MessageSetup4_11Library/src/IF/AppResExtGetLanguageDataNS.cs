@@ -97,10 +97,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDat
 
     public class LinkButtonList
     {
-        private String m_ArraySize;
+        private string m_ArraySize;
         private LinkButton[] m_LinkButton;
 
-        public String ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [System.Xml.Serialization.XmlElement("LinkButton")]
         public LinkButton[] LinkButton { get { return m_LinkButton; } set { m_LinkButton = value; } }
     }
@@ -131,10 +131,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDat
 
     public class ScreenList
     {
-        private String m_ArraySize;
+        private string m_ArraySize;
         private Screen[] m_Screen;
 
-        public String ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("Screen")]
         public Screen[] Screen { get { return m_Screen; } set { m_Screen = value; } }
     }

@@ -26,8 +26,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtSetApplication
 
     public class ApplicationRegistration
     {
-        private String m_No;
+        private string m_No;
 
-        public String No { get { return m_No; } set { m_No = value; } }
+        public string No { get { return m_No; } set { m_No = value; } }
     }
 }

@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.FaultNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ResultNS;
 
@@ -42,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.StatusInfoNS
         public Fault Fault { get { return m_Fault; } set { m_Fault = value; } }
     }
 
-    public class StatusInfo : DataModelsBase
+    public class StatusInfo
     {
         private string m_TotalStatus;
         private ErrorInfoList m_ErrorInfoList;

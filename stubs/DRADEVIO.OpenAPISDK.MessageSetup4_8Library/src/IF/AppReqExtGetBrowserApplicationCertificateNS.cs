@@ -26,10 +26,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtGetBrowserAppli
 
     public class ApplicationRegistration
     {
-        private String m_ID;
+        private string m_ID;
         private string m_No;
 
-        public String ID { get { return m_ID; } set { m_ID = value; } }
+        public string ID { get { return m_ID; } set { m_ID = value; } }
         public string No { get { return m_No; } set { m_No = value; } }
     }
 

@@ -11,9 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomApplic
 {
     public class AppButton
     {
-        private String m_Name;
+        private string m_Name;
 
-        public String Name { get { return m_Name; } set { m_Name = value; } }
+        public string Name { get { return m_Name; } set { m_Name = value; } }
     }
 
     public class AppReqExtSetCustomApplicationSetting : DataModelsBase
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomApplic
         private OperatorInfo m_OperatorInfo;
         private string m_Kind;
         private AppButton m_AppButton;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting m_ApplicationGroupingSetting;
+        private ApplicationGroupingSetting m_ApplicationGroupingSetting;
 
         public new string XmlSerialize()
         {
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomApplic
         public OperatorInfo OperatorInfo { get { return m_OperatorInfo; } set { m_OperatorInfo = value; } }
         public string Kind { get { return m_Kind; } set { m_Kind = value; } }
         public AppButton AppButton { get { return m_AppButton; } set { m_AppButton = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
+        public ApplicationGroupingSetting ApplicationGroupingSetting { get { return m_ApplicationGroupingSetting; } set { m_ApplicationGroupingSetting = value; } }
     }
 
     public class OperatorInfo

@@ -31,17 +31,17 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomContro
 
     public class ApplicationRegistration
     {
-        private String m_No;
-        private String m_ID;
+        private string m_No;
+        private string m_ID;
 
-        public String No { get { return m_No; } set { m_No = value; } }
-        public String ID { get { return m_ID; } set { m_ID = value; } }
+        public string No { get { return m_No; } set { m_No = value; } }
+        public string ID { get { return m_ID; } set { m_ID = value; } }
     }
 
     public class ControlList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] m_Control;
+        private Control[] m_Control;
 
         public ControlList Clone()
         {
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomContro
             obj_.ArraySize = m_ArraySize;
             if (m_Control != null)
             {
-                obj_.Control = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[m_Control.Length];
+                obj_.Control = new Control[m_Control.Length];
                 for (int i = 0; i < m_Control.Length; i++)
                 {
                     obj_.Control[i] = (m_Control[i] == null) ? null : m_Control[i].Clone();
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomContro
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("Control")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
+        public Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 
     public class CustomSetting

@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetDeviceSettin
     public class AppResExtGetDeviceSetting : DataModelsBase
     {
         private Result m_Result;
-        private String m_SettingType;
+        private string m_SettingType;
         private LogoutSetting m_LogoutSetting;
         private ScreenSaverSetting m_ScreenSaverSetting;
         private DefaultPanelSetting m_DefaultPanelSetting;
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetDeviceSettin
         }
 
         public Result Result { get { return m_Result; } set { m_Result = value; } }
-        public String SettingType { get { return m_SettingType; } set { m_SettingType = value; } }
+        public string SettingType { get { return m_SettingType; } set { m_SettingType = value; } }
         public LogoutSetting LogoutSetting { get { return m_LogoutSetting; } set { m_LogoutSetting = value; } }
         public ScreenSaverSetting ScreenSaverSetting { get { return m_ScreenSaverSetting; } set { m_ScreenSaverSetting = value; } }
         public DefaultPanelSetting DefaultPanelSetting { get { return m_DefaultPanelSetting; } set { m_DefaultPanelSetting = value; } }

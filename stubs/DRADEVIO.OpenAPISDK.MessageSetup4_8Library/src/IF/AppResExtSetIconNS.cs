@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtSetIconNS
 
     public class Icon
     {
-        private String m_No;
+        private string m_No;
 
-        public String No { get { return m_No; } set { m_No = value; } }
+        public string No { get { return m_No; } set { m_No = value; } }
     }
 }

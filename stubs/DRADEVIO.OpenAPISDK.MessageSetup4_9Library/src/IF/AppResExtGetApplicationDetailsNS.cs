@@ -31,14 +31,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetApplicationD
 
     public class ApplicationRegistration
     {
-        private String m_Name;
-        private String m_Node;
-        private String m_No;
+        private string m_Name;
+        private string m_Node;
+        private string m_No;
         private FunctionVersion m_FunctionVersion;
 
-        public String Name { get { return m_Name; } set { m_Name = value; } }
-        public String Node { get { return m_Node; } set { m_Node = value; } }
-        public String No { get { return m_No; } set { m_No = value; } }
+        public string Name { get { return m_Name; } set { m_Name = value; } }
+        public string Node { get { return m_Node; } set { m_Node = value; } }
+        public string No { get { return m_No; } set { m_No = value; } }
         public FunctionVersion FunctionVersion { get { return m_FunctionVersion; } set { m_FunctionVersion = value; } }
     }
 }

@@ -78,11 +78,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetDeviceInfoNS
     public class AuthenticationDeviceList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] m_AuthenticationDevice;
+        private AuthenticationDevice[] m_AuthenticationDevice;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [System.Xml.Serialization.XmlElement("AuthenticationDevice")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice { get { return m_AuthenticationDevice; } set { m_AuthenticationDevice = value; } }
+        public AuthenticationDevice[] AuthenticationDevice { get { return m_AuthenticationDevice; } set { m_AuthenticationDevice = value; } }
     }
 
     public class JobLogInformation

@@ -3,12 +3,11 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.DeviceCommunicationSettingNS
 {
-    public class DeviceCommunicationSetting : DataModelsBase
+    public class DeviceCommunicationSetting
     {
         private SendSetting m_SendSetting;
         private FunctionVersionSetting m_FunctionVersionSetting;

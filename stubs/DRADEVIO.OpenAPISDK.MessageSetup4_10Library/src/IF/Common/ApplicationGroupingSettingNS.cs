@@ -3,21 +3,20 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ApplicationGroupingSettingNS
 {
     public class ApplicationGroupingSetting
     {
-        private String m_Enable;
-        private String m_GroupNo;
-        private String m_GroupName;
+        private string m_Enable;
+        private string m_GroupNo;
+        private string m_GroupName;
         private ApplicationRegistrationList m_ApplicationRegistrationList;
         private GeneralApplicationRegistrationList m_GeneralApplicationRegistrationList;
 
-        public String Enable { get { return m_Enable; } set { m_Enable = value; } }
-        public String GroupNo { get { return m_GroupNo; } set { m_GroupNo = value; } }
-        public String GroupName { get { return m_GroupName; } set { m_GroupName = value; } }
+        public string Enable { get { return m_Enable; } set { m_Enable = value; } }
+        public string GroupNo { get { return m_GroupNo; } set { m_GroupNo = value; } }
+        public string GroupName { get { return m_GroupName; } set { m_GroupName = value; } }
         public ApplicationRegistrationList ApplicationRegistrationList { get { return m_ApplicationRegistrationList; } set { m_ApplicationRegistrationList = value; } }
         public GeneralApplicationRegistrationList GeneralApplicationRegistrationList { get { return m_GeneralApplicationRegistrationList; } set { m_GeneralApplicationRegistrationList = value; } }
     }

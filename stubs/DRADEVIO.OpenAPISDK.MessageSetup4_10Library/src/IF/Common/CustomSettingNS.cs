@@ -3,23 +3,22 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.IconNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.CustomSettingNS
 {
     public class CustomSetting
     {
-        private String m_ID;
-        private String m_Type;
-        private String m_Interlock;
-        private String m_Name;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.IconNS.Icon m_Icon;
+        private string m_ID;
+        private string m_Type;
+        private string m_Interlock;
+        private string m_Name;
+        private Icon m_Icon;
 
-        public String ID { get { return m_ID; } set { m_ID = value; } }
-        public String Type { get { return m_Type; } set { m_Type = value; } }
-        public String Interlock { get { return m_Interlock; } set { m_Interlock = value; } }
-        public String Name { get { return m_Name; } set { m_Name = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+        public string ID { get { return m_ID; } set { m_ID = value; } }
+        public string Type { get { return m_Type; } set { m_Type = value; } }
+        public string Interlock { get { return m_Interlock; } set { m_Interlock = value; } }
+        public string Name { get { return m_Name; } set { m_Name = value; } }
+        public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
     }
 }

@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ScanTypeAccountNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ScanColorTypeAccountNS

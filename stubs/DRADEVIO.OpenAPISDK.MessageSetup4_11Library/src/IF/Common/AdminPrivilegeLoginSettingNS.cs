@@ -3,14 +3,13 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AdminPrivilegeLoginSettingNS
 {
     public class AdminPrivilegeLoginSetting
     {
-        private String m_Enable;
+        private string m_Enable;
 
-        public String Enable { get { return m_Enable; } set { m_Enable = value; } }
+        public string Enable { get { return m_Enable; } set { m_Enable = value; } }
     }
 }

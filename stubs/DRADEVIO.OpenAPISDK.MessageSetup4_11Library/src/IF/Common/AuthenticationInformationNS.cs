@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationInformationNS
 {
@@ -28,11 +27,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationIn
 
     public class AuthenticationServerInformation
     {
-        private String m_Index;
-        private String m_ServerName;
+        private string m_Index;
+        private string m_ServerName;
 
-        public String Index { get { return m_Index; } set { m_Index = value; } }
-        public String ServerName { get { return m_ServerName; } set { m_ServerName = value; } }
+        public string Index { get { return m_Index; } set { m_Index = value; } }
+        public string ServerName { get { return m_ServerName; } set { m_ServerName = value; } }
     }
 
     public class AuthenticationServerInformationList

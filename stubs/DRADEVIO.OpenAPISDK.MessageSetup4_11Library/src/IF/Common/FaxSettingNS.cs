@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.FaxSettingNS
 {

@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.CustomSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.IconNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.LinkButtonNS;
@@ -13,11 +12,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScreenNS
     public class LinkButtonList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.LinkButtonNS.LinkButton[] m_LinkButton;
+        private LinkButton[] m_LinkButton;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("LinkButton")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.LinkButtonNS.LinkButton[] LinkButton { get { return m_LinkButton; } set { m_LinkButton = value; } }
+        public LinkButton[] LinkButton { get { return m_LinkButton; } set { m_LinkButton = value; } }
     }
 
     public class Screen
@@ -28,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScreenNS
         private string m_Type;
         private LinkButtonList m_LinkButtonList;
         private ScreenAuthentication m_ScreenAuthentication;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.IconNS.Icon m_Icon;
+        private Icon m_Icon;
 
         public string ID { get { return m_ID; } set { m_ID = value; } }
         public string Message { get { return m_Message; } set { m_Message = value; } }
@@ -36,15 +35,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScreenNS
         public string Type { get { return m_Type; } set { m_Type = value; } }
         public LinkButtonList LinkButtonList { get { return m_LinkButtonList; } set { m_LinkButtonList = value; } }
         public ScreenAuthentication ScreenAuthentication { get { return m_ScreenAuthentication; } set { m_ScreenAuthentication = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+        public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
     }
 
     public class ScreenAuthentication
     {
         private string m_Title;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.CustomSettingNS.CustomSetting m_CustomSetting;
+        private CustomSetting m_CustomSetting;
 
         public string Title { get { return m_Title; } set { m_Title = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.CustomSettingNS.CustomSetting CustomSetting { get { return m_CustomSetting; } set { m_CustomSetting = value; } }
+        public CustomSetting CustomSetting { get { return m_CustomSetting; } set { m_CustomSetting = value; } }
     }
 }

@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationDeviceLoginInfoNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.BrowserHardKeySettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS;
@@ -33,18 +32,18 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
 
     public class AdminPrivilegeLoginUseSetting
     {
-        private String m_Enable;
+        private string m_Enable;
 
-        public String Enable { get { return m_Enable; } set { m_Enable = value; } }
+        public string Enable { get { return m_Enable; } set { m_Enable = value; } }
     }
 
     public class ApplicationProxySetting
     {
-        private String m_Enable;
-        private String m_Bypass;
+        private string m_Enable;
+        private string m_Bypass;
 
-        public String Enable { get { return m_Enable; } set { m_Enable = value; } }
-        public String Bypass { get { return m_Bypass; } set { m_Bypass = value; } }
+        public string Enable { get { return m_Enable; } set { m_Enable = value; } }
+        public string Bypass { get { return m_Bypass; } set { m_Bypass = value; } }
     }
 
     public class Authentication
@@ -54,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
         private string m_Langcode;
         private AuthenticationControlList m_AuthenticationControlList;
         private ControlStateList m_ControlStateList;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen m_Screen;
+        private Screen m_Screen;
         private ScreenPartsList m_ScreenPartsList;
         private CounterManagementSetting m_CounterManagementSetting;
         private CounterLimitSetting m_CounterLimitSetting;
@@ -69,7 +68,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
         public string Langcode { get { return m_Langcode; } set { m_Langcode = value; } }
         public AuthenticationControlList AuthenticationControlList { get { return m_AuthenticationControlList; } set { m_AuthenticationControlList = value; } }
         public ControlStateList ControlStateList { get { return m_ControlStateList; } set { m_ControlStateList = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen Screen { get { return m_Screen; } set { m_Screen = value; } }
+        public Screen Screen { get { return m_Screen; } set { m_Screen = value; } }
         public ScreenPartsList ScreenPartsList { get { return m_ScreenPartsList; } set { m_ScreenPartsList = value; } }
         public CounterManagementSetting CounterManagementSetting { get { return m_CounterManagementSetting; } set { m_CounterManagementSetting = value; } }
         public CounterLimitSetting CounterLimitSetting { get { return m_CounterLimitSetting; } set { m_CounterLimitSetting = value; } }
@@ -83,11 +82,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
     public class AuthenticationControlList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] m_Control;
+        private Control[] m_Control;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("Control")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
+        public Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 
     public class AuthenticationDevice
@@ -114,7 +113,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
         private string m_UserDefault;
         private string m_UserAddress;
         private string m_UserBox;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.UserConfigurationNS.UserConfiguration m_UserConfiguration;
+        private UserConfiguration m_UserConfiguration;
         private string m_NetworkDeviceAuthentication;
         private string m_AutoEnablePublic;
         private CostCenterSetting m_CostCenterSetting;
@@ -128,7 +127,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
         public string UserDefault { get { return m_UserDefault; } set { m_UserDefault = value; } }
         public string UserAddress { get { return m_UserAddress; } set { m_UserAddress = value; } }
         public string UserBox { get { return m_UserBox; } set { m_UserBox = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.UserConfigurationNS.UserConfiguration UserConfiguration { get { return m_UserConfiguration; } set { m_UserConfiguration = value; } }
+        public UserConfiguration UserConfiguration { get { return m_UserConfiguration; } set { m_UserConfiguration = value; } }
         public string NetworkDeviceAuthentication { get { return m_NetworkDeviceAuthentication; } set { m_NetworkDeviceAuthentication = value; } }
         public string AutoEnablePublic { get { return m_AutoEnablePublic; } set { m_AutoEnablePublic = value; } }
         public CostCenterSetting CostCenterSetting { get { return m_CostCenterSetting; } set { m_CostCenterSetting = value; } }
@@ -249,12 +248,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
 
     public class CustomSettingList
     {
-        private String m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.CustomSettingNS.CustomSetting[] m_CustomSetting;
+        private string m_ArraySize;
+        private CustomSetting[] m_CustomSetting;
 
-        public String ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("CustomSetting")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.CustomSettingNS.CustomSetting[] CustomSetting { get { return m_CustomSetting; } set { m_CustomSetting = value; } }
+        public CustomSetting[] CustomSetting { get { return m_CustomSetting; } set { m_CustomSetting = value; } }
     }
 
     public class DetailSetting
@@ -287,11 +286,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
     public class DisusedControlList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] m_Control;
+        private Control[] m_Control;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("Control")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
+        public Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 
     public class ExtAuthDeviceReadData
@@ -381,11 +380,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
     public class MustControlList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] m_Control;
+        private Control[] m_Control;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("Control")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] Control { get { return m_Control; } set { m_Control = value; } }
+        public Control[] Control { get { return m_Control; } set { m_Control = value; } }
     }
 
     public class NearFullSetting
@@ -511,11 +510,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
     public class ScreenList
     {
         private string m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen[] m_Screen;
+        private Screen[] m_Screen;
 
         public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [System.Xml.Serialization.XmlElement("Screen")]
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen[] Screen { get { return m_Screen; } set { m_Screen = value; } }
+        public Screen[] Screen { get { return m_Screen; } set { m_Screen = value; } }
     }
 
     public class ScreenParts
@@ -523,14 +522,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
         private string m_ID;
         private string m_Message;
         private string m_ShortMessage;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.LinkButtonList m_LinkButtonList;
+        private LinkButtonList m_LinkButtonList;
         private CancelButton m_CancelButton;
         private ScreenPartsControlList m_ScreenPartsControlList;
 
         public string ID { get { return m_ID; } set { m_ID = value; } }
         public string Message { get { return m_Message; } set { m_Message = value; } }
         public string ShortMessage { get { return m_ShortMessage; } set { m_ShortMessage = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.LinkButtonList LinkButtonList { get { return m_LinkButtonList; } set { m_LinkButtonList = value; } }
+        public LinkButtonList LinkButtonList { get { return m_LinkButtonList; } set { m_LinkButtonList = value; } }
         public CancelButton CancelButton { get { return m_CancelButton; } set { m_CancelButton = value; } }
         public ScreenPartsControlList ScreenPartsControlList { get { return m_ScreenPartsControlList; } set { m_ScreenPartsControlList = value; } }
     }
@@ -636,7 +635,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
         private string m_ListType;
         private CustomSettingList m_CustomSettingList;
         private ScreenList m_ScreenList;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen m_Screen;
+        private Screen m_Screen;
         private ImageTransferProtocolSetting m_ImageTransferProtocolSetting;
         private SearchablePdfAdditionalFileName m_SearchablePdfAdditionalFileName;
 
@@ -645,7 +644,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS
         public string ListType { get { return m_ListType; } set { m_ListType = value; } }
         public CustomSettingList CustomSettingList { get { return m_CustomSettingList; } set { m_CustomSettingList = value; } }
         public ScreenList ScreenList { get { return m_ScreenList; } set { m_ScreenList = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen Screen { get { return m_Screen; } set { m_Screen = value; } }
+        public Screen Screen { get { return m_Screen; } set { m_Screen = value; } }
         public ImageTransferProtocolSetting ImageTransferProtocolSetting { get { return m_ImageTransferProtocolSetting; } set { m_ImageTransferProtocolSetting = value; } }
         public SearchablePdfAdditionalFileName SearchablePdfAdditionalFileName { get { return m_SearchablePdfAdditionalFileName; } set { m_SearchablePdfAdditionalFileName = value; } }
     }

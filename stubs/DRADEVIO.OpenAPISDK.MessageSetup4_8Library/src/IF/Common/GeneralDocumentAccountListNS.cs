@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ColorTypeAccountNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.GeneralDocumentAccountListNS

@@ -3,17 +3,16 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS
 {
     public class Group
     {
-        private String m_No;
-        private String m_RemainingSize;
+        private string m_No;
+        private string m_RemainingSize;
 
-        public String No { get { return m_No; } set { m_No = value; } }
-        public String RemainingSize { get { return m_RemainingSize; } set { m_RemainingSize = value; } }
+        public string No { get { return m_No; } set { m_No = value; } }
+        public string RemainingSize { get { return m_RemainingSize; } set { m_RemainingSize = value; } }
     }
 
     public class RemainingContentArea

@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentAccountListNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.FinishUpAccountNS;
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.GeneralDocumentAccountListNS;
@@ -65,20 +64,20 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS
     public class FaxMap
     {
         private FaxDocumentAccountList m_FaxDocumentAccountList;
-        private String m_ConnectAccount;
-        private String m_CommunicationAccount;
+        private string m_ConnectAccount;
+        private string m_CommunicationAccount;
 
         public FaxDocumentAccountList FaxDocumentAccountList { get { return m_FaxDocumentAccountList; } set { m_FaxDocumentAccountList = value; } }
-        public String ConnectAccount { get { return m_ConnectAccount; } set { m_ConnectAccount = value; } }
-        public String CommunicationAccount { get { return m_CommunicationAccount; } set { m_CommunicationAccount = value; } }
+        public string ConnectAccount { get { return m_ConnectAccount; } set { m_ConnectAccount = value; } }
+        public string CommunicationAccount { get { return m_CommunicationAccount; } set { m_CommunicationAccount = value; } }
     }
 
     public class FaxMapList
     {
-        private String m_ArraySize;
+        private string m_ArraySize;
         private FaxMap[] m_FaxMap;
 
-        public String ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [System.Xml.Serialization.XmlElement("FaxMap")]
         public FaxMap[] FaxMap { get { return m_FaxMap; } set { m_FaxMap = value; } }
     }
@@ -107,10 +106,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS
 
     public class ScanDocumentAccountList
     {
-        private String m_ArraySize;
+        private string m_ArraySize;
         private ScanDocumentAccount[] m_ScanDocumentAccount;
 
-        public String ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+        public string ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
         [XmlElement("ScanDocumentAccount")]
         public ScanDocumentAccount[] ScanDocumentAccount { get { return m_ScanDocumentAccount; } set { m_ScanDocumentAccount = value; } }
     }

@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.IconNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS
@@ -18,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS
         private string m_MeaningType;
         private string m_UsageType;
         private string m_EditType;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.IconNS.Icon m_Icon;
+        private Icon m_Icon;
         private CustomScreenUpdateSetting m_CustomScreenUpdateSetting;
         private string m_Type;
         private StringControl m_StringControl;
@@ -65,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS
         public string MeaningType { get { return m_MeaningType; } set { m_MeaningType = value; } }
         public string UsageType { get { return m_UsageType; } set { m_UsageType = value; } }
         public string EditType { get { return m_EditType; } set { m_EditType = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+        public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
         public CustomScreenUpdateSetting CustomScreenUpdateSetting { get { return m_CustomScreenUpdateSetting; } set { m_CustomScreenUpdateSetting = value; } }
         public string Type { get { return m_Type; } set { m_Type = value; } }
         public StringControl StringControl { get { return m_StringControl; } set { m_StringControl = value; } }
@@ -190,9 +189,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS
 
     public class Selection
     {
-        private String m_ID;
-        private String m_Name;
-        private DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.IconNS.Icon m_Icon;
+        private string m_ID;
+        private string m_Name;
+        private Icon m_Icon;
 
         public Selection Clone()
         {
@@ -203,9 +202,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS
             return obj_;
         }
 
-        public String ID { get { return m_ID; } set { m_ID = value; } }
-        public String Name { get { return m_Name; } set { m_Name = value; } }
-        public DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.IconNS.Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
+        public string ID { get { return m_ID; } set { m_ID = value; } }
+        public string Name { get { return m_Name; } set { m_Name = value; } }
+        public Icon Icon { get { return m_Icon; } set { m_Icon = value; } }
     }
 
     public class SelectionList
@@ -275,11 +274,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS
 
     public class StringControl
     {
-        private String m_Value;
-        private String m_DisplayType;
-        private String m_KeyBoardType;
-        private String m_Min;
-        private String m_Max;
+        private string m_Value;
+        private string m_DisplayType;
+        private string m_KeyBoardType;
+        private string m_Min;
+        private string m_Max;
 
         public StringControl Clone()
         {
@@ -292,11 +291,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS
             return obj_;
         }
 
-        public String Value { get { return m_Value; } set { m_Value = value; } }
-        public String DisplayType { get { return m_DisplayType; } set { m_DisplayType = value; } }
-        public String KeyBoardType { get { return m_KeyBoardType; } set { m_KeyBoardType = value; } }
-        public String Min { get { return m_Min; } set { m_Min = value; } }
-        public String Max { get { return m_Max; } set { m_Max = value; } }
+        public string Value { get { return m_Value; } set { m_Value = value; } }
+        public string DisplayType { get { return m_DisplayType; } set { m_DisplayType = value; } }
+        public string KeyBoardType { get { return m_KeyBoardType; } set { m_KeyBoardType = value; } }
+        public string Min { get { return m_Min; } set { m_Min = value; } }
+        public string Max { get { return m_Max; } set { m_Max = value; } }
     }
 
     public class StringSelectionControl
