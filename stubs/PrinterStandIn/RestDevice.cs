@@ -80,7 +80,8 @@ namespace PrinterStandIn
                 try { context = listener.GetContext(); }
                 catch { return; }
                 try { Answer(context); }
-                catch (Exception ex) { Reply(context, 500, "text/plain", ex.Message); }
+                // a caller that went away must not take down the process that hosts the stand-in
+                catch (Exception ex) { try { Reply(context, 500, "text/plain", ex.Message); } catch { } }
             }
         }
 

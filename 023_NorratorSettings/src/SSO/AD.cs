@@ -59,7 +59,8 @@ namespace Norrator.Settings.SSO
                 m_DirectoryEntry = new DirectoryEntry(@"LDAP://" + server, fullusername, password);
                 // Mono's DirectoryEntry has no NativeObject (NotImplementedException): there the searcher binds when it searches
                 try { object nativeObject = m_DirectoryEntry.NativeObject; } catch (NotImplementedException) { }
-                using (DirectorySearcher searcher = new DirectorySearcher(m_DirectoryEntry))
+                DirectorySearcher searcher = new DirectorySearcher(m_DirectoryEntry);
+                try
                 {
                     searcher.Filter = "(SAMACCOUNTNAME=" + EscapeLdapFilterValue(filterUsername == null ? username : filterUsername) + ")";
                     searcher.PropertiesToLoad.Add("name");
@@ -98,6 +99,12 @@ namespace Norrator.Settings.SSO
 
                     // Signal result and authentication detail
                     return true;
+                }
+                finally
+                {
+                    // Under Mono the searcher's Dispose disconnects through the Novell LDAP client, whose shutdown at times
+                    // throws a NullReferenceException (a race with its reader thread) after the search has answered: the answer stands
+                    try { searcher.Dispose(); } catch (NullReferenceException) { }
                 }
             }
             catch (Exception ex)
