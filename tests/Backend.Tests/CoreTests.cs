@@ -105,25 +105,41 @@ namespace Backend.Tests
             Assert.Equal(string.Empty, engine.Recognition_Form);
         }
 
-        // The events watcher reads the application log the logger writes.
+        // The events watcher, started as the start starts it (after the data folders are made), reads each line once, under
+        // the log that holds it, while the watchers raise their events on several threads; the cache holds no empty entry.
         [Fact]
         public void TheEventsWatcherPicksUpWhatTheLoggerWrites()
         {
+            DataLocation.CheckLocations();
             string text = "core-event-" + Guid.NewGuid().ToString("N");
             Norrator.Core.Events.Events.Start();
             try
             {
                 Thread.Sleep(300);
                 General.Warning(text);
-                Norrator.Core.Events.Event found = null;
-                for (int i = 0; i < 50 && found == null; i++)
+                for (int i = 0; i < 100; i++)
                 {
-                    Thread.Sleep(100);
-                    found = Norrator.Core.Events.Events.GetLatestCached(1000).FirstOrDefault(e => e.Message == text);
+                    Network.Error(text + "-network-" + i);
+                    Norrator.Log.Process.Error(text + "-process-" + i);
                 }
-                Assert.NotNull(found);
-                Assert.Equal(Norrator.Core.Events.Type.Warning, found.Type);
-                Assert.Equal(Norrator.Core.Events.Source.Application, found.Source);
+                // Read until the watcher has read nothing new for a while (under Mono the logger may lose a line
+                // while the watcher has its file open).
+                List<Norrator.Core.Events.Event> ours = null;
+                for (int i = 0, last = -1; i < 100 && (ours == null || ours.Count != last || last == 0); i++)
+                {
+                    last = ours == null ? -1 : ours.Count;
+                    Thread.Sleep(300);
+                    ours = Norrator.Core.Events.Events.GetLatestCached(100000).Where(e => e != null && e.Message.StartsWith(text)).ToList();
+                }
+                Assert.DoesNotContain(null, Norrator.Core.Events.Events.GetLatestCached(100000));
+                Assert.Equal(ours.Select(e => e.Message).Distinct().Count(), ours.Count);
+                var warning = Assert.Single(ours, e => e.Message == text);
+                Assert.Equal(Norrator.Core.Events.Type.Warning, warning.Type);
+                Assert.Equal(Norrator.Core.Events.Source.Application, warning.Source);
+                Assert.Contains(ours, e => e.Message.Contains("-network-"));
+                Assert.Contains(ours, e => e.Message.Contains("-process-"));
+                Assert.All(ours.Where(e => e.Message.Contains("-network-")), e => Assert.Equal(Norrator.Core.Events.Source.Network, e.Source));
+                Assert.All(ours.Where(e => e.Message.Contains("-process-")), e => Assert.Equal(Norrator.Core.Events.Source.Process, e.Source));
             }
             finally
             {

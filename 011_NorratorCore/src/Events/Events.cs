@@ -25,6 +25,9 @@ namespace Norrator.Core.Events
         private static long position_taskprocesslog = 0;
         private static long position_networkweblog = 0;
 
+        // The watchers raise their events on several threads; Refresh and the readers of the list take turns
+        private static readonly object refresh_lock = new object();
+
         /// <summary>
         /// Starts monitoring logs
         /// </summary>
@@ -177,6 +180,14 @@ namespace Norrator.Core.Events
 
         private static void Refresh(Source source)
         {
+            lock (refresh_lock)
+            {
+                RefreshLog(source);
+            }
+        }
+
+        private static void RefreshLog(Source source)
+        {
             DateTime day = DateTime.Now;
             string log = string.Empty;
 
@@ -214,40 +225,42 @@ namespace Norrator.Core.Events
                 {
                     using (FileStream fs = System.IO.File.Open(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
+                        // Reads up to the length it takes as the next start: the logger may write on meanwhile
+                        long length = fs.Length;
                         switch (source)
                         {
                             case Source.Application:
 
                                 fs.Position = position_applicationlog;
-                                position_applicationlog = fs.Length;
+                                position_applicationlog = length;
                                 break;
 
                             case Source.Network:
 
                                 fs.Position = position_networklog;
-                                position_networklog = fs.Length;
+                                position_networklog = length;
                                 break;
 
                             case Source.Process:
 
                                 fs.Position = position_processlog;
-                                position_processlog = fs.Length;
+                                position_processlog = length;
                                 break;
 
                             case Source.TaskProcess:
 
                                 fs.Position = position_taskprocesslog;
-                                position_taskprocesslog = fs.Length;
+                                position_taskprocesslog = length;
                                 break;
 
                             case Source.NetworkWeb:
 
                                 fs.Position = position_networkweblog;
-                                position_networkweblog = fs.Length;
+                                position_networkweblog = length;
                                 break;
                         }
 
-                        using (StreamReader sr = new StreamReader(fs))
+                        using (StreamReader sr = new StreamReader(new MemoryStream(new BinaryReader(fs).ReadBytes((int)(length - fs.Position)))))
                         {
                             while (!sr.EndOfStream)
                             {
@@ -294,13 +307,16 @@ namespace Norrator.Core.Events
         /// <returns>A list of events</returns>
         public static List<Event> GetLatestCached(int limit)
         {
-            if (events.Count > limit)
+            lock (refresh_lock)
             {
-                return events.GetRange(events.Count - limit, limit);
-            }
-            else
-            {
-                return events.GetRange(0, events.Count);
+                if (events.Count > limit)
+                {
+                    return events.GetRange(events.Count - limit, limit);
+                }
+                else
+                {
+                    return events.GetRange(0, events.Count);
+                }
             }
         }
 
