@@ -456,7 +456,7 @@ namespace Norrator.Settings
             column(MyData._TABLE_NAME_TRIGGERS, MyData._COLUMN_NAME_TRIGGERS_CONNECTIONS, DataType.Text);
             column(MyData._TABLE_NAME_TRIGGERS, MyData._COLUMN_NAME_TRIGGERS_SETTINGS, DataType.Text);
             table(MyData._TABLE_NAME_UPDATE);
-            column(MyData._TABLE_NAME_UPDATE, MyData.PK_UPDATE, DataType.Text);
+            primary(MyData._TABLE_NAME_UPDATE, MyData.PK_UPDATE, DataType.Text);
             column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_NAME, DataType.Text);
             column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_DESCRIPTION, DataType.Text);
             column(MyData._TABLE_NAME_UPDATE, MyData._COLUMN_NAME_UPDATE_VERSION, DataType.Text);

@@ -68,6 +68,23 @@ namespace Backend.Tests
             Assert.Throws<NullReferenceException>(() => Data.Available_Users);
         }
 
+        // The installed updates the start reads: an update saved again under its descriptor is refused, and the first stands.
+        [Fact]
+        public void ARepeatedUpdateIsRefusedAndTheFirstStands()
+        {
+            var first = new Norrator.Settings.Updates.Update { Descriptor = "NRT-UPD-0045", Name = "first", Version = "4.0.0.0.45", Installdate = new DateTime(2026, 1, 2) };
+            var repeat = new Norrator.Settings.Updates.Update { Descriptor = "NRT-UPD-0045", Name = "repeat", Version = "4.0.0.0.45", Installdate = new DateTime(2026, 3, 4) };
+            var next = new Norrator.Settings.Updates.Update { Descriptor = "NRT-UPD-0046", Name = "next", Version = "4.0.0.0.46", Installdate = new DateTime(2026, 2, 3) };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveUpdate(ref first));
+            Assert.NotEqual(string.Empty, MyData.settingsManager.SaveUpdate(ref repeat));
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveUpdate(ref next));
+
+            Data.LoadInstalledUpdates();
+            Assert.Equal(new[] { "NRT-UPD-0045", "NRT-UPD-0046" }, Data.InstalledUpdatesDescriptors);
+            Assert.Equal("first", Data.InstalledUpdates[0].Name);
+            Assert.Equal("46", Data.LastedInstalledUpdateBuildNumber);
+        }
+
         // An end connector that is installed is not run without a licence naming it.
         [Fact]
         public void AConnectorIsNotRunWithoutALicence()
