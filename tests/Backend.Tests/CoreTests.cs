@@ -349,6 +349,14 @@ namespace Backend.Tests
             Assert.NotEqual(string.Empty, refused);
             Assert.DoesNotContain("ad_validatecredentials_notfound", refused);
             Assert.Null(profile.ADObject);
+
+            // A real account with an empty password binds anonymously, which the directory answers with nothing.
+            profile.Username = "anna";
+            profile.Password = string.Empty;
+            string anonymous = Norrator.Core.SSO.SSO.ValidateCredentials(ref profile);
+            Assert.NotEqual(string.Empty, anonymous);
+            Assert.DoesNotContain("ad_validatecredentials_notfound", anonymous);
+            Assert.Null(profile.ADObject);
         }
 
         // Samsung device settings against the REST stand-in: list, refused install of a present app, uninstall, install.

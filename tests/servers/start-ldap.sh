@@ -2,6 +2,7 @@
 # Installs and starts OpenLDAP's slapd on 127.0.0.1:3890 for the SSO.AD tests: base dc=norrator,dc=test,
 # service account cn=service,dc=norrator,dc=test / service, and user anna (sAMAccountName anna, password anna)
 # with the attributes SSO.AD reads. sAMAccountName and objectCategory are Active Directory's: a small schema adds them.
+# Like Active Directory, it answers no anonymous operation (require authc).
 set -euo pipefail
 export DEBIAN_FRONTEND=noninteractive
 if ! command -v slapd >/dev/null 2>&1 && [ ! -x /usr/sbin/slapd ]; then
@@ -37,6 +38,8 @@ suffix "dc=norrator,dc=test"
 rootdn "cn=service,dc=norrator,dc=test"
 rootpw service
 directory $dir/db
+# As the directory the code is written for: no operation without a bind that authenticates.
+require authc
 access to * by * read
 CONF
 cat > "$dir/data.ldif" <<'LDIF'
