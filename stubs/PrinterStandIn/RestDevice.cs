@@ -1,8 +1,12 @@
-// Stands in for the REST side of Samsung and Lexmark printers (plain, on 127.0.0.1): Basic authentication with the
+// Stands in for the REST side of Samsung and Lexmark printers (plain, on loopback): Basic authentication with the
 // user and password it was given; Samsung's application list /sec/rfiApp (GET), install /sec/rfiApp/<ID> (POST with
 // a file part), uninstall /sec/rfiApp/<ID> (DELETE) and /sec/smart_ux (POST with a file part); Lexmark's repository
 // listing /lxosce/services/config/api/ApplicationRepository/ (GET) and application manager
 // /lxosce/services/config/ApplicationManagerService (POST appName, action). The applications are kept in memory.
+// When given an FTP port it is also the Lexmark device's FTP side, as its installer: any USER and PASS log in (the
+// device asks for no account); TYPE A/I, MODE S, STRU F, PASV (a data port on the same address), STOR and QUIT are
+// served, other commands get 502. A file stored at /Apps, or in it, is a package the device installs: it is listed as
+// the agent application (PackageApplication) with the uploaded size; the stand-in reads no package format.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,12 +25,15 @@ namespace PrinterStandIn
         public const string UninstallAction = "1143245828";
         /// <summary>The text the Lexmark application manager answers a done action with.</summary>
         public const string DoneMarker = "Bob loves Alice";
+        /// <summary>The application a package stored into /Apps by FTP installs as.</summary>
+        public const string PackageApplication = "NorratorSecureAgent";
 
         private readonly string m_Username;
         private readonly string m_Password;
         private readonly SortedDictionary<string, int> m_Applications = new SortedDictionary<string, int>(StringComparer.Ordinal);
         private HttpListener m_Listener;
         private Thread m_Thread;
+        private TcpListener m_Ftp;
 
         /// <summary>A device that asks for Basic authentication with this user and password (none when username is null).</summary>
         public RestDevice(string username, string password)
@@ -36,9 +43,10 @@ namespace PrinterStandIn
         }
 
         public int Port { get; private set; }
-        public string HostPort { get { return "127.0.0.1:" + Port; } }
+        public string Address { get; private set; }
+        public string HostPort { get { return Address + ":" + Port; } }
 
-        /// <summary>Puts an application on the device as its own installer would (e.g. Lexmark's, which arrives by FTP).</summary>
+        /// <summary>Puts an application on the device as its own installer would.</summary>
         public void AddApplication(string name, int size)
         {
             lock (m_Applications) m_Applications[name] = size;
@@ -49,17 +57,27 @@ namespace PrinterStandIn
             get { lock (m_Applications) return new List<string>(m_Applications.Keys).ToArray(); }
         }
 
-        public void Start()
+        /// <summary>REST on address:httpPort (0: a free port) and, when ftpPort is not negative, FTP on address:ftpPort.</summary>
+        public void Start(string address = "127.0.0.1", int httpPort = 0, int ftpPort = -1)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            Address = address;
+            Port = httpPort;
+            if (Port == 0)
+            {
+                TcpListener probe = new TcpListener(IPAddress.Parse(address), 0);
+                probe.Start();
+                Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
             m_Listener = new HttpListener();
-            m_Listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
+            m_Listener.Prefixes.Add("http://" + address + ":" + Port + "/");
             m_Listener.Start();
             m_Thread = new Thread(Serve) { IsBackground = true };
             m_Thread.Start();
+            if (ftpPort < 0) return;
+            m_Ftp = new TcpListener(IPAddress.Parse(address), ftpPort);
+            m_Ftp.Start();
+            new Thread(ServeFtp) { IsBackground = true }.Start();
         }
 
         public void Dispose()
@@ -68,6 +86,96 @@ namespace PrinterStandIn
             {
                 m_Listener.Close();
                 m_Listener = null;
+            }
+            if (m_Ftp != null)
+            {
+                m_Ftp.Stop();
+                m_Ftp = null;
+            }
+        }
+
+        private void ServeFtp()
+        {
+            TcpListener listener = m_Ftp;
+            while (true)
+            {
+                TcpClient client;
+                try { client = listener.AcceptTcpClient(); }
+                catch { return; }
+                new Thread(() => FtpSession(client)) { IsBackground = true }.Start();
+            }
+        }
+
+        /// <summary>One FTP control connection, until QUIT or until the caller goes away.</summary>
+        private void FtpSession(TcpClient client)
+        {
+            TcpListener data = null;
+            bool loggedIn = false;
+            try
+            {
+                using (client)
+                {
+                    StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                    StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
+                    writer.WriteLine("220 Device FTP ready");
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        int space = line.IndexOf(' ');
+                        string verb = (space < 0 ? line : line.Substring(0, space)).ToUpperInvariant();
+                        string arg = space < 0 ? string.Empty : line.Substring(space + 1);
+                        if (verb == "QUIT")
+                        {
+                            writer.WriteLine("221 Goodbye");
+                            return;
+                        }
+                        else if (verb == "USER") writer.WriteLine("331 Any password will do");
+                        else if (verb == "PASS")
+                        {
+                            loggedIn = true;
+                            writer.WriteLine("230 Logged in");
+                        }
+                        else if (!loggedIn) writer.WriteLine("530 Log in with USER and PASS first");
+                        else if (verb == "TYPE") writer.WriteLine(arg == "A" || arg == "I" ? "200 Type set to " + arg : "504 Type " + arg + " is not served");
+                        else if (verb == "MODE") writer.WriteLine(arg == "S" ? "200 Stream mode" : "504 Only stream mode is served");
+                        else if (verb == "STRU") writer.WriteLine(arg == "F" ? "200 File structure" : "504 Only file structure is served");
+                        else if (verb == "PASV")
+                        {
+                            if (data != null) data.Stop();
+                            data = new TcpListener(((IPEndPoint)client.Client.LocalEndPoint).Address, 0);
+                            data.Start();
+                            IPEndPoint end = (IPEndPoint)data.LocalEndpoint;
+                            writer.WriteLine("227 Entering Passive Mode ({0},{1},{2})", end.Address.ToString().Replace('.', ','), end.Port >> 8, end.Port & 255);
+                        }
+                        else if (verb == "STOR")
+                        {
+                            if (data == null) writer.WriteLine("425 Use PASV first");
+                            else if (arg != "/Apps" && !arg.StartsWith("/Apps/")) writer.WriteLine("553 Packages go to /Apps");
+                            else
+                            {
+                                writer.WriteLine("150 Opening BINARY mode data connection for " + arg);
+                                long size;
+                                using (TcpClient upload = data.AcceptTcpClient())
+                                using (MemoryStream package = new MemoryStream())
+                                {
+                                    upload.GetStream().CopyTo(package);
+                                    size = package.Length;
+                                }
+                                data.Stop();
+                                data = null;
+                                AddApplication(PackageApplication, (int)size);
+                                writer.WriteLine("226 Transfer complete; " + PackageApplication + " installed");
+                            }
+                        }
+                        else writer.WriteLine("502 " + verb + " is not served here");
+                    }
+                }
+            }
+            // a caller that went away must not take down the process that hosts the stand-in
+            catch (Exception) { }
+            finally
+            {
+                if (data != null) data.Stop();
             }
         }
 

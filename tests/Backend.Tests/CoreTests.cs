@@ -356,21 +356,25 @@ namespace Backend.Tests
             }
         }
 
-        // Lexmark device settings against the REST stand-in.
+        // Lexmark device settings against the device stand-in, both sides at a bare loopback address of this test's own
+        // (REST on 80, FTP on 21, as the code reaches a device): install by FTP, a refused second install, uninstall.
         [Fact]
         public void LexmarkDeviceSettingsFindAndRemoveTheAgent()
         {
             using (var device = new RestDevice("admin", "secret"))
             {
-                device.Start();
-                var settings = new Norrator.Core.Lexmark.DeviceSettings { DeviceAddress = device.HostPort, Username = "admin", Password = "secret" };
+                device.Start("127.0.0.2", 80, 21);
+                var settings = new Norrator.Core.Lexmark.DeviceSettings { DeviceAddress = "127.0.0.2", Username = "admin", Password = "secret" };
 
                 Assert.False(settings.IsApplicationExisting());
                 Assert.False(settings.UninstallApplication());
-                device.AddApplication("NorratorSecureAgent", 10);
+                File.WriteAllBytes(Path.Combine(m_Folder, "6x45-1.9.4.l4z"), new byte[1234]);
+                Assert.True(settings.InstallApplication(m_Folder), settings.LastError);
                 Assert.True(settings.IsApplicationExisting());
+                Assert.False(settings.InstallApplication(m_Folder));
+                Assert.Equal(Norrator.Language.Resource.Client_PackageExisting, settings.LastError);
                 Assert.True(settings.UninstallApplication(), settings.LastError);
-                Assert.Empty(device.Applications);
+                Assert.False(settings.IsApplicationExisting());
 
                 settings.Password = "wrong";
                 Assert.False(settings.IsApplicationExisting());
