@@ -141,10 +141,10 @@ namespace Backend.Tests
                 }
                 // Read until the watcher has read nothing new for a while (under Mono the logger may lose a line
                 // while the watcher has its file open).
-                List<Norrator.Core.Events.Event> ours = null;
-                for (int i = 0, last = -1; i < 100 && (ours == null || ours.Count != last || last == 0); i++)
+                var ours = new List<Norrator.Core.Events.Event>();
+                for (int i = 0, last = -1; i < 100 && (ours.Count != last || last == 0); i++)
                 {
-                    last = ours == null ? -1 : ours.Count;
+                    last = ours.Count;
                     Thread.Sleep(300);
                     ours = Norrator.Core.Events.Events.GetLatestCached(100000).Where(e => e != null && e.Message.StartsWith(text)).ToList();
                 }

@@ -38,7 +38,6 @@ suffix "dc=norrator,dc=test"
 rootdn "cn=service,dc=norrator,dc=test"
 rootpw service
 directory $dir/db
-# As the directory the code is written for: no operation without a bind that authenticates.
 require authc
 access to * by * read
 CONF
