@@ -120,7 +120,7 @@ namespace DradeVio.MIVIREN.bESTLink.Types
             else
             {
                 type = System.Type.GetType(str);
-                if (type != null)
+                if (type != null && typeof(IXmlSerializable).IsAssignableFrom(type))
                 {
                     this.Value = Activator.CreateInstance(type);
                     (this.Value as IXmlSerializable).ReadXml(reader);
@@ -132,6 +132,7 @@ namespace DradeVio.MIVIREN.bESTLink.Types
                     this.Value = reader.ReadString();
                     this.IsXML = true;
                     this.Type = str;
+                    reader.ReadEndElement();
                 }
             }
         }
