@@ -748,7 +748,10 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                         // failures go on as WebException.
                         if (ex.Status == WebExceptionStatus.ProtocolError)
                         {
-                            return this.SetErrorResult(httpWebRequest, (HttpWebResponse)ex.Response);
+                            using (HttpWebResponse errorResponse = (HttpWebResponse)ex.Response)
+                            {
+                                return this.SetErrorResult(httpWebRequest, errorResponse);
+                            }
                         }
                         throw ex;
                     }
@@ -818,7 +821,10 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     {
                         if (ex.Status == WebExceptionStatus.ProtocolError)
                         {
-                            return this.SetErrorResult(httpWebRequest, (HttpWebResponse)ex.Response);
+                            using (HttpWebResponse errorResponse = (HttpWebResponse)ex.Response)
+                            {
+                                return this.SetErrorResult(httpWebRequest, errorResponse);
+                            }
                         }
                         throw ex;
                     }
