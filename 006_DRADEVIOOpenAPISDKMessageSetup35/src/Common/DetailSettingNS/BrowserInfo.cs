@@ -103,6 +103,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS
                 if ((m_TimeOut != null) && (obj.TimeOut != null) && (!obj.TimeOut.Equals(m_TimeOut))) return false;
                 // 文字列
                 if ((m_Cookie == null) && (obj.Cookie != null) || (m_Cookie != null) && (obj.Cookie == null)) return false;
+                if ((m_Cookie != null) && (obj.Cookie != null) && (!obj.Cookie.Equals(m_Cookie))) return false;
                 // 文字列
                 if ((m_PrimaryURL == null) && (obj.PrimaryURL != null) || (m_PrimaryURL != null) && (obj.PrimaryURL == null)) return false;
                 // URLs are compared as exact strings, with no normalisation of case or trailing
