@@ -82,8 +82,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.DeviceCommunicationSetti
 				{
  					 return false;
 				}
-				// Credentials are compared with NetworkCredential.Equals, not field by field.
-				if (this.m_Credentials != null && obj.Credentials != null && !obj.Credentials.Equals(this.m_Credentials))
+				// Credentials are compared by UserName and Password, the fields that Clone carries over.
+				if (this.m_Credentials != null && obj.Credentials != null && (!String.Equals(obj.Credentials.UserName, this.m_Credentials.UserName) || !String.Equals(obj.Credentials.Password, this.m_Credentials.Password)))
 				{
  					 return false;
 				}
