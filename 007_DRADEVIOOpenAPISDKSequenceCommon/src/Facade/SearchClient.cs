@@ -122,8 +122,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
 
                 // Reset so the next search starts out not cancelled.
                 m_SearchCancelled = false;
-				// Throws NullReferenceException when nothing subscribes to DiscoveryEnded.
-				this.DiscoveryEnded.Invoke(sender, args);
+				// Nothing is raised when nothing subscribes to DiscoveryEnded.
+				this.DiscoveryEnded?.Invoke(sender, args);
 			}
 			else
 			{
