@@ -91,9 +91,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
 			DiscoveryEventArgs dEvtArgs = new DiscoveryEventArgs();
 			dEvtArgs.SearchDeviceInfo = e.SearchDeviceInfo;
 			dEvtArgs.DeviceDescriptionURI = e.DeviceDescriptionURI;
-			// Invoke with no subscriber throws NullReferenceException, so AdvertiseNotify must be
-			// subscribed before Start.
-			AdvertiseNotify.Invoke(this, dEvtArgs);
+			// Nothing is raised when AdvertiseNotify has no subscriber.
+			AdvertiseNotify?.Invoke(this, dEvtArgs);
 		}
 		/// <summary>
 		/// ByeByeを受信した時のイベントハンドラ
@@ -104,8 +103,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
 		{
 			DiscoveryEventArgs dEvtArgs = new DiscoveryEventArgs();
 			dEvtArgs.SearchDeviceInfo = e.SearchDeviceInfo;
-			// Throws NullReferenceException if ByeByeNotify has no subscriber.
-			ByeByeNotify.Invoke(this, dEvtArgs);
+			// Nothing is raised when ByeByeNotify has no subscriber.
+			ByeByeNotify?.Invoke(this, dEvtArgs);
 		}
 
 		/// <summary>
@@ -116,7 +115,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
 		/// </remarks>
 		public void Dispose()
 		{
-			// Only drops the reference and does not stop receiving, so call Stop first.
+			// Stops receiving, then drops the reference.
+			Stop();
 			m_AdvertiseByeByeManager = null;
 		}
 
