@@ -61,9 +61,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionSettingN
                 if((this.m_Credentials == null && obj.Credentials != null) || (this.m_Credentials != null && obj.Credentials == null)) {
                     return false;
                 }
-                // NetworkCredential does not override Equals, so this compares references, and a
-                // clone is never equal to its source.
-                if((this.m_Credentials != null && obj.Credentials != null) && (!obj.Credentials.Equals(this.m_Credentials))) {
+                // NetworkCredential does not override Equals, so the user names and passwords are
+                // compared instead.
+                if((this.m_Credentials != null && obj.Credentials != null) && (!String.Equals(obj.Credentials.UserName, this.m_Credentials.UserName) || !String.Equals(obj.Credentials.Password, this.m_Credentials.Password))) {
                     return false;
                 }
                 return true;
