@@ -73,10 +73,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceInfoNS
         /// </returns>      
         public SearchDeviceInfo Clone()
         {
-            // DeviceDescriptionURL is not copied, so a clone always has it null.
+            // All fields, DeviceDescriptionURL included, are copied into the clone.
             SearchDeviceInfo target = new SearchDeviceInfo();
             target.IPAddress = m_IPAddress;
             target.MacAddress = m_MacAddress;
+            target.DeviceDescriptionURL = m_DeviceDescriptionURL;
             return target;
         }
         
