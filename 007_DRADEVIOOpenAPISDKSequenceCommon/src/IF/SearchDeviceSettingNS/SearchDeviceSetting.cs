@@ -151,13 +151,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS
         /// </returns> 
         public UpnpSetting Clone()
         {
-            // IsIPv6 and IsSiteLocal are not copied, so a clone always has both false whatever the
-            // source holds.
+            // Every field is copied, including IsIPv6 and IsSiteLocal.
             UpnpSetting target = new UpnpSetting();
             target.Ttl = m_Ttl;
             target.Timeout = m_Timeout;
             target.IsSearchTargetDefault = m_IsSearchTargetDefault;
             target.SearchTarget = m_SearchTarget;
+            target.IsIPv6 = m_IsIPv6;
+            target.IsSiteLocal = m_IsSiteLocal;
             return target;
         }
 
@@ -169,11 +170,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS
         /// <returns>UpnpSetting class.</returns>    
         public bool Equals(UpnpSetting obj)
         {
-            // Equals compares Ttl, Timeout, IsSearchTargetDefault and SearchTarget only. Two
-            // settings that differ just in IsIPv6 or IsSiteLocal still compare equal, which
-            // matches what Clone copies.
+            // Equals compares Ttl, Timeout, IsSearchTargetDefault, SearchTarget, IsIPv6 and
+            // IsSiteLocal, which matches what Clone copies.
             if (obj != null)
             {
+                if (!obj.IsIPv6.Equals(m_IsIPv6) || !obj.IsSiteLocal.Equals(m_IsSiteLocal))
+                {
+                    return false;
+                }
                 int m_TtlTemp = obj.Ttl;
                 if (!m_TtlTemp.Equals(m_Ttl))
                 {
