@@ -100,13 +100,18 @@ namespace Norrator.Core
                     // Takes the fifth dot-separated part of the highest Version, e.g.
                     // "3.2.1.0.5678" gives "5678". An empty or null list, or a version with fewer
                     // than five parts, lands in the catch and returns "9999".
-                    return InstalledUpdates.OrderByDescending(p => p.Version).First().Version.Split('.')[4];
+                    return InstalledUpdates.OrderByDescending(p => PaddedVersion(p.Version)).First().Version.Split('.')[4];
                 }
                 catch
                 {
                     return "9999";
                 }
             }
+        }
+
+        private static string PaddedVersion(string version)
+        {
+            return string.Join(".", version.Split('.').Select(part => part.PadLeft(10, '0')));
         }
 
         /// <summary>
