@@ -268,12 +268,15 @@ namespace Norrator.Core.Events
                                         else if (parts[1].Contains(LogType.Debug.ToString())) { evt.Type = Type.Debug; }
                                         evt.Message = parts[2];
 
-                                        if (events.Count >= 100000)
+                                        lock (events)
                                         {
-                                            events.RemoveAt(0);
-                                        }
+                                            if (events.Count >= 100000)
+                                            {
+                                                events.RemoveAt(0);
+                                            }
 
-                                        events.Add(evt);
+                                            events.Add(evt);
+                                        }
                                     }
                                 }
                             }
@@ -294,13 +297,16 @@ namespace Norrator.Core.Events
         /// <returns>A list of events</returns>
         public static List<Event> GetLatestCached(int limit)
         {
-            if (events.Count > limit)
+            lock (events)
             {
-                return events.GetRange(events.Count - limit, limit);
-            }
-            else
-            {
-                return events.GetRange(0, events.Count);
+                if (events.Count > limit)
+                {
+                    return events.GetRange(events.Count - limit, limit);
+                }
+                else
+                {
+                    return events.GetRange(0, events.Count);
+                }
             }
         }
 
