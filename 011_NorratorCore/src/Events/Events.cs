@@ -114,7 +114,7 @@ namespace Norrator.Core.Events
 
         private static void monitor_applicationlog_Reset(object sender, FileSystemEventArgs e)
         {
-            position_applicationlog = 0;
+            Refresh(Source.Application);
         }
 
         private static void monitor_applicationlog_Changed(object sender, FileSystemEventArgs e)
@@ -128,7 +128,7 @@ namespace Norrator.Core.Events
 
         private static void monitor_processlog_Reset(object sender, FileSystemEventArgs e)
         {
-            position_processlog = 0;
+            Refresh(Source.Process);
         }
 
         private static void monitor_processlog_Changed(object sender, FileSystemEventArgs e)
@@ -142,7 +142,7 @@ namespace Norrator.Core.Events
 
         private static void monitor_networklog_Reset(object sender, FileSystemEventArgs e)
         {
-            position_networklog = 0;
+            Refresh(Source.Network);
         }
 
         private static void monitor_networklog_Changed(object sender, FileSystemEventArgs e)
@@ -156,7 +156,7 @@ namespace Norrator.Core.Events
 
         private static void monitor_taskprocesslog_Reset(object sender, FileSystemEventArgs e)
         {
-            position_taskprocesslog = 0;
+            Refresh(Source.TaskProcess);
         }
 
         private static void monitor_taskprocesslog_Changed(object sender, FileSystemEventArgs e)
@@ -170,7 +170,7 @@ namespace Norrator.Core.Events
 
         private static void monitor_networkweblog_Reset(object sender, FileSystemEventArgs e)
         {
-            position_networkweblog = 0;
+            Refresh(Source.NetworkWeb);
         }
 
         private static void monitor_networkweblog_Changed(object sender, FileSystemEventArgs e)
@@ -226,36 +226,37 @@ namespace Norrator.Core.Events
                     using (FileStream fs = System.IO.File.Open(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
                         // Reads up to the length it takes as the next start: the logger may write on meanwhile
+                        // A start past the end is a new file (the next day's, or one made anew): it is read from its beginning
                         long length = fs.Length;
                         switch (source)
                         {
                             case Source.Application:
 
-                                fs.Position = position_applicationlog;
+                                fs.Position = position_applicationlog <= length ? position_applicationlog : 0;
                                 position_applicationlog = length;
                                 break;
 
                             case Source.Network:
 
-                                fs.Position = position_networklog;
+                                fs.Position = position_networklog <= length ? position_networklog : 0;
                                 position_networklog = length;
                                 break;
 
                             case Source.Process:
 
-                                fs.Position = position_processlog;
+                                fs.Position = position_processlog <= length ? position_processlog : 0;
                                 position_processlog = length;
                                 break;
 
                             case Source.TaskProcess:
 
-                                fs.Position = position_taskprocesslog;
+                                fs.Position = position_taskprocesslog <= length ? position_taskprocesslog : 0;
                                 position_taskprocesslog = length;
                                 break;
 
                             case Source.NetworkWeb:
 
-                                fs.Position = position_networkweblog;
+                                fs.Position = position_networkweblog <= length ? position_networkweblog : 0;
                                 position_networkweblog = length;
                                 break;
                         }
