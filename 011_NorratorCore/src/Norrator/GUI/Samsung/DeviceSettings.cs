@@ -336,9 +336,8 @@ namespace Norrator.GUI.Samsung
                 {
                     // File.Create replaces any existing package file.
                     System.IO.FileStream _FileStream = System.IO.File.Create($@"{Naming.Path.ProgramFilesApplicationRoot}\WebClient\" + _FileWebName);
-                    // The write length comes from ContentLength; if it is -1 or larger than
-                    // RawBytes, Write throws and the catch stores the message.
-                    _FileStream.Write(response.RawBytes, 0, int.Parse(response.ContentLength.ToString()));
+                    // The write length is the number of bytes actually received in RawBytes.
+                    _FileStream.Write(response.RawBytes, 0, response.RawBytes.Length);
                     // An exception from Write skips this Close, leaving the file handle open.
                     _FileStream.Close();
                     return true;
