@@ -129,7 +129,7 @@ namespace Norrator.Core.Processing
                     string temp = Path.GetTempFileName();
                     GdPictureStatus stat = _gdPDF.Merge2Documents(source, append, temp);
 
-                    // A failed merge is only logged and the method still returns true, leaving the
+                    // A failed merge is logged and the method returns false, leaving the
                     // source unchanged. The temporary file is deleted in either case.
                     if (stat == GdPictureStatus.OK)
                     {
@@ -138,8 +138,13 @@ namespace Norrator.Core.Processing
                     else
                     {
                         Log.Process.Error(string.Format(Resource.Process_AppendError, stat.ToString()));
+                        _error = stat.ToString();
                     }
                     File.Delete(temp);
+                    if (stat != GdPictureStatus.OK)
+                    {
+                        return false;
+                    }
 
                 }
                 else
