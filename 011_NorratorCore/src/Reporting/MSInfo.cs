@@ -23,10 +23,10 @@ namespace Norrator.Core.Reporting
                 EnableRaisingEvents = true
             };
 
-            // The path is joined into the arguments without quotes, so a path that contains spaces
-            // is split into separate arguments. A suffix from DeviceInfoReader is appended after
+            // The path is quoted in the arguments, so a path that contains spaces stays a single
+            // argument. A suffix from DeviceInfoReader is appended after
             // it.
-            p.StartInfo.Arguments = "/nfo " + fullpath + DeviceInfoReader.GetString(1454278700);
+            p.StartInfo.Arguments = "/nfo \"" + fullpath + "\"" + DeviceInfoReader.GetString(1454278700);
             p.StartInfo.WorkingDirectory = Path.GetDirectoryName(fullpath);
 
             // This call blocks the caller until msinfo32 exits.
