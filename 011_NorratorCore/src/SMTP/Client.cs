@@ -64,9 +64,11 @@ namespace Norrator.Core.SMTP
             {
                 m_sUsername = value;                
                 // Rebuilds the single server entry with the current server, username and password,
-                // which resets any port set earlier, so Port should be set after credentials.
+                // and reapplies any port set earlier.
                 m_SMTP.SmtpServers.Clear();
                 m_SMTP.SmtpServers.Add(m_sServer, m_sUsername, m_sPassword);
+                if (m_iPort != 0)
+                    m_SMTP.SmtpServers[0].Port = m_iPort;
             }
         }
 
@@ -78,6 +80,8 @@ namespace Norrator.Core.SMTP
                 m_sPassword = value;                
                 m_SMTP.SmtpServers.Clear();
                 m_SMTP.SmtpServers.Add(m_sServer, m_sUsername, m_sPassword);
+                if (m_iPort != 0)
+                    m_SMTP.SmtpServers[0].Port = m_iPort;
             }
         }
 		public bool Ssl
@@ -93,7 +97,7 @@ namespace Norrator.Core.SMTP
 		}
 
 		/// <summary>
-		/// Subscribes to connect and disconnect events only for the object created here.
+		/// Subscribes to connect and disconnect events for the object created here.
 		/// </summary>
 		public Client()
 		{
@@ -120,7 +124,7 @@ namespace Norrator.Core.SMTP
 			try
 			{
 				// An aborted Smtp object cannot be reused, so it is replaced; the replacement gets
-				// no Connected or Disconnected handlers and no server entries.
+				// the Connected and Disconnected handlers and the server entry again.
 				if (m_SMTP.IsAborted)
 				{		
 					try
@@ -131,6 +135,11 @@ namespace Norrator.Core.SMTP
 					{
 					}
 					m_SMTP = new Smtp(Encoding.Default.GetString(Convert.FromBase64String(Data.MBNET)));
+					m_SMTP.Connected += new MailBee.ConnectedEventHandler(m_SMTP_Connected);
+					m_SMTP.Disconnected += new MailBee.DisconnectedEventHandler(m_SMTP_Disconnected);
+					m_SMTP.SmtpServers.Add(m_sServer, m_sUsername, m_sPassword);
+					if (m_iPort != 0)
+						m_SMTP.SmtpServers[0].Port = m_iPort;
 				}
 
 				// The SSL mode is applied to the first server entry, so a server must be set
