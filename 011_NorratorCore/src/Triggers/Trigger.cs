@@ -52,10 +52,10 @@ namespace Norrator.Core.Triggers
                                     mailServer.SmtpServers[0].Port = MyData.ServerSettings.SmtpServerPort;
                                     mailServer.From.AsString = Norrator.Settings.Store.Variables.ParseVariable(variables, trigger.Settings.FromAddresses);
 
-                                    // STARTTLS is used only if the server offers it, so with SSL
-                                    // on the mail can still go out in plain text.
+                                    // With SSL on, STARTTLS is required and the send fails if
+                                    // the server does not offer it.
                                     if (MyData.ServerSettings.SmtpSSL)
-                                        mailServer.SmtpServers[0].SslMode = MailBee.Security.SslStartupMode.UseStartTlsIfSupported;
+                                        mailServer.SmtpServers[0].SslMode = MailBee.Security.SslStartupMode.UseStartTls;
 
                                     LogEvent(null, new LogEventArgs(Resource.Trigger_Mail_ComposingMail, LogType.Debug));
 
