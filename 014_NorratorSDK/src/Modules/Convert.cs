@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -54,6 +55,26 @@ namespace Norrator.SDK.Modules
             return new UnicodeEncoding().GetBytes(data);
         }
 
+        private static readonly Dictionary<string, XmlSerializer> SerializerCache = new Dictionary<string, XmlSerializer>();
+
+        private static XmlSerializer GetCachedSerializer(Type y, Type[] z)
+        {
+            var key = new StringBuilder(y.AssemblyQualifiedName);
+            foreach (var t in z)
+                key.Append('|').Append(t.AssemblyQualifiedName);
+            var k = key.ToString();
+            lock (SerializerCache)
+            {
+                XmlSerializer x;
+                if (!SerializerCache.TryGetValue(k, out x))
+                {
+                    x = new XmlSerializer(y, z);
+                    SerializerCache[k] = x;
+                }
+                return x;
+            }
+        }
+
         /// <summary>
         /// Serializes with the given type plus extraClasses as known types; returns null and logs
         /// on any failure.
@@ -72,7 +93,7 @@ namespace Norrator.SDK.Modules
                 XmlSerializer x;
                 if (z != null)
                 {
-                    x = new XmlSerializer(y, z);
+                    x = GetCachedSerializer(y, z);
                 }
                 else
                 {
@@ -120,7 +141,7 @@ namespace Norrator.SDK.Modules
                 a = 1;
                 if (z != null)
                 {
-                    x = new XmlSerializer(y, z);
+                    x = GetCachedSerializer(y, z);
                 }
                 else
                 {
