@@ -226,13 +226,14 @@ namespace Norrator.Naming
         {
             get
             {
-                // The BaseDirectory value is compared as it stands. The check matches only when
-                // the base directory string ends exactly in "\web", which marks a process hosted
-                // from the web subfolder.
-                if (ProgramFilesApplicationRoot.EndsWith(@"\web"))
+                // The BaseDirectory value is compared without its trailing separators. The check
+                // matches only when that string ends exactly in "\web", which marks a process
+                // hosted from the web subfolder.
+                if (ProgramFilesApplicationRoot.TrimEnd('\\').EndsWith(@"\web"))
                 {
-                    // Goes up two directory levels from the web folder and adds a separator. For
-                    // example, "D:\Prog\App\web" gives "D:\Prog\".
+                    // Takes the directory name twice and adds a separator. For example,
+                    // "D:\Prog\App\web\" gives "D:\Prog\App\" (without the trailing separator,
+                    // "D:\Prog\App\web" gives "D:\Prog\").
                     return System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(ProgramFilesApplicationRoot)) + @"\";
                 }
                 else
@@ -252,7 +253,7 @@ namespace Norrator.Naming
             {
                 // Uses the same "\web" suffix test as the working root, so the two properties
                 // agree on whether the process runs inside the web folder.
-                if (ProgramFilesApplicationRoot.EndsWith(@"\web"))
+                if (ProgramFilesApplicationRoot.TrimEnd('\\').EndsWith(@"\web"))
                 {
                     return ProgramFilesApplicationRoot;
                 }
