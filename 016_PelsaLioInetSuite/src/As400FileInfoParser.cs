@@ -80,16 +80,18 @@ namespace PelsaLio.InetSuite
 				catch (Exception)
 				{
 				}
+				// A *FILE holds members, so it lists as a folder, as a *DIR does.
 				string attr = parts[4].Trim();
-				fileInfo.IsDirectory = (attr == "*FILE") || (attr == "DIR");
+				fileInfo.IsDirectory = (attr == "*FILE") || (attr == "*DIR") || (attr == "DIR");
 				fileInfo.FileName = string.Join(" ", parts, 5, parts.Length - 5).Trim();
 			}
 			else if (parts.Length > 2)
 			{
-				// The short form has no date. Its words are a first word, the type, then the name.
-				string attr = parts[1].Trim();
-				fileInfo.IsDirectory = (attr == "*FILE") || (attr == "DIR");
-				fileInfo.FileName = string.Join(" ", parts, 2, parts.Length - 2).Trim();
+				// The short form has no date. Its words are a first word, an optional size, the type, then the name.
+				int i = (parts.Length > 3 && parts[1].Trim()[0] != '*' && parts[1].Trim() != "DIR") ? 2 : 1;
+				string attr = parts[i].Trim();
+				fileInfo.IsDirectory = (attr == "*FILE") || (attr == "*DIR") || (attr == "DIR");
+				fileInfo.FileName = string.Join(" ", parts, i + 1, parts.Length - i - 1).Trim();
 			}
 		}
 
@@ -120,6 +122,7 @@ namespace PelsaLio.InetSuite
 			else if (parts.Length > 2)
 			{
 				string attr = parts[1].Trim();
+				if (parts.Length > 3 && attr[0] != '*' && attr != "DIR") attr = parts[2].Trim();
 				return (attr[0] == '*') || (attr == "DIR");
 			}
 			else return false;
