@@ -65,6 +65,7 @@ namespace PelsaLio.InetSuite
 			timeOut = 60000;
 			socketType = SocketType.Stream;
 			socketProtocol = ProtocolType.Tcp;
+			tlsFlags = TlsFlags.UseTLS;
 
 			// Starting as closed keeps HandleClose from raising Disconnected before the first
 			// Open.
