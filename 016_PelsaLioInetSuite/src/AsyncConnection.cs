@@ -27,7 +27,18 @@ namespace PelsaLio.InetSuite
 				// Socket is null when the connection was closed before this callback ran.
 				if (Socket != null)
 				{
-					Socket.EndConnect(ar);
+					try
+					{
+						Socket.EndConnect(ar);
+					}
+					catch (SocketException)
+					{
+						if (owner != null)
+						{
+							owner.HandleClose();
+						}
+						return;
+					}
 
 					if (owner != null)
 					{
