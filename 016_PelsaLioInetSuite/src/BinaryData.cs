@@ -80,7 +80,10 @@ namespace PelsaLio.InetSuite
 		{
 			byte[] tmp = Translator.GetBytes(src, charSet);
 			Allocate(tmp.Length);
-			Marshal.Copy(tmp, 0, Data, tmp.Length);
+			if (tmp.Length > 0)
+			{
+				Marshal.Copy(tmp, 0, Data, tmp.Length);
+			}
 		}
 
 		/// <summary>Converts an array of strings to the <see cref="BinaryData"/> instance.</summary>
@@ -156,7 +159,10 @@ namespace PelsaLio.InetSuite
 		public string ToString(string charSet)
 		{
 			byte[] tmp = new byte[DataSize];
-			Marshal.Copy(Data, tmp, 0, tmp.Length);
+			if (tmp.Length > 0)
+			{
+				Marshal.Copy(Data, tmp, 0, tmp.Length);
+			}
 			return Translator.GetString(tmp, charSet);
 		}
 
