@@ -619,7 +619,7 @@ namespace PelsaLio.InetSuite
             encryptInfo.cbSize = Marshal.SizeOf(typeof(CRYPT_ENCRYPT_MESSAGE_PARA));
             encryptInfo.dwMsgEncodingType = CryptWin32.X509_ASN_ENCODING | CryptWin32.PKCS_7_ASN_ENCODING;
             encryptInfo.hCryptProv = IntPtr.Zero;
-            encryptInfo.ContentEncryptionAlgorithm.pszObjId = CryptConst.szOID_RSA_RC2CBC;
+            encryptInfo.ContentEncryptionAlgorithm.pszObjId = CryptConst.szOID_RSA_DES_EDE3_CBC;
             encryptInfo.ContentEncryptionAlgorithm.Parameters.cbData = 0;
             encryptInfo.ContentEncryptionAlgorithm.Parameters.pbData = IntPtr.Zero;
             encryptInfo.pvEncryptionAuxInfo = IntPtr.Zero;

@@ -26,6 +26,7 @@ namespace PelsaLio.InetSuite.CryptApi
         public const string szOID_PKIX_KP_CODE_SIGNING = "1.3.6.1.5.5.7.3.3";
         public const string szOID_PKIX_KP_EMAIL_PROTECTION = "1.3.6.1.5.5.7.3.4";
         public const string szOID_RSA_RC2CBC = "1.2.840.113549.3.2";
+        public const string szOID_RSA_DES_EDE3_CBC = "1.2.840.113549.3.7";
         public const string szOID_RSA_emailAddr = "1.2.840.113549.1.9.1";
         public const string szOID_SUBJECT_ALT_NAME2 = "2.5.29.17";
     }
