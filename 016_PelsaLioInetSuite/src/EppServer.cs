@@ -217,7 +217,8 @@ namespace PelsaLio.InetSuite
 
 			xml.Add("</epp>");
 
-			this.SendResponse(connection, xml);
+			connection.isAuthorized = false;
+			this.SendResponseAndClose(connection, xml);
 		}
 
 		/// <summary>
@@ -261,6 +262,7 @@ namespace PelsaLio.InetSuite
 			{
 				this.OnRequestReceived(new EppConnectionEventArgs(connection));
 				XmlDocument doc = new XmlDocument();
+				doc.XmlResolver = null;
 				doc.LoadXml(connection.Request.ToString());
                 
 				XmlNode commandNode = 
