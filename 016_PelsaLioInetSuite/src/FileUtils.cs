@@ -64,7 +64,13 @@ namespace PelsaLio.InetSuite
 				return path;
 			}
 			// Trims every trailing separator of either kind, so "c:\a\\/" becomes "c:\a".
-			return path.TrimEnd(new char[] {Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar});
+			string trimmed = path.TrimEnd(new char[] {Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar});
+			if (Path.IsPathRooted(path) && trimmed.Length < Path.GetPathRoot(path).Length)
+			{
+				// a drive root such as "c:\" keeps its separator
+				return Path.GetPathRoot(path);
+			}
+			return trimmed;
 		}
 
 		/// <summary>
