@@ -824,10 +824,10 @@ namespace PelsaLio.InetSuite
 									UserName);
 					if (LastResponseCode == 331) 
 					{
-						// 330 is accepted here because the ACCT command below supplies the
+						// 332 is accepted here because the ACCT command below supplies the
 						// account, taken from ProxySettings.Password.
 						SendCommandSync("PASS {0}", new int[] {230, 
-										330}, Password);
+										332}, Password);
 					}
 					if (!StringUtils.IsEmpty(ProxySettings.Password)) 
 					{
