@@ -1114,6 +1114,7 @@ namespace PelsaLio.InetSuite
 			// Reset so that a link left open by the previous parse cannot collect this document's
 			// tags.
 			currentLink = null;
+			tableStack.Clear();
 
 			TagLexemChecker parseLexems = new TagLexemChecker();
 			GetSkipLexems(parseLexems);
