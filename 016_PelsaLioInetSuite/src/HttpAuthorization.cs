@@ -424,9 +424,8 @@ namespace PelsaLio.InetSuite
 
 			challenge.Method = method;
 			challenge.UserName = userName;
-			// Only the path goes into the digest uri, and Uri.AbsolutePath excludes the query
-			// string.
-			challenge.Uri = uri.AbsolutePath;
+			// The path and query go into the digest uri, matching the request target.
+			challenge.Uri = uri.PathAndQuery;
 			challenge.Response = CreateResponse(challenge, userName, password);
 
 			// An empty response, from an unknown algorithm or a qop list without "auth", yields no
@@ -455,7 +454,7 @@ namespace PelsaLio.InetSuite
 			string secret = ComputeSecret(challenge, userName, password);
 			string data = ComputeData(challenge);
 			// Both parts are required. ComputeSecret is empty for unknown algorithms, and
-			// ComputeData is empty unless qop lists "auth".
+			// ComputeData is empty when a qop list lacks "auth".
 			if (StringUtils.IsEmpty(secret) || StringUtils.IsEmpty(data)) return string.Empty;
 			
 			//response = KD ( H(A1), unq(nonce-value) ":" H(A2) )		for undefined qop
@@ -482,6 +481,7 @@ namespace PelsaLio.InetSuite
 		{
 			//A2 = Method ":" digest-uri-value			for qop = "auth" or undefined
 			//A2 = Method ":" digest-uri-value ":" H(entity-body)		for qop = "auth-int"			
+			if (StringUtils.IsEmpty(challenge.QopOptions)) return challenge.Method + ":" + challenge.Uri;
 			string[] options = StringUtils.GetStringArray(challenge.QopOptions.ToLower(CultureInfo.InvariantCulture), ',');
 			// The list is narrowed to "auth" so the header and the hash carry the one chosen value
 			// instead of the server's list.
