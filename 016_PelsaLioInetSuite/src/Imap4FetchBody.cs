@@ -64,6 +64,7 @@ namespace PelsaLio.InetSuite
 			if (returnHeader)
 			{
 				size = 0;
+				endLine = message.Count;
 				for (i = 0; i < endLine; i++)
 				{
 					j = i + startLine;
