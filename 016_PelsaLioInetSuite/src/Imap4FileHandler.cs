@@ -45,11 +45,25 @@ namespace PelsaLio.InetSuite
 		}
 
 		private string GetMailBoxPath(string userName, string mailBox) {
-			string result = GetMailBoxRoot(userName) + FileUtils.AddTrailingBackSlash(MailBoxToPath(mailBox));
+			string result = GetUserMailBoxPath(userName, mailBox);
 			if (HasSharedFolders() && !Directory.Exists(result)) {
-				result = FileUtils.AddTrailingBackSlash(SharedFolders) + FileUtils.AddTrailingBackSlash(MailBoxToPath(mailBox));
+				result = CheckMailBoxPath(SharedFolders, FileUtils.AddTrailingBackSlash(SharedFolders) + FileUtils.AddTrailingBackSlash(MailBoxToPath(mailBox)));
 			}
 			return result;
+		}
+
+		private string GetUserMailBoxPath(string userName, string mailBox) {
+			string root = GetMailBoxRoot(userName);
+			return CheckMailBoxPath(root, root + FileUtils.AddTrailingBackSlash(MailBoxToPath(mailBox)));
+		}
+
+		private static string CheckMailBoxPath(string root, string path) {
+			string fullRoot = Path.GetFullPath(FileUtils.AddTrailingBackSlash(root));
+			string fullPath = Path.GetFullPath(FileUtils.AddTrailingBackSlash(path));
+			if (!fullPath.StartsWith(fullRoot, StringComparison.OrdinalIgnoreCase)) {
+				throw new UnauthorizedAccessException("Invalid mailbox name");
+			}
+			return path;
 		}
 
 		private bool HasSharedFolders() {
@@ -202,7 +216,7 @@ namespace PelsaLio.InetSuite
 			lock (this) {
 				e.Success = false;
 				if ("INBOX" == e.MailBox.ToUpper(CultureInfo.InvariantCulture)) return;
-				string mailBoxPath = GetMailBoxPath(e.Connection.UserName, e.MailBox);
+				string mailBoxPath = GetUserMailBoxPath(e.Connection.UserName, e.MailBox);
 				if (Directory.Exists(mailBoxPath) || IsSharedFolder(mailBoxPath)) return;
 
 				try {
@@ -242,7 +256,7 @@ namespace PelsaLio.InetSuite
 				if ("INBOX" == e.CurrentName.ToUpper(CultureInfo.InvariantCulture) || 
 					"INBOX" == e.NewName.ToUpper(CultureInfo.InvariantCulture)) return;
 				string currMailBoxPath = GetMailBoxPath(e.Connection.UserName, e.CurrentName);
-				string newMailBoxPath = GetMailBoxPath(e.Connection.UserName, e.NewName);
+				string newMailBoxPath = GetUserMailBoxPath(e.Connection.UserName, e.NewName);
 
 				if (!Directory.Exists(currMailBoxPath) || IsSharedFolder(currMailBoxPath) || 
 					Directory.Exists(newMailBoxPath) || IsSharedFolder(newMailBoxPath)) return;
