@@ -39,7 +39,7 @@ namespace PelsaLio.InetSuite
 		private static string GetSubjectField(DataStringCollection source, HeaderFieldList fieldList)
 		{
 			string value = HeaderFieldList.GetHeaderFieldValue(source, fieldList, "Subject");
-			return "\"" + value + "\"";
+			return StringUtils.IsEmpty(value) ? "NIL" : "\"" + value.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
 		}
 
 		private static string GetMBName(string email)
