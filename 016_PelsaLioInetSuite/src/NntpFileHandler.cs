@@ -64,7 +64,7 @@ namespace PelsaLio.InetSuite
 		}
 
 		/// <summary>
-		/// Parses names such as "0000042_&lt;Base64 message ID&gt;.MSG". It returns null, and the
+		/// Parses names such as "0000042_&lt;Base64 message ID, '/' as '-'&gt;.MSG". It returns null, and the
 		/// file is skipped, when the name does not split into exactly two parts on '_', when the
 		/// number is non-numeric or below 1, or when the decoded ID is empty.
 		/// </summary>
@@ -78,7 +78,7 @@ namespace PelsaLio.InetSuite
 			}
 
 			int articleNo = StringUtils.StrToIntDef(file[0], 0);
-			string messageID = Encoder.Decode(file[1], EncodeMethod.Base64);
+			string messageID = Encoder.Decode(file[1].Replace('-', '/'), EncodeMethod.Base64);
 
 			if ((articleNo < 1) || StringUtils.IsEmpty(messageID))
 			{
@@ -112,7 +112,7 @@ namespace PelsaLio.InetSuite
 		{
 			// Seven-digit zero padding keeps names in number order when sorted by name, e.g.
 			// 0000009 before 0000010. Larger numbers simply grow longer.
-			return articleNo.ToString("0000000") + "_" + Encoder.EncodeToString(messageID, EncodeMethod.Base64) + ".MSG";
+			return articleNo.ToString("0000000") + "_" + Encoder.EncodeToString(messageID, EncodeMethod.Base64).Replace('/', '-') + ".MSG";
 		}
 
 		private void DoGetGroupInfo(object sender, NntpGetGroupInfoEventArgs e)
@@ -193,6 +193,7 @@ namespace PelsaLio.InetSuite
 					counter++;
 
 					string fileName = path + GenerateArticleName(counter, e.MessageID);
+					bool created = false;
 					try 
 					{
 						if (!File.Exists(fileName)) 
@@ -201,13 +202,21 @@ namespace PelsaLio.InetSuite
 							// resulting IOException moves the loop on to the next number.
 							using (Stream file = new FileStream(fileName, FileMode.CreateNew, FileAccess.Write))
 							{
+								created = true;
 								e.ArticleSource.SaveToStream(file);
 							}
 							e.Success = true;
 							break;
 						}
 					} 
-					catch (IOException) {}
+					catch (IOException)
+					{
+						if (created)
+						{
+							File.Delete(fileName);
+							throw;
+						}
+					}
 
 					tryCount++;
 					// With MaxTryCount at 1000, the exception comes after 1001 failed attempts.
