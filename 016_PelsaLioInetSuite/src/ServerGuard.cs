@@ -331,7 +331,7 @@ namespace PelsaLio.InetSuite
 					else
 					{
 						connections.RemoveAt (i);
-						OnConnectionRemoved (new GuardConnectionEventArgs (ip, port, time));
+						OnConnectionRemoved (new GuardConnectionEventArgs (conn.IP, conn.Port, conn.Time));
 					}
 				}
 
