@@ -279,7 +279,7 @@ namespace PelsaLio.InetSuite
 					}
 					else
 					{
-						if (idle < interval) interval = idle;
+						if (server.SessionTimeOut - idle < interval) interval = server.SessionTimeOut - idle;
 					}
 				}
 
