@@ -237,9 +237,9 @@ namespace PelsaLio.InetSuite
 				Connection.BytesToProceed = -1;
 			}
 
-			byte[] buffer = new byte[bytesAvailable];
+			byte[] buffer = new byte[readBuffer.Length];
 			readBuffer.Position = 0;
-			bytesAvailable = readBuffer.Read(buffer, 0, (int)bytesAvailable);
+			bytesAvailable = readBuffer.Read(buffer, 0, buffer.Length);
 			// True means the reply was consumed, so the buffer is cleared for the next message.
 			// False keeps the partial reply for the next read.
 			if (ParseResponse(buffer, (int)bytesAvailable))
