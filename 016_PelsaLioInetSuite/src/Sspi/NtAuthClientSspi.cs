@@ -77,12 +77,13 @@ namespace PelsaLio.InetSuite.Sspi
 
                 if ((result == SecurityStatus.SEC_I_COMPLETE_AND_CONTINUE) || (result == SecurityStatus.SEC_I_COMPLETE_NEEDED))
                 {
-                    result = CompleteAuthToken(ref ctxtHandle, ref receivedDesc);
+                    int completeResult = CompleteAuthToken(ref ctxtHandle, ref receivedDesc);
                     // Any nonzero status from CompleteAuthToken is thrown at once.
-                    if (result != 0)
+                    if (completeResult != 0)
                     {
-                        throw new SspiError(SspiError.GetSspiErrorMessage(result), result);
+                        throw new SspiError(SspiError.GetSspiErrorMessage(completeResult), completeResult);
                     }
+                    result = (result == SecurityStatus.SEC_I_COMPLETE_AND_CONTINUE) ? SecurityStatus.SEC_I_CONTINUE_NEEDED : SecurityStatus.SEC_E_OK;
                 }
 
                 // Only SEC_E_OK and SEC_I_CONTINUE_NEEDED get past this point; every other status
