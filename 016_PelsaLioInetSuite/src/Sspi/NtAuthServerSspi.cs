@@ -113,11 +113,16 @@ namespace PelsaLio.InetSuite.Sspi
 
                 if ((result == SecurityStatus.SEC_I_COMPLETE_AND_CONTINUE) || (result == SecurityStatus.SEC_I_COMPLETE_NEEDED))
                 {
+                    int completeStatus = result;
                     result = CompleteAuthToken(ref ctxtHandle, ref receivedDesc);
                     // Any nonzero status from CompleteAuthToken is thrown.
                     if (result != 0)
                     {
                         throw new SspiError(SspiError.GetSspiErrorMessage(result), result);
+                    }
+                    if (completeStatus == SecurityStatus.SEC_I_COMPLETE_AND_CONTINUE)
+                    {
+                        result = SecurityStatus.SEC_I_CONTINUE_NEEDED;
                     }
                 }
 
