@@ -362,7 +362,8 @@ namespace PelsaLio.InetSuite.Sspi
 				}
 				if(((int)TlsFlags & (int)SecProtocolFlags.TLS1_1) > 0)
 				{
-					secData.grbitEnabledProtocols |= (uint)SChannelCredProtocols.SP_PROT_TLS1_CLIENT;
+					// SP_PROT_TLS1_1_CLIENT as defined by SChannel
+					secData.grbitEnabledProtocols |= (uint)0x00000200;
 				}
 
 				if (statusCode == (int)SspiReturnCode.CredNotFound)
