@@ -137,7 +137,8 @@ namespace PelsaLio.InetSuite.Sspi
 				}
 				if(((int)TlsFlags & (int)SecProtocolFlags.TLS1_1) > 0)
 				{
-					secData.grbitEnabledProtocols |= (uint)SChannelCredProtocols.SP_PROT_TLS1_SERVER;
+					// SP_PROT_TLS1_1_SERVER as defined in schannel.h
+					secData.grbitEnabledProtocols |= 0x00000100u;
 				}
 
 				if (newConversation)
