@@ -20,12 +20,18 @@ namespace PelsaLio.InetSuite
 
 		private void CheckLexem(char key, string lexem, ref int lexemCount)
 		{
-			// A mismatch resets to zero without retesting the key as a first character; a
-			// completed count also resets on the next key, so each match reports once.
+			// A mismatch falls back to the longest start of the sequence that the keys read so far
+			// end with, so "--->" still ends "-->"; a completed count also restarts on the next
+			// key, so each match reports once.
 			if (lexemCount < lexem.Length && key.Equals(lexem[lexemCount]))
 				lexemCount++;
 			else
-				lexemCount = 0;
+			{
+				string seen = lexem.Substring(0, lexemCount) + key;
+				lexemCount = Math.Min(seen.Length, lexem.Length);
+				while (lexemCount > 0 && !seen.EndsWith(lexem.Substring(0, lexemCount), StringComparison.Ordinal))
+					lexemCount--;
+			}
 		}
 
 		public TagLexemChecker()
