@@ -197,7 +197,7 @@ namespace PelsaLio.InetSuite
 					sspiResult = SspiReturnCode.MoreDataNeeded;
 					break;
 				case SspiReturnCode.Error:
-					break;
+					throw new SspiError(SspiError.GetSspiErrorMessage(Sspi.StatusCode), Sspi.StatusCode);
 			}
 			
 			if (sspiResult == SspiReturnCode.ClosingNeeded)
