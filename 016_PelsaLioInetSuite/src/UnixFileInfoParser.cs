@@ -128,7 +128,7 @@ namespace PelsaLio.InetSuite
 			{
 				fileInfo.Owner = ParsePermissionsStr(attr.Substring(1, 3));
 				fileInfo.Group = ParsePermissionsStr(attr.Substring(4, 3));
-				fileInfo.Other = ParsePermissionsStr(attr.Substring(7, 3));
+				fileInfo.Other = ParsePermissionsStr(attr.Substring(7));
 			}
 
 			// The owner and group columns may be missing, so the size is tried at word 4, then 3,
