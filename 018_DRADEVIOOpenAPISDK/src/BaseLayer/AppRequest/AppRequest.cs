@@ -37,6 +37,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
         private bool m_UseSSL;							// SSLを使用するか
 		public static X509Certificate2 m_ClientCertificate; // クライアント証明書
 		private string m_ClientCertificatePath;          // クライアント証明書パス
+		private X509Certificate2 m_LoadedClientCertificate; // パスから読み込んだクライアント証明書
         private string m_OpenAPIUserName;					// OpenAPI接続ユーザ名
         private string m_OpenAPIPassword;					// OpenAPI接続パスワード
         private ExVersion m_OpenAPIVersion;			// OpenAPI対応プロトコルバージョン
@@ -55,6 +56,15 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
         private bool RemoteCertificateValidationCallback(System.Object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
             return true;
+        }
+
+        // このインスタンスで使用するクライアント証明書
+        private X509Certificate2 CurrentClientCertificate
+        {
+            get
+            {
+                return String.IsNullOrEmpty(m_ClientCertificatePath) ? m_ClientCertificate : m_LoadedClientCertificate;
+            }
         }
         // ====================================================================
 
@@ -222,6 +232,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
 			set
 			{
                 m_ClientCertificatePath = value;
+                m_LoadedClientCertificate = null;
 			}
 		}
 
@@ -1191,16 +1202,16 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                 {
                     //HTTP/TLS/TCPへ
                     URI = "https://" + IPv6Normalize(m_DevIpAddr) + ":" + m_DevPortNo.ToString() + "/OpenAPI";
-                    if (m_ClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
+                    if (m_LoadedClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
                     {
                         if (SSLCertificateUtility.IsPemFile(m_ClientCertificatePath))
                         {
-                            m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath);
-                            m_ClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath,m_Log); 
+                            m_LoadedClientCertificate = new X509Certificate2(m_ClientCertificatePath);
+                            m_LoadedClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath,m_Log); 
                         }
                         else
                         {
-						    m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
+						    m_LoadedClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
                         }
                     }
                 }
@@ -1308,13 +1319,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                         {
                             string body = string.Empty;
                             //リクエストを投げる
-                            if (m_UseSSL && m_ClientCertificate != null)
+                            if (m_UseSSL && CurrentClientCertificate != null)
                             {
                                 //複数のデジタル証明書に対応する場合は、
                                 //HttpWebRequestにクラスを拡張して云々。。とあるが
                                 //ここでは、一個だけの対応にします
 
-                                req.ClientCertificates.Add(m_ClientCertificate);
+                                req.ClientCertificates.Add(CurrentClientCertificate);
                             }
                             // --- リクエスト送信
                             using (Stream reqStream = req.GetRequestStream())
@@ -1651,16 +1662,16 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                 {
                     //HTTP/TLS/TCPへ
                     URI = "https://" + IPv6Normalize(m_DevIpAddr) + ":" + m_DevPortNo.ToString() + "/OpenAPI";
-                    if (m_ClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
+                    if (m_LoadedClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
                     {
                         if (SSLCertificateUtility.IsPemFile(m_ClientCertificatePath))
                         {
-                            m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath);
-                            m_ClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath,m_Log); 
+                            m_LoadedClientCertificate = new X509Certificate2(m_ClientCertificatePath);
+                            m_LoadedClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath,m_Log); 
                         }
                         else
                         {
-                            m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
+                            m_LoadedClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
                         }
                     }
                 }
@@ -1752,12 +1763,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                 try
                 {
                     //リクエストを投げる
-                    if (m_UseSSL && m_ClientCertificate != null)
+                    if (m_UseSSL && CurrentClientCertificate != null)
                     {
                         //複数のデジタル証明書に対応する場合は、
                         //HttpWebRequestにクラスを拡張して云々。。とあるが
                         //ここでは、一個だけの対応にします
-                        req.ClientCertificates.Add(m_ClientCertificate);
+                        req.ClientCertificates.Add(CurrentClientCertificate);
                     }
                     // --- リクエスト送信
                     using (Stream reqStream = req.GetRequestStream())
