@@ -216,13 +216,14 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
 		/// <returns>null 機器未登録、空 = 機器が未選択</returns>
 		public string GetRegisteredIPAddress(string messageName, string ipAddress, string macAddress)
 		{
+			bool notSelected = false;
+
 			lock (this.m_List.SyncRoot)
 			{
 				foreach (DevReqDat devReqDat in this.m_List)
 				{
-					// Wildcard entries are skipped, so this returns null both when the device is
-					// unregistered and when only wildcards match; it never returns an empty string
-					// here.
+					// Wildcard entries only record a match here, so specific entries win; an empty
+					// string is returned after the loop when only wildcards match.
 					if (devReqDat.DeviceInfo.IPAddress != "NOT_SELECT")
 					{
 						if (IPAddress.Parse(devReqDat.DeviceInfo.IPAddress).Equals(IPAddress.Parse(ipAddress)) &&
@@ -239,10 +240,14 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
 							return devReqDat.DeviceInfo.IPAddress;
 						}
 					}
+					else if (devReqDat.DevReqMessage == messageName)
+					{
+						notSelected = true;
+					}
 				}
 			}
 
-			return null;
+			return notSelected ? string.Empty : null;
 		}
 
 		/// <summary>

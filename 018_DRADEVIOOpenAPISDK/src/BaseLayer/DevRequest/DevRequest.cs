@@ -303,7 +303,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
 
             DevReqDatList list = state.devReqDatList;
             string registeredAddress = list == null ? null : list.GetRegisteredIPAddress(messageName, m_ClientIpAddress, macAddress);
-            string address = registeredAddress ?? m_ClientIpAddress;
+            string address = string.IsNullOrEmpty(registeredAddress) ? m_ClientIpAddress : registeredAddress;
             object callback = list == null ? null : list.GetCallback(messageName, address);
             if (callback == null)
             {
