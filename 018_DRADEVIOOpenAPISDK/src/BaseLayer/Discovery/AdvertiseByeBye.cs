@@ -478,10 +478,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 											{
 												if ((advertiseCallback != null) && (strNTS.StartsWith(ADVERTISE_NTS)))
 												{
+                                                    m_Mut.WaitOne();
                                                     foreach(RecieveList rl in m_AdvertiseList)
                                                     {
                                                         if(rl.deviceInfo.IPAddress == ddInfo.IPAddress)
                                                         {
+                                                            m_Mut.ReleaseMutex();
                                                             if ((recObj.MREvent != null))
                                                             {
                                                                 recObj.MREvent.Set();
@@ -495,7 +497,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 													rList.dt = DateTime.Now;
 													rList.DeviceDescriptionURI = HttpMethods.GetTagValue("LOCATION", strData);
 
-													m_Mut.WaitOne();
 													m_AdvertiseList.Add(rList);
 													if (m_Log != null)
 													{
@@ -505,10 +506,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 												}
 												if ((byeByeCallback != null) && (strNTS.StartsWith(BYEBYE_NTS)))
 												{
+													m_Mut.WaitOne();
 													foreach (RecieveList rl in m_ByeByeList)
 													{
 														if (rl.deviceInfo.MacAddress == ddInfo.MacAddress)
 														{
+															m_Mut.ReleaseMutex();
 															if ((recObj.MREvent != null))
 															{
 																recObj.MREvent.Set();
@@ -521,7 +524,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 													rList.deviceInfo = ddInfo;
 													rList.dt = DateTime.Now;
 
-													m_Mut.WaitOne();
 													m_ByeByeList.Add(rList);
 													if (m_Log != null)
 													{
@@ -560,6 +562,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 			}
 			catch(Exception e)
 			{
+				m_MREvent.Set();
 				if (m_Log != null)
 				{
 					m_Log.Operational(m_HostIpAddr, null, e);
@@ -638,7 +641,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         oldCount = m_AdvertiseList.Count;
                         foreach (RecieveList rl in m_AdvertiseList)
                         {
-                            diffTime = DateTime.Now.Subtract(rl.dt).Seconds * 1000 + DateTime.Now.Subtract(rl.dt).Milliseconds;
+                            diffTime = (int)DateTime.Now.Subtract(rl.dt).TotalMilliseconds;
                             if (diffTime > m_CallBackWaitTime)
                             {
                                 cEventArgs_Advertise cea = new cEventArgs_Advertise();
@@ -660,7 +663,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         oldCount = m_ByeByeList.Count;
                         foreach (RecieveList rl in m_ByeByeList)
                         {
-                            diffTime = DateTime.Now.Subtract(rl.dt).Seconds * 1000 + DateTime.Now.Subtract(rl.dt).Milliseconds;
+                            diffTime = (int)DateTime.Now.Subtract(rl.dt).TotalMilliseconds;
                             if (diffTime > m_CallBackWaitTime)
                             {
                                 cEventArgs_ByeBye cea = new cEventArgs_ByeBye();
