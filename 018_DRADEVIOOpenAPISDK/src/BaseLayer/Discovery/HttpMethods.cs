@@ -68,6 +68,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
             ipAddress = ipAddress.Replace("OpenAPI", "");
             ipAddress = ipAddress.Replace("DeviceDescription", "");
+            position = ipAddress.IndexOf("://");
+            if (position >= 0)
+            {
+                ipAddress = ipAddress.Substring(position + 3);
+            }
             ipAddress = ipAddress.Replace("/", "");
             position = ipAddress.IndexOf(":");
             // Everything from the first ':' on is removed; a colon at position 0 is kept.
