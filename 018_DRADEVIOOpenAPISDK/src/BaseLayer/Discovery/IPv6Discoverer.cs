@@ -82,6 +82,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
             }
             
             Socket socket = new Socket(AddressFamily.InterNetworkV6, SocketType.Dgram, ProtocolType.Udp);
+            try
+            {
             // The receive timeout is in milliseconds; when it elapses ReceiveFrom throws a
             // SocketException, which is how the receive loop ends.
             socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout, interval);
@@ -94,6 +96,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 // Runs on the calling thread, so Discover does not return until the receive loop
                 // breaks.
                 AsyncReceive(socket);
+            }
+            finally
+            {
+                socket.Close();
+            }
         }
 
         /// <summary>
@@ -200,10 +207,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     {
                         handler(this, new AgentFoundEventArgs(param.Sender, null));
                     }
+                    continue;
                 }
 
-                // This check also runs for Report messages, so a matching Report can raise
-                // AgentFound twice, once with null and once with its first variable.
+                // This check runs only for non-Report messages, which raise AgentFound with their
+                // first variable.
                 ISnmpMessage message1 = message as ISnmpMessage;
                 if (message1.RequestId != this._requestId || message1.Pdu.ErrorStatus.ToInt32() != 0)
                 {
