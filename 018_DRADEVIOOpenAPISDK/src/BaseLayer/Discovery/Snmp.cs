@@ -102,6 +102,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
         // 同報情報の取得スレッドの稼働状態を表す
         private bool m_ThreadFlg;
+
+        // 稼働中の同報情報の取得スレッド数
+        private int m_ThreadCount;
         
         #endregion
 
@@ -500,7 +503,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
             {
                 m_Log.Trace(m_HostIpAddr, "-> protected virtual void BroadcastThread(object state)");
             }
-            if (!m_ThreadFlg) return;
+            if (!m_ThreadFlg)
+            {
+                Interlocked.Decrement(ref m_ThreadCount);
+                return;
+            }
             
             SnmpSendStateObject data = (SnmpSendStateObject)state;
             ReceiveStateObject recievestateobject = new ReceiveStateObject();
@@ -583,7 +590,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 {
                     m_Log.Trace(m_HostIpAddr, "<- protected virtual void BroadcastThread(object state)");
                 }
-                m_ThreadFlg = false;
+                if (Interlocked.Decrement(ref m_ThreadCount) == 0)
+                {
+                    m_ThreadFlg = false;
+                }
             }
         }
 
@@ -660,10 +670,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
             GetRequestMessage request;
             int iSessionTimeout = state.SessionTimeout;
-            if (iSessionTimeout > 0)
-            {
-                iSessionTimeout /= DEFAULT_SESSION_TIMEOUT;
-            }
             if (iSessionTimeout <= 0)
             {
                 iSessionTimeout = DEFAULT_SESSION_TIMEOUT;
@@ -1107,10 +1113,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
             GetRequestMessage request;
             int iSessionTimeout = state.SessionTimeout;
-            if (iSessionTimeout > 0)
-            {
-                iSessionTimeout /= DEFAULT_SESSION_TIMEOUT;
-            }
             if (iSessionTimeout <= 0)
             {
                 iSessionTimeout = DEFAULT_SESSION_TIMEOUT;
@@ -1424,6 +1426,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     datasend.ImmediatelyReport = immediatelyReport;
                     datasend.BroadCastAddress = broadcast;
                     Thread MyThread = new Thread(BroadcastCore);
+                    m_ThreadFlg = true;
+                    Interlocked.Increment(ref m_ThreadCount);
                     MyThread.Start(datasend);
                 }
                 res = true;
@@ -1566,6 +1570,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     datasend.ImmediatelyReport = immediatelyReport;
                     datasend.BroadCastAddress = broadcast;
                     Thread MyThread = new Thread(BroadcastCore);
+                    m_ThreadFlg = true;
+                    Interlocked.Increment(ref m_ThreadCount);
                     MyThread.Start(datasend);
                 }
                 res = true;
