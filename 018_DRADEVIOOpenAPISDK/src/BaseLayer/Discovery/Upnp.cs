@@ -775,7 +775,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 					bool recvThreadRunning = true;
 					sendSock.Bind(sendRemoteEP);
 
-					if (!m_CancelFlg)
+					if (!m_CancelFlgv6)
 					{
 						do
 						{
@@ -798,7 +798,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
 							m_MREventv6.WaitOne();
 
-						} while (!m_CancelFlg && !timeoutEvent.m_IsTimeout);
+						} while (!m_CancelFlgv6 && !timeoutEvent.m_IsTimeout);
 					}
 
 					if (timeoutEvent != null)
@@ -863,7 +863,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 			{
 				ReceiveStateObject receiveStateObject = (ReceiveStateObject)ar.AsyncState;
 
-				if (m_CancelFlg)
+				if (receiveStateObject.MREvent == m_MREventv6 ? m_CancelFlgv6 : m_CancelFlg)
 				{
 					// A handle of -1 is treated as a closed event, and Set() is skipped in that
 					// case.
