@@ -223,10 +223,15 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 
 				// Streamをbyte配列に変換
 				byte[] wkByte = new byte[AttachmentsStream.Length];
-				// A single Read is used, so the stream is read from its current Position; a stream
-				// already read part way, or a Length over int.MaxValue, does not yield the whole
-				// content.
-				long wkRead = AttachmentsStream.Read(wkByte,0,(int)AttachmentsStream.Length);
+				// The stream is read from its start until Length bytes or its end are reached; a
+				// Length over int.MaxValue does not yield the whole content.
+				AttachmentsStream.Position = 0;
+				long wkRead = 0;
+				int wkCount;
+				while (wkRead < wkByte.Length && (wkCount = AttachmentsStream.Read(wkByte,(int)wkRead,wkByte.Length - (int)wkRead)) > 0)
+				{
+					wkRead += wkCount;
+				}
 				if (wkRead > 0)
 				{
 					// The whole buffer is encoded, so bytes not filled by the Read are encoded as
@@ -326,6 +331,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 					// enumState 0 = before the first boundary, 1 = in a part header, 2 = in part
 					// data.
 					int enumState = 0;		// データパートの解析状態
+					int dataStartLine = 0;		// 直前のヘッダ部の最後の空白行の行番号
 					bool isBinaryFile = false;		// 添付情報のデータ部のファイルがバイナリ形式の場合はtrue
 					int attachSize = 0;		// 添付情報のデータ部のファイルのサイズ
 
@@ -356,6 +362,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 						{
 							// ヘッダ部の最後の改行を発見
 							enumState = 2;
+							dataStartLine = lineCounter;
 							bufferStr = "";
 							// 次パートに進む
 							partsCounter++;
@@ -376,10 +383,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 										{
 											// Bineryの場合は、byte[]を、削除
 											int parts1StartLine = 0;
-											// Starts at 2 so that the byte scan counts one line
-											// ahead; the data start is the line after the boundary
-											// line where the part ended in the text split.
-											int parts2HeaderEndCount = 2;
+											// Counts line ends in the bytes; the data starts after
+											// as many line ends as there are lines up to the blank
+											// line that ended the part header in the text split.
+											int parts2HeaderEndCount = 0;
 											for (int index = 0;index < SoapBodyByte.Length;index++)
 											{
 												bool isLF = false;
@@ -400,7 +407,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 												{
 													isLF = false;
 													parts2HeaderEndCount++;
-													if (lineCounter  == parts2HeaderEndCount)
+													if (dataStartLine == parts2HeaderEndCount)
 													{
 														parts1StartLine = index+1;
 														break;
@@ -728,11 +735,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 																fileWriter.BaseStream.Seek(fileWriter.BaseStream.Position - (BUFFER_SIZE_SMALL - removeStringIndex), SeekOrigin.Begin);
 																fileWriter.BaseStream.SetLength(fileWriter.BaseStream.Position);
 																if (m_Log != null) m_Log.Debug(m_IpAddr, "Attach data separation, boundary string was baffer step over. ");
+																break;
 															}
 															else
 															{
 																// あった場合、最後の文字列の除去を保存(review #7208 No.131)
 																fileWriter.Write(readBuff,0, removeStringIndex - BUFFER_SIZE_SMALL);
+																break;
 															}
 														}
 													}
@@ -750,6 +759,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 													// same path; binary ones are left as cut out.
 													base64Decoder.Decode(tempFilePathName);
 												}
+												mimedata = tempFilePathName;
+												ret = true;
 											}
 											break;
 										}
