@@ -341,7 +341,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 
 				}
                 
-                outStr = chlNode.OuterXml;
+                outStr = (null != chlNode) ? chlNode.OuterXml : "<Body></Body>";
                 string retStr = "";
                 // Wraps the result in Body unless it already starts with a literal "<Body>", then
                 // puts the UTF-8 declaration in front.
