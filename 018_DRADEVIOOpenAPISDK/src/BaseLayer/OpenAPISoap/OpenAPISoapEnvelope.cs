@@ -325,7 +325,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                         if((m_XmlEnvelope.FirstChild != null) &&
                             (m_XmlEnvelope.FirstChild.NextSibling != null))
                         {
-                            return System.Text.Encoding.UTF8.GetBytes(m_XmlEnvelope.FirstChild.NextSibling.OuterXml);
+                            return System.Text.Encoding.UTF8.GetBytes(m_XmlEnvelope.DocumentElement.OuterXml);
                         }
                     }
                     else
@@ -352,7 +352,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     if((m_XmlEnvelope.FirstChild != null) &&
                         (m_XmlEnvelope.FirstChild.NextSibling != null))
                     {
-                        return m_XmlEnvelope.FirstChild.NextSibling.OuterXml;
+                        return m_XmlEnvelope.DocumentElement.OuterXml;
                     }
                 }
                 else
@@ -387,7 +387,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 {
                     m_XmlEnvelope = new XmlDocument();
                     m_XmlEnvelope.PreserveWhitespace = true;
-                    m_XmlEnvelope.LoadXml(System.Text.Encoding.UTF8.GetString(SoapMsg));
+                    m_XmlEnvelope.LoadXml(System.Text.Encoding.UTF8.GetString(SoapMsg).TrimStart('\uFEFF'));
                 }
             }
             catch(Exception ex)
