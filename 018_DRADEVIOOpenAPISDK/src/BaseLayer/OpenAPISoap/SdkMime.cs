@@ -343,6 +343,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     // allCnt is the 1-based number of the current line. The binary branch uses it
                     // to map the text line back to a byte offset.
                     int allCnt = 0;
+                    int bodyLine = 0;
 
                     foreach (string line in allLines)
                     {
@@ -356,6 +357,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                             flow = 2;
                             data = "";
                             dataCnt++;
+                            bodyLine = allCnt;
                         }
                         else if (line.IndexOf("--" + boundary) == 0 && flow == 2)
                         {
@@ -370,12 +372,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                                     if (isBinary)
                                     {
                                         int startPos = 0;
-                                        // reader starts at 2, so after the loop startPos is the
-                                        // first byte of the line just before the current boundary
-                                        // line, which is the last body line. Line breaks are
+                                        // reader counts the line breaks passed, so after the loop
+                                        // startPos is the first byte of the line after the blank
+                                        // line that ended the part headers, which is the first
+                                        // body line. Line breaks are
                                         // counted the same way as the Split above: CRLF counts as
                                         // one break, and a bare LF counts as one.
-                                        int reader = 2;
+                                        int reader = 0;
                                         for (int i = 0; i < soapBodyByte.Length; i++)
                                         {
                                             bool isRetunCode = false;
@@ -393,7 +396,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                                             {
                                                 isRetunCode = false;
                                                 reader++;
-                                                if (allCnt == reader)
+                                                if (bodyLine == reader)
                                                 {
                                                     startPos = i + 1;
                                                     break;
@@ -708,6 +711,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                                                         // findBoundary2がメインのバッファ内に存在した場合
                                                         binWriter.Write(bf2, 0, findBoundary2 - BUFFER_SIZE_SMALL);
                                                     }
+                                                    break;
                                                 }
                                             }
                                         }
