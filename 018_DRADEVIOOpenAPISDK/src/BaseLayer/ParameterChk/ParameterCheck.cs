@@ -1654,7 +1654,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 						}
 
 
-					} while( ( miss && wsdlHitCnt > num ) == false );
+					} while( ( miss && wsdlHitCnt <= num ) == false );
 
 					//メッセージ　入力パラメータ　が不正のリクエストリストにありませんでした
 					if( wsdlHit == false )
@@ -1906,7 +1906,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 		{
 			try
 			{
-				// Types not listed here, such as int or double, always pass this step.
+				// Types not listed here, such as double, always pass this step.
 				switch( type )
 				{
 					case "unsignedShort":
@@ -1941,6 +1941,18 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 						break;
 					case "byte":
 						if( IsType_Byte( strValue ) == false )
+						{
+							return false;
+						}
+						break;
+					case "int":
+						if( IsMinMaxDecimal( strValue, "-2147483648", "2147483647" ) == false )
+						{
+							return false;
+						}
+						break;
+					case "unsignedInt":
+						if( IsMinMaxDecimal( strValue, "0", "4294967295" ) == false )
 						{
 							return false;
 						}
@@ -2013,9 +2025,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 					return true;
 				}
 
-				// A missing bound defaults to 0.
+				// A missing minimum defaults to 0, and a missing maximum sets no upper limit.
 				int sMin =0;
-				int sMax =0;
+				int sMax =int.MaxValue;
 				if( min != "" && min != null )
 				{
 					sMin = Convert.ToInt32( min );
