@@ -361,8 +361,9 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         /// </summary>
         private void LogWriteThread() {
             // Single consumer. An entry is peeked and dequeued only after its write succeeds, so a
-            // failing write keeps the entry at the head and it is retried on the next pass.
+            // failing write keeps the entry at the head and it is retried when the thread is next woken.
             while (true) {
+                bool failed = false;
                 while (m_JobQueue.Count > 0) {
                     LogData d = (LogData)m_JobQueue.Peek();
                     try {
@@ -411,13 +412,17 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
                     } catch (Exception ex) {
                         // This is a worker thread, don't throw or we will kill the thread.
                         System.Console.WriteLine("LogWriteThread Cannot write log. : {0}", ex.ToString());
+                        failed = true;
+                        break;
                     }
                 }
                 // Queue is empty and nobody in buffer, then goto sleep
                 lock (syncObject) {
-                    // Sleeps until a producer pulses. A pulse sent while the thread is still
-                    // draining the queue is not kept, so a new entry may wait for the next pulse.
-                    Monitor.Wait(syncObject);
+                    // Sleeps until a producer pulses. The queue is checked again under the lock,
+                    // so an entry added while the thread was draining the queue is not left waiting.
+                    if (m_JobQueue.Count == 0 || failed) {
+                        Monitor.Wait(syncObject);
+                    }
                 }
             }
         }
@@ -520,7 +525,12 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         /// </summary>
         public string BaseFolder {
             get { return m_BaseFolder; }
-            set { m_BaseFolder = value; }
+            set {
+                m_BaseFolder = value;
+                lock (syncObject) {
+                    Monitor.Pulse(syncObject);
+                }
+            }
         }
 
         //----------------------------------------------------------------------
