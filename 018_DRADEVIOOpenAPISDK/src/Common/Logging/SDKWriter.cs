@@ -132,6 +132,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
                         if (fi1.Length > m_MaxSize)
                         {
                             path = m_LogFolderPath + Path.DirectorySeparatorChar + SDKWriter.FILE2;
+                            m_File2Active = true;
 
                             if (File.Exists(path))
                             {
@@ -141,6 +142,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
                                     if (fi2.LastWriteTime > fi1.LastWriteTime)
                                     {
                                         path = m_LogFolderPath + Path.DirectorySeparatorChar + SDKWriter.FILE1;
+                                        m_File2Active = false;
                                     }
                                     else
                                     {
@@ -208,12 +210,16 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
                     catch (Exception e)
                     {
                         System.Diagnostics.Trace.WriteLine("File Write Error:" + e.Message); 
+                        s_JobQueue.Dequeue();
                     }
                 }
                 //Threadを待機
                 lock (syncObject)
                 {
-                    Monitor.Wait(syncObject);
+                    if (s_JobQueue.Count == 0)
+                    {
+                        Monitor.Wait(syncObject);
+                    }
                 }
             }
         }
