@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 	{
 		//MFP固有のログ情報ID
 		private string m_ID;
+		private string m_LibraryName;
 	
 		private string m_Address;
 		private int m_LogLevel;
@@ -50,6 +51,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 
 			// Built at every level, even None, so SDKLogSwitch is never null.
 			m_SDKLogSwitch = new SDKLogSwitch(m_LogLevel);
+			m_LibraryName = libraryName;
 			//ログ出力するログレベルが指定されている場合
 			if(m_LogLevel != (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.None)
 			{
@@ -80,7 +82,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 					myAssemblyDescription = (AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(myAssembly, typeof(AssemblyDescriptionAttribute));
 					
 					//呼び出し元アセンブリー情報の取得（バージョン,Title,Description）
-					m_Logger.Operational(address, "AssemblyVersion=" + myAssemblyName.Version + ",AssemblyTitle=" + myAssemblyTitle.Title + ",AssemblyDescription=" + myAssemblyDescription.Description);
+					m_Logger.Operational(address, "AssemblyVersion=" + myAssemblyName.Version + ",AssemblyTitle=" + (myAssemblyTitle != null ? myAssemblyTitle.Title : "") + ",AssemblyDescription=" + (myAssemblyDescription != null ? myAssemblyDescription.Description : ""));
 				}
 			}
 
@@ -104,9 +106,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			get
 			{
-				// Throws NullReferenceException at level None, because m_Logger is not created
-				// then.
-				return m_Logger.LibraryName;
+				// At level None m_Logger is not created, so the name passed to the constructor
+				// is returned then.
+				return m_Logger != null ? m_Logger.LibraryName : m_LibraryName;
 			}
 		}
 
