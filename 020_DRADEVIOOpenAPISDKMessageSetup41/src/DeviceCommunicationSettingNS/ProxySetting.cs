@@ -89,10 +89,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.DeviceCommunicationSett
                 }
                 else if (null != this.m_Credentials && null != obj.Credentials)
                 {
-                    // NetworkCredential does not override Equals, so this compares references: a
-                    // clone, or two credentials with the same user and password, compare unequal
-                    // here unless both share the same instance.
-                    if (!obj.Credentials.Equals(this.m_Credentials))
+                    // NetworkCredential does not override Equals, so the user name and password
+                    // are compared by value, matching what Clone copies.
+                    if (!string.Equals(obj.Credentials.UserName, this.m_Credentials.UserName) ||
+                        !string.Equals(obj.Credentials.Password, this.m_Credentials.Password))
                     {
                         return false;
                     }
