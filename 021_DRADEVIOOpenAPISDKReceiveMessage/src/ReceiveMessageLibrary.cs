@@ -392,6 +392,7 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
                     // The error body echoes the version of the request, so the device can match
                     // the reply to its own function version. ResultInfo 2 and Code 5 are sent both
                     // when the handler throws and when no handler is registered.
+                    exceptionMessage = System.Security.SecurityElement.Escape(exceptionMessage);
                     string resultBody = string.Format("<FunctionVersion>" +
                                    "<ApplicationType>{0}</ApplicationType>" +
                                    "<Major>{1}</Major>" +
@@ -1006,32 +1007,37 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
         /// <returns>受信イベント情報</returns>
         public object GetEvent(ReceiveEventInfo info)
         {
-            // No lock is taken, and lookups run on receive threads while registrations may change
-            // the same list.
-            if (!m_List.ContainsKey(info.ListenPort))
+            // Lookups run on receive threads while registrations may change the same list, so the
+            // dictionary and the port's list are locked in the same order as SetEvent.
+            lock (((ICollection)m_List).SyncRoot)
             {
-                return null;
-            }
-
-            ArrayList copyList = m_List[info.ListenPort];
-
-            foreach (ReceiveEventInfo copyInfo in copyList)
-            {
-                if ((copyInfo.Address == info.Address)
-                    && (copyInfo.MessageName == info.MessageName)
-                    && (copyInfo.FunctionVersion.Equals(info.FunctionVersion)))
+                ArrayList copyList;
+                if (!m_List.TryGetValue(info.ListenPort, out copyList))
                 {
-                    return copyInfo.Event;
+                    return null;
                 }
-            }
-            //どのデバイスからの受け取るイベントも登録されているか
-            foreach (ReceiveEventInfo copyInfo in copyList)
-            {
-                if ((copyInfo.Address == DevReqManager.ANY_DEVICE)
-                    && (copyInfo.MessageName == info.MessageName)
-                    && (copyInfo.FunctionVersion.Equals(info.FunctionVersion)))
+
+                lock (copyList.SyncRoot)
                 {
-                    return copyInfo.Event;
+                    foreach (ReceiveEventInfo copyInfo in copyList)
+                    {
+                        if ((copyInfo.Address == info.Address)
+                            && (copyInfo.MessageName == info.MessageName)
+                            && (copyInfo.FunctionVersion.Equals(info.FunctionVersion)))
+                        {
+                            return copyInfo.Event;
+                        }
+                    }
+                    //どのデバイスからの受け取るイベントも登録されているか
+                    foreach (ReceiveEventInfo copyInfo in copyList)
+                    {
+                        if ((copyInfo.Address == DevReqManager.ANY_DEVICE)
+                            && (copyInfo.MessageName == info.MessageName)
+                            && (copyInfo.FunctionVersion.Equals(info.FunctionVersion)))
+                        {
+                            return copyInfo.Event;
+                        }
+                    }
                 }
             }
             return null;
