@@ -39,7 +39,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         {
             // This raises the event only for handlers that subscribed to this instance. Subclasses
             // call it after they have converted a device-side report.
-            EventNotifyConnectionResultInfo(sender, e);
+            NotifyConnectionResultInfoEventHandler handler = EventNotifyConnectionResultInfo;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
         }
         #endregion
 
