@@ -570,7 +570,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         // That list is only complete after the ScreenParts pass above, so this
                         // step must stay after it.
                         if (source.Authentication.ControlStateList != null &&
-                            source.Authentication.ControlStateList.ControlState[0] != null)
+                            source.Authentication.ControlStateList.ControlState != null)
                         {
                             foreach (ControlState controlState in source.Authentication.ControlStateList.ControlState)
                             {
