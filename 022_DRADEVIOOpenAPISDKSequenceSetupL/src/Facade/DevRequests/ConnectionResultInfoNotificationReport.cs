@@ -55,9 +55,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.DevRequests
             ret.DeviceInformation.DeviceID = m_MacAddress;
             ret.DeviceInformation.TargetServerType = ((int)m_TargetServerType).ToString();
             ret.DeviceInformation.ServerAddressType = ((int)m_ServerAddressType).ToString();
-            // This throws when the report carried no result info, because this field is then never
-            // created.
-            ret.DeviceInformation.CommunicationConfirmationResultInfo = m_CommunicationConfirmationResultInfo.ToCommunicationConfirmationResultInfo();
+            // When the report carried no result info this field is never created, and the result
+            // info is then left unset.
+            if (m_CommunicationConfirmationResultInfo != null)
+            {
+                ret.DeviceInformation.CommunicationConfirmationResultInfo = m_CommunicationConfirmationResultInfo.ToCommunicationConfirmationResultInfo();
+            }
 
             return ret;
         }
