@@ -72,19 +72,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             //---Staple
             info.Staple = new Staple();
-            // Converted with decimal.ToString() and the current thread culture, while Parse reads
-            // with the invariant culture, so a culture using a comma decimal separator writes text
-            // that Parse cannot read back.
-            info.Staple.OnePoint = this.m_OnePointStaple.ToString();
-            info.Staple.MultiPoint = this.m_MultiPointStaple.ToString();
+            // Converted with the invariant culture, matching Parse, so the text reads back the
+            // same whatever the current thread culture is.
+            info.Staple.OnePoint = this.m_OnePointStaple.ToString(CultureInfo.InvariantCulture);
+            info.Staple.MultiPoint = this.m_MultiPointStaple.ToString(CultureInfo.InvariantCulture);
 
             //---Punch
-            info.Punch = this.m_Punch.ToString();
+            info.Punch = this.m_Punch.ToString(CultureInfo.InvariantCulture);
             
             //---Fold
             info.Fold = new Fold();
-            info.Fold.Booklet = this.m_BookletFold.ToString();
-            info.Fold.Other = this.m_OtherFold.ToString();
+            info.Fold.Booklet = this.m_BookletFold.ToString(CultureInfo.InvariantCulture);
+            info.Fold.Other = this.m_OtherFold.ToString(CultureInfo.InvariantCulture);
                                     
             return info;
         }
