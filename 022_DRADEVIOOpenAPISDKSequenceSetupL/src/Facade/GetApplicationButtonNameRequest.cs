@@ -93,6 +93,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // Change the instance from SetupClient to SetupClientNoAuth 
             // 将实例SetupClient更改为SetupClientNoAuth 
             SetupClient client = SetupClientManager.GetSetupClient(address);
+            if (!string.IsNullOrEmpty(kind))
+            {
+                m_PanelButtonType = (PanelButtonType)Enum.Parse(typeof(PanelButtonType), kind);
+            }
             // The client is reused per address, so the protocol must be set before every call or a
             // previous caller's version would apply.
             client.SetClientProtocol(this.ClientProtocol);
