@@ -240,11 +240,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 new IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration();
 
             libraryObject.CurrencyUnit = source.CurrencyCode;
-            // The enum name is written rather than its number, unlike the numeric form parsed
-            // above.
-            libraryObject.UnitSize = source.PaperSizeUnit.ToString();
-            // The enum name is written rather than its number.
-            libraryObject.ScanAccountForm = source.ScanChargeType.ToString();
+            // The enum number is written, matching the numeric form parsed above.
+            libraryObject.UnitSize = ((int)source.PaperSizeUnit).ToString();
+            // The enum number is written.
+            libraryObject.ScanAccountForm = ((int)source.ScanChargeType).ToString();
             libraryObject.DocumentSizeList = new IF.Common.DocumentSizeListNS.DocumentSizeList();
 
             string[] millimetersNames = Enum.GetNames(typeof(PaperLongestEdgeInMilliMeter));
