@@ -1551,10 +1551,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             #region UserContact
 
             ret.UserContact = new IF.Common.UserContactNS.UserContact();
-            ret.UserContact.Contact = ret.UserContact.Contact;
+            ret.UserContact.Contact = source.UserContact.Contact;
             ret.UserContact.InternalNumber = source.UserContact.InternalPhoneNumber;
-            ret.UserContact.Location = ret.UserContact.Location;
-            ret.UserContact.Name = ret.UserContact.Name;
+            ret.UserContact.Location = source.UserContact.Location;
+            ret.UserContact.Name = source.UserContact.Name;
 
             #endregion
 
