@@ -109,6 +109,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 // current values remain.
                 if (source.BrowserHardKeySetting != null)
                 {
+                    if (m_BrowserHardKey == null)
+                    {
+                        m_BrowserHardKey = new BrowserHardKeySetting();
+                    }
                     m_BrowserHardKey.ToBrowserHardKeySetting(source.BrowserHardKeySetting);
                 }
             }
