@@ -135,6 +135,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             if (source.ApplicationGroupingSetting != null)
             {
+                if (m_ApplicationGroupingSetting == null)
+                {
+                    m_ApplicationGroupingSetting = new ApplicationGroupingSetting();
+                }
                 m_ApplicationGroupingSetting.ToApplicationGroupingSetting(source.ApplicationGroupingSetting);
             }
         }
