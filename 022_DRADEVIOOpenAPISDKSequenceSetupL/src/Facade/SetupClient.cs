@@ -425,10 +425,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             ddsReqDeviceDescriptionSetting.ProxySetting.ProxyAddress = m_RequestSetting.SendSetting.ProxySetting.ProxyAddress;
             ddsReqDeviceDescriptionSetting.ProxySetting.Credentials = new NetworkCredential(string.Empty, string.Empty);
             // Proxy credentials are copied field by field from m_ProxyCredentials. That field can
-            // be null if ProxyCredentials was set to null, in which case these lines throw
-            // NullReferenceException.
-            ddsReqDeviceDescriptionSetting.ProxySetting.Credentials.UserName = m_ProxyCredentials.UserName;
-            ddsReqDeviceDescriptionSetting.ProxySetting.Credentials.Password = m_ProxyCredentials.Password;
+            // be null if ProxyCredentials was set to null, in which case the empty credentials
+            // are sent.
+            if (m_ProxyCredentials != null)
+            {
+                ddsReqDeviceDescriptionSetting.ProxySetting.Credentials.UserName = m_ProxyCredentials.UserName;
+                ddsReqDeviceDescriptionSetting.ProxySetting.Credentials.Password = m_ProxyCredentials.Password;
+            }
             DRADEVIO.OpenAPISDK.SequenceCommonLibrary.DeviceDescriptionManager ddmRequest = new DRADEVIO.OpenAPISDK.SequenceCommonLibrary.DeviceDescriptionManager();
             DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS.DeviceDescription
                 ddResDeviceDescription = new DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS.DeviceDescription();
@@ -991,13 +994,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                     request.CommonIcon.AutoNumbering = true;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon reqSetIcon = request.ToReqSetIcon();
                     // One request object is reused for every stream, with a new content ID and
-                    // stream each time. Only the last StatusInfo is kept: an earlier failure that
-                    // does not throw is overwritten by a later result and never reported.
+                    // stream each time. The loop stops at the first upload whose status is not
+                    // success, so that status is the one reported.
                     foreach (Stream stream in streams)
                     {
                         reqSetIcon.theSignedForm = ContentIDCreater.CreateContentID(m_MainControlManager.AddressInfo.IPAddress);
                         reqSetIcon.FileStream = stream;
                         statusInfo = m_MainControlManager.SetIcon(reqSetIcon, ref resSetIcon);
+                        if (statusInfo.TotalStatus != "1")
+                        {
+                            break;
+                        }
                     }
                 }
                 catch (SDKLibraryNackException e)
