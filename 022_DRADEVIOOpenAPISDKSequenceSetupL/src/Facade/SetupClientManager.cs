@@ -29,13 +29,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             {
                 throw new ArgumentNullException("ipAddress");
             }
-            if (s_Clients.ContainsKey(ipAddress))
+            lock (s_Clients)
             {
-                return s_Clients[ipAddress];
+                if (s_Clients.ContainsKey(ipAddress))
+                {
+                    return s_Clients[ipAddress];
+                }
+                SetupClient wsClient = CreateSetupClient(ipAddress);
+                Add(wsClient);
+                return wsClient;
             }
-            SetupClient wsClient = CreateSetupClient(ipAddress);
-            Add(wsClient);
-            return wsClient;
         }
 
         /// <summary>
@@ -48,7 +51,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             {
                 throw new ArgumentNullException("client");
             }
-            s_Clients.Add(client.IPAddress, client);
+            lock (s_Clients)
+            {
+                s_Clients.Add(client.IPAddress, client);
+            }
         }
 
         /// <summary>
