@@ -51,8 +51,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         public WebDavImageTransferSetting() : base(ScanTransferProtocolType.WebDAV)
         {
             m_Address = String.Empty;
-            // 21 is the default port until a parsed message or the caller supplies another.
-            m_PortNo = 21;
+            // 80 is the default port until a parsed message or the caller supplies another.
+            m_PortNo = 80;
             m_UseSsl = false;
             // The default folder is a single backslash.
             m_Directory = @"\";
