@@ -123,9 +123,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             this.m_FolderID = folderID;
             this.m_Timeout = timeout;
             this.m_LocalContents = localContents;
-            // UseLocalContents stays false even though a local folder is given, so ToBrowserInfo
-            // sends an empty PrimaryURL unless the caller later sets UseLocalContents to true.
-            m_UseLocalContents = false;
+            // A local folder is given, so UseLocalContents is turned on and ToBrowserInfo sends
+            // the local path.
+            m_UseLocalContents = true;
             this.m_EnableStatusBar = true;
         }
 
