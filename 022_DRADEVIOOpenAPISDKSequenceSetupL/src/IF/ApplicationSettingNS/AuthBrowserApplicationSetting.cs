@@ -388,10 +388,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 			}
 			if (source.ApplicationProxySetting != null)
 			{
+				if (m_ApplicationProxy == null) m_ApplicationProxy = new ApplicationProxySetting();
 				m_ApplicationProxy.Parse(source.ApplicationProxySetting);
 			}
 			if (source.BrowserHardKeySetting != null)
 			{
+				if (m_BrowserHardKey == null) m_BrowserHardKey = new BrowserHardKeySetting();
 				m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
 			}
 
