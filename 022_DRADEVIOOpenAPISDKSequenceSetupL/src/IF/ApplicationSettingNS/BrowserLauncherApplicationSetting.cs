@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 			// at 0.
 			this.m_Timeout = 20;
 			// Only this constructor creates a hard-key setting. The others leave it null unless
-			// one is passed, and Parse calls into it without a null check.
+			// one is passed, and Parse creates one when it is needed.
 			this.m_BrowserHardKey = new BrowserHardKeySetting();
 		}
 
@@ -418,8 +418,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
 			if (source.BrowserHardKeySetting != null)
 			{
-				// This throws a NullReferenceException when the hard-key field is null, as it is
+				// A hard-key setting is created here when the field is null, as it is
 				// after constructors that neither create nor receive one.
+				if (this.m_BrowserHardKey == null)
+				{
+					this.m_BrowserHardKey = new BrowserHardKeySetting();
+				}
 				this.m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
 			}
 
