@@ -632,8 +632,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS {
 								dateAndTime.Day = int.Parse(source.DateAndTimeControl.Value.Day);
 							}
 
-							if(!(source.DateAndTimeControl.Value.Year == null) && !(source.DateAndTimeControl.Value.Year == string.Empty)) {
-								dateAndTime.Year = int.Parse(source.DateAndTimeControl.Value.Year);
+							if(!(source.DateAndTimeControl.Value.Hour == null) && !(source.DateAndTimeControl.Value.Hour == string.Empty)) {
+								dateAndTime.Hour = int.Parse(source.DateAndTimeControl.Value.Hour);
+							}
+
+							if(!(source.DateAndTimeControl.Value.Minute == null) && !(source.DateAndTimeControl.Value.Minute == string.Empty)) {
+								dateAndTime.Minute = int.Parse(source.DateAndTimeControl.Value.Minute);
 							}
 						}
 						// The display type maps back to DateTimeFormat. A null value leaves the
