@@ -307,7 +307,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             if (source.ApplicationProxySetting != null)
             {
                 // A null ApplicationProxy, as left by the constructors without a proxy argument,
-                // raises NullReferenceException here.
+                // is created here before it is filled in.
+                if (m_ApplicationProxy == null)
+                {
+                    m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 m_ApplicationProxy.Parse(source.ApplicationProxySetting);
             }
         }
