@@ -108,9 +108,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                 // was.
                 throw new CommonLibrary.SDKLibraryArgumentNullException("source");
             }
-            if (m_AuthenticationType == ApplicationAuthenticationType.Custom)
+            if ((ApplicationAuthenticationType)int.Parse(source.AuthenticationType) == ApplicationAuthenticationType.Custom)
             {
-                new CommonLibrary.SDKLibraryArgumentException("Custom type is not used. ", "source.AuthenticationType");
+                throw new CommonLibrary.SDKLibraryArgumentException("Custom type is not used. ", "source.AuthenticationType");
             }
             // 認証タイプ
             m_AuthenticationType = (ApplicationAuthenticationType)int.Parse(source.AuthenticationType);
