@@ -50,8 +50,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             : base(name, id, node)
         {
             // The two constructors without proxy and hard key leave m_ApplicationProxy and
-            // m_BrowserHardKey null; ToDetailSetting then omits those records, and Parse would
-            // fail on them if the source carries them.
+            // m_BrowserHardKey null; ToDetailSetting then omits those records, and Parse creates
+            // them if the source carries them.
             SetFunctionVersionType(functionVersionType);
             // The given objects are stored as passed, so a null server, function or browser
             // setting makes ToDetailSetting fail later.
@@ -307,14 +307,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             }
             if (source.ApplicationProxySetting != null)
             {
-                // m_ApplicationProxy is null after the constructors that take no proxy, so a
-                // source carrying this record throws here.
+                // m_ApplicationProxy is null after the constructors that take no proxy, so it is
+                // created here before this record is read.
+                if (m_ApplicationProxy == null)
+                {
+                    m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 m_ApplicationProxy.Parse(source.ApplicationProxySetting);
             }
             if (source.BrowserHardKeySetting != null)
             {
                 // The same applies to m_BrowserHardKey after the constructors that take no hard
                 // key.
+                if (m_BrowserHardKey == null)
+                {
+                    m_BrowserHardKey = new BrowserHardKeySetting();
+                }
                 m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
             }
         }
