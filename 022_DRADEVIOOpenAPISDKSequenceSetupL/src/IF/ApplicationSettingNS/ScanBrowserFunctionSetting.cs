@@ -65,15 +65,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             {
                 throw new SDKLibraryArgumentNullException("source");
             }
-            // This checks the value already held, before it is replaced from source. The exception
-            // object is created but never thrown, so execution always continues.
-            if (this.m_AuthenticationType == ApplicationAuthenticationType.Custom)
-            {
-                new SDKLibraryArgumentException("Custom type is not used. ", "source.AuthenticationType");
-            }
             // int.Parse throws on a null or non-numeric value; undefined numbers are cast to the
             // enum without an error.
-            this.m_AuthenticationType = (ApplicationAuthenticationType)int.Parse(source.AuthenticationType);
+            ApplicationAuthenticationType authenticationType = (ApplicationAuthenticationType)int.Parse(source.AuthenticationType);
+            // This checks the value read from source, before it replaces the value already held.
+            if (authenticationType == ApplicationAuthenticationType.Custom)
+            {
+                throw new SDKLibraryArgumentException("Custom type is not used. ", "source.AuthenticationType");
+            }
+            this.m_AuthenticationType = authenticationType;
             if (source.JobNotifySetting != null)
             {
                 // With no JobNotifySetting in source, the current notification settings are kept.
