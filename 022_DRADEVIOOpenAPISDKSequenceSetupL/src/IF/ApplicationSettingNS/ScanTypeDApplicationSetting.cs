@@ -275,6 +275,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             }
             if (source.ApplicationProxySetting != null)
             {
+                if (this.m_ApplicationProxy == null)
+                {
+                    this.m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 this.m_ApplicationProxy.Parse(source.ApplicationProxySetting);
             }
         }
