@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         /// </summary>
         private bool m_GenerateSearchablePDFFileName;
         /// <summary>
-        /// Parse calls into this without a null check when the source holds a proxy section;
+        /// Parse creates this when it is null and the source holds a proxy section;
         /// ToDetailSetting skips it when null.
         /// </summary>
         private ApplicationProxySetting m_ApplicationProxy;
@@ -365,6 +365,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             }
             if (source.ApplicationProxySetting != null)
             {
+                if (m_ApplicationProxy == null)
+                {
+                    m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 m_ApplicationProxy.Parse(source.ApplicationProxySetting);
             }
         }
