@@ -33,8 +33,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS
         /// <param name="shortCut">ShortCutの配列</param>
         public ShortCutList(ShortCut[] shortCut)
         {
-            // The shortCut argument is never read. This constructor always builds 23 new entries,
-            // each with ShortCutType "1", whatever is passed in, including null.
+            // The given array is stored by reference. When shortCut is null, this constructor
+            // builds 23 new entries, each with ShortCutType "1".
+            if (shortCut != null)
+            {
+                m_ShortCut = shortCut;
+                return;
+            }
             m_ShortCut= new ShortCut[23];
             for (int i = 0; i < 23; i++)
             {
