@@ -207,12 +207,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS
             {
                 obj.AccountMapOperationMethod = m_AccountMapOperationMethod;
             }
-            // This part is assigned by reference, not cloned, so the copy and the original share
-            // the same InputDeviceInformation object and a change through one is seen through the
-            // other.
+            // This part is cloned like the others, so the copy and the original each hold their
+            // own InputDeviceInformation object.
             if (m_InputDeviceInformation != null)
             {
-                obj.InputDeviceInformation = m_InputDeviceInformation;
+                obj.InputDeviceInformation = m_InputDeviceInformation.Clone();
             }
             if (m_EquippedHardKey != null)
             {
