@@ -737,6 +737,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS
                 _ResGetDeviceSetting.AdminPrivilegeLoginSetting
                     = this.m_AdminPrivilegeLoginSetting.Clone();
             }
+            if (null != this.m_SimpleAuthenticationSetting)
+            {
+                _ResGetDeviceSetting.SimpleAuthenticationSetting
+                    = this.m_SimpleAuthenticationSetting.Clone();
+            }
             if (null != this.m_UbiquitousPrintSetting)
             {
                 _ResGetDeviceSetting.UbiquitousPrintSetting
@@ -916,6 +921,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS
                 }
                 if (null != this.m_AdminPrivilegeLoginSetting && null != obj.AdminPrivilegeLoginSetting
                     && !obj.AdminPrivilegeLoginSetting.Equals(this.m_AdminPrivilegeLoginSetting))
+                {
+                    return false;
+                }
+                if (null == this.m_SimpleAuthenticationSetting && null != obj.SimpleAuthenticationSetting || null != this.m_SimpleAuthenticationSetting && null == obj.SimpleAuthenticationSetting)
+                {
+                    return false;
+                }
+                if (null != this.m_SimpleAuthenticationSetting && null != obj.SimpleAuthenticationSetting
+                    && !obj.SimpleAuthenticationSetting.Equals(this.m_SimpleAuthenticationSetting))
                 {
                     return false;
                 }
