@@ -546,9 +546,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                     // creation failed carries no IP address.
                     appRequestResult.MFPIpAddress = setAppStateItem.MfpInfo.IpAddress;
                     // 2013/07/25 マルチアプリ削除時のノード指定対応
-                    setAppStateItem.ApplicationSetting.Node = setAppStateItem.MfpInfo.MFPNode;
+                    ConnectionResult tempConnectionResult;
+                    lock (setAppStateItem.ApplicationSetting)
+                    {
+                        setAppStateItem.ApplicationSetting.Node = setAppStateItem.MfpInfo.MFPNode;
 
-                    ConnectionResult tempConnectionResult = mainControlManagerFacade.SetApplication(setAppStateItem.ApplicationSetting, out applicationNo);
+                        tempConnectionResult = mainControlManagerFacade.SetApplication(setAppStateItem.ApplicationSetting, out applicationNo);
+                    }
                     if (tempConnectionResult == ConnectionResult.Nack)
                     {
                         // Only the first status error entry is kept on a Nack.
