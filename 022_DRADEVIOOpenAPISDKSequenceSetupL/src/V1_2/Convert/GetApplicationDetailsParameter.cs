@@ -190,11 +190,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                 {
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new CustomSettingList();
                 }
+                if (output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting == null)
+                {
+                    output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting = new CustomSetting[input2.Length];
+                }
 
-                // The loop count comes from the CustomSetting entries of the converted output, not
-                // from input2. Entry i of input2 is paired with CustomSetting i, so both arrays
-                // must be in the same order.
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The loop count comes from the CustomSetting entries of the converted output,
+                // capped at the length of input2. Entry i of input2 is paired with CustomSetting i,
+                // so both arrays must be in the same order.
+                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // An entry with no control list is skipped and keeps whatever the table copy
                     // gave it.
