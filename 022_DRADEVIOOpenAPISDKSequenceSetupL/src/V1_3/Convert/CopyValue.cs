@@ -901,6 +901,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                 else
                 {
                     object objWork = pi.GetValue(ar[i - 1], null);
+                    if (objWork == null)
+                        return false;
                     ar.Add(objWork);
                 }
             }
