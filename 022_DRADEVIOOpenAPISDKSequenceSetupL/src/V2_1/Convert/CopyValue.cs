@@ -1305,11 +1305,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                 else
                 {
                     object o = pi.GetValue(list[i - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     list.Add(o);
                 }
             }
-            // True means only that no property name was missing along the path. A one-segment path
-            // returns true without setting anything.
+            // True means only that no property name was missing and no intermediate value was null
+            // along the path. A one-segment path returns true without setting anything.
             return true;
         }
 
