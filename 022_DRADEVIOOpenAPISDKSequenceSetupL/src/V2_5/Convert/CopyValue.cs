@@ -397,6 +397,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 
                 // Dispatch is by full type name. A type not listed here falls out of the switch
                 // and yields null, so its arrays are never copied.
+                if (o == null)
+                    return null;
                 switch (o.GetType().FullName)
                 {
                     ////////////////////////////////
@@ -1196,6 +1198,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 else
                 {
                     object tmp = pi.GetValue(la[i - 1], null);
+                    if (tmp == null)
+                    {
+                        /* 指定した要素がnull */
+                        return false;
+                    }
                     la.Add(tmp);
                 }
             }
