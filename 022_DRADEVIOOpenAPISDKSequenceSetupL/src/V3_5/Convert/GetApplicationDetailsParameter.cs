@@ -92,9 +92,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                 {
                     outData.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
-                // The loop is driven by the CustomSetting count from the first response. input2 is
+                // The loop is driven by the CustomSetting count from the first response, limited to
+                // the length of input2. input2 is
                 // indexed in parallel, so entry i of input2 belongs to custom setting i.
-                for(int i = 0; i < outData.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                for(int i = 0; outData.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < outData.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // A null entry, or an entry without a ControlList, leaves that custom setting
                     // as the table copy produced it.
