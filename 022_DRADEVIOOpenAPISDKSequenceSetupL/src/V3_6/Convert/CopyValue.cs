@@ -232,11 +232,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             }
             else if (0 <= s.IndexOf(this.strMessageHeader + "AppResExtGetRestrictionListNS"))
             {
-                return s.Replace(this.strMessageHeader + "AppResExtGetRestrictionListNS", this.strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(this.strMessageHeader + "AppResExtGetRestrictionListNS", this.strSdkIFHeader + "ResGetRestrictionListNS");
             }
             else if (0 <= s.IndexOf(this.strSdkIFHeader + "ResGetRestrictionListNS"))
             {
-                return s.Replace(this.strSdkIFHeader + "ResGetRestrictionListNS", this.strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(this.strSdkIFHeader + "ResGetRestrictionListNS", this.strMessageHeader + "AppResExtGetRestrictionListNS");
             }
             else if (0 <= s.IndexOf(this.strMessageHeader + "AppReqExtSetRestrictionListNS"))
             {
