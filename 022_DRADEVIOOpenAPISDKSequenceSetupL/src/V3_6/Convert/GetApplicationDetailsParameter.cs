@@ -93,10 +93,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                     output.DetailSetting.Scan.TypeS = new TypeS();
                 if (null == output.DetailSetting.Scan.TypeS.CustomSettingList)
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new CustomSettingList();
-                // The loop bound is the CustomSetting count left by the table copy. input2 is read
+                // The loop bound is the smaller of the CustomSetting count left by the table copy
+                // and the number of control messages. input2 is read
                 // at the same index, so each control message pairs with a custom setting by
                 // position.
-                for (int lCnt = 0; lCnt < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; lCnt++)
+                for (int lCnt = 0; null != output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting && lCnt < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && lCnt < input2.Length; lCnt++)
                 {
                     // Null messages or messages without a ControlList are skipped, and the setting
                     // at that position keeps its copied contents.
