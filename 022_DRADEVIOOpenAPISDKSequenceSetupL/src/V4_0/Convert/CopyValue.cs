@@ -242,11 +242,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS"))
             {
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             }
             if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS"))
             {
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS"))
             {
