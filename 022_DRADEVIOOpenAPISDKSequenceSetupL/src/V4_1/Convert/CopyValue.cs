@@ -137,9 +137,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             if (0 <= s.IndexOf(strMessageHeader + "AppResExtSetAccountMapConfigurationNS"))
             {
                 // This rule maps message AppResExtSetAccountMapConfigurationNS to SDK
-                // ResGetAccountMapConfigurationNS, not ResSet. Its reverse rule below matches on
-                // ResSet instead.
-                return (s.Replace(strMessageHeader + "AppResExtSetAccountMapConfigurationNS", strSdkIFHeader + "ResGetAccountMapConfigurationNS"));
+                // ResSetAccountMapConfigurationNS. Its reverse rule below matches on
+                // ResSet as well.
+                return (s.Replace(strMessageHeader + "AppResExtSetAccountMapConfigurationNS", strSdkIFHeader + "ResSetAccountMapConfigurationNS"));
             }
             if (0 <= s.IndexOf(strSdkIFHeader + "ResSetAccountMapConfigurationNS"))
             {
