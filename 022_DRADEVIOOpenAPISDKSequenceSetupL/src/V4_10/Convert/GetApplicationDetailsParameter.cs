@@ -80,10 +80,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
 
-                // The bound comes from the reply's CustomSetting array while input2 uses the same
-                // index, so input2 must be at least as long. For example, three custom settings
-                // need input2 entries 0 to 2.
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The bound is the shorter of the reply's CustomSetting array and input2, which share
+                // the same index; without a CustomSetting array nothing is merged. For example, three
+                // custom settings use input2 entries 0 to 2.
+                for (int i = 0; null != output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // Entries without a control list are skipped and keep their copied state.
                     if (null != input2[i] && null != input2[i].ControlList)
