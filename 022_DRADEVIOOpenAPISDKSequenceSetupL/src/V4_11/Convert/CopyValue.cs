@@ -217,11 +217,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS"))
             {
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             }
             if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS"))
             {
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS"))
             {
@@ -1193,11 +1193,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             Group1[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return Group1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] Group = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.RemainingContentAreaNS.Group":
+                        DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.RemainingContentAreaNS.Group[] Group = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            Group[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                            Group[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return Group;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation":
@@ -1305,6 +1305,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             szDocumentPage[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.PageSeparation)ar[i];
                         }
                         return szDocumentPage;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScanFunctionInformationNS.PageSeparation":
+                        DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScanFunctionInformationNS.PageSeparation[] szDocumentPage1 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScanFunctionInformationNS.PageSeparation[ar.Count];
+                        for (int i = 0; i < ar.Count; i++)
+                        {
+                            szDocumentPage1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScanFunctionInformationNS.PageSeparation)ar[i];
+                        }
+                        return szDocumentPage1;
                 }
             }
             return null;
