@@ -1382,12 +1382,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                             }
                             return (wk);
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.RemainingContentAreaNS.Group":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] wk = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                            MsgIF.Common.RemainingContentAreaNS.Group[] wk = new MsgIF.Common.RemainingContentAreaNS.Group[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                wk[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                                wk[i] = (MsgIF.Common.RemainingContentAreaNS.Group)ar[i];
                             }
                             return (wk);
                         }
