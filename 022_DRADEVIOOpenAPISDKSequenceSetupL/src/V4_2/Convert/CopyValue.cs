@@ -223,11 +223,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
 
             if (s.IndexOf(this.strMessageHeader + "AppResExtGetRestrictionListNS") >= 0)
             {
-                return s.Replace(this.strMessageHeader + "AppResExtGetRestrictionListNS", this.strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(this.strMessageHeader + "AppResExtGetRestrictionListNS", this.strSdkIFHeader + "ResGetRestrictionListNS");
             }
             if (s.IndexOf(this.strSdkIFHeader + "ResGetRestrictionListNS") >= 0)
             {
-                return s.Replace(this.strSdkIFHeader + "ResGetRestrictionListNS", this.strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(this.strSdkIFHeader + "ResGetRestrictionListNS", this.strMessageHeader + "AppResExtGetRestrictionListNS");
             }
 
             if (s.IndexOf(this.strMessageHeader + "AppReqExtSetRestrictionListNS") >= 0)
@@ -1540,6 +1540,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                 }
                 else {
                     object temp = prop.GetValue(ar[i-1], null );
+                    if (temp == null) {
+                        return false;
+                    }
                     ar.Add(temp);
                 }
 
