@@ -38,9 +38,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
         /// </summary>
         public static SdkIF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(MessageParams.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
-            // Result has no row in this table, unlike the other response tables. The rows cover
-            // only the button, the kind and the grouping list.
+            // The rows cover the result, the button, the kind and the grouping list.
             string[,] ParameterTable = new string[,]{
+            {"AppResExtGetCustomApplicationSetting.Result","ResGetCustomApplicationSetting.Result"},
             {"AppResExtGetCustomApplicationSetting.AppButton","ResGetCustomApplicationSetting.AppButton"},
             {"AppResExtGetCustomApplicationSetting.Kind","ResGetCustomApplicationSetting.Kind"},
             {"AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList","ResGetCustomApplicationSetting.ApplicationGroupingSettingList"}
