@@ -151,9 +151,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             else if (s.IndexOf(strSdkIFHeader + "ReqGetRestrictionListNS") >= 0)
                 return s.Replace(strSdkIFHeader + "ReqGetRestrictionListNS", strMessageHeader + "AppReqExtGetRestrictionListNS");
             else if (s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS") >= 0)
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             else if (s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS") >= 0)
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             else if (s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS") >= 0)
                 return s.Replace(strMessageHeader + "AppReqExtSetRestrictionListNS", strSdkIFHeader + "ReqSetRestrictionListNS");
             else if (s.IndexOf(strSdkIFHeader + "ReqSetRestrictionListNS") >= 0)
