@@ -173,10 +173,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
 				return s.Replace(strSdkIFHeader + "ReqGetRestrictionListNS", strMessageHeader + "AppReqExtGetRestrictionListNS");  //Res
 			}
 			if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS")){
-				return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+				return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
 			}
 			if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS")){
-				return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");  //Res
+				return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");  //Res
 			}
 			if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS")){
 				return s.Replace(strMessageHeader + "AppReqExtSetRestrictionListNS", strSdkIFHeader + "ReqSetRestrictionListNS");
