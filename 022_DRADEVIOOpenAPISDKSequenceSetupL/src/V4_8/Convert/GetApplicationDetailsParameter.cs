@@ -66,7 +66,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
 
                 // Iterates over the settings copied from input1, reading input2 at the same index;
                 // the setting array itself is not created above.
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     // A null entry or control list in input2 leaves that setting's controls as
                     // copied from input1.
