@@ -131,7 +131,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 return s.Replace(strSdkIFHeader + "ReqSetAccountMapConfigurationNS", strMessageHeader + "AppReqExtSetAccountMapConfigurationNS");
             else if (0 <= s.IndexOf(strMessageHeader + "AppResExtSetAccountMapConfigurationNS"))
                 //IF←→Define変換
-                return s.Replace(strMessageHeader + "AppResExtSetDeviceSettingNS", strSdkIFHeader + "ResGetAccountMapConfigurationNS");
+                return s.Replace(strMessageHeader + "AppResExtSetAccountMapConfigurationNS", strSdkIFHeader + "ResSetAccountMapConfigurationNS");
             else if (0 <= s.IndexOf(strSdkIFHeader + "ResSetAccountMapConfigurationNS"))
                 //IF←→Define変換
                 return s.Replace(strSdkIFHeader + "ResSetAccountMapConfigurationNS", strMessageHeader + "AppResExtSetAccountMapConfigurationNS");
@@ -146,7 +146,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 return s.Replace(strSdkIFHeader + "ReqGetAccountMapConfigurationNS", strMessageHeader + "AppReqExtGetAccountMapConfigurationNS");
             else if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetAccountMapConfigurationNS"))
                 //IF←→Define変換
-                return s.Replace(strMessageHeader + "AppResExtGetDeviceSettingNS", strSdkIFHeader + "ResGetAccountMapConfigurationNS");
+                return s.Replace(strMessageHeader + "AppResExtGetAccountMapConfigurationNS", strSdkIFHeader + "ResGetAccountMapConfigurationNS");
             else if (0 <= s.IndexOf(strSdkIFHeader + "ResGetAccountMapConfigurationNS"))
                 //IF←→Define変換
                 return s.Replace(strSdkIFHeader + "ResGetAccountMapConfigurationNS", strMessageHeader + "AppResExtGetAccountMapConfigurationNS");
@@ -208,10 +208,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 return s.Replace(strSdkIFHeader + "ReqGetRestrictionListNS", strMessageHeader + "AppReqExtGetRestrictionListNS");
             else if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS"))
                 //IF←→Define変換
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             else if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS"))
                 //IF←→Define変換
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS"))
                 //IF←→Define変換
                 return s.Replace(strMessageHeader + "AppReqExtSetRestrictionListNS", strSdkIFHeader + "ReqSetRestrictionListNS");
@@ -925,10 +925,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                                 for (int i = 0; i < ar.Count; i++)
                                     d69[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group)ar[i];
                                 return d69;
-                            case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
-                                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] e70 = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                            case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group":
+                                DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group[] e70 = new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                                 for (int i = 0; i < ar.Count; i++)
-                                    e70[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                                    e70[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                                 return e70;
                             case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                                 DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] a71 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
