@@ -188,13 +188,13 @@ namespace Norrator.Settings.Client
         }
 
         /// <summary>
-        /// Always passes WebAppName, whatever the WebClient setting.
+        /// Passes the same app name as Install, chosen by the WebClient setting.
         /// </summary>
         public int __REMOVEDUninstall(CallBack function, string errorMsg)
         {
             return Samsung_Uninstall(
                 PropertiesPath,
-                WebAppName,
+                WebClient ? WebPlatformAppName : WebAppName,
                 address,
                 null,
                 WebUsername,
