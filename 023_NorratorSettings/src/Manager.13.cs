@@ -116,29 +116,19 @@ namespace Norrator.Settings
                     {
                         outputProfileSettings.SplitOnWhitePages = executeReader[Columns.SPLIT_ON_WHITE_PAGES].ToString().Equals("1");
                     }
-                    if (executeReader[Columns.SPLIT_PAGENUMBER] != null)
+                    if (executeReader[Columns.SPLIT_PAGENUMBER] != null && executeReader[Columns.SPLIT_PAGENUMBER] != DBNull.Value)
                     {
                         outputProfileSettings.SplitPageNumber = Convert.ToInt32(executeReader[Columns.SPLIT_PAGENUMBER]);
                     }
-                    if (executeReader[Columns.REMOVE_EMPTY_PAGES_CONFIDENCE] != null)
+                    if (executeReader[Columns.REMOVE_EMPTY_PAGES_CONFIDENCE] != null && executeReader[Columns.REMOVE_EMPTY_PAGES_CONFIDENCE] != DBNull.Value)
                     {
                         // The invariant culture makes a stored "0.5" parse the same way on
                         // machines whose locale uses a comma as the decimal separator.
                         outputProfileSettings.RemoveEmptyPagesConfidence = Double.Parse(executeReader[Columns.REMOVE_EMPTY_PAGES_CONFIDENCE].ToString(), System.Globalization.CultureInfo.InvariantCulture);
                     }
-                    if (executeReader[Columns.OCR_ENGINE] != null)
+                    if (executeReader[Columns.OCR_ENGINE] != null && executeReader[Columns.OCR_ENGINE] != DBNull.Value)
                     {
                         outputProfileSettings.OCREngine = Convert.ToInt32(executeReader[Columns.OCR_ENGINE]);
-                    }
-                    // The flag is set only when the ABBYY language was empty or "English-German".
-                    // Only those rewrites are written back. The v8 language replacement above
-                    // stays in memory and is not saved.
-                    if (flag)
-                    {
-                        Log.General.Debug(string.Format("Detected custom OutputProfile {0} - Modifing.", outputProfileSettings.Name));
-                        // This save runs before the signature, security, compression and PDF
-                        // fields below are read from the row.
-                        this.SaveOutputProfile(ref outputProfileSettings, false);
                     }
 
                     if (executeReader[Columns.DIGITALSIGNATURE] != null)
@@ -205,6 +195,16 @@ namespace Norrator.Settings
                     outputProfileSettings.PDFProperties = executeReader[Columns.PDFPROPERTIES].ToString();
 
                     outputProfileSettings.UseFrames = executeReader[Columns.USEFRAMES].ToString().Equals("1");
+
+                    // The flag is set only when the ABBYY language was empty or "English-German".
+                    // Only those rewrites are written back. The v8 language replacement above
+                    // stays in memory and is not saved.
+                    if (flag)
+                    {
+                        Log.General.Debug(string.Format("Detected custom OutputProfile {0} - Modifing.", outputProfileSettings.Name));
+                        // This save runs after all fields have been read from the row.
+                        this.SaveOutputProfile(ref outputProfileSettings, false);
+                    }
                 }
             }
             return outputProfileSettings;
