@@ -125,7 +125,7 @@ namespace Norrator.Settings
         }
 
         /// <summary>
-        /// Checks the username and password against every user type, then requires the given
+        /// Checks the username and password against every user type except Deleted, then requires the given
         /// permission. It returns null both for a wrong login and for a missing permission.
         /// </summary>
         public UserSettings VerifyRegularUser(string username, string password, UserPermission permissionType)
@@ -136,6 +136,7 @@ namespace Norrator.Settings
             List<KeyValuePair<string, SQLData>> where = new List<KeyValuePair<string, SQLData>>();
             where.Add(new KeyValuePair<string, SQLData>("Username", new SQLData() { DataType = DataType.Text, Value = username, ConvertToVarChar = true }));
             where.Add(new KeyValuePair<string, SQLData>("Password", new SQLData() { DataType = DataType.Text, Value = Password(password), ConvertToVarChar = true }));
+            where.Add(new KeyValuePair<string, SQLData>("Type", new SQLData() { DataType = DataType.Integer, NotEqual = true, Value = ((int)UserType.Deleted).ToString() }));
 
             using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = where }))
             {
