@@ -89,12 +89,10 @@ namespace Norrator.Settings
                     {
                         while (_reader.Read())
                         {
-                            string type = _reader[Strings.cln_name_type].ToString();
-                            // The query filters on both username and type, so this test only fails
-                            // rows that were matched by the driver but differ in type. A profile
-                            // with the same username and the same type as the one being saved is
-                            // not treated as a conflict.
-                            if (_reader[Strings.cln_name_username].ToString() == profile.Username && type != profile.Type)
+                            // The query filters on both username and type, so a row found here
+                            // with a different id is another profile with the same username and
+                            // the same type, and is treated as a conflict.
+                            if (_reader[Strings.cln_name_username].ToString() == profile.Username && System.Convert.ToInt32(_reader[Strings.cln_name_id]) != profile.Id)
                             {
                                 // This returns from inside the try block, so the finally clause
                                 // below still disposes the reader before the method exits.
@@ -374,8 +372,8 @@ namespace Norrator.Settings
             return profile;
         }
         /// <summary>
-        /// Looks up a profile by the pair of type and username. SaveOAuthProfile only blocks the
-        /// same username under a different type, so this pair is what identifies a profile. Returns
+        /// Looks up a profile by the pair of type and username. SaveOAuthProfile blocks a second
+        /// profile with the same username and type, so this pair is what identifies a profile. Returns
         /// null when nothing matches.
         /// </summary>
         public Profile GetUniqueOAuthProfile(string type, string username)
