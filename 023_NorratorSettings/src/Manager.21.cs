@@ -533,8 +533,10 @@ namespace Norrator.Settings
                         {
                             foreach (var c in Add)
                             {
-                                // SQLite accepts only one ADD COLUMN per ALTER TABLE, so more than
-                                // one entry in Add builds a statement SQLite rejects.
+                                // SQLite accepts only one ADD COLUMN per ALTER TABLE, so each entry
+                                // after the first starts its own ALTER TABLE statement.
+                                if (converted.EndsWith(";"))
+                                    converted += $"ALTER TABLE [{Table}] ";
                                 converted += $"ADD COLUMN [{c.Key}] [{c.Value.DataType.ToString().ToUpper()}]";
                                 if (!string.IsNullOrEmpty(c.Value.DataSize))
                                     converted += $"({c.Value.DataSize})";
@@ -552,9 +554,9 @@ namespace Norrator.Settings
                                     converted += $" AUTOINCREMENT";
                                 if (c.Value.NotNull)
                                     converted += $" NOT NULL";
-                                converted += ",";
+                                converted += ";";
                             }
-                            // This removes the trailing comma. If Add is empty, it removes the
+                            // This removes the trailing semicolon. If Add is empty, it removes the
                             // space after the table name instead, which leaves a bare ALTER TABLE.
                             converted = converted.Remove(converted.Length - 1);
                         }
@@ -565,12 +567,12 @@ namespace Norrator.Settings
                             converted += $@"EXEC sp_rename '{Table}', '{NewTable}'";
                         else
                         {
-                            converted += $"ALTER TABLE [{Table}]";
+                            converted += $"ALTER TABLE [{Table}] ADD";
                             foreach (var c in Add)
                             {
                                 // On SQL Server, Text and VarChar columns are written as NTEXT and
                                 // NVARCHAR. NTEXT takes no size, so DataSize is skipped for Text.
-                                converted += $" ADD [{c.Key}] {(c.Value.DataType == DataType.Text || c.Value.DataType == DataType.VarChar ? "N" + c.Value.DataType.ToString().ToUpper() : c.Value.DataType.ToString().ToUpper())}";
+                                converted += $" [{c.Key}] {(c.Value.DataType == DataType.Text || c.Value.DataType == DataType.VarChar ? "N" + c.Value.DataType.ToString().ToUpper() : c.Value.DataType.ToString().ToUpper())}";
                                 if (!string.IsNullOrEmpty(c.Value.DataSize) && c.Value.DataType != DataType.Text)
                                     converted += $@"({c.Value.DataSize})";
                                 if (!string.IsNullOrEmpty(c.Value.Default))
@@ -587,9 +589,9 @@ namespace Norrator.Settings
                                     converted += $" NOT NULL";
                                 converted += ",";
                             }
-                            // For SQL Server each column adds its own " ADD", separated by commas;
+                            // For SQL Server the columns follow a single " ADD", separated by commas;
                             // this removes the last comma. With an empty Add list it removes the
-                            // final "]" instead.
+                            // final "D" instead.
                             converted = converted.Remove(converted.Length - 1);
                         }
                         converted += ";";
