@@ -107,10 +107,12 @@ namespace Norrator.Settings
       parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("name", new SQLData() { DataType = DataType.Text, Value = name }));
 
       // Only a Private lookup is restricted to the user. Any other subType matches the name across
-      // all users and does not filter on subType. When several rows match, the last row read is
+      // all users, restricted to that subType. When several rows match, the last row read is
       // returned.
       if (subType == ObjectSubType.Private)
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("user", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() }));
+      else
+        parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)subType).ToString() }));
 
       if (parent > -2)
       {
