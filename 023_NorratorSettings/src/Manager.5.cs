@@ -124,9 +124,9 @@ namespace Norrator.Settings
             // throws.
             try
             {
-                // The entries are deleted first, and a zero-row delete here stops the method. As a
-                // result, a user with no entries keeps their properties and shares and gets
-                // SQL_DeleteNotSuccessfully back.
+                // The entries are deleted first. A user with no entries deletes zero rows here,
+                // which is not treated as a failure, so their properties and shares are still
+                // deleted below.
                 if (qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
                 {
                     Table = RepositoryFields.Table,
@@ -139,7 +139,7 @@ namespace Norrator.Settings
                                             Value = userId.ToString()
                                         })}
                 }
-                        }) > 0)
+                        }) >= 0)
                     Error = String.Empty;
                 else
                     Error = Language.Resource.SQL_DeleteNotSuccessfully;
