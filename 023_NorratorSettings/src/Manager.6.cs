@@ -299,14 +299,18 @@ namespace Norrator.Settings
             }
 
 
-            // This second query does not pass a User condition the way the attribute query does.
+            // This second query passes the same User condition as the attribute query. The
+            // conditions are joined without parentheses and AND binds before OR, so the User
+            // condition follows each LIKE alternative.
             DbDataReader _RdrProperties = qu.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Properties",
                 AllObjects = true,
                 Where = {
                             new KeyValuePair<string, SQLData>( "Name", new SQLData() { DataType = DataType.Text, Value = keyword, Like = true, OR = true } ),
-                            new KeyValuePair<string, SQLData>( "Value", new SQLData() { DataType = DataType.Text, Value = keyword, Like = true, OR = true } )
+                            new KeyValuePair<string, SQLData>( "User", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() } ),
+                            new KeyValuePair<string, SQLData>( "Value", new SQLData() { DataType = DataType.Text, Value = keyword, Like = true, OR = true } ),
+                            new KeyValuePair<string, SQLData>( "User", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() } )
                         }
             });
             try
