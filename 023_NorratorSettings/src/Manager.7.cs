@@ -428,22 +428,27 @@ namespace Norrator.Settings
             // Starts only when no V3 migration thread is running; otherwise the call does nothing.
             // Progress and text are reset before the thread starts, so pollers do not see values
             // from an earlier run.
-            if (ThreadIsRunning == false)
+            lock (v3MigrationStartLock)
             {
-                Progress = 0;
-                ProgressText = string.Empty;
+                if (ThreadIsRunning == false)
+                {
+                    ThreadIsRunning = true;
+                    Progress = 0;
+                    ProgressText = string.Empty;
 
-                // Runs on a separate thread so the caller returns at once. Callers follow the work
-                // through MigrationV3Progress, MigrationV3ProgressText and MigrationV3LastError.
-                var t = new Thread(() => RunV3Migration(path, workflows, clients, hasPCClient, hasOpenAPI, hasSolvimex, hasRicoh, hasSamsung, hasSharp));
-                t.Name = "MigrationThread";
-                t.Start();
+                    // Runs on a separate thread so the caller returns at once. Callers follow the work
+                    // through MigrationV3Progress, MigrationV3ProgressText and MigrationV3LastError.
+                    var t = new Thread(() => RunV3Migration(path, workflows, clients, hasPCClient, hasOpenAPI, hasSolvimex, hasRicoh, hasSamsung, hasSharp));
+                    t.Name = "MigrationThread";
+                    t.Start();
+                }
             }
         }
+        private readonly object v3MigrationStartLock = new object();
         private void RunV3Migration(string path, bool workflows, bool clients, bool hasPCClient, bool hasOpenAPI, bool hasSolvimex, bool hasRicoh, bool hasSamsung, bool hasSharp)
         {
-            // Set on the worker thread itself and cleared in finally, so the flag is released even
-            // when the conversion throws.
+            // Set by the caller before the thread starts, set again here, and cleared in finally,
+            // so the flag is released even when the conversion throws.
             ThreadIsRunning = true;
             try
             {
