@@ -215,9 +215,16 @@ namespace Norrator.Settings
 				if(newItem)
 				{
                     // A new trigger goes to the end of its workflow: with 3 existing triggers
-                    // (indexes 0 to 2) it gets index 3. The count is taken before the insert, so
-                    // this relies on indexes being 0-based and gap-free.
-                    trigger.OrderIndex = MyData.TriggersCount(trigger.WorkflowId);
+                    // (indexes 0 to 2) it gets index 3. It takes one more than the highest
+                    // existing index, so gaps left by removed triggers do not cause duplicates.
+                    trigger.OrderIndex = 0;
+                    foreach (TriggerSettings existing in GetTriggers(trigger.WorkflowId))
+                    {
+                        if (existing != null && existing.OrderIndex >= trigger.OrderIndex)
+                        {
+                            trigger.OrderIndex = existing.OrderIndex + 1;
+                        }
+                    }
 
 					// Settings is sent as a parameter because the serialized text can contain
 					// characters that would break an inline SQL literal.
