@@ -24,13 +24,12 @@ namespace Norrator
 			{
 				// A 32-bit kernel will always write to the Wow6432Node "Registry32" application data path.
 				regLM = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry32);
-				// Opened writable because CreateSubKey below needs write access, so even a read
-				// needs rights to HKLM\SOFTWARE; without them the catch returns defaultValue.
-				swRegLM = regLM.OpenSubKey(@"SOFTWARE", true);
-				// CreateSubKey creates the key if it is absent, so a missing value makes GetValue
-				// return null rather than defaultValue.
-				appRegLM = swRegLM.CreateSubKey(@"SybeVo-it\TiBRAN Series");
-				object value = appRegLM.GetValue(keyValueName);
+				// Opened read-only so that a read needs no write rights to HKLM\SOFTWARE.
+				swRegLM = regLM.OpenSubKey(@"SOFTWARE", false);
+				// If the key is absent defaultValue is returned; if the key exists but the value
+				// does not, GetValue returns null rather than defaultValue.
+				appRegLM = swRegLM.OpenSubKey(@"SybeVo-it\TiBRAN Series", false);
+				object value = appRegLM == null ? defaultValue : appRegLM.GetValue(keyValueName);
 				return value;
 			}
 			catch
