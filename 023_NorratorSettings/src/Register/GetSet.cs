@@ -22,9 +22,8 @@ namespace Norrator.Settings.Register
                 // the WOW6432Node redirection; every method here uses the same view so reads find
                 // what writes stored.
                 registryKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
-                // Opened writable even in the getters because CreateSubKey below needs write
-                // access; without sufficient rights this throws and the method falls to its catch
-                // default.
+                // Opened writable because CreateSubKey below needs write access; without
+                // sufficient rights this throws and the method falls to its catch default.
                 bestMachine = registryKey.OpenSubKey(SubKeys.SOFTWARE, true);
                 string registrySubKeys = SubKeys.BEST_TECH_SUBKEY;
 
@@ -77,7 +76,7 @@ namespace Norrator.Settings.Register
             try
             {
                 registryKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
-                bestMachine = registryKey.OpenSubKey(SubKeys.SOFTWARE, true);
+                bestMachine = registryKey.OpenSubKey(SubKeys.SOFTWARE, false);
                 string registrySubKeys = SubKeys.BEST_TECH_SUBKEY;
 
                 if (!string.IsNullOrEmpty(subKey))
@@ -85,9 +84,9 @@ namespace Norrator.Settings.Register
                     registrySubKeys = registrySubKeys + string.Format(SubKeys.RADICAL2_SUBKEY, subKey);
                 }
 
-                // CreateSubKey rather than OpenSubKey means a read can create an empty subsection
-                // as a side effect.
-                top = bestMachine.CreateSubKey(registrySubKeys);
+                // OpenSubKey returns null for a missing subsection, so the read below throws and
+                // the method returns null through the catch.
+                top = bestMachine.OpenSubKey(registrySubKeys, false);
                 // GetValue returns null for a missing value, so ToString throws and the method
                 // returns null through the catch.
                 return top.GetValue(key).ToString();
@@ -127,7 +126,7 @@ namespace Norrator.Settings.Register
             try
             {
                 registryKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
-                bestMachine = registryKey.OpenSubKey(SubKeys.SOFTWARE, true);
+                bestMachine = registryKey.OpenSubKey(SubKeys.SOFTWARE, false);
                 string registrySubKeys = SubKeys.BEST_TECH_SUBKEY;
 
                 if (!string.IsNullOrEmpty(subKey))
@@ -135,7 +134,7 @@ namespace Norrator.Settings.Register
                     registrySubKeys = registrySubKeys + string.Format(SubKeys.RADICAL2_SUBKEY, subKey);
                 }
 
-                top = bestMachine.CreateSubKey(registrySubKeys);
+                top = bestMachine.OpenSubKey(registrySubKeys, false);
                 // Convert.ToInt32 yields 0 for a missing (null) value; a stored string that is not
                 // a number, or one outside Int32 range, throws and also yields 0.
                 return Convert.ToInt32(top.GetValue(key));
@@ -257,9 +256,9 @@ namespace Norrator.Settings.Register
             try
             {
                 registryKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
-                bestMachine = registryKey.OpenSubKey(SubKeys.SOFTWARE, true);
+                bestMachine = registryKey.OpenSubKey(SubKeys.SOFTWARE, false);
 
-                top = bestMachine.CreateSubKey(SubKeys.BEST_TECH_SUBKEY);
+                top = bestMachine.OpenSubKey(SubKeys.BEST_TECH_SUBKEY, false);
                 return (Byte[])top.GetValue(key);
             }
             catch
