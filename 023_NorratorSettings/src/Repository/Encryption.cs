@@ -43,6 +43,11 @@ namespace Norrator.Settings.Repository
         private static Encryption _Instance;
 
         /// <summary>
+        /// Guards the running check.
+        /// </summary>
+        private static readonly object runLock = new object();
+
+        /// <summary>
         /// Static constructor.
         /// </summary>
         static Encryption()
@@ -102,15 +107,21 @@ namespace Norrator.Settings.Repository
         public void ChangeEncryption(string newPassword, string oldPassword)
         {
             //Check if already running.
-            if (!ThreadIsRunning)
+            bool start;
+            lock (runLock)
+            {
+                start = !ThreadIsRunning;
+                ThreadIsRunning = true;
+            }
+            if (start)
             {
                 //Create thread.
                 progress = 0;
                 // Progress and text are reset before the thread exists, so a poll right after the
                 // call sees 0 and not the previous run's values.
                 progressText = string.Empty;
-                // ThreadIsRunning is set only inside the new thread, so a second call made before
-                // that thread starts can pass the check and start a second run.
+                // ThreadIsRunning is set under the lock before the thread starts, so a second call
+                // cannot start a second run.
                 Thread thread = new Thread(delegate ()
                 {
                     //Start thread.
@@ -138,6 +149,7 @@ namespace Norrator.Settings.Repository
             ThreadIsRunning = true;
             // Each file is decrypted to a temporary file and encrypted back over its stored path,
             // so a failure part way leaves earlier files on the new key and later ones on the old.
+            string temp = null;
             try
             {
 
@@ -161,7 +173,7 @@ namespace Norrator.Settings.Repository
                     MyData.settingsManager.GetRepositoryHistory(ref obj);
 
                     //Temp.
-                    string temp = System.IO.Path.GetTempFileName();
+                    temp = System.IO.Path.GetTempFileName();
 
                     //Decrypt to temp file.
                     Crypt.AES256Unicode.DecryptFile(Norrator.Settings.Register.Settings.RepositoryLocation + obj.Path + obj.Name, temp, String.Concat(new string[] { Norrator.Settings.Register.Statics.FileEncryptionStart }) + (string.IsNullOrEmpty(oldPassword) ? (obj.User + Norrator.Settings.Register.Statics.FileEncryptionSeperator + obj.Id) : oldPassword));
@@ -226,6 +238,9 @@ namespace Norrator.Settings.Repository
             {
                 //Reset running.
                 ThreadIsRunning = false;
+
+                //Delete leftover temp file.
+                if (temp != null) System.IO.File.Delete(temp);
             }
         }
 
