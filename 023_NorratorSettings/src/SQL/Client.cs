@@ -109,7 +109,7 @@ namespace Norrator.Settings.SQL
                 }
 
                 /// <summary>
-                /// Returns a collection of the available data sources, keyed by server name.
+                /// Returns a collection of the available data sources, keyed by display name.
                 /// </summary>
                 public SortedList GetDataSourcesList()
                 {
@@ -132,16 +132,15 @@ namespace Norrator.Settings.SQL
                     foreach(DataRow row in sourceTable.AsEnumerable())
                     {
                         // Rows without an instance name show only the server name, for example
-                        // "SRV01"; named instances show "SRV01\SQLEXPRESS". The key is always the
-                        // server name alone, so SortedList.Add throws ArgumentException when one
-                        // server reports two instances.
+                        // "SRV01"; named instances show "SRV01\SQLEXPRESS". The key is the shown
+                        // name, so each instance of one server gets its own entry.
                         if(row["InstanceName"] == null || string.IsNullOrEmpty(row["InstanceName"].ToString()))
                         {
-                            list.Add(row["ServerName"].ToString(), row["ServerName"].ToString());
+                            list[row["ServerName"].ToString()] = row["ServerName"].ToString();
                         }
                         else
                         {
-                            list.Add(row["ServerName"].ToString(), row["ServerName"].ToString() + @"\" + row["InstanceName"].ToString());
+                            list[row["ServerName"].ToString() + @"\" + row["InstanceName"].ToString()] = row["ServerName"].ToString() + @"\" + row["InstanceName"].ToString();
                         }
                     }
                     return list;
@@ -398,7 +397,7 @@ namespace Norrator.Settings.SQL
                             {
                                 if (tablerow["TABLE_TYPE"].ToString () == "TABLE")
                                 {
-                                    list.Add(tablerow ["TABLE_NAME"], null);
+                                    list[tablerow ["TABLE_NAME"]] = null;
                                 }   
                             }
                             this.CloseConnection();
