@@ -82,9 +82,9 @@ namespace Norrator.Settings
 
 					#region "SQLServer"
 					case EngineType.SQLServer:
-						// On SQL Server an existing table is dropped first, so its rows are lost,
-						// unlike the SQLite branch which keeps an existing table.
-						Query += string.Format(@"if object_id(N'{0}') is not null DROP TABLE [{0}];", this.Table);
+						// On SQL Server the table is created only when missing, like the SQLite
+						// branch which keeps an existing table.
+						Query += string.Format(@"if object_id(N'{0}') is null ", this.Table);
 						Query += string.Format(@"CREATE TABLE [{0}] (", this.Table);
 						foreach (KeyValuePair<string, SQLData> pair in this.Columns)
 						{

@@ -590,7 +590,7 @@ namespace Backend.Tests
             alter.Add.Add(Pair("sizemax", new SQLData { DataType = DataType.Integer, Default = "0" }));
 
             Assert.Equal("CREATE TABLE IF NOT EXISTS Questions ( [id] INTEGER PRIMARY KEY AUTOINCREMENT ,[default] TEXT DEFAULT ''  );", create.ToString(Manager.EngineType.SQLite));
-            Assert.Equal("if object_id(N'Questions') is not null DROP TABLE [Questions];CREATE TABLE [Questions] ([id] INTEGER PRIMARY KEY IDENTITY(1,1) ,[default] NTEXT DEFAULT ''  );", create.ToString(Manager.EngineType.SQLServer));
+            Assert.Equal("if object_id(N'Questions') is null CREATE TABLE [Questions] ([id] INTEGER PRIMARY KEY IDENTITY(1,1) ,[default] NTEXT DEFAULT ''  );", create.ToString(Manager.EngineType.SQLServer));
             Assert.Equal("ALTER TABLE [Questions] ADD COLUMN [sizemax] [INTEGER] DEFAULT(0);", alter.ToString(Manager.EngineType.SQLite));
             Assert.Equal("ALTER TABLE [Questions] ADD [sizemax] INTEGER DEFAULT(0);", alter.ToString(Manager.EngineType.SQLServer));
         }
