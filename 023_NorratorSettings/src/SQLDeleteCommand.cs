@@ -86,7 +86,7 @@ namespace Norrator.Settings
 									// ConvertToVarChar wraps the column in convert(varchar(max),
 									// ...), letting columns such as text be compared with = or
 									// LIKE.
-									Query += string.Format(@"WHERE {0} ", this.Where[i].Value.ConvertToVarChar ? @"convert(varchar(max), [" + this.Where[i].Key + @"])" : @"[" + this.Where[i].Key + @"]");
+									Query += string.Format(@"WHERE {0} IS NULL ", this.Where[i].Value.ConvertToVarChar ? @"convert(varchar(max), [" + this.Where[i].Key + @"])" : @"[" + this.Where[i].Key + @"]");
 									continue;
 								}
 
@@ -96,7 +96,7 @@ namespace Norrator.Settings
 							}
 							if (this.Where[i].Value.IsNull)
 							{
-								Query += string.Format(@"{0} {1} ", this.Where[i].Value.OR ? @"OR" : @"AND", 
+								Query += string.Format(@"{0} {1} IS NULL ", this.Where[i].Value.OR ? @"OR" : @"AND", 
 									this.Where[i].Value.ConvertToVarChar ? @"convert(varchar(max), [" + this.Where[i].Key + @"])" : @"[" + this.Where[i].Key + @"]");
 							}
 							else
