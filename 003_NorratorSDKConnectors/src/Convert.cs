@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
@@ -67,6 +68,29 @@ namespace Norrator.SDK.Connectors
     #endregion
 
     #region Advanced converters
+    private static readonly Dictionary<string, XmlSerializer> SerializerCache = new Dictionary<string, XmlSerializer>();
+
+    /// <summary>
+    /// A serializer built with extra types is not cached by the framework, so each one is kept here
+    /// and built once per type set.
+    /// </summary>
+    private static XmlSerializer GetCachedSerializer(Type settingsclass, Type[] extraClasses)
+    {
+      StringBuilder key = new StringBuilder(settingsclass.AssemblyQualifiedName);
+      foreach (Type t in extraClasses)
+        key.Append('|').Append(t.AssemblyQualifiedName);
+      lock (SerializerCache)
+      {
+        XmlSerializer x;
+        if (!SerializerCache.TryGetValue(key.ToString(), out x))
+        {
+          x = new XmlSerializer(settingsclass, extraClasses);
+          SerializerCache[key.ToString()] = x;
+        }
+        return x;
+      }
+    }
+
     /// <summary>
     /// Returns XML text, not bytes. The step counter records how far the work got, so the error log
     /// shows which stage threw.
@@ -88,7 +112,7 @@ namespace Norrator.SDK.Connectors
         if (extraClasses == null)
           xsSettings = new XmlSerializer(settingsclass);
         else
-          xsSettings = new XmlSerializer(settingsclass, extraClasses);
+          xsSettings = GetCachedSerializer(settingsclass, extraClasses);
           
 
         step = 4;
@@ -135,7 +159,7 @@ namespace Norrator.SDK.Connectors
         if (extraClasses == null)
           xsSettings = new XmlSerializer(settingsclass);
         else
-          xsSettings = new XmlSerializer(settingsclass, extraClasses);
+          xsSettings = GetCachedSerializer(settingsclass, extraClasses);
 
         step = 2;
         MemoryStream ms = new MemoryStream(ConvertStringToByte(settingsstring));
