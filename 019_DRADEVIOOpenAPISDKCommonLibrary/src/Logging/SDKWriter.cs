@@ -163,6 +163,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging {
 						// ファイルの容量が越えていれば、もう一方のファイルを参照する。
 						if (info1.Length > m_MaxSize) {
 							path = m_LogFolderPath + Path.DirectorySeparatorChar + FILE2;
+							m_File2Active = true;
 							if (File.Exists(path)) {
 								// もう一方のファイルの容量も越えていれば、最終書込み日時の古い方を削除する。
 								FileInfo info2 = new FileInfo(path);
@@ -171,6 +172,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging {
 									// deleted.
 									if (info2.LastWriteTime > info1.LastWriteTime) {
 										path = m_LogFolderPath + Path.DirectorySeparatorChar + FILE1;
+										m_File2Active = false;
 									} else {
 										path = m_LogFolderPath + Path.DirectorySeparatorChar + FILE2;
 										m_File2Active = true;
@@ -234,16 +236,18 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging {
                         m_Stop = true;
                         break;
                     } catch(Exception e) {
-                        // Any other error leaves the item queued, and the inner loop tries it
-                        // again straight away.
+                        // Any other error drops the item, so the loop does not retry it forever.
                         Trace.WriteLine("File Write Error:" + e.Message);
+                        m_JobQueue.Dequeue();
                     }
                 }
 
                 // Sleep -> wakes up when a new item is queued by WriteLine().
                 if (!m_Stop) {
                     lock (syncObject) {
-                        Monitor.Wait(syncObject);
+                        if (m_JobQueue.Count == 0) {
+                            Monitor.Wait(syncObject);
+                        }
                     }
                 }
 
