@@ -60,7 +60,7 @@ namespace Backend.Tests
             setting.SnmpSetting = new SnmpSetting();
             setting.SnmpSetting.Port = (ushort)m_Printer.SnmpPort;
             setting.SnmpSetting.RetryCount = 0;
-            setting.SnmpSetting.SessionTime = 900; // under 1000: Snmp waits 900 ms for answers and 1 s (its default) for each GET
+            setting.SnmpSetting.SessionTime = 900; // Snmp waits 900 ms for answers and for each GET
             setting.SnmpSetting.SnmpVerison = 1;
             setting.SnmpSetting.Verison1Setting = new Verison1Setting();
             setting.SnmpSetting.Verison1Setting.Community = m_Printer.Community;
