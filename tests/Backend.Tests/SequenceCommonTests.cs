@@ -141,6 +141,13 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SearchEndWithNoDiscoveryEndedSubscriberRaisesNothing()
+        {
+            SNMPClient client = new SNMPClient();
+            Assert.Null(Record.Exception(() => client.OnEventSearchDevice(client, new SearchDeviceEventArgs { EndFlg = true })));
+        }
+
+        [Fact]
         public void DeviceDescriptionIsReadFromThePrinter()
         {
             DeviceDescriptionSetting setting = new DeviceDescriptionSetting();
