@@ -397,6 +397,41 @@ namespace Backend.Tests
             }
         }
 
+        // The web client package from the capture server, sent chunked (no content length), is saved whole.
+        [Fact]
+        public void SamsungWebClientPackageIsSavedFromAChunkedReply()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            var served = new Thread(() =>
+            {
+                var context = listener.GetContext();
+                context.Response.SendChunked = true;
+                context.Response.OutputStream.Write(new byte[1234], 0, 1234);
+                context.Response.Close();
+            }) { IsBackground = true };
+            served.Start();
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WebClient");
+            string package = Path.Combine(folder, "SamsungWebClient_v1_00_027_full_IWise_S-210_and_greater2.par");
+            Directory.CreateDirectory(folder);
+            try
+            {
+                var settings = new Norrator.GUI.Samsung.DeviceSettings { ServerIP = "127.0.0.1", ServerPort = port.ToString(), Username = "admin", Password = "1111" };
+                Assert.True(settings.RequestRPar(), settings.LastError);
+                Assert.Equal(1234, new FileInfo(package).Length);
+            }
+            finally
+            {
+                listener.Close();
+                File.Delete(package);
+            }
+        }
+
         // Lexmark device settings against the device stand-in, both sides at a bare loopback address of this test's own
         // (REST on 80, FTP on 21, as the code reaches a device): install by FTP, a refused second install, uninstall.
         [Fact]
