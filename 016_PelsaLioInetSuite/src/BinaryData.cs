@@ -171,7 +171,10 @@ namespace PelsaLio.InetSuite
 		public void ToStream(Stream dst)
 		{
 			byte[] tmp = new byte[DataSize];
-			Marshal.Copy(Data, tmp, 0, tmp.Length);
+			if (tmp.Length > 0)
+			{
+				Marshal.Copy(Data, tmp, 0, tmp.Length);
+			}
 			dst.Write(tmp, 0, tmp.Length);
 		}
 
