@@ -1510,5 +1510,67 @@ namespace Backend.Tests
                 }
             }
         }
+        [Fact]
+        public void As400DirectoryLinesParseAsFolders()
+        {
+            FtpFileInfo info = new FtpFileInfo();
+            info.Parse("QSYS          7812  12/10/2001  18:35:29 *DIR       tips");
+            Assert.True(info.IsDirectory);
+            // the short form with a size column
+            info.Parse("0                    7812 *DIR           /trunk/tips");
+            Assert.Equal("/trunk/tips", info.FileName);
+            Assert.True(info.IsDirectory);
+        }
+
+        [Fact]
+        public void AsyncClientRefusedConnectRaisesDisconnected()
+        {
+            using (AsyncClient client = new AsyncClient())
+            using (ManualResetEvent closed = new ManualResetEvent(false))
+            {
+                client.Server = "127.0.0.1";
+                client.Port = FreeLoopbackPort();
+                client.Disconnected += (s, e) => closed.Set();
+                client.Open();
+                Assert.True(closed.WaitOne(5000));
+            }
+        }
+
+        [Fact]
+        public void Imap4EnvelopeQuotesSubjectWithQuotes()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "imapenv" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "ann"));
+            File.WriteAllText(Path.Combine(root, "ann", "a.MSG"), "From: bob@example.com\r\nSubject: say \"hi\"\r\n\r\nbody\r\n");
+            using (Imap4Server server = new Imap4Server())
+            using (Imap4FileHandler handler = new Imap4FileHandler())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.UserAccounts.Add(new MailUserAccountItem("ann", "secret"));
+                handler.MailBoxDir = root;
+                handler.Server = server;
+                server.Start();
+                try
+                {
+                    using (TcpClient client = new TcpClient())
+                    {
+                        client.Connect(IPAddress.Loopback, server.Port);
+                        client.ReceiveTimeout = 5000;
+                        StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                        StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true };
+                        reader.ReadLine();
+                        ImapCommand(reader, writer, "a1", "LOGIN ann secret");
+                        ImapCommand(reader, writer, "a2", "SELECT INBOX");
+                        Assert.Contains("\"say \\\"hi\\\"\"", ImapCommand(reader, writer, "a3", "FETCH 1 (ENVELOPE)"));
+                    }
+                }
+                finally
+                {
+                    server.Stop();
+                    Directory.Delete(root, true);
+                }
+            }
+        }
 }
 }
