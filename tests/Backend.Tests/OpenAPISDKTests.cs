@@ -375,6 +375,26 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void DevRequestHandsBinaryAttachmentOfSeveralLinesWhole()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.AddRequest("DevReqExtNotify");
+                string data = "page one\r\npage two\r\npage three";
+                string body = "--MIME_boundary\r\nContent-Type: text/xml;charset=\"utf-8\"\r\nContent-Transfer-Encoding: 8bit\r\nContent-ID: 1.0001@[127.0.0.1]\r\n\r\n"
+                    + DevReqBody("DevReqExtNotify", "<Data>mime</Data>")
+                    + "\r\n\r\n--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: binary\r\nContent-Disposition: attachment; size=" + data.Length + "\r\nContent-ID: 1.0002@[127.0.0.1]\r\n\r\n"
+                    + data
+                    + "\r\n--MIME_boundary--";
+                string reply = SendRaw(receiver.Port, DevReqHttp("DevReqExtNotify", body, "close",
+                    "multipart/related;boundary=MIME_boundary;type=\"text/xml\""))[0];
+
+                Assert.StartsWith("HTTP/1.1 200 OK", reply);
+                Assert.Equal(data, receiver.AttachmentText);
+            }
+        }
+
+        [Fact]
         public void DevRequestAnswersFaultForUnknownMessageBadXmlAndWrongMethod()
         {
             using (Receiver receiver = new Receiver())
@@ -853,6 +873,26 @@ namespace Backend.Tests
             Assert.Equal("AppReqOther:OperationNameUnmatch", CheckSetName(new System.Version(4, 12), "AppReqOther", "4-12", "abc", "5"));
         }
     
+        [Fact]
+        public void ParameterCheckAcceptsElementsInAnotherOrderThanTheSchema()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "oapi-schema-" + Guid.NewGuid().ToString("N") + ".xsd");
+            File.WriteAllText(path, Schema);
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><AppReqSetName xmlns=\"http://www.dradevio.com/service/OpenAPI-4-12\"><Count>5</Count><Name>abc</Name></AppReqSetName>");
+                var check = new DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterCheck();
+                System.Threading.Tasks.Task<string> run = System.Threading.Tasks.Task.Run(() => Describe(check.CheckData(new System.Version(4, 12), path, "AppReqSetName", doc)));
+                Assert.True(run.Wait(10000), "CheckData did not return");
+                Assert.Equal("null", run.Result);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         private const string ItemSchema =
             "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n"
             + "<xs:schema targetNamespace=\"http://www.dradevio.com/service/OpenAPI-4-12\" xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">\n"
