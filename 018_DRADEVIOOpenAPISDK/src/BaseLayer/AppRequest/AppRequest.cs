@@ -1366,7 +1366,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
 
                                     // 一度配列に格納
                                     res_buf = arraylist.ToArray();
-                                    res = System.Text.Encoding.UTF8.GetString(res_buf);
+                                    res = System.Text.Encoding.UTF8.GetString(res_buf).TrimStart('\uFEFF');
 
                                     if (m_Log != null)
                                     {
@@ -1472,7 +1472,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
 
 										// 一度配列に格納
 										res_buf = arraylist.ToArray();
-										res = System.Text.Encoding.UTF8.GetString(res_buf);
+										res = System.Text.Encoding.UTF8.GetString(res_buf).TrimStart('\uFEFF');
 
 										if (m_Log != null)
 										{
@@ -1829,7 +1829,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
 
                         // 一度配列に格納
                         res_buf = arraylist.ToArray();
-                        resWithBase64 = System.Text.Encoding.UTF8.GetString(res_buf);
+                        resWithBase64 = System.Text.Encoding.UTF8.GetString(res_buf).TrimStart('\uFEFF');
 
                         if (isFileOperation)
                         {
@@ -1988,7 +1988,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
 
                             // 一度配列に格納
                             res_buf = arraylist.ToArray();
-                            resWithBase64 = System.Text.Encoding.UTF8.GetString(res_buf);
+                            resWithBase64 = System.Text.Encoding.UTF8.GetString(res_buf).TrimStart('\uFEFF');
 
                             if (isFileOperation)
                             {
