@@ -89,8 +89,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 			}
 			if (source.BrowserHardKeySetting != null)
 			{
-				// Fills the existing m_BrowserHardKey in place, so BrowserHardKey must not have
-				// been set to null.
+				// Fills m_BrowserHardKey in place, creating it first when BrowserHardKey has been
+				// set to null.
+				if (m_BrowserHardKey == null)
+				{
+					m_BrowserHardKey = new BrowserHardKeySetting();
+				}
 				m_BrowserHardKey.ToBrowserHardKeySetting(source.BrowserHardKeySetting);
 			}
 			if (source.Authentication != null)

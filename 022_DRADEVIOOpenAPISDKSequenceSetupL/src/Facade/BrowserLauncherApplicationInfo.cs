@@ -154,6 +154,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             if (source.BrowserHardKeySetting != null)
             {
+                if (m_BrowserHardKey == null)
+                {
+                    m_BrowserHardKey = new BrowserHardKeySetting();
+                }
                 m_BrowserHardKey.ToBrowserHardKeySetting(source.BrowserHardKeySetting);
             }
             if (source.BrowserLauncher.TimeOut != null)

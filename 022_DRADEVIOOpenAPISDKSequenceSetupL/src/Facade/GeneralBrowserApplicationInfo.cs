@@ -206,6 +206,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 				//ブラウザハードキーの値設定
 				if (source.BrowserHardKeySetting != null)
 				{
+					if (m_BrowserHardKey == null)
+					{
+						m_BrowserHardKey = new BrowserHardKeySetting();
+					}
 					m_BrowserHardKey.ToBrowserHardKeySetting(source.BrowserHardKeySetting);
 				}
 				//機能有効の設定取得

@@ -132,8 +132,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
                 if (source.BrowserHardKeySetting != null)
                 {
-                    // This writes into the existing instance, so a null BrowserHardKey property
-                    // would throw here.
+                    // This writes into the existing instance, created first when the
+                    // BrowserHardKey property has been set to null.
+                    if (this.m_BrowserHardKey == null)
+                    {
+                        this.m_BrowserHardKey = new BrowserHardKeySetting();
+                    }
                     this.m_BrowserHardKey.ToBrowserHardKeySetting(source.BrowserHardKeySetting);
                 }
             }
