@@ -9,9 +9,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {
     /// <summary>
     /// Holds the settings of an authentication application and converts them to and from
-    /// DetailSetting. Parse fills the objects created by the constructor, so the v2.0 constructors,
-    /// which leave the proxy unset, need ApplicationProxy assigned before Parse is given a source
-    /// with a proxy setting.
+    /// DetailSetting. Parse fills the objects created by the constructor; the v2.0 constructors
+    /// leave the proxy unset, and Parse creates it when the source has a proxy setting.
     /// </summary>
     public class AuthApplicationSetting : ApplicationSetting
     {
@@ -106,8 +105,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             : base(name, id, node)
         {
             // Any argument may be null. ToDetailSetting skips a null server, function, screen or
-            // proxy, but Parse calls into the servers, the function and the proxy without a check,
-            // so it needs them to be non-null.
+            // proxy, but Parse calls into the servers and the function without a check, so it
+            // needs them to be non-null; a null proxy is created there when needed.
             this.SetFunctionVersionType(functionVersionType);
             m_PrimaryServer = primaryServer;
             m_SecondaryServer = secondaryServer;
@@ -509,6 +508,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             //Parse Application Proxy
             if (source.ApplicationProxySetting != null)
             {
+                if (m_ApplicationProxy == null)
+                {
+                    m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 m_ApplicationProxy.Parse(source.ApplicationProxySetting);
             }
         }

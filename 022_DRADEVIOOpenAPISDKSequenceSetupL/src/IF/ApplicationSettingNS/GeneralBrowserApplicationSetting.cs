@@ -238,10 +238,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             }
             if (source.ApplicationProxySetting != null)
             {
+                if (this.m_ApplicationProxy == null)
+                {
+                    this.m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 this.m_ApplicationProxy.Parse(source.ApplicationProxySetting);
             }
             if (source.BrowserHardKeySetting != null)
             {
+                if (this.m_BrowserHardKey == null)
+                {
+                    this.m_BrowserHardKey = new BrowserHardKeySetting();
+                }
                 this.m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
             }
         }

@@ -225,10 +225,18 @@ public class PullBrowserApplicationSetting : ApplicationSetting
 		}
 		if (source.ApplicationProxySetting != null)
 		{
+			if (this.m_ApplicationProxy == null)
+			{
+				this.m_ApplicationProxy = new ApplicationProxySetting();
+			}
 			this.m_ApplicationProxy.Parse(source.ApplicationProxySetting);
 		}
 		if (source.BrowserHardKeySetting != null)
 		{
+			if (this.m_BrowserHardKey == null)
+			{
+				this.m_BrowserHardKey = new BrowserHardKeySetting();
+			}
 			this.m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
 		}
 
