@@ -21,9 +21,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         {
             this.m_ProtocolType = ImageTransferProtocolType.WebDAV;
             this.m_Address = string.Empty;
-            // The default port here is 21, not a typical WebDAV port, so set PortNo explicitly
-            // before use.
-            this.m_PortNo = 21;
+            // 80 is the default port until a parsed message or the caller supplies another.
+            this.m_PortNo = 80;
             this.m_UseSSL = false;
             this.m_Directory = @"\";
             this.m_UserName = @"anonymous";
