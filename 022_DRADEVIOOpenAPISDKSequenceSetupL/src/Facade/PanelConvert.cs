@@ -772,10 +772,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                             { //値が入っている場合のみ適応
                                 datetimeccontrol.Day = int.Parse(source.DateAndTimeControl.Value.Day);
                             }
-                            //年
-                            if ((source.DateAndTimeControl.Value.Year != null) && (source.DateAndTimeControl.Value.Year != string.Empty))
+                            //時
+                            if ((source.DateAndTimeControl.Value.Hour != null) && (source.DateAndTimeControl.Value.Hour != string.Empty))
                             { //値が入っている場合のみ適応
-                                datetimeccontrol.Year = int.Parse(source.DateAndTimeControl.Value.Year);
+                                datetimeccontrol.Hour = int.Parse(source.DateAndTimeControl.Value.Hour);
+                            }
+                            //分
+                            if ((source.DateAndTimeControl.Value.Minute != null) && (source.DateAndTimeControl.Value.Minute != string.Empty))
+                            { //値が入っている場合のみ適応
+                                datetimeccontrol.Minute = int.Parse(source.DateAndTimeControl.Value.Minute);
                             }
                         }
 
