@@ -478,5 +478,49 @@ namespace Backend.Tests
             Assert.True(main.DeleteContent("seqsetup-app", "seqsetup/page.html").TotalStatus);
             Assert.Empty(m_Printer.FolderFiles("seqsetup"));
         }
+
+        // Issue 22 (facade/IF)
+        [Fact]
+        public void AFinishingChargeReadsBackTheSameAmountUnderACommaCulture()
+        {
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                FinishUpChargeSetting charge = new FinishUpChargeSetting();
+                charge.OnePointStaple = 1.5M;
+                FinishUpChargeSetting read = new FinishUpChargeSetting();
+                read.Parse(charge.ToFinishUpAccount());
+                Assert.Equal(1.5M, read.OnePointStaple);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void AChargeConfigurationConvertedBackReadsAsTheSameUnitAndScanCharge()
+        {
+            GetChargeConfigurationSettingRequest request = new GetChargeConfigurationSettingRequest();
+            ChargeConfigurationSettingInfo info = new ChargeConfigurationSettingInfo();
+            info.PaperSizeUnit = PaperSizeUnitType.mm;
+            info.ScanChargeType = ScanChargeType.DestinationWise;
+
+            ChargeConfigurationSettingInfo read = request.ToGetChargeConfigurationSettingInfo(request.ToGetChargeConfigurationSettingInfo(info));
+            Assert.Equal(PaperSizeUnitType.mm, read.PaperSizeUnit);
+            Assert.Equal(ScanChargeType.DestinationWise, read.ScanChargeType);
+        }
+
+        [Fact]
+        public void ABrowserApplicationWithoutHardKeysTakesTheHardKeysOfAReply()
+        {
+            PullPrintBrowserApplicationInfo reply = new PullPrintBrowserApplicationInfo();
+            PullPrintBrowserApplicationInfo info = new PullPrintBrowserApplicationInfo();
+            info.BrowserHardKey = null;
+
+            info.ToDetailSetting(reply.ToDetailSetting());
+            Assert.NotNull(info.BrowserHardKey);
+        }
     }
 }
