@@ -239,14 +239,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS"))
             {
-                // The target name here is spelled ResGetRestrictionListpNS, and the reverse
-                // produces AppResExtGetRestrictionListpNS. Changing either string changes which
-                // types Instance.Create is asked for.
-                return (s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS"));
+                return (s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS"));
             }
             if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS"))
             {
-                return (s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS"));
+                return (s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS"));
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS"))
             {
