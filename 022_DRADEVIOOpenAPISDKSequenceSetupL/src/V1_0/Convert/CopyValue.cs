@@ -595,10 +595,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                 }
                 else
                 {
-                    // A null intermediate value is added to the list, and the next GetType call
-                    // then throws NullReferenceException. The path must therefore resolve to
-                    // non-null objects down to the parent of the last segment.
+                    // A null intermediate value ends the walk with false, and nothing is written.
                     Object o = pInfo.GetValue(a[i - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     a.Add(o);
                 }
             }
