@@ -704,8 +704,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                     return false;
                 }
                 // Only the last segment is assigned, and intermediate objects are read, not
-                // created. A null intermediate object throws NullReferenceException on the next
-                // GetType call.
+                // created. A null intermediate object returns false.
                 if (i + 1 == str.Length)
                 {
                     // The owner is the last object pushed, which equals objs[i-1] here because one
@@ -715,6 +714,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                 else
                 {
                     object newObj = pInfo.GetValue(objs[i - 1], null);
+                    if (newObj == null)
+                    {
+                        return false;
+                    }
                     objs.Add(newObj);
                 }
             }
