@@ -769,8 +769,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
         private bool SetValue(object obj, string[] str, object Value)
 		{
 			// Sets Value on the property named by the last path segment. As in GetTargetObject,
-			// the first segment is the root type and is skipped. Every intermediate property along
-			// the path must be non-null, because the next step reads its type.
+			// the first segment is the root type and is skipped. A null intermediate property along
+			// the path returns false.
 			int i;
 			System.Collections.ArrayList objs = new System.Collections.ArrayList();
 			//最初は直接取得する
@@ -796,6 +796,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
 				{
 					//途中まではリスト
 					object o = pi.GetValue(objs[i - 1], null);
+					if (o == null)
+					{
+						return false;
+					}
 					objs.Add(o);
 				}
 			}
