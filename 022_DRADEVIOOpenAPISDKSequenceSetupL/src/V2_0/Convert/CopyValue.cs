@@ -1025,6 +1025,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert {
                                 pi.SetValue(objArray[objArray.Count - 1], Value, null);
                             } else {
                                 object childObj = pi.GetValue(objArray[i - 1], null);
+                                if (childObj == null) {
+                                    return false;
+                                }
                                 objArray.Add(childObj);
                             }
                         }
