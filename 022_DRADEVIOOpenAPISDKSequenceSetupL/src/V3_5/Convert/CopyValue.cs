@@ -1199,10 +1199,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                 }
                 else
                 {
-                    // If an intermediate property is null, the next pass calls GetType on null and
-                    // a NullReferenceException is thrown. The intermediate objects must already
-                    // exist in the output.
+                    // If an intermediate property is null, false is returned and nothing is set.
                     object obj3 = info.GetValue(ar[i - 1], null);
+                    if (obj3 == null)
+                    {
+                        return false;
+                    }
                     ar.Add(obj3);
                 }
             }
