@@ -1012,6 +1012,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                 else
                 {
                     object o = p.GetValue(objList[i - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     objList.Add(o);
                 }
             }
