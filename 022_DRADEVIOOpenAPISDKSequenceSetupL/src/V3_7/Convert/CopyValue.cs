@@ -1347,6 +1347,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                     else
                     {
                         Object objChild = targetPropInfo.GetValue(aList[i - 1], null);
+                        if (objChild == null)
+                        {
+                            return false;
+                        }
                         aList.Add(objChild);
                     }
                 }
