@@ -1582,6 +1582,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
                 else
                 {
                     object tmp = info.GetValue(obj_ar[i - 1], null);
+                    if (tmp == null)
+                    {
+                        return false;
+                    }
                     obj_ar.Add(tmp);
                 }
 
