@@ -1078,6 +1078,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                 else
                 {
                     Object o = pi.GetValue(objPath[i - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     objPath.Add(o);
                 }
             }
