@@ -1491,10 +1491,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                 }
                 else
                 {
-                    // An intermediate null is added without a check. On the next pass GetType() is
-                    // called on it and throws NullReferenceException, so a null parent is not
-                    // reported as false.
+                    // An intermediate null is reported as false.
                     Object obj2 = pi.GetValue(al[i - 1], null);
+                    if (obj2 == null)
+                    {
+                        return false;
+                    }
                     al.Add(obj2);
                 }
             }
