@@ -964,6 +964,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                 }
                 else {
                     object ob = prop.GetValue(aa[i - 1], null);
+                    if (ob == null) {
+                        return false;
+                    }
                     aa.Add(ob);
                 }
             }
