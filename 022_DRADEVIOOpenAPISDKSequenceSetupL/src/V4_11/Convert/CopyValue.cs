@@ -1446,6 +1446,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 else
                 {
                     object tmp = p.GetValue(ar[i - 1], null);
+                    if (tmp == null)
+                    {
+                        return false;
+                    }
                     ar.Add(tmp);
                 }
             }
