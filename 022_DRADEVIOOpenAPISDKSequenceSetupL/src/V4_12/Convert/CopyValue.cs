@@ -1638,8 +1638,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             arrayList.Add(obj);
             PropertyInfo pSet = null;
 
-            // Every intermediate object on the path must be non-null. A null in the middle makes
-            // the next GetType call throw.
+            // A null intermediate object on the path returns false, and nothing is set.
             for (int ii = 1; ii < str.Length; ii++)
             {
                 pSet = arrayList[ii - 1].GetType().GetProperty(str[ii]);
@@ -1656,6 +1655,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                 else
                 {
                     object val = pSet.GetValue(arrayList[ii - 1], null);
+                    if (val == null)
+                    {
+                        return false;
+                    }
                     arrayList.Add(val);
                 }
             }
