@@ -1143,8 +1143,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 
         /// <summary>
         /// Walks a dotted path whose first segment is the root object and assigns Value to the last
-        /// property. It returns false as soon as a segment names no property. An intermediate null
-        /// is not caught, so the next GetType call throws.
+        /// property. It returns false as soon as a segment names no property or an intermediate
+        /// value is null.
         /// </summary>
         private bool SetValue(object obj, string[] str, object Value)
         {
@@ -1166,6 +1166,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                 else
                 {
                     object targetObj = pi.GetValue(list[i - 1], null);
+                    if (targetObj == null)
+                    {
+                        return false;
+                    }
                     list.Add(targetObj);
                 }
             }
