@@ -1090,6 +1090,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                 else
                 {
                     object arObj = p.GetValue(ar[i - 1], null);
+                    if (arObj == null)
+                    {
+                        return false;
+                    }
                     ar.Add(arObj);
                 }
             }
