@@ -1295,6 +1295,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
 				} else {
 					//前につかんだ場所からメソッド，プロパティで対象の場所を調べる
 					object o = pro.GetValue(objA[i - 1], null);
+					if (o == null) {
+						return false;
+					}
 					objA.Add(o);
 				} 
 			}
