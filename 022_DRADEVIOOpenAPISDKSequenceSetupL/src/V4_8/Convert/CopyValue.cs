@@ -1114,9 +1114,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                 else
                 {
                     object o = pi.GetValue((arObj[i - 1]), null);
-                    // An intermediate null is stored without any check. The next GetType call
-                    // would then throw a NullReferenceException, so every intermediate object on
-                    // the path has to exist before SetValue is called.
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     arObj.Add(o);
                 }
             }
