@@ -1140,6 +1140,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 else
                 {
                     object objController = info.GetValue(output[index - 1], null);
+                    if (objController == null)
+                    {
+                        return false;
+                    }
                     output.Add(objController);
                 }
             }
