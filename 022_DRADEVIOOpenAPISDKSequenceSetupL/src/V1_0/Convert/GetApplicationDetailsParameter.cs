@@ -81,10 +81,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert {
                 if (ret.DetailSetting.Scan.TypeS.CustomSettingList == null) {
                     ret.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
-                // The loop is bounded by the copied custom setting count, and input2 is indexed by
-                // the same position, so input2 must have at least that many entries. If
-                // CustomSetting is null, reading Length throws.
-                for (int i = 0; i < ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++) {
+                // The loop is bounded by the copied custom setting count and by the length of input2,
+                // which is indexed by the same position. Without a CustomSetting array nothing is merged.
+                for (int i = 0; ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++) {
                     if (input2[i] != null && input2[i].ControlList != null) {
                         // nullチェック
                         if (ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i] == null) {
