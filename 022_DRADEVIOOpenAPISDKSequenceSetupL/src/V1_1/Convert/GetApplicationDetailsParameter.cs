@@ -90,14 +90,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                     output.DetailSetting.Scan.TypeS = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.TypeS();
                 }
                 // If CustomSettingList is created fresh here, its CustomSetting array is whatever
-                // the constructor gives. The loop below reads its Length.
+                // the constructor gives; the loop below skips a null array.
                 if (output.DetailSetting.Scan.TypeS.CustomSettingList == null)
                 {
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
 
                 //要素数回行う
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     //nullチェック
                     if (input2[i] != null && input2[i].ControlList != null)
