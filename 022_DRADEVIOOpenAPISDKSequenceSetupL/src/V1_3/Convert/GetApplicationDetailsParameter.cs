@@ -59,11 +59,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                 {
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
-                // The loop runs over the existing CustomSetting entries, not over input2, so
-                // input2 must have at least as many elements as CustomSetting or indexing throws.
-                // Entry i of input2 is paired with entry i of CustomSetting by position. If
-                // CustomSetting itself is null, reading Length throws.
-                for(int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The loop runs over the existing CustomSetting entries, limited to the length of
+                // input2. Entry i of input2 is paired with entry i of CustomSetting by position. If
+                // CustomSetting itself is null, nothing is merged.
+                for(int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     if(input2[i] != null)
                     {
