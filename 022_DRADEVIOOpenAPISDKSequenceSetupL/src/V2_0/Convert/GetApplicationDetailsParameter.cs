@@ -74,9 +74,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new CustomSettingList();
                 }
 
-                // The loop runs over the copied CustomSetting array and indexes input2 by the same
-                // position, so input2 must be at least as long as that array.
-                for (int cnt = 0; cnt < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; ++cnt)
+                // The loop runs over the copied CustomSetting array, limited to the length of input2,
+                // and indexes input2 by the same position.
+                for (int cnt = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && cnt < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && cnt < input2.Length; ++cnt)
                 {
                     // Positions whose control reply or its ControlList is null keep whatever
                     // CustomSetting the table copy produced.
