@@ -97,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 // The loop bound is the CustomSetting count left by the table copy. input2 is read
                 // at the same index, so each control message pairs with a custom setting by
                 // position.
-                for (int lCnt = 0; lCnt < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; lCnt++)
+                for (int lCnt = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && lCnt < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && lCnt < input2.Length; lCnt++)
                 {
                     // Null messages or messages without a ControlList are skipped, and the setting
                     // at that position keeps its copied contents.
