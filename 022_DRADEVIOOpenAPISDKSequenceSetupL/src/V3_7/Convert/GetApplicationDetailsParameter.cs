@@ -79,9 +79,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new CustomSettingList();
                 }
                 // The loop runs over the custom settings copied from input1 and reads input2 at
-                // the same index. The two arrays are paired by position, and input2 must be at
-                // least as long as the CustomSetting array.
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // the same index. The two arrays are paired by position, up to the shorter of them.
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // A null message, or one without a ControlList, leaves that custom setting
                     // unchanged.
