@@ -88,13 +88,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                 }
                 if (output.DetailSetting.Scan.TypeS.CustomSettingList == null)
                 {
-                    // If CustomSettingList is created fresh here, the loop reads the Length of the
-                    // CustomSetting array its constructor provides.
+                    // If CustomSettingList is created fresh here, the loop skips the null CustomSetting
+                    // array its constructor provides.
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
 
                 //要素数回行う
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     //nullチェック
                     if (input2[i] != null && input2[i].ControlList != null)
