@@ -81,10 +81,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
 
-                // The loop bound is the length of the reply's CustomSetting array, and input2 is
-                // indexed by the same i, so input2 must have at least that many entries or the
-                // index goes out of range.
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The loop bound is the shorter of the reply's CustomSetting array and input2, which
+                // is indexed by the same i.
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // Entries with no control list are skipped, leaving that custom setting as the
                     // named copy left it.
