@@ -82,7 +82,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 // The loop runs over the copied custom settings and reads input2 at the same
                 // index. The two arrays are therefore matched by position: element i of input2
                 // belongs to CustomSetting[i].
-                for (int i = 0; i < ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                for (int i = 0; ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // Entries without a control list leave that custom setting untouched.
                     if (input2[i] != null && input2[i].ControlList != null)
