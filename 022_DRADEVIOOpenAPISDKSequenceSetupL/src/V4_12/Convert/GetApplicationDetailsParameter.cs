@@ -88,9 +88,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                 }
 
                 // The loop runs over the CustomSetting entries from the main response and reads
-                // input2 at the same index, so the two arrays are matched by position and input2
-                // needs at least as many entries.
-                for (int i = 0; i < ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length;i++ )
+                // input2 at the same index, so the two arrays are matched by position, up to the
+                // shorter of them.
+                for (int i = 0; ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length;i++ )
                 {
                     // Entries with no custom control data are skipped and keep whatever the main
                     // copy wrote.
