@@ -96,10 +96,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                 {
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new IF.Common.DetailSettingNS.CustomSettingList();
                 }
-                // The loop is bounded by the output's CustomSetting count, and input2 is read at
-                // the same index. Entries are matched by position, so input2 needs at least that
-                // many elements.
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The loop is bounded by the output's CustomSetting count and by the length of input2,
+                // which is read at the same index. Entries are matched by position.
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // A null entry, or one without a ControlList, leaves that custom setting
                     // unchanged.
