@@ -84,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                 }
 
                 //カスタムコントロール種別
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // A slot that is null or has no control list keeps whatever the detail copy
                     // placed there.
