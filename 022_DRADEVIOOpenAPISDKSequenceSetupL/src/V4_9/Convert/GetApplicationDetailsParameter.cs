@@ -104,9 +104,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                     retValue.DetailSetting.Scan.TypeS.CustomSettingList = new CustomSettingList();
                 }
 
-                // The loop follows the CustomSetting array length, not input2, so input2 must have
-                // at least that many entries or the index throws.
-                for (int i = 0; i < retValue.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The loop follows the shorter of the CustomSetting array and input2.
+                for (int i = 0; retValue.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < retValue.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // Null entries in input2, or entries with no control list, leave that custom
                     // setting as it was.
