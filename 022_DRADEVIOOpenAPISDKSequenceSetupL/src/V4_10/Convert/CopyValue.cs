@@ -805,9 +805,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                         SDK.Common.AccountMapNS.FaxDocumentAccount[] s91 = new SDK.Common.AccountMapNS.FaxDocumentAccount[ar.Count]; for (int i = 0; i < ar.Count; i++) { s91[i] = (SDK.Common.AccountMapNS.FaxDocumentAccount)ar[i]; } return s91;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group":
                         IF.Common.RemainingContentAreaNS.Group[] s92 = new IF.Common.RemainingContentAreaNS.Group[ar.Count]; for (int i = 0; i < ar.Count; i++) { s92[i] = (IF.Common.RemainingContentAreaNS.Group)ar[i]; } return s92;
-                    // This case handles the 4_8 message library's Group class, not the 4_10 one.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
-                        MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] s93 = new MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count]; for (int i = 0; i < ar.Count; i++) { s93[i] = (MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i]; } return s93;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.RemainingContentAreaNS.Group":
+                        SDK.Common.RemainingContentAreaNS.Group[] s93 = new SDK.Common.RemainingContentAreaNS.Group[ar.Count]; for (int i = 0; i < ar.Count; i++) { s93[i] = (SDK.Common.RemainingContentAreaNS.Group)ar[i]; } return s93;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                         IF.Common.MFPConfigurationInformationNS.VersionInformation[] s94 = new IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count]; for (int i = 0; i < ar.Count; i++) { s94[i] = (IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i]; } return s94;
                     case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":

@@ -6,6 +6,15 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.RemainingContentAreaNS
 {
+    public class Group
+    {
+        private string m_No;
+        private string m_RemainingSize;
+
+        public string No { get { return m_No; } set { m_No = value; } }
+        public string RemainingSize { get { return m_RemainingSize; } set { m_RemainingSize = value; } }
+    }
+
     public class RemainingContentArea
     {
     }
