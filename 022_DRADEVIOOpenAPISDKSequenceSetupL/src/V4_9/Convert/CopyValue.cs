@@ -985,6 +985,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                                 for (int i = 0; i < ar.Count; i++)
                                     a81[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.PageSeparation)ar[i];
                                 return a81;
+                            case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScanFunctionInformationNS.PageSeparation":
+                                DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScanFunctionInformationNS.PageSeparation[] a82 = new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScanFunctionInformationNS.PageSeparation[ar.Count];
+                                for (int i = 0; i < ar.Count; i++)
+                                    a82[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScanFunctionInformationNS.PageSeparation)ar[i];
+                                return a82;
                         }
                 }
             }
