@@ -839,6 +839,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                         IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] s107 = new IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count]; for (int i = 0; i < ar.Count; i++) { s107[i] = (IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i]; } return s107;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.PageSeparation":
                         IF.Common.ScanFunctionInformationNS.PageSeparation[] s108 = new IF.Common.ScanFunctionInformationNS.PageSeparation[ar.Count]; for (int i = 0; i < ar.Count; i++) { s108[i] = (IF.Common.ScanFunctionInformationNS.PageSeparation)ar[i]; } return s108;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ScanFunctionInformationNS.PageSeparation":
+                        SDK.Common.ScanFunctionInformationNS.PageSeparation[] s109 = new SDK.Common.ScanFunctionInformationNS.PageSeparation[ar.Count]; for (int i = 0; i < ar.Count; i++) { s109[i] = (SDK.Common.ScanFunctionInformationNS.PageSeparation)ar[i]; } return s109;
                 }
             }
 

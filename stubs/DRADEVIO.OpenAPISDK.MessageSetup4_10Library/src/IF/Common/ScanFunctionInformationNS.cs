@@ -6,6 +6,15 @@ using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ScanFunctionInformationNS
 {
+    public class PageSeparation
+    {
+        private string m_MIN;
+        private string m_MAX;
+
+        public string MIN { get { return m_MIN; } set { m_MIN = value; } }
+        public string MAX { get { return m_MAX; } set { m_MAX = value; } }
+    }
+
     public class ScanFunctionInformation
     {
     }
