@@ -1527,6 +1527,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                             }
                             return (wk);
                         }
+                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScanFunctionInformationNS.PageSeparation":
+                        {
+                            MsgIF.Common.ScanFunctionInformationNS.PageSeparation[] wk = new MsgIF.Common.ScanFunctionInformationNS.PageSeparation[ar.Count];
+                            for (int i = 0; i < ar.Count; i++)
+                            {
+                                wk[i] = (MsgIF.Common.ScanFunctionInformationNS.PageSeparation)ar[i];
+                            }
+                            return (wk);
+                        }
                 }
             }
             // An empty list lands here too, so a zero-length source array gives null rather than
