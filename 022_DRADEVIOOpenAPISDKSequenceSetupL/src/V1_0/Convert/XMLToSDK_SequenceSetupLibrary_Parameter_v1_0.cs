@@ -47,6 +47,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                 //From AppResExtGetCustomApplicationSetting.AppResExtGetCustomApplicationSetting 
                 //     To   ResGetCustomApplicationSetting.ResGetCustomApplicationSetting
                 {
+                "AppResExtGetCustomApplicationSetting.Result",
+                "ResGetCustomApplicationSetting.Result"
+                },
+                {
                 "AppResExtGetCustomApplicationSetting.AppButton",
                 "ResGetCustomApplicationSetting.AppButton"
                 }
@@ -56,8 +60,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 
 
         /// <summary>
-        /// Only AppButton is mapped, so any other response field stays at its default in the
-        /// returned object.
+        /// Only Result and AppButton are mapped, so any other response field stays at its default
+        /// in the returned object.
         /// </summary>
         public ResGetCustomApplicationSetting ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
