@@ -28,7 +28,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             //------------------------------------
             string[,] ParameterTable = new string[,] 
             {
-                {"AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton"}
+                {"AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result"}
+                , {"AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton"}
                 , {"AppResExtGetCustomApplicationSetting.AppButton.No", "ResGetCustomApplicationSetting.AppButton.No"}
                 , {"AppResExtGetCustomApplicationSetting.AppButton.ApplicationName", "ResGetCustomApplicationSetting.AppButton.ApplicationName"}
                 , {"AppResExtGetCustomApplicationSetting.AppButton.ApplicationName.ControlLanguage", "ResGetCustomApplicationSetting.AppButton.ApplicationName.ControlLanguage"}
