@@ -9,6 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
         /// </summary>
         private string[,] ResParameterTable = 
         {
+            { "AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result" },
             { "AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton" }
         };
 
