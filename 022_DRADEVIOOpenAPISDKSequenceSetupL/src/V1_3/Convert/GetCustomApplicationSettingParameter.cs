@@ -22,8 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
         /// </summary>
         public GetCustomApplicationSettingParameter()
         {
-            // Only AppButton is listed in the table.
+            // Result and AppButton are listed in the table.
             ResParameterTable = new string[,] { 
+                { "AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result" },
                 { "AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton" }
             };
         }
