@@ -21,11 +21,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
         /// <returns>ResGetCustomApplicationSetting</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
-            // Same single AppButton mapping as the 3.7 converter, here against the 2.0 message
+            // Same Result and AppButton mapping as the 3.7 converter, here against the 2.0 message
             // type.
             string[,] table = 
             { 
                 //Res    //Req    
+                {"AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result"},
                 {"AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton"}
             };
 
