@@ -11,9 +11,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
     class GetCustomApplicationSettingParameter
     {
         /// <summary>
-        /// AppButton is the only field carried across. Any other response field is dropped.
+        /// Result and AppButton are the only fields carried across. Any other response field is
+        /// dropped.
         /// </summary>
         private static string[,] ResParameterTable = {
+            { "AppResExtGetCustomApplicationSetting.Result"            , "ResGetCustomApplicationSetting.Result"            },
             { "AppResExtGetCustomApplicationSetting.AppButton"         , "ResGetCustomApplicationSetting.AppButton"         }
         };
 
