@@ -32,6 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         {
             /** 変換AtoB用のテーブル */
             string[,] convTable = { 
+                 {"AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result"},
                  {"AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton"},
             };
 
@@ -41,8 +42,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             //AtoB
             new CopyValue().CopyTo(false, convTable, input, output);
 
-            // Only AppButton is carried over from the device response. The copy takes false as its
-            // first argument, as response conversions here do.
+            // Only Result and AppButton are carried over from the device response. The copy takes
+            // false as its first argument, as response conversions here do.
             return output;
         }
     }
