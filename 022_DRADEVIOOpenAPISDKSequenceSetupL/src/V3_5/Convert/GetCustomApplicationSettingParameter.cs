@@ -22,9 +22,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 		/// <returns>S001レスポンス引数</returns>
 		public static ResGetCustomApplicationSetting ToResSdkIF(AppResExtGetCustomApplicationSetting input)
 		{
-			// AppButton is the only field copied, so any other member of the message response
-			// never reaches the SDK object.
-			string[,] paramTable = new string[1, 2] {
+			// Result and AppButton are the only fields copied, so any other member of the message
+			// response never reaches the SDK object.
+			string[,] paramTable = new string[2, 2] {
+				{ "AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result" },
 				{ "AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton" }
 			};
 			ResGetCustomApplicationSetting output = new ResGetCustomApplicationSetting();
