@@ -21,7 +21,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
         {
             // Each row pairs a firmware message field with an SDK field. The message-side name is
             // always in the first column and the SDK-side name in the second, in every direction.
-            string[,] conditions =       { {"AppResExtGetCustomApplicationSetting.AppButton"             , "ResGetCustomApplicationSetting.AppButton"}
+            string[,] conditions =       { {"AppResExtGetCustomApplicationSetting.Result"                , "ResGetCustomApplicationSetting.Result"}
+                                         , {"AppResExtGetCustomApplicationSetting.AppButton"             , "ResGetCustomApplicationSetting.AppButton"}
                                          };
 
 
