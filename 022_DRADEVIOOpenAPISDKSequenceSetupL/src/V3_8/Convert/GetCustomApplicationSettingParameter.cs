@@ -14,9 +14,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 
         public static ResGetCustomApplicationSetting ToResSdkIF(AppResExtGetCustomApplicationSetting input)
         {
-            // Only AppButton is mapped. Any other member of the message stays at its default in
-            // the result.
-            string[,] param = {{"AppResExtGetCustomApplicationSetting.AppButton", 
+            // Only Result and AppButton are mapped. Any other member of the message stays at its
+            // default in the result.
+            string[,] param = {{"AppResExtGetCustomApplicationSetting.Result", 
+                              "ResGetCustomApplicationSetting.Result"},
+                              {"AppResExtGetCustomApplicationSetting.AppButton", 
                               "ResGetCustomApplicationSetting.AppButton"}};
             CopyValue copyValue = new CopyValue();
             ResGetCustomApplicationSetting res = new ResGetCustomApplicationSetting();
