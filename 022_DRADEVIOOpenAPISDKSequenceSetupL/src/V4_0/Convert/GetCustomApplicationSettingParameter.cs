@@ -13,11 +13,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         {
         }
         /// <summary>
-        /// Only the AppButton data is carried into the SDK reply.
+        /// Only the Result and AppButton data are carried into the SDK reply.
         /// </summary>
         public static ResGetCustomApplicationSetting ToResSdkIF(AppResExtGetCustomApplicationSetting input)
         {
             string[,] ResParameterTable = new string[,] {
+            {"AppResExtGetCustomApplicationSetting.Result"              , "ResGetCustomApplicationSetting.Result"            },
             {"AppResExtGetCustomApplicationSetting.AppButton"           , "ResGetCustomApplicationSetting.AppButton"         }
                 };
             ResGetCustomApplicationSetting output = new ResGetCustomApplicationSetting();
