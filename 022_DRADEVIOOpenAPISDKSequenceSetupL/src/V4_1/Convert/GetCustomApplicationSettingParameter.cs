@@ -24,9 +24,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <returns>本API用のパラメータ</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
-            // AppButton is the only member mapped. It is the same member the V3_7 set call sends,
-            // so settings read back have the same shape as settings written.
+            // Result and AppButton are the only members mapped. AppButton is the same member the
+            // V3_7 set call sends, so settings read back have the same shape as settings written.
             string[,] parameterTable = new string[,]{
+                { "AppResExtGetCustomApplicationSetting.Result",
+                  "ResGetCustomApplicationSetting.Result" },
                 { "AppResExtGetCustomApplicationSetting.AppButton",
                   "ResGetCustomApplicationSetting.AppButton" }
             };
