@@ -34,7 +34,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
         {
             // The response echoes Kind along with the app button and grouping list. Fields left
             // unlisted remain at their defaults in the SDK result.
-            string[,] w_ParameterTable ={{"AppResExtGetCustomApplicationSetting.AppButton","ResGetCustomApplicationSetting.AppButton"},
+            string[,] w_ParameterTable ={{"AppResExtGetCustomApplicationSetting.Result","ResGetCustomApplicationSetting.Result"},
+                                        {"AppResExtGetCustomApplicationSetting.AppButton","ResGetCustomApplicationSetting.AppButton"},
                                         {"AppResExtGetCustomApplicationSetting.Kind", "ResGetCustomApplicationSetting.Kind"},
                                         {"AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList","ResGetCustomApplicationSetting.ApplicationGroupingSettingList"}};
 
