@@ -46,11 +46,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// <param name="input">変換前のMS..AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting型のオブジェクト<br /></param>
         public static GD.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(MS::AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
-            // The response has three properties: AppButton, Kind and
+            // The response has four properties: Result, AppButton, Kind and
             // ApplicationGroupingSettingList. A property left out of this map is never copied, so
             // the SDK result leaves it at its default.
             string[,] copyMap =
             {
+                { "AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result" },
                 { "AppResExtGetCustomApplicationSetting.AppButton", "ResGetCustomApplicationSetting.AppButton" },
                 { "AppResExtGetCustomApplicationSetting.Kind", "ResGetCustomApplicationSetting.Kind" },
                 { "AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList", "ResGetCustomApplicationSetting.ApplicationGroupingSettingList" }
