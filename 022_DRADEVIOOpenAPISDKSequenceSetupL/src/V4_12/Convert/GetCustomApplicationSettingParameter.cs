@@ -43,9 +43,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
         public static SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(
             MessageSetup4_12Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
-            // The app button, the kind and the application grouping list are the only response
-            // members that are copied.
+            // The result, the app button, the kind and the application grouping list are the only
+            // response members that are copied.
             string[,] mapping = { 
+									{"AppResExtGetCustomApplicationSetting.Result",                        "ResGetCustomApplicationSetting.Result"},
 									{"AppResExtGetCustomApplicationSetting.AppButton",                     "ResGetCustomApplicationSetting.AppButton"},
 								    {"AppResExtGetCustomApplicationSetting.Kind",                          "ResGetCustomApplicationSetting.Kind"},
                                     {"AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList","ResGetCustomApplicationSetting.ApplicationGroupingSettingList"}
