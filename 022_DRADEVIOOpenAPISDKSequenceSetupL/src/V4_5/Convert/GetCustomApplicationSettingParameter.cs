@@ -47,6 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             // direction.
             string[,] info1 =
                 {
+                    { "AppResExtGetCustomApplicationSetting.Result",                            "ResGetCustomApplicationSetting.Result"                            },
                     { "AppResExtGetCustomApplicationSetting.AppButton",                         "ResGetCustomApplicationSetting.AppButton"                         },
                     { "AppResExtGetCustomApplicationSetting.Kind",                              "ResGetCustomApplicationSetting.Kind"                              },
                     { "AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList",    "ResGetCustomApplicationSetting.ApplicationGroupingSettingList"    },
