@@ -45,6 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
             // Each row pairs the message-side field on the left with the SDK-side field on the
             // right. A field without a row is not copied.
             string[,] paramMap = {
+									{"AppResExtGetCustomApplicationSetting.Result","ResGetCustomApplicationSetting.Result"},
 									{"AppResExtGetCustomApplicationSetting.AppButton","ResGetCustomApplicationSetting.AppButton"},
 									{"AppResExtGetCustomApplicationSetting.Kind","ResGetCustomApplicationSetting.Kind"},
 									{"AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList","ResGetCustomApplicationSetting.ApplicationGroupingSettingList"}
