@@ -34,6 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
             string[,] ParameterTable = new string[,] {
+                {"AppResExtGetCustomApplicationSetting.Result","ResGetCustomApplicationSetting.Result"},
                 {"AppResExtGetCustomApplicationSetting.AppButton","ResGetCustomApplicationSetting.AppButton"},
                 {"AppResExtGetCustomApplicationSetting.Kind","ResGetCustomApplicationSetting.Kind"},
                 {"AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList","ResGetCustomApplicationSetting.ApplicationGroupingSettingList"}
