@@ -60,10 +60,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 		/// </returns>
 		public static ResGetCustomApplicationSetting ToResSdkIF(AppResExtGetCustomApplicationSetting input)
 		{
-			// The response map covers AppButton, Kind and ApplicationGroupingSettingList; any
+			// The response map covers Result, AppButton, Kind and ApplicationGroupingSettingList; any
 			// other field in the device response is not carried over.
 			string[,] copymap =
 				{
+                    {"AppResExtGetCustomApplicationSetting.Result" , "ResGetCustomApplicationSetting.Result"},
                     {"AppResExtGetCustomApplicationSetting.AppButton" , "ResGetCustomApplicationSetting.AppButton"},
                     {"AppResExtGetCustomApplicationSetting.Kind" , "ResGetCustomApplicationSetting.Kind"},
                     {"AppResExtGetCustomApplicationSetting.ApplicationGroupingSettingList" , "ResGetCustomApplicationSetting.ApplicationGroupingSettingList"},
