@@ -522,5 +522,25 @@ namespace Backend.Tests
             info.ToDetailSetting(reply.ToDetailSetting());
             Assert.NotNull(info.BrowserHardKey);
         }
+
+        // Issue 22 (version converters)
+        [Fact]
+        public void AFunctionVersion42ManagerHandsOnTheCustomApplicationSettingsResult()
+        {
+            MainControlManager main = new MainControlManager("127.0.0.1");
+            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
+            setting.SendSetting = new SendSetting { Port = m_Printer.HttpPort, Timeout = 10000 };
+            setting.FunctionVersionSetting = new FunctionVersionSetting();
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "2", Special = "" };
+            setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
+            main.InitDeviceCommunicationSetting(setting);
+
+            ReqGetCustomApplicationSetting get = new ReqGetCustomApplicationSetting();
+            get.Kind = "1";
+            ResGetCustomApplicationSetting read = new ResGetCustomApplicationSetting();
+            Assert.Equal("1", main.GetCustomApplicationSetting(get, ref read).TotalStatus);
+            Assert.NotNull(read.Result);
+            Assert.Equal("1", read.Result.ResultInfo);
+        }
     }
 }
