@@ -64,9 +64,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
 
-                // Iterates over the settings copied from input1, reading input2 at the same index;
-                // the setting array itself is not created above.
-                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // Iterates over the settings copied from input1, up to the length of input2, reading
+                // input2 at the same index; the setting array itself is not created above.
+                for (int i = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // A null entry or control list in input2 leaves that setting's controls as
                     // copied from input1.
