@@ -273,14 +273,17 @@ namespace Norrator.Settings
             var attributes = new List<ObjectSettings>();
 
             // Name, Value and Description are flagged as OR alternatives for a LIKE match on the
-            // keyword. The User condition is passed without the OR flag.
+            // keyword. The conditions are joined without parentheses and AND binds before OR, so
+            // the User condition, passed without the OR flag, follows each alternative.
             using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Attributes",
                 AllObjects = true,
                 Where = {
                             new KeyValuePair<string, SQLData>( "Name", new SQLData() { DataType = DataType.Text, Value = keyword, Like = true, OR = true } ),
+                            new KeyValuePair<string, SQLData>( "User", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() } ),
                             new KeyValuePair<string, SQLData>( "Value", new SQLData() { DataType = DataType.Text, Value = keyword, Like = true, OR = true } ),
+                            new KeyValuePair<string, SQLData>( "User", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() } ),
                             new KeyValuePair<string, SQLData>( "Description", new SQLData() { DataType = DataType.Text, Value = keyword, Like = true, OR = true } ),
                             new KeyValuePair<string, SQLData>( "User", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() } )
                         }
