@@ -45,11 +45,10 @@ namespace Norrator.Settings
 						{
 							if (i == 0)
 							{
-								// When IsNull is set only the key is written, so the key must
-								// itself be a complete condition.
+								// When IsNull is set the key is tested with IS NULL.
 								if (this.Where[i].Value.IsNull)
 								{
-									Query += string.Format(@"WHERE {0} ", this.Where[i].Key);
+									Query += string.Format(@"WHERE {0} IS NULL ", this.Where[i].Key);
 									continue;
 								}
 
@@ -63,7 +62,7 @@ namespace Norrator.Settings
 								// Each later condition is joined by OR or AND taken from its own
 								// entry, with no parentheses, so SQL precedence (AND before OR)
 								// applies.
-								Query += string.Format(@"{0} {1} ", this.Where[i].Value.OR ? @"OR" : @"AND", this.Where[i].Key);
+								Query += string.Format(@"{0} {1} IS NULL ", this.Where[i].Value.OR ? @"OR" : @"AND", this.Where[i].Key);
 							}
 							else
 							{
