@@ -43,6 +43,7 @@ namespace Norrator.Settings
             private static SqlConnectionStringBuilder _SQLConnectionString = new SqlConnectionStringBuilder();
             private static SqlConnection _SQLConnection;
             public static bool ThreadIsRunning;
+            private static readonly object _migrateLock = new object();
             private string _lastError;
             private int _progress;
             private string _progressText;
@@ -247,10 +248,15 @@ namespace Norrator.Settings
             /// <param name="log">Log</param>
             public void MigrateDatabase(bool databasetype, string databaseaddress, string databasecatalog, string databaseusername, string databasepassword, bool log)
             {
-                // Only one migration runs at a time, and the check-then-start is not atomic.
-                // ThreadIsRunning is set inside the new thread, so two calls made close together
-                // can both pass this check.
-                if (!ThreadIsRunning)
+                // Only one migration runs at a time. ThreadIsRunning is set under the lock before
+                // the thread starts, so a second call made close together cannot start a second one.
+                bool start;
+                lock (_migrateLock)
+                {
+                    start = !ThreadIsRunning;
+                    ThreadIsRunning = true;
+                }
+                if (start)
                 {
                     _progress = 0;
                     _progressText = string.Empty;
