@@ -378,7 +378,7 @@ namespace Norrator.Settings.SQL
                             // each value is null.
                             if(row["TABLE_TYPE"].ToString() == "TABLE")
                             {
-                                list.Add(row["TABLE_NAME"], null);
+                                list[row["TABLE_NAME"]] = null;
                             }
                         }
                         conn.Close();
@@ -411,7 +411,7 @@ namespace Norrator.Settings.SQL
                             {
                                 if (tablerow["TABLE_TYPE"].ToString () == "TABLE")
                                 {
-                                    list.Add(tablerow ["TABLE_NAME"], null);
+                                    list[tablerow ["TABLE_NAME"]] = null;
                                 }
                             }
                             conn.Close();
