@@ -200,6 +200,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void DeletedUserIsNotVerifiedAsARegularUser()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var group = new GroupSettings { Type = GroupType.User, Name = "Staff" };
+            MyData.settingsManager.SaveGroup(ref group);
+            var user = new UserSettings { Username = "bert", Name = "Bert", Password = "s3cret", Group = group, Status = true, Type = UserType.Deleted };
+            user.Permissions.Add(UserPermission.Login);
+
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveUser(ref user));
+
+            Assert.Null(MyData.settingsManager.VerifyRegularUser("bert", "s3cret", UserPermission.Login));
+        }
+
+        [Fact]
         public void UserStatisticsAreCountedByType()
         {
             MyData.settingsManager.OpenAndUpdate();
@@ -350,6 +364,25 @@ namespace Backend.Tests
             Assert.Equal(obj.Id, MyData.settingsManager.GetRepositoryShare("share-1").ObjectId);
             Assert.Equal(string.Empty, MyData.settingsManager.DeleteRepositoryObject(loaded));
             Assert.Equal(0, MyData.settingsManager.GetRepositoryObjectsCount(Norrator.Settings.Repository.ObjectType.All, 1, 0));
+        }
+
+        [Fact]
+        public void RepositorySearchFindsOnlyTheUsersOwnObjects()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var when = new DateTime(2024, 3, 5, 14, 7, 9);
+            var mine = new Norrator.Settings.Repository.ObjectSettings { Name = "mine.pdf", Path = "/", Type = Norrator.Settings.Repository.ObjectType.File, User = 1, Parent = 0, CreateDate = when, ModifiedDate = when, Length = 10, Checksum = "abc" };
+            var theirs = new Norrator.Settings.Repository.ObjectSettings { Name = "theirs.pdf", Path = "/", Type = Norrator.Settings.Repository.ObjectType.File, User = 2, Parent = 0, CreateDate = when, ModifiedDate = when, Length = 10, Checksum = "def" };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryObject(ref mine));
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryObject(ref theirs));
+            var property = new Norrator.Settings.Repository.Property { ObjectId = mine.Id, User = 1, Name = "customer", Value = "ACME" };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryProperty(ref property));
+            property = new Norrator.Settings.Repository.Property { ObjectId = theirs.Id, User = 2, Name = "customer", Value = "Globex" };
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveRepositoryProperty(ref property));
+
+            var found = MyData.settingsManager.SearchRepositoryObjects("customer", 1);
+
+            Assert.Equal(mine.Id, Assert.Single(found).Id);
         }
 
         [Fact]
