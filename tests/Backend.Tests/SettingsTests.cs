@@ -321,6 +321,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void CleanWorkflowsRemovesOnlyWorkflowsWithoutAName()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var workflow = MyData.settingsManager.CreateNewWorkflow("2 Invoices");
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
+            Execute(DatabaseFile, "INSERT INTO Workflows (Name) VALUES (NULL)");
+
+            MyData.settingsManager.CleanWorkflows();
+
+            Assert.Equal(0L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM Workflows WHERE Name IS NULL"));
+            Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM Workflows WHERE Name = @name", new SQLiteParameter("@name", "2 Invoices")));
+        }
+
+        [Fact]
         public void LicenceDataAndServerMapRoundTrip()
         {
             MyData.settingsManager.OpenAndUpdate();
