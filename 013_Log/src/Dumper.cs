@@ -83,9 +83,9 @@ internal sealed class RegistrySettings
 		object value = null;
 		try
 		{
-			// Opens the key writable and creates the subkey when it is absent, so any failure
-			// along the chain, including missing access, yields the caller's default.
-			value = Registry.LocalMachine.OpenSubKey(StringLookup.Lookup(-865003332), true).CreateSubKey(StringLookup.Lookup(-865003379)).GetValue(valueName);
+			// Opened read-only, so a read needs no write rights; a missing key or any other
+			// failure along the chain yields the caller's default.
+			value = Registry.LocalMachine.OpenSubKey(StringLookup.Lookup(-865003332), false).OpenSubKey(StringLookup.Lookup(-865003379)).GetValue(valueName);
 		}
 		catch
 		{
