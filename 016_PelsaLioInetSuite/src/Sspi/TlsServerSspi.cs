@@ -204,8 +204,7 @@ namespace PelsaLio.InetSuite.Sspi
 					if ((statusCode == (int)SspiReturnCode.CompleteNeeded) || 
 						(statusCode == (int)SspiReturnCode.CompAndContinue))
 					{
-						statusCode = CompleteAuthToken(ref ctxtHandle, ref outputBuffer);
-						SspiError.CheckSspiError(statusCode);
+						SspiError.CheckSspiError(CompleteAuthToken(ref ctxtHandle, ref outputBuffer));
 					}
 
 					buffer.SetLength(0);
