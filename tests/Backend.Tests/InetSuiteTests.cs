@@ -1572,5 +1572,49 @@ namespace Backend.Tests
                 }
             }
         }
+
+        [Fact]
+        public void NntpServerStoresPostWhoseMessageIdEncodesWithSlash()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "nntpslash" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            using (NntpServer server = new NntpServer())
+            using (NntpFileHandler handler = new NntpFileHandler())
+            {
+                server.Port = FreeLoopbackPort();
+                server.LocalBinding = "127.0.0.1";
+                server.NewsGroups.Add(new NntpGroupItem("local.test", true));
+                handler.RootDir = root;
+                handler.Server = server;
+                server.Start();
+                try
+                {
+                    Nntp nntp = new Nntp { Server = "127.0.0.1", Port = server.Port, TimeOut = 5000 };
+                    nntp.Open();
+                    // Base64 of this ID is "PHQ/MkBl...", with a slash
+                    MailMessage post = new MailMessage { From = "ann@example.com", Subject = "slash", MessageID = "<t?2@example.com>" };
+                    post.Bodies.Add(new TextBody("hello"));
+                    nntp.PostArticle(post, null, "local.test");
+                    nntp.SelectGroup("local.test");
+                    MailMessage byId = new MailMessage();
+                    nntp.GetArticle("<t?2@example.com>", byId);
+                    Assert.Equal("slash", byId.Subject);
+                    nntp.Close();
+                }
+                finally
+                {
+                    server.Stop();
+                    Directory.Delete(root, true);
+                }
+            }
+        }
+
+        [Fact]
+        public void HtmlParserEndsCommentClosedByThreeDashes()
+        {
+            HtmlParser parser = new HtmlParser();
+            parser.Parse("<html><body><!-- note ---><a href=\"next.html\">next</a></body></html>");
+            Assert.Equal(1, parser.Links.Count);
+        }
 }
 }
