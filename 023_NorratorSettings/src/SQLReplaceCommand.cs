@@ -73,7 +73,7 @@ namespace Norrator.Settings
 
 					#region "SQLServer"
 					case EngineType.SQLServer:
-						Query += @"begin try ";
+						Query += @"begin try begin transaction; ";
 						Query += string.Format(@"DELETE FROM [{0}] ", this.Table);
 						// Where entries are always joined with AND and "="; the OR, LIKE and
 						// IsNull flags are ignored here.
@@ -112,9 +112,9 @@ namespace Norrator.Settings
 						Query += string.Format(@" );");
 						if (Identity)
 							Query += string.Format(@"SET IDENTITY_INSERT [{0}] OFF; ", this.Table);
-						// An error in either step is caught and discarded, so the caller gets no
-						// error and the delete may already have run.
-						Query += @" end try begin catch end catch;";
+						// An error in either step rolls back the delete and is raised again to the
+						// caller.
+						Query += @" commit transaction; end try begin catch if @@TRANCOUNT > 0 rollback transaction; throw; end catch;";
 						break;
 				}
 					#endregion
