@@ -156,11 +156,14 @@ namespace Norrator.Settings.SSO
                         ds.PropertiesToLoad.Add("memberOf");
 
                         // Search for the user
-                        var results = ds.FindAll();
-                        foreach (SearchResult result in results)
+                        using (var results = ds.FindAll())
                         {
-                            if (result.Properties["memberOf"] != null && result.Properties["memberOf"].Count > 0)
-                                groups.Add(result.Properties["memberOf"][0].ToString());
+                            foreach (SearchResult result in results)
+                            {
+                                if (result.Properties["memberOf"] != null && result.Properties["memberOf"].Count > 0)
+                                    foreach (object group in result.Properties["memberOf"])
+                                        groups.Add(group.ToString());
+                            }
                         }
                     }
                 }
