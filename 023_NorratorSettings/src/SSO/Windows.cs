@@ -20,6 +20,7 @@ namespace Norrator.Settings.SSO
 
         #region Struct
 
+        [StructLayout(LayoutKind.Sequential, CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         private struct NETRESOURCE
         {
             public ResourceScope dwScope;
