@@ -326,9 +326,9 @@ namespace Norrator.Settings.Store
 			
 			foreach( KeyValuePair<string,string> variable in variables )
 			{
-				// Contains-then-Replace loops until no copy of the token remains, even one that a
-				// replacement has just produced.
-				while( response.Contains( string.Format( "{0}{1}{2}", "%", variable.Key, "%" ) ) )
+				// Replace expands every copy of the token in one pass. A copy that the replacement
+				// itself produces is left as written.
+				if( response.Contains( string.Format( "{0}{1}{2}", "%", variable.Key, "%" ) ) )
 					response = response.Replace( string.Format( "{0}{1}{2}", "%", variable.Key, "%" ), variable.Value );
 				
 				while( response.Contains( string.Format( "{0}{1}{2}", "%", variable.Key, "{" ) ) )
@@ -378,15 +378,16 @@ namespace Norrator.Settings.Store
 							{
 								int iSepPos = sExp.IndexOf( string.Format( "{0}", "'" ) );
 								int iIndexPos = sExp.IndexOf( string.Format( "{0}", "#" ) );
+								if( iIndexPos - iSepPos - 2 < 0 ) continue;
 								// The length drops 2 characters, the quote before # and the quote
 								// itself.
 								string sseparator = sExp.Substring( iSepPos + 1, iIndexPos - iSepPos - 2 );
 								int iPos = 0;
-								// A missing or bad index gives iPos -1 after the shift to 0-based.
+								// Index 0 gives iPos -1 after the shift to 0-based, which takes no item; a missing or bad index leaves 0.
 								try{iPos = int.Parse( sExp.Substring(iIndexPos+1,sExp.Length-iIndexPos-1))-1;}catch{}
 								
 								string[] sItems = variable.Value.Split( new string[]{sseparator}, StringSplitOptions.RemoveEmptyEntries );
-								if( sItems.Length > iPos )
+								if( iPos >= 0 && sItems.Length > iPos )
 								{
 									sResult = sResult + sItems[iPos];
 								}
