@@ -233,7 +233,7 @@ namespace Norrator.Settings.Users
                 {
                     following = profiles.Find((each) =>
                     {
-                        return string.IsNullOrEmpty(each.Domain) || each.Domain.ToUpper().Equals(domain.ToUpper());
+                        return each.Status && (string.IsNullOrEmpty(each.Domain) || each.Domain.ToUpper().Equals(domain.ToUpper()));
                     });
 
                     InternalAuthenticate(following, ref setFollowing, sessionId, username, password);
