@@ -147,10 +147,10 @@ namespace Norrator.Settings.Users
         {
             set
             {
-                // An empty string splits to one empty entry, and int.Parse throws on it.
-                // Non-numeric entries also throw, and the list is then left as it was.
+                // An empty string gives an empty list.
+                // Non-numeric entries throw, and the list is then left as it was.
                 String[] Aux = value.Split(',');
-                _AllowedWorkflows = Aux.Select(str => int.Parse(str)).ToList();
+                _AllowedWorkflows = value.Length == 0 ? new List<int>() : Aux.Select(str => int.Parse(str)).ToList();
             }
         }
 
@@ -187,9 +187,8 @@ namespace Norrator.Settings.Users
             {
                 String[] Aux = value.Split(',');
                 // Enum.Parse is case-sensitive here and throws on an unknown name or an empty
-                // string. An empty permission list therefore cannot be read back from its own
-                // empty text.
-                _Permissions = Aux.Select(str => (UserPermission)Enum.Parse(typeof(UserPermission), str)).ToList();
+                // entry. An empty string gives an empty permission list.
+                _Permissions = value.Length == 0 ? new List<UserPermission>() : Aux.Select(str => (UserPermission)Enum.Parse(typeof(UserPermission), str)).ToList();
             }
         }
 
