@@ -958,19 +958,19 @@ namespace Norrator.Settings
 							switch( templateSettings.CaptureSettingsSolvimex.ScanType )
 							{
 								case CaptureSettings.Solvimex.ScanTypes.Auto:
-									newModule.Settings = newModule.Settings + "<Resolution100 Value=\"True\"/>";
+									newModule.Settings = newModule.Settings + "<ImageTypeMode Value=\"1\"/>";
 									break;
 
 								case CaptureSettings.Solvimex.ScanTypes.Photo:
-									newModule.Settings = newModule.Settings + "<Resolution400 Value=\"True\"/>";
+									newModule.Settings = newModule.Settings + "<ImageTypeMode Value=\"4\"/>";
 									break;
 
 								case CaptureSettings.Solvimex.ScanTypes.Printed:
-									newModule.Settings = newModule.Settings + "<Resolution300 Value=\"True\"/>";
+									newModule.Settings = newModule.Settings + "<ImageTypeMode Value=\"3\"/>";
 									break;
 
 								case CaptureSettings.Solvimex.ScanTypes.Text:
-									newModule.Settings = newModule.Settings + "<Resolution200 Value=\"True\"/>";
+									newModule.Settings = newModule.Settings + "<ImageTypeMode Value=\"2\"/>";
 									break;
 							}
 
