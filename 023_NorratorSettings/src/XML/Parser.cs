@@ -43,9 +43,7 @@ namespace Norrator.Settings.XML
                 {
                     // Advancing in lock-step keeps the pairs aligned by position, and that
                     // includes nodes later skipped for an empty value.
-                    it2.MoveNext();
-
-                    if (it2.Current != null)
+                    if (it2.MoveNext() && it2.Current != null)
                         itFinalValue = it2.Current.Value;
                 }
 
