@@ -485,7 +485,7 @@ namespace Backend.Tests
         {
             MyData.settingsManager.OpenAndUpdate();
             var xml = Path.Combine(m_Folder, "customers.xml");
-            File.WriteAllText(xml, "<customers><c><name>ACME</name><no>17</no></c><c><name>Globex</name><no>42</no></c></customers>");
+            File.WriteAllText(xml, "<customers><c><name>ACME</name><no>17</no></c><c><name>Globex</name><no>42</no></c><c><name>Initech</name></c></customers>");
             var list = new Norrator.Settings.CaptureModules.ItemListSettings { Name = "customers", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.XML, XmlFile = xml, XmlDisplayed = "/customers/c/name", XmlReturned = "/customers/c/no" };
 
             Assert.Equal(string.Empty, MyData.settingsManager.SaveItemList(ref list));
@@ -493,7 +493,19 @@ namespace Backend.Tests
             Assert.Single(MyData.settingsManager.GetItemLists());
 
             var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>>());
-            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex") }, items);
+            Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex"), new KeyValuePair<string, string>("Initech", "Initech") }, items);
+        }
+
+        // The variables a picklist's query names: a value holding its own token is expanded once, and a
+        // separator pattern with index 0 takes no item.
+        [Fact]
+        public void VariablesExpandOnceAndAZeroIndexTakesNothing()
+        {
+            var run = System.Threading.Tasks.Task.Run(() => Norrator.Settings.Store.Variables.ParseVariable(
+                new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("name", "%name%"), new KeyValuePair<string, string>("code", "A-B-C") },
+                "Hello %name% %code{'-'#2}%%code{'-'#0}%"));
+            Assert.True(run.Wait(10000), "ParseVariable did not return");
+            Assert.Equal("Hello %name% B", run.Result);
         }
 
         // Job 5: picklist values from an outside database over ODBC (the DSN NorratorTest of
@@ -613,6 +625,11 @@ namespace Backend.Tests
             Assert.Equal("anna@norrator.test", MyData.UserSessions["sso-1"].Email);
             Assert.Equal("/home/anna", MyData.UserSessions["sso-1"].HomeFolder);
             Assert.False(User.Authenticate("sso-2", "bob", "bob"));
+
+            // A disabled profile signs in nobody, also not a user who names a domain.
+            profile.Status = false;
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveSynchronizationProfile(ref profile));
+            Assert.False(User.Authenticate("sso-3", @"norrator\anna", "anna"));
         }
 
         // The SQL builders.
