@@ -108,12 +108,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                 // was.
                 throw new CommonLibrary.SDKLibraryArgumentNullException("source");
             }
-            if ((ApplicationAuthenticationType)int.Parse(source.AuthenticationType) == ApplicationAuthenticationType.Custom)
+            ApplicationAuthenticationType authenticationType = (ApplicationAuthenticationType)int.Parse(source.AuthenticationType);
+            if (authenticationType == ApplicationAuthenticationType.Custom)
             {
                 throw new CommonLibrary.SDKLibraryArgumentException("Custom type is not used. ", "source.AuthenticationType");
             }
             // 認証タイプ
-            m_AuthenticationType = (ApplicationAuthenticationType)int.Parse(source.AuthenticationType);
+            m_AuthenticationType = authenticationType;
             // アプリケーションノード
             m_AppNode = source.AppNode;
 
