@@ -94,7 +94,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                     output.DetailSetting.Scan.TypeS = new TypeS();
                 if (null == output.DetailSetting.Scan.TypeS.CustomSettingList)
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new CustomSettingList();
-                // The loop bound is the CustomSetting count left by the table copy. input2 is read
+                // The loop bound is the smaller of the CustomSetting count left by the table copy
+                // and the number of control messages. input2 is read
                 // at the same index, so each control message pairs with a custom setting by
                 // position.
                 for (int lCnt = 0; output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && lCnt < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && lCnt < input2.Length; lCnt++)

@@ -84,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                 {
                     ret.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
-                // The loop is bounded by the CustomSetting array already in ret, and index i is
+                // The loop is bounded by the CustomSetting array already in ret and by input2, and index i is
                 // used for input2 as well. For example, 2 settings read input2[0] and input2[1].
                 for (int i = 0; ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {

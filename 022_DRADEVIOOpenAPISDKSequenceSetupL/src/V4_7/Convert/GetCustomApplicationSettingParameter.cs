@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
         /// <param name="input">カスタムアプリケーション設定取得送信メッセージパラメータ</param>
         public static ResGetCustomApplicationSetting ToResSdkIF(AppResExtGetCustomApplicationSetting input)
         {
-            // Three rows map the reply fields; a reply field not listed here is not copied into
+            // Four rows map the reply fields; a reply field not listed here is not copied into
             // the SDK structure.
             string[,] messageC = new string[4, 2] {
                                                     { "AppResExtGetCustomApplicationSetting.Result", "ResGetCustomApplicationSetting.Result" },
