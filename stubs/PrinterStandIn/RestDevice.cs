@@ -5,8 +5,9 @@
 // /lxosce/services/config/ApplicationManagerService (POST appName, action). The applications are kept in memory.
 // When given an FTP port it is also the Lexmark device's FTP side, as its installer: any USER and PASS log in (the
 // device asks for no account); TYPE A/I, MODE S, STRU F, PASV (a data port on the same address), STOR and QUIT are
-// served, other commands get 502. A file stored at /Apps, or in it, is a package the device installs: it is listed as
-// the agent application (PackageApplication) with the uploaded size; the stand-in reads no package format.
+// served after PASS (before it, any other command gets 530), other commands get 502. A file stored at /Apps, or in it,
+// is a package the device installs: it is listed as the agent application (PackageApplication) with the uploaded
+// size; the stand-in reads no package format.
 using System;
 using System.Collections.Generic;
 using System.IO;
