@@ -65,10 +65,7 @@ namespace Norrator.Core.SMTP
                 m_sUsername = value;                
                 // Rebuilds the single server entry with the current server, username and password,
                 // and reapplies any port set earlier.
-                m_SMTP.SmtpServers.Clear();
-                m_SMTP.SmtpServers.Add(m_sServer, m_sUsername, m_sPassword);
-                if (m_iPort != 0)
-                    m_SMTP.SmtpServers[0].Port = m_iPort;
+                SetServerEntry();
             }
         }
 
@@ -78,10 +75,7 @@ namespace Norrator.Core.SMTP
             set
             {
                 m_sPassword = value;                
-                m_SMTP.SmtpServers.Clear();
-                m_SMTP.SmtpServers.Add(m_sServer, m_sUsername, m_sPassword);
-                if (m_iPort != 0)
-                    m_SMTP.SmtpServers[0].Port = m_iPort;
+                SetServerEntry();
             }
         }
 		public bool Ssl
@@ -101,11 +95,30 @@ namespace Norrator.Core.SMTP
 		/// </summary>
 		public Client()
 		{
+			NewSmtp();
+		}
+
+		/// <summary>
+		/// Makes the Smtp object and subscribes to its connect and disconnect events.
+		/// </summary>
+		private void NewSmtp()
+		{
 			//Activate MailBee.NET.
 			m_SMTP = new Smtp(Encoding.Default.GetString(Convert.FromBase64String(Data.MBNET)));
 			m_SMTP.Connected += new MailBee.ConnectedEventHandler(m_SMTP_Connected);
 			m_SMTP.Disconnected += new MailBee.DisconnectedEventHandler(m_SMTP_Disconnected);
+		}
 
+		/// <summary>
+		/// Makes the single server entry from the current server, username and password, with any
+		/// port set earlier.
+		/// </summary>
+		private void SetServerEntry()
+		{
+			m_SMTP.SmtpServers.Clear();
+			m_SMTP.SmtpServers.Add(m_sServer, m_sUsername, m_sPassword);
+			if (m_iPort != 0)
+				m_SMTP.SmtpServers[0].Port = m_iPort;
 		}
 
 		void m_SMTP_Connected(object sender, EventArgs e)
@@ -134,12 +147,8 @@ namespace Norrator.Core.SMTP
 					catch
 					{
 					}
-					m_SMTP = new Smtp(Encoding.Default.GetString(Convert.FromBase64String(Data.MBNET)));
-					m_SMTP.Connected += new MailBee.ConnectedEventHandler(m_SMTP_Connected);
-					m_SMTP.Disconnected += new MailBee.DisconnectedEventHandler(m_SMTP_Disconnected);
-					m_SMTP.SmtpServers.Add(m_sServer, m_sUsername, m_sPassword);
-					if (m_iPort != 0)
-						m_SMTP.SmtpServers[0].Port = m_iPort;
+					NewSmtp();
+					SetServerEntry();
 				}
 
 				// The SSL mode is applied to the first server entry, so a server must be set
