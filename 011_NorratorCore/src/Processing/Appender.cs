@@ -141,10 +141,7 @@ namespace Norrator.Core.Processing
                         _error = stat.ToString();
                     }
                     File.Delete(temp);
-                    if (stat != GdPictureStatus.OK)
-                    {
-                        return false;
-                    }
+                    return stat == GdPictureStatus.OK;
 
                 }
                 else
