@@ -203,13 +203,13 @@ namespace Norrator.GUI.OpenAPI
                     {
                         // The list was sorted in ascending order, so the last entry is the
                         // highest. If the device reported no known scan version, the value stays
-                        // Invalid.
+                        // NotSet.
                         this.highestopenapiscanversion = this.supportedopenapiscanversions[this.supportedopenapiscanversions.Count - 1];
                     }
                     if (this.supportedopenapisetupversions.Count > 0)
                     {
                         // Same rule for setup versions: if none are known, the value stays
-                        // Invalid.
+                        // NotSet.
                         this.highestopenapisetupversion = this.supportedopenapisetupversions[this.supportedopenapisetupversions.Count - 1];
                     }
 
@@ -309,7 +309,7 @@ namespace Norrator.GUI.OpenAPI
                         case ClientSettingsOpenAPI.SetupVersion.Version410: sfvt = SetupFunctionVersionType.v4_10; break;
                         case ClientSettingsOpenAPI.SetupVersion.Version411: sfvt = SetupFunctionVersionType.v4_11; break;
                         case ClientSettingsOpenAPI.SetupVersion.Version412: sfvt = SetupFunctionVersionType.v4_12; break;
-                        // Any value not listed, including Invalid, falls back to V21.
+                        // Any value not listed, including NotSet, falls back to V21.
                         default: sfvt = SetupFunctionVersionType.v2_1; break;
                     }
                     manager.InitDeviceCommunicationSetting(sfvt, this.openapiport, 10000, this.openapissl, this.openapiusername, this.openapipassword, this.clienthostname, this.devicepassword);
