@@ -278,8 +278,6 @@ namespace Norrator.Settings
             /// <param name="log">Log</param>
             private void MigrateThread(bool toSQLServer, string databaseAddress, string databaseCatalog, string databaseUsername, string databasePassword, bool log)
             {
-                ThreadIsRunning = true;
-
                 try
                 {
                     var convertUpdate = new SqlConversionHandler(threadcallback);

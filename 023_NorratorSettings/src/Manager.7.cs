@@ -447,9 +447,8 @@ namespace Norrator.Settings
         private readonly object v3MigrationStartLock = new object();
         private void RunV3Migration(string path, bool workflows, bool clients, bool hasPCClient, bool hasOpenAPI, bool hasSolvimex, bool hasRicoh, bool hasSamsung, bool hasSharp)
         {
-            // Set by the caller before the thread starts, set again here, and cleared in finally,
+            // ThreadIsRunning is set by the caller before the thread starts and cleared in finally,
             // so the flag is released even when the conversion throws.
-            ThreadIsRunning = true;
             try
             {
                 var handler = new V3ToV4Handler(OnV3MigrationProgress);

@@ -145,8 +145,6 @@ namespace Norrator.Settings.Repository
         /// <param name="newPassword">New password.</param>
         private void XStart(string newPassword, string oldPassword)
         {
-            //Set is running.
-            ThreadIsRunning = true;
             // Each file is decrypted to a temporary file and encrypted back over its stored path,
             // so a failure part way leaves earlier files on the new key and later ones on the old.
             string temp = null;
