@@ -328,8 +328,7 @@ namespace Norrator.Settings.Store
 			{
 				// Replace expands every copy of the token in one pass. A copy that the replacement
 				// itself produces is left as written.
-				if( response.Contains( string.Format( "{0}{1}{2}", "%", variable.Key, "%" ) ) )
-					response = response.Replace( string.Format( "{0}{1}{2}", "%", variable.Key, "%" ), variable.Value );
+				response = response.Replace( string.Format( "{0}{1}{2}", "%", variable.Key, "%" ), variable.Value );
 				
 				while( response.Contains( string.Format( "{0}{1}{2}", "%", variable.Key, "{" ) ) )
 				{
