@@ -340,8 +340,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     DataType type = DataType.Unknown;
                     string data = "";
                     int dataCnt = 1;
-                    // allCnt is the 1-based number of the current line. The binary branch uses it
-                    // to map the text line back to a byte offset.
+                    // allCnt is the 1-based number of the current line. bodyLine keeps the number of the
+                    // blank line that ended the last part header; the binary branch maps it back to a byte offset.
                     int allCnt = 0;
                     int bodyLine = 0;
 
