@@ -22,10 +22,11 @@ namespace PelsaLio.InetSuite
 		{
 			// A mismatch falls back to the longest start of the sequence that the keys read so far
 			// end with, so "--->" still ends "-->"; a completed count also restarts on the next
-			// key, so each match reports once.
+			// key, so each match reports once. From a count of zero a mismatched key starts nothing,
+			// so the count simply stays zero.
 			if (lexemCount < lexem.Length && key.Equals(lexem[lexemCount]))
 				lexemCount++;
-			else
+			else if (lexemCount > 0)
 			{
 				string seen = lexem.Substring(0, lexemCount) + key;
 				lexemCount = Math.Min(seen.Length, lexem.Length);
