@@ -39,7 +39,9 @@ namespace PelsaLio.InetSuite
 		private static string GetSubjectField(DataStringCollection source, HeaderFieldList fieldList)
 		{
 			string value = HeaderFieldList.GetHeaderFieldValue(source, fieldList, "Subject");
-			return StringUtils.IsEmpty(value) ? "NIL" : "\"" + value.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+			// GetHeaderFieldValue gives "" rather than null for a missing field, and escaping leaves
+			// "" empty, so Normalize still answers NIL for it.
+			return Normalize(value.Replace("\\", "\\\\").Replace("\"", "\\\""));
 		}
 
 		private static string GetMBName(string email)
