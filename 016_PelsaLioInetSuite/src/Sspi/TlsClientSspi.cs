@@ -362,8 +362,7 @@ namespace PelsaLio.InetSuite.Sspi
 				}
 				if(((int)TlsFlags & (int)SecProtocolFlags.TLS1_1) > 0)
 				{
-					// SP_PROT_TLS1_1_CLIENT as defined by SChannel
-					secData.grbitEnabledProtocols |= (uint)0x00000200;
+					secData.grbitEnabledProtocols |= (uint)SChannelCredProtocols.SP_PROT_TLS1_1_CLIENT;
 				}
 
 				if (statusCode == (int)SspiReturnCode.CredNotFound)

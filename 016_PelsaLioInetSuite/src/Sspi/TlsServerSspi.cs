@@ -137,8 +137,7 @@ namespace PelsaLio.InetSuite.Sspi
 				}
 				if(((int)TlsFlags & (int)SecProtocolFlags.TLS1_1) > 0)
 				{
-					// SP_PROT_TLS1_1_SERVER as defined in schannel.h
-					secData.grbitEnabledProtocols |= 0x00000100u;
+					secData.grbitEnabledProtocols |= (uint)SChannelCredProtocols.SP_PROT_TLS1_1_SERVER;
 				}
 
 				if (newConversation)
