@@ -158,24 +158,26 @@ namespace PelsaLio.InetSuite
 		/// <returns>A string.</returns>
 		public string ToString(string charSet)
 		{
-			byte[] tmp = new byte[DataSize];
-			if (tmp.Length > 0)
-			{
-				Marshal.Copy(Data, tmp, 0, tmp.Length);
-			}
-			return Translator.GetString(tmp, charSet);
+			return Translator.GetString(ToBytes(), charSet);
 		}
 
 		/// <summary>Writes the contents of a <see cref="BinaryData"/> instance to a stream.</summary>
 		/// <param name="dst">A stream to write.</param>
 		public void ToStream(Stream dst)
 		{
+			byte[] tmp = ToBytes();
+			dst.Write(tmp, 0, tmp.Length);
+		}
+
+		/// <summary>A managed copy of the first DataSize bytes; empty data gives an empty array.</summary>
+		private byte[] ToBytes()
+		{
 			byte[] tmp = new byte[DataSize];
 			if (tmp.Length > 0)
 			{
 				Marshal.Copy(Data, tmp, 0, tmp.Length);
 			}
-			dst.Write(tmp, 0, tmp.Length);
+			return tmp;
 		}
 
 		/// <summary>Gets the data.</summary>
