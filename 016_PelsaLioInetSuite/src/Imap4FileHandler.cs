@@ -47,14 +47,20 @@ namespace PelsaLio.InetSuite
 		private string GetMailBoxPath(string userName, string mailBox) {
 			string result = GetUserMailBoxPath(userName, mailBox);
 			if (HasSharedFolders() && !Directory.Exists(result)) {
-				result = CheckMailBoxPath(SharedFolders, FileUtils.AddTrailingBackSlash(SharedFolders) + FileUtils.AddTrailingBackSlash(MailBoxToPath(mailBox)));
+				result = MailBoxPathUnder(SharedFolders, mailBox);
 			}
 			return result;
 		}
 
 		private string GetUserMailBoxPath(string userName, string mailBox) {
-			string root = GetMailBoxRoot(userName);
-			return CheckMailBoxPath(root, root + FileUtils.AddTrailingBackSlash(MailBoxToPath(mailBox)));
+			return MailBoxPathUnder(GetMailBoxRoot(userName), mailBox);
+		}
+
+		// The mailbox's folder under root, with its trailing backslash, checked to stay inside root.
+		// GetMailBoxRoot already ends in a backslash (or is empty), so for a user's root adding one
+		// changes nothing; SharedFolders may lack it.
+		private string MailBoxPathUnder(string root, string mailBox) {
+			return CheckMailBoxPath(root, FileUtils.AddTrailingBackSlash(root) + FileUtils.AddTrailingBackSlash(MailBoxToPath(mailBox)));
 		}
 
 		private static string CheckMailBoxPath(string root, string path) {
