@@ -72,20 +72,23 @@ namespace Norrator.SDK.Connectors
 
     /// <summary>
     /// A serializer built with extra types is not cached by the framework, so each one is kept here
-    /// and built once per type set.
+    /// and built once per type set. Without extra types a plain serializer is built, uncached.
     /// </summary>
     private static XmlSerializer GetCachedSerializer(Type settingsclass, Type[] extraClasses)
     {
+      if (extraClasses == null)
+        return new XmlSerializer(settingsclass);
       StringBuilder key = new StringBuilder(settingsclass.AssemblyQualifiedName);
       foreach (Type t in extraClasses)
         key.Append('|').Append(t.AssemblyQualifiedName);
+      string k = key.ToString();
       lock (SerializerCache)
       {
         XmlSerializer x;
-        if (!SerializerCache.TryGetValue(key.ToString(), out x))
+        if (!SerializerCache.TryGetValue(k, out x))
         {
           x = new XmlSerializer(settingsclass, extraClasses);
-          SerializerCache[key.ToString()] = x;
+          SerializerCache[k] = x;
         }
         return x;
       }
@@ -109,10 +112,7 @@ namespace Norrator.SDK.Connectors
         step = 3;
         // The extra types must be passed when settings hold derived or interface-typed members, or
         // serialization fails for those members.
-        if (extraClasses == null)
-          xsSettings = new XmlSerializer(settingsclass);
-        else
-          xsSettings = GetCachedSerializer(settingsclass, extraClasses);
+        xsSettings = GetCachedSerializer(settingsclass, extraClasses);
           
 
         step = 4;
@@ -156,10 +156,7 @@ namespace Norrator.SDK.Connectors
       try
       {
         step = 1;
-        if (extraClasses == null)
-          xsSettings = new XmlSerializer(settingsclass);
-        else
-          xsSettings = GetCachedSerializer(settingsclass, extraClasses);
+        xsSettings = GetCachedSerializer(settingsclass, extraClasses);
 
         step = 2;
         MemoryStream ms = new MemoryStream(ConvertStringToByte(settingsstring));

@@ -57,8 +57,14 @@ namespace Norrator.SDK.Modules
 
         private static readonly Dictionary<string, XmlSerializer> SerializerCache = new Dictionary<string, XmlSerializer>();
 
+        /// <summary>
+        /// Serializers built with extra types are cached per type set; without them (z null) a
+        /// plain serializer is built, uncached.
+        /// </summary>
         private static XmlSerializer GetCachedSerializer(Type y, Type[] z)
         {
+            if (z == null)
+                return new XmlSerializer(y);
             var key = new StringBuilder(y.AssemblyQualifiedName);
             foreach (var t in z)
                 key.Append('|').Append(t.AssemblyQualifiedName);
@@ -90,15 +96,7 @@ namespace Norrator.SDK.Modules
                 a = 2;
                 MemoryStream ms = new MemoryStream();
                 a = 3;
-                XmlSerializer x;
-                if (z != null)
-                {
-                    x = GetCachedSerializer(y, z);
-                }
-                else
-                {
-                    x = new XmlSerializer(y);
-                }
+                XmlSerializer x = GetCachedSerializer(y, z);
 
                 a = 4;
                 // Writing in UTF-16 lets the bytes be read back with UnicodeEncoding; the writer
@@ -139,14 +137,7 @@ namespace Norrator.SDK.Modules
             try
             {
                 a = 1;
-                if (z != null)
-                {
-                    x = GetCachedSerializer(y, z);
-                }
-                else
-                {
-                    x = new XmlSerializer(y);
-                }
+                x = GetCachedSerializer(y, z);
 
                 a = 2;
                 // The string is re-encoded as UTF-16 so the bytes match the encoding declared in
