@@ -220,16 +220,23 @@ namespace Norrator.Naming
         }
 
         /// <summary>
+        /// Whether the process is hosted from the web subfolder. The BaseDirectory value is
+        /// compared without its trailing separators, and the check matches only when that string
+        /// ends exactly in "\web". The working root and the web root both use it, so they agree.
+        /// </summary>
+        private static bool IsWebHosted
+        {
+            get { return ProgramFilesApplicationRoot.TrimEnd('\\').EndsWith(@"\web"); }
+        }
+
+        /// <summary>
         /// Gets the application working root folder.
         /// </summary>
         public static string ProgramFilesApplicationWorkingRoot
         {
             get
             {
-                // The BaseDirectory value is compared without its trailing separators. The check
-                // matches only when that string ends exactly in "\web", which marks a process
-                // hosted from the web subfolder.
-                if (ProgramFilesApplicationRoot.TrimEnd('\\').EndsWith(@"\web"))
+                if (IsWebHosted)
                 {
                     // Takes the directory name twice and adds a separator. For example,
                     // "D:\Prog\App\web\" gives "D:\Prog\App\" (without the trailing separator,
@@ -251,9 +258,9 @@ namespace Norrator.Naming
         {
             get
             {
-                // Uses the same "\web" suffix test as the working root, so the two properties
-                // agree on whether the process runs inside the web folder.
-                if (ProgramFilesApplicationRoot.TrimEnd('\\').EndsWith(@"\web"))
+                // IsWebHosted is the working root's test too, so the two properties agree on
+                // whether the process runs inside the web folder.
+                if (IsWebHosted)
                 {
                     return ProgramFilesApplicationRoot;
                 }
