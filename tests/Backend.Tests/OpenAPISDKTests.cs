@@ -841,19 +841,24 @@ namespace Backend.Tests
             return text;
         }
 
-        private static string CheckSetName(System.Version version, string operation, string messageVersion, string name, string count)
+        private static string Check(System.Version version, string operation, XmlDocument message)
         {
             string path = Path.Combine(Path.GetTempPath(), "oapi-schema-" + Guid.NewGuid().ToString("N") + ".xsd");
             File.WriteAllText(path, Schema);
             try
             {
                 var check = new DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterCheck();
-                return Describe(check.CheckData(version, path, operation, SetNameMessage(messageVersion, name, count)));
+                return Describe(check.CheckData(version, path, operation, message));
             }
             finally
             {
                 File.Delete(path);
             }
+        }
+
+        private static string CheckSetName(System.Version version, string operation, string messageVersion, string name, string count)
+        {
+            return Check(version, operation, SetNameMessage(messageVersion, name, count));
         }
 
         [Fact]
@@ -876,21 +881,11 @@ namespace Backend.Tests
         [Fact]
         public void ParameterCheckAcceptsElementsInAnotherOrderThanTheSchema()
         {
-            string path = Path.Combine(Path.GetTempPath(), "oapi-schema-" + Guid.NewGuid().ToString("N") + ".xsd");
-            File.WriteAllText(path, Schema);
-            try
-            {
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><AppReqSetName xmlns=\"http://www.dradevio.com/service/OpenAPI-4-12\"><Count>5</Count><Name>abc</Name></AppReqSetName>");
-                var check = new DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk.ParameterCheck();
-                System.Threading.Tasks.Task<string> run = System.Threading.Tasks.Task.Run(() => Describe(check.CheckData(new System.Version(4, 12), path, "AppReqSetName", doc)));
-                Assert.True(run.Wait(10000), "CheckData did not return");
-                Assert.Equal("null", run.Result);
-            }
-            finally
-            {
-                File.Delete(path);
-            }
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><AppReqSetName xmlns=\"http://www.dradevio.com/service/OpenAPI-4-12\"><Count>5</Count><Name>abc</Name></AppReqSetName>");
+            System.Threading.Tasks.Task<string> run = System.Threading.Tasks.Task.Run(() => Check(new System.Version(4, 12), "AppReqSetName", doc));
+            Assert.True(run.Wait(10000), "CheckData did not return");
+            Assert.Equal("null", run.Result);
         }
 
         private const string ItemSchema =
