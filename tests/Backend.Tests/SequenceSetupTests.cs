@@ -173,7 +173,7 @@ namespace Backend.Tests
             return Manager(m_Printer);
         }
 
-        private MainControlManager Manager(Printer printer, ReceiveSetting receive = null)
+        private MainControlManager Manager(Printer printer, ReceiveSetting receive = null, string minor = "12")
         {
             MainControlManager main = new MainControlManager("127.0.0.1");
             DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
@@ -181,7 +181,7 @@ namespace Backend.Tests
             setting.SendSetting.Port = printer.HttpPort;
             setting.SendSetting.Timeout = 10000;
             setting.FunctionVersionSetting = new FunctionVersionSetting();
-            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "12", Special = "" };
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = minor, Special = "" };
             setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
             if (receive == null)
             {
@@ -527,13 +527,7 @@ namespace Backend.Tests
         [Fact]
         public void AFunctionVersion42ManagerHandsOnTheCustomApplicationSettingsResult()
         {
-            MainControlManager main = new MainControlManager("127.0.0.1");
-            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
-            setting.SendSetting = new SendSetting { Port = m_Printer.HttpPort, Timeout = 10000 };
-            setting.FunctionVersionSetting = new FunctionVersionSetting();
-            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "2", Special = "" };
-            setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
-            main.InitDeviceCommunicationSetting(setting);
+            MainControlManager main = Manager(m_Printer, minor: "2");
 
             ReqGetCustomApplicationSetting get = new ReqGetCustomApplicationSetting();
             get.Kind = "1";
