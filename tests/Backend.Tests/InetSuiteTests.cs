@@ -1224,6 +1224,15 @@ namespace Backend.Tests
                     nntp.GetArticle("<t1@example.com>", byId);
                     Assert.Equal("first", byId.Subject);
 
+                    // Base64 of this ID is "PHQ/MkBl...", with a slash
+                    MailMessage slash = new MailMessage { From = "ann@example.com", Subject = "slash", MessageID = "<t?2@example.com>" };
+                    slash.Bodies.Add(new TextBody("hello"));
+                    nntp.PostArticle(slash, null, "local.test");
+                    nntp.SelectGroup("local.test");
+                    MailMessage slashById = new MailMessage();
+                    nntp.GetArticle("<t?2@example.com>", slashById);
+                    Assert.Equal("slash", slashById.Subject);
+
                     TcpClientError error = Assert.ThrowsAny<TcpClientError>(() => nntp.SelectGroup("no.such.group"));
                     Assert.Equal(411, error.ErrorCode);
                     nntp.Close();
@@ -1560,42 +1569,6 @@ namespace Backend.Tests
                 ImapCommand(reader, writer, "a2", "SELECT INBOX");
                 Assert.Contains("\"say \\\"hi\\\"\"", ImapCommand(reader, writer, "a3", "FETCH 1 (ENVELOPE)"));
             });
-        }
-
-        [Fact]
-        public void NntpServerStoresPostWhoseMessageIdEncodesWithSlash()
-        {
-            string root = Path.Combine(Path.GetTempPath(), "nntpslash" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(root);
-            using (NntpServer server = new NntpServer())
-            using (NntpFileHandler handler = new NntpFileHandler())
-            {
-                server.Port = FreeLoopbackPort();
-                server.LocalBinding = "127.0.0.1";
-                server.NewsGroups.Add(new NntpGroupItem("local.test", true));
-                handler.RootDir = root;
-                handler.Server = server;
-                server.Start();
-                try
-                {
-                    Nntp nntp = new Nntp { Server = "127.0.0.1", Port = server.Port, TimeOut = 5000 };
-                    nntp.Open();
-                    // Base64 of this ID is "PHQ/MkBl...", with a slash
-                    MailMessage post = new MailMessage { From = "ann@example.com", Subject = "slash", MessageID = "<t?2@example.com>" };
-                    post.Bodies.Add(new TextBody("hello"));
-                    nntp.PostArticle(post, null, "local.test");
-                    nntp.SelectGroup("local.test");
-                    MailMessage byId = new MailMessage();
-                    nntp.GetArticle("<t?2@example.com>", byId);
-                    Assert.Equal("slash", byId.Subject);
-                    nntp.Close();
-                }
-                finally
-                {
-                    server.Stop();
-                    Directory.Delete(root, true);
-                }
-            }
         }
 
         [Fact]
