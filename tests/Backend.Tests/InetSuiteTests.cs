@@ -173,6 +173,13 @@ namespace Backend.Tests
             info.Parse("0                      *DIR           /trunk/tips");
             Assert.Equal("/trunk/tips", info.FileName);
             Assert.Equal(DateTime.MinValue, info.ModifiedDate);
+
+            info.Parse("QSYS          7812  12/10/2001  18:35:29 *DIR       tips");
+            Assert.True(info.IsDirectory);
+            // the short form with a size column
+            info.Parse("0                    7812 *DIR           /trunk/tips");
+            Assert.Equal("/trunk/tips", info.FileName);
+            Assert.True(info.IsDirectory);
         }
 
         [Fact]
@@ -1528,18 +1535,6 @@ namespace Backend.Tests
                     Directory.Delete(root, true);
                 }
             }
-        }
-
-        [Fact]
-        public void As400DirectoryLinesParseAsFolders()
-        {
-            FtpFileInfo info = new FtpFileInfo();
-            info.Parse("QSYS          7812  12/10/2001  18:35:29 *DIR       tips");
-            Assert.True(info.IsDirectory);
-            // the short form with a size column
-            info.Parse("0                    7812 *DIR           /trunk/tips");
-            Assert.Equal("/trunk/tips", info.FileName);
-            Assert.True(info.IsDirectory);
         }
 
         [Fact]
