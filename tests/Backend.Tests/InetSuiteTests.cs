@@ -1469,46 +1469,6 @@ namespace Backend.Tests
             Directory.CreateDirectory(inbox);
             File.WriteAllText(Path.Combine(inbox, "a.MSG"), "From: bob@example.com\r\nSubject: first\r\n\r\nbody one\r\n");
             File.WriteAllText(Path.Combine(inbox, "b.MSG"), "From: bob@example.com\r\nSubject: second\r\n\r\nbody two\r\n");
-            TalkToImapServer(root, (reader, writer) =>
-            {
-                Assert.StartsWith("* OK", reader.ReadLine());
-
-                Assert.Contains("a1 NO", ImapCommand(reader, writer, "a1", "LOGIN ann wrong"));
-                Assert.Contains("a2 OK", ImapCommand(reader, writer, "a2", "LOGIN ann secret"));
-                string select = ImapCommand(reader, writer, "a3", "SELECT INBOX");
-                Assert.Contains("* 2 EXISTS", select);
-                Assert.Contains("a3 OK [READ-WRITE]", select);
-
-                string fetch = ImapCommand(reader, writer, "a4", "FETCH 1:* (UID FLAGS)");
-                Assert.Contains("* 1 FETCH (UID 1 FLAGS ())", fetch);
-                Assert.Contains("* 2 FETCH (UID 2 FLAGS ())", fetch);
-                string header = ImapCommand(reader, writer, "a5", "UID FETCH 2 (BODY[HEADER.FIELDS (SUBJECT)])");
-                Assert.True(header.Contains("Subject: second"), header);
-                Assert.Contains("FLAGS (\\Seen)", ImapCommand(reader, writer, "a6", "FETCH 2 (FLAGS)"));
-
-                Assert.Contains("* 1 FETCH (FLAGS (\\Deleted))", ImapCommand(reader, writer, "a7", "STORE 1 +FLAGS (\\Deleted)"));
-                Assert.Contains("* 1 EXPUNGE", ImapCommand(reader, writer, "a8", "EXPUNGE"));
-                Assert.False(File.Exists(Path.Combine(inbox, "a.MSG")));
-
-                Assert.Contains("a9 OK", ImapCommand(reader, writer, "a9", "CREATE Archive"));
-                string list = ImapCommand(reader, writer, "a10", "LIST \"\" *");
-                Assert.Contains("\"INBOX\"", list);
-                Assert.Contains("\"Archive\"", list);
-
-                string message = "From: ann@example.com\r\nSubject: kept\r\n\r\nsaved\r\n";
-                writer.Write("a11 APPEND Archive (\\Seen) {" + message.Length + "}\r\n");
-                Assert.StartsWith("+", reader.ReadLine());
-                writer.Write(message + "\r\n");
-                Assert.StartsWith("a11 OK", reader.ReadLine());
-                Assert.Contains("(MESSAGES 1)", ImapCommand(reader, writer, "a12", "STATUS Archive (MESSAGES)"));
-                Assert.Contains("a13 OK", ImapCommand(reader, writer, "a13", "LOGOUT"));
-            });
-        }
-
-        // Serves the mailboxes under root (user ann, password secret) on a loopback port, talks to the server over one
-        // connection, then stops it and deletes root.
-        private static void TalkToImapServer(string root, Action<StreamReader, StreamWriter> talk)
-        {
             using (Imap4Server server = new Imap4Server())
             using (Imap4FileHandler handler = new Imap4FileHandler())
             {
@@ -1526,7 +1486,37 @@ namespace Backend.Tests
                         client.ReceiveTimeout = 5000;
                         StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
                         StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true };
-                        talk(reader, writer);
+                        Assert.StartsWith("* OK", reader.ReadLine());
+
+                        Assert.Contains("a1 NO", ImapCommand(reader, writer, "a1", "LOGIN ann wrong"));
+                        Assert.Contains("a2 OK", ImapCommand(reader, writer, "a2", "LOGIN ann secret"));
+                        string select = ImapCommand(reader, writer, "a3", "SELECT INBOX");
+                        Assert.Contains("* 2 EXISTS", select);
+                        Assert.Contains("a3 OK [READ-WRITE]", select);
+
+                        string fetch = ImapCommand(reader, writer, "a4", "FETCH 1:* (UID FLAGS)");
+                        Assert.Contains("* 1 FETCH (UID 1 FLAGS ())", fetch);
+                        Assert.Contains("* 2 FETCH (UID 2 FLAGS ())", fetch);
+                        string header = ImapCommand(reader, writer, "a5", "UID FETCH 2 (BODY[HEADER.FIELDS (SUBJECT)])");
+                        Assert.True(header.Contains("Subject: second"), header);
+                        Assert.Contains("FLAGS (\\Seen)", ImapCommand(reader, writer, "a6", "FETCH 2 (FLAGS)"));
+
+                        Assert.Contains("* 1 FETCH (FLAGS (\\Deleted))", ImapCommand(reader, writer, "a7", "STORE 1 +FLAGS (\\Deleted)"));
+                        Assert.Contains("* 1 EXPUNGE", ImapCommand(reader, writer, "a8", "EXPUNGE"));
+                        Assert.False(File.Exists(Path.Combine(inbox, "a.MSG")));
+
+                        Assert.Contains("a9 OK", ImapCommand(reader, writer, "a9", "CREATE Archive"));
+                        string list = ImapCommand(reader, writer, "a10", "LIST \"\" *");
+                        Assert.Contains("\"INBOX\"", list);
+                        Assert.Contains("\"Archive\"", list);
+
+                        string message = "From: ann@example.com\r\nSubject: kept\r\n\r\nsaved\r\n";
+                        writer.Write("a11 APPEND Archive (\\Seen) {" + message.Length + "}\r\n");
+                        Assert.StartsWith("+", reader.ReadLine());
+                        writer.Write(message + "\r\n");
+                        Assert.StartsWith("a11 OK", reader.ReadLine());
+                        Assert.Contains("(MESSAGES 1)", ImapCommand(reader, writer, "a12", "STATUS Archive (MESSAGES)"));
+                        Assert.Contains("a13 OK", ImapCommand(reader, writer, "a13", "LOGOUT"));
                     }
                 }
                 finally
@@ -1554,16 +1544,12 @@ namespace Backend.Tests
         [Fact]
         public void Imap4EnvelopeQuotesSubjectWithQuotes()
         {
-            string root = Path.Combine(Path.GetTempPath(), "imapenv" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(root, "ann"));
-            File.WriteAllText(Path.Combine(root, "ann", "a.MSG"), "From: bob@example.com\r\nSubject: say \"hi\"\r\n\r\nbody\r\n");
-            TalkToImapServer(root, (reader, writer) =>
-            {
-                reader.ReadLine();
-                ImapCommand(reader, writer, "a1", "LOGIN ann secret");
-                ImapCommand(reader, writer, "a2", "SELECT INBOX");
-                Assert.Contains("\"say \\\"hi\\\"\"", ImapCommand(reader, writer, "a3", "FETCH 1 (ENVELOPE)"));
-            });
+            DataStringCollection message = new DataStringCollection();
+            message.AddRange(new[] { "From: bob@example.com", "Subject: say \"hi\"", "", "body" });
+
+            MemoryStream envelope = new MemoryStream();
+            Imap4FetchEnvelope.Build(message, envelope);
+            Assert.Contains("\"say \\\"hi\\\"\"", Encoding.ASCII.GetString(envelope.ToArray()));
         }
 
         [Fact]
