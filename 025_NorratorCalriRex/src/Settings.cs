@@ -52,17 +52,17 @@ namespace Norrator.CalriRex
         /// </summary>
         public Settings()
         {
-            SolvimexServiceAddress = e.ao(-1383378748);
-            NetworkServiceAddress = e.ao(-1383378734);
+            SolvimexServiceAddress = StringLookup.Lookup(-1383378748);
+            NetworkServiceAddress = StringLookup.Lookup(-1383378734);
             SolvimexServicePort = 8090;
             NetworkServicePort = 1987;
-            DebugDeviceAddress = e.ao(-1383378748);
+            DebugDeviceAddress = StringLookup.Lookup(-1383378748);
             // Empty rather than null, so code reading these before any user input gets a usable
             // string.
             DebugDeviceUsername = string.Empty;
             DebugDeviceDeptCode = string.Empty;
             DeviceServicePort = 50083;
-            DeviceLanguage = e.ao(-1383378718);
+            DeviceLanguage = StringLookup.Lookup(-1383378718);
             LogToFile = false;
             NetworkProtocol = NetworkProtocols.Essentials;
             AutoClose = false;
@@ -74,8 +74,8 @@ namespace Norrator.CalriRex
             OutputManagementPort = 49629;
             // Admin credentials start from built-in defaults and are stored in the same object as
             // the other settings.
-            AdminUsername = e.ao(-1383378709);
-            AdminPassword = e.ao(-1383378697);
+            AdminUsername = StringLookup.Lookup(-1383378709);
+            AdminPassword = StringLookup.Lookup(-1383378697);
             MaintenanceMode = false;
             RetrieveImageEventTime = 60;
             UncompletedJobsInterval = 2;

@@ -4,9 +4,9 @@ namespace Norrator.CalriRex
     /// Hidden-string lookup. The string table it reads is not part of the sources, so each number
     /// stands for itself as a stable token.
     /// </summary>
-    internal static class e
+    internal static class StringLookup
     {
-        internal static string ao(int n)
+        internal static string Lookup(int n)
         {
             return "s" + unchecked((uint)n);
         }
