@@ -89,151 +89,145 @@ namespace Norrator.CalriRex
 
         public string SolvimexServiceAddress
         {
-            get { String result = this.solvimexServiceAddress; return result; }
+            get { return solvimexServiceAddress; }
             set { solvimexServiceAddress = value; }
         }
         public int SolvimexServicePort
         {
-            get { int result = this.solvimexServicePort; return result; }
+            get { return solvimexServicePort; }
             set { solvimexServicePort = value; }
         }
         public string NetworkServiceAddress
         {
-            get { String result = this.networkServiceAddress; return result; }
+            get { return networkServiceAddress; }
             set { networkServiceAddress = value; }
         }
         public int NetworkServicePort
         {
-            get { int result = this.networkServicePort; return result; }
+            get { return networkServicePort; }
             set { networkServicePort = value; }
         }
         public string DebugDeviceAddress
         {
-            get { String result = this.debugDeviceAddress; return result; }
+            get { return debugDeviceAddress; }
             set { debugDeviceAddress = value; }
         }
         public string DebugDeviceUsername
         {
-            get { String result = this.debugDeviceUsername; return result; }
+            get { return debugDeviceUsername; }
             set { debugDeviceUsername = value; }
         }
         public string DebugDeviceDeptCode
         {
-            get { String result = this.debugDeviceDeptCode; return result; }
+            get { return debugDeviceDeptCode; }
             set { debugDeviceDeptCode = value; }
         }
         public int DeviceServicePort
         {
-            get { int result = this.deviceServicePort; return result; }
+            get { return deviceServicePort; }
             set { deviceServicePort = value; }
         }
         public string DeviceLanguage
         {
-            get { String result = this.deviceLanguage; return result; }
+            get { return deviceLanguage; }
             set { deviceLanguage = value; }
         }
         public bool LogToFile
         {
-            get { Boolean result = this.logToFile; return result; }
+            get { return logToFile; }
             set { logToFile = value; }
         }
         public NetworkProtocols NetworkProtocol
         {
-            get { NetworkProtocols result = this.networkProtocol; return result; }
+            get { return networkProtocol; }
             set { networkProtocol = value; }
         }
         public bool AutoClose
         {
-            get { Boolean result = this.autoClose; return result; }
+            get { return autoClose; }
             set { autoClose = value; }
         }
         public int TimeoutSeconds
         {
-            get { int result = this.timeoutSeconds; return result; }
+            get { return timeoutSeconds; }
             set { timeoutSeconds = value; }
         }
         public bool UseWorkflowGroups
         {
-            get { Boolean result = this.useWorkflowGroups; return result; }
+            get { return useWorkflowGroups; }
             set { useWorkflowGroups = value; }
         }
         public string CustomLogo
         {
-            get { String result = this.customLogo; return result; }
+            get { return customLogo; }
             set { customLogo = value; }
         }
         public int OutputManagementPort
         {
-            get { int result = this.outputManagementPort; return result; }
+            get { return outputManagementPort; }
             set { outputManagementPort = value; }
         }
         public string AdminUsername
         {
-            get { String result = this.adminUsername; return result; }
+            get { return adminUsername; }
             set { adminUsername = value; }
         }
         public string AdminPassword
         {
-            get { String result = this.adminPassword; return result; }
+            get { return adminPassword; }
             set { adminPassword = value; }
         }
         public bool MaintenanceMode
         {
-            get { Boolean result = this.maintenanceMode; return result; }
+            get { return maintenanceMode; }
             set { maintenanceMode = value; }
         }
         public int RetrieveImageEventTime
         {
-            get { int result = this.retrieveImageEventTime; return result; }
+            get { return retrieveImageEventTime; }
             set { retrieveImageEventTime = value; }
         }
         public int UncompletedJobsInterval
         {
-            get { int result = this.uncompletedJobsInterval; return result; }
+            get { return uncompletedJobsInterval; }
             set { uncompletedJobsInterval = value; }
         }
         public bool EmbeddedSSO
         {
-            get { Boolean result = this.embeddedSso; return result; }
+            get { return embeddedSso; }
             set { embeddedSso = value; }
         }
         public bool CheckCredentials
         {
-            get { Boolean result = this.checkCredentials; return result; }
+            get { return checkCredentials; }
             set { checkCredentials = value; }
         }
         public int OutputManagementRetry
         {
-            get { int result = this.outputManagementRetry; return result; }
+            get { return outputManagementRetry; }
             set { outputManagementRetry = value; }
         }
         public bool DirectScan
         {
-            get { Boolean result = this.directScan; return result; }
+            get { return directScan; }
             set { directScan = value; }
         }
         #endregion
 
         public static Settings Load()
         {
-            Settings settings;
             try
             {
-                Settings loaded;
-                loaded = Configuration.Load();
-                settings = loaded;
+                Settings settings = Configuration.Load();
                 // Null from the store means nothing is saved yet. Defaults are built and written
                 // back at once, so later loads find stored values. The bool from Save is ignored,
                 // so a failed write still returns the defaults.
                 if (settings == null)
                 {
-                    Settings created = new Settings();
-                    settings = created;
+                    settings = new Settings();
                     Configuration.Save(settings);
                 }
-                Settings result;
-                result = settings;
-                return result;
+                return settings;
             }
             catch
             {
@@ -250,10 +244,7 @@ namespace Norrator.CalriRex
         /// </summary>
         public bool Save()
         {
-            Settings settings = this;
-            bool saved;
-            saved = Configuration.Save(settings);
-            return saved;
+            return Configuration.Save(this);
         }
     }
 }
