@@ -54,7 +54,7 @@ internal sealed class SettingsStorage
             byte[] array = ((MemoryStream)xmlTextWriter.BaseStream).ToArray();
             // The UTF-16 bytes are decoded back to text so that File.WriteAllText can write them
             // out again as UTF-16.
-            utf16String = stringToBytes(array);
+            utf16String = bytesToString(array);
             if (!Directory.Exists(Path.GetDirectoryName(sharpSettingsFile)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(sharpSettingsFile));
@@ -67,7 +67,7 @@ internal sealed class SettingsStorage
         }
         return false;
     }
-    private static string stringToBytes(byte[] bytes)
+    private static string bytesToString(byte[] bytes)
     {
         UnicodeEncoding unicodeEncoding = new UnicodeEncoding();
         return unicodeEncoding.GetString(bytes);
