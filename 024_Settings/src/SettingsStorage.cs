@@ -32,9 +32,7 @@ internal sealed class SettingsStorage
             readerSettings.DtdProcessing = DtdProcessing.Prohibit;
             readerSettings.XmlResolver = null;
             XmlReader xmlReader = XmlReader.Create(memoryStream, readerSettings);
-            Settings sharpSettings = (Settings)xmlSerializer.Deserialize(xmlReader);
-
-            return sharpSettings;
+            return (Settings)xmlSerializer.Deserialize(xmlReader);
         }
         return null;
     }
