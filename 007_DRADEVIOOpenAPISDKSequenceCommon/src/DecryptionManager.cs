@@ -171,7 +171,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 				ResultStatus rs = new ResultStatus();
 				// "1" is the success status; it is changed to "2" only when decryption returns no
 				// stream.
-				rs.ResultStatusInfo = "1";
+				rs.ResultStatusInfo = EnumResultStatus.Succeed;
 
 				// outputData is replaced with a new object whenever the argument checks pass, so
 				// an object passed in by the caller is discarded.
@@ -187,7 +187,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 				// thrown instead of being reported this way.
 				if (outputData.FileStream == null)
 				{
-					rs.ResultStatusInfo = "2";
+					rs.ResultStatusInfo = EnumResultStatus.Failed;
 					rs.Error = new DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ResultStatusNS.Error();
 					rs.Error.Code = "1";
 				}

@@ -79,18 +79,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					}
 
 					deviceDescription = dd.XmlDeserialize(xmlDocument.OuterXml);
-					resultStatus.ResultStatusInfo = "1";
+					resultStatus.ResultStatusInfo = EnumResultStatus.Succeed;
 				}
 				catch
 				{
-					resultStatus.ResultStatusInfo = "2";
+					resultStatus.ResultStatusInfo = EnumResultStatus.Failed;
 					resultStatus.Error = new Error();
 					resultStatus.Error.Code = "1";
 				}
 			}
 			else
 			{
-				resultStatus.ResultStatusInfo = "2";
+				resultStatus.ResultStatusInfo = EnumResultStatus.Failed;
 				resultStatus.Error = new Error();
 				resultStatus.Error.Code = "2";
 			}
@@ -138,7 +138,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
 			if (xmlDocument == null)
 			{
-				resultStatus.ResultStatusInfo = "2";
+				resultStatus.ResultStatusInfo = EnumResultStatus.Failed;
 				resultStatus.Error = new Error();
 				resultStatus.Error.Code = "2";
 			}
@@ -153,11 +153,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 						newElement.AppendChild(xmlElement);
 						xmlDocument.AppendChild(newElement);
 					}
-					resultStatus.ResultStatusInfo = "1";
+					resultStatus.ResultStatusInfo = EnumResultStatus.Succeed;
 				}
 				else
 				{
-					resultStatus.ResultStatusInfo = "2";
+					resultStatus.ResultStatusInfo = EnumResultStatus.Failed;
 					resultStatus.Error = new Error();
 					resultStatus.Error.Code = "2";
 				}

@@ -207,7 +207,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
                 // The description XML is logged only when ResultStatusInfo is "1". A null
                 // ResultStatusInfo throws here and is reported as an SDKLibraryException.
-                if (resultStatus.ResultStatusInfo.Equals("1"))
+                if (resultStatus.ResultStatusInfo.Equals(EnumResultStatus.Succeed))
                 {
                     // Assumes the call filled deviceDescription whenever the status is "1". A null
                     // value would throw here.
@@ -263,7 +263,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
                 // Same rule as the object overload: the raw XML is traced only when the status is
                 // "1".
-                if (resultStatus.ResultStatusInfo.Equals("1"))
+                if (resultStatus.ResultStatusInfo.Equals(EnumResultStatus.Succeed))
                 {
                     SDKTrace.Trace(xmlDocument.OuterXml, m_MFPLogInfo);
                 }

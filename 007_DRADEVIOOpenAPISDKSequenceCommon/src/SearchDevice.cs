@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
 			if(searchDeviceSetting == null)
 			{
-				resultStatus.ResultStatusInfo = "2";
+				resultStatus.ResultStatusInfo = EnumResultStatus.Failed;
 				resultStatus.Error = new Error();
 				resultStatus.Error.Code = "2";
 				return resultStatus;
@@ -77,7 +77,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
 			if(this.m_ThreadFlg)
 			{
-				resultStatus.ResultStatusInfo = "2";
+				resultStatus.ResultStatusInfo = EnumResultStatus.Failed;
 				resultStatus.Error = new Error();
 				resultStatus.Error.Code = "1";
 				return resultStatus;
@@ -90,7 +90,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
 			switch(searchDeviceSetting.Protocol)
 			{
-				case 1:
+				case EnumProtocol.UPnP:
 					if(searchDeviceSetting.UpnpSetting.IsIPv6)
 					{
 						if((bool)Socket.OSSupportsIPv6)
@@ -109,10 +109,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					{
 						System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.UpnpSearchThread), (object)searchDeviceSetting.UpnpSetting);
 					}
-					resultStatus.ResultStatusInfo = "1";
+					resultStatus.ResultStatusInfo = EnumResultStatus.Succeed;
 					break;
 
-				case 2:
+				case EnumProtocol.SNMP:
 					if(searchDeviceSetting.SnmpSetting.SearchType == 1)
 					{
 						if(searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -164,12 +164,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingIPv6SearchV3Thread), (object)searchDeviceSetting.SnmpSetting);
 						}
 					}
-					resultStatus.ResultStatusInfo = "1";
+					resultStatus.ResultStatusInfo = EnumResultStatus.Succeed;
 					break;
 
 				default:
 					this.m_ThreadFlg = false;
-					resultStatus.ResultStatusInfo = "2";
+					resultStatus.ResultStatusInfo = EnumResultStatus.Failed;
 					resultStatus.Error = new Error();
 					resultStatus.Error.Code = "4";
 					break;

@@ -124,7 +124,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
 				ResultStatus response = m_SearchDeviceManager.SearchDevice(searchDeviceSetting);
 				// Status "2" marks failure; any other status returns with no callback here, and
 				// found devices arrive through the Discovered event.
-				if (response.ResultStatusInfo == "2")
+				if (response.ResultStatusInfo == EnumResultStatus.Failed)
 				{
 					e = new DiscoveredEventArgs();
 					e.SetResult(false);
@@ -209,7 +209,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
                     searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress = pingEndIPAddress;                
                 }
                 ResultStatus response = m_SearchDeviceManager.SearchDevice(searchDeviceSetting);
-				if (response.ResultStatusInfo == "2")
+				if (response.ResultStatusInfo == EnumResultStatus.Failed)
 				{
 					e = new DiscoveredEventArgs();
 					e.SetResult(false);
@@ -235,7 +235,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
 			// Builds a new object on each call, so changing it does not alter this client.
 			SearchDeviceSetting searchDeviceSetting = new SearchDeviceSetting();
 			// Protocol 2 identifies SNMP in SearchDeviceSetting.
-			searchDeviceSetting.Protocol = 2;
+			searchDeviceSetting.Protocol = EnumProtocol.SNMP;
 			searchDeviceSetting.SnmpSetting = new SnmpSetting();
 
 			searchDeviceSetting.SnmpSetting.Port = this.Port;

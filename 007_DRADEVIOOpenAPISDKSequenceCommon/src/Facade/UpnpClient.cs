@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
                 // started.
                 SequenceCommonLibrary.IF.ResultStatusNS.ResultStatus resultStatus = this.m_SearchDeviceManager.SearchDevice(this.ToSearchDeviceSetting());
                 // Check if a search is already being processed.
-                if(resultStatus.ResultStatusInfo == "2"){
+                if(resultStatus.ResultStatusInfo == SequenceCommonLibrary.IF.ResultStatusNS.EnumResultStatus.Failed){
                     // Communicate the result of process to EventHandler.
                     discoveredEventArgs = new DiscoveredEventArgs();
                     // Status "2" means a search is already running, and it is reported through the
@@ -90,7 +90,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade
             wInstance.UpnpSetting = new SequenceCommonLibrary.IF.SearchDeviceSettingNS.UpnpSetting();
             // Protocol 1 selects UPnP in the setting record; the default search target is always
             // used.
-            wInstance.Protocol = 1;
+            wInstance.Protocol = SequenceCommonLibrary.IF.SearchDeviceSettingNS.EnumProtocol.UPnP;
             wInstance.UpnpSetting.IsSearchTargetDefault = true;
             wInstance.UpnpSetting.Ttl = this.m_Ttl;
             wInstance.UpnpSetting.Timeout = this.m_DiscoveryTimeout;
