@@ -93,9 +93,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 				case EnumProtocol.UPnP:
 					if(searchDeviceSetting.UpnpSetting.IsIPv6)
 					{
-						if((bool)Socket.OSSupportsIPv6)
+						if(Socket.OSSupportsIPv6)
 						{
-							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.UpnpIPv6SearchThread), (object)searchDeviceSetting.UpnpSetting);
+							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.UpnpIPv6SearchThread), searchDeviceSetting.UpnpSetting);
 						}
 						else
 						{
@@ -107,7 +107,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					}
 					else
 					{
-						System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.UpnpSearchThread), (object)searchDeviceSetting.UpnpSetting);
+						System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.UpnpSearchThread), searchDeviceSetting.UpnpSetting);
 					}
 					resultStatus.ResultStatusInfo = EnumResultStatus.Succeed;
 					break;
@@ -117,11 +117,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					{
 						if(searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
 						{
-							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.BroadcastSearchV1Thread), (object)searchDeviceSetting.SnmpSetting);
+							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.BroadcastSearchV1Thread), searchDeviceSetting.SnmpSetting);
 						}
 						else if(searchDeviceSetting.SnmpSetting.SnmpVerison == 2)
 						{
-							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.BroadcastSearchV3Thread), (object)searchDeviceSetting.SnmpSetting);
+							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.BroadcastSearchV3Thread), searchDeviceSetting.SnmpSetting);
 						}
 					}
 					else if(searchDeviceSetting.SnmpSetting.SearchType == 2)
@@ -141,11 +141,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 						// and the running flag stays set.
 						if(searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
 						{
-							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingSearchV1Thread), (object)searchDeviceSetting.SnmpSetting);
+							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingSearchV1Thread), searchDeviceSetting.SnmpSetting);
 						}
 						else if(searchDeviceSetting.SnmpSetting.SnmpVerison == 2)
 						{
-							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingSearchV3Thread), (object)searchDeviceSetting.SnmpSetting);
+							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingSearchV3Thread), searchDeviceSetting.SnmpSetting);
 						}
 					}
 					else if(searchDeviceSetting.SnmpSetting.SearchType == 3)
@@ -157,11 +157,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
 						if(searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
 						{
-							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingIPv6SearchV1Thread), (object)searchDeviceSetting.SnmpSetting);
+							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingIPv6SearchV1Thread), searchDeviceSetting.SnmpSetting);
 						}
 						else if(searchDeviceSetting.SnmpSetting.SnmpVerison == 2)
 						{
-							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingIPv6SearchV3Thread), (object)searchDeviceSetting.SnmpSetting);
+							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingIPv6SearchV3Thread), searchDeviceSetting.SnmpSetting);
 						}
 					}
 					resultStatus.ResultStatusInfo = EnumResultStatus.Succeed;
