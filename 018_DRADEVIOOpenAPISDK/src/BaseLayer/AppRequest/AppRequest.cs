@@ -969,7 +969,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
             {
                 if (m_Log != null)
                 {
-                    if ((int)m_Log.level < 100)
+                    if ((int)m_Log.level < (int)LoggingAbstract.Level.LOG_100)
                     {
                         openAPIMessage = null;
                         m_Log.Fatal(m_DevIpAddr, "AppRequest.Request() openAPIMessage is xml format error.", e);
@@ -1027,7 +1027,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
             {
                 if (m_Log != null)
                 {
-                    if ((int)m_Log.level < 100)
+                    if ((int)m_Log.level < (int)LoggingAbstract.Level.LOG_100)
                     {
                         openAPIMessage = null;
                         m_Log.Fatal(m_DevIpAddr, "AppRequest.Request() openAPIMessage is xml format error.", e);
@@ -1096,7 +1096,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
             {
                 if (m_Log != null)
                 {
-                    if ((int)m_Log.level < 100)
+                    if ((int)m_Log.level < (int)LoggingAbstract.Level.LOG_100)
                     {
                         openAPIMessage = null;
                         m_Log.Fatal(m_DevIpAddr, "AppRequest.Request() openAPIMessage is xml format error.", e);
@@ -1306,7 +1306,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
 
                         if (m_Log != null)
 						{
-							if ((int)m_Log.level <= 8)
+							if ((int)m_Log.level <= (int)LoggingAbstract.Level.Trace)
 							{
 								m_Log.OpenAPIMessage( m_DevIpAddr, "AppReq", openAPIMsgName, m_HTTPHeader, LoggingAbstract.XML_DECLARATION + resWithBase64, null );
 							}
@@ -1409,7 +1409,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                                 }
                                 if (m_Log != null)
                                 {
-                                    if ((int)m_Log.level <= 8)
+                                    if ((int)m_Log.level <= (int)LoggingAbstract.Level.Trace)
                                     {
                                         m_Log.OpenAPIMessage(m_DevIpAddr, "AppRes receive", resName, null, LoggingAbstract.XML_DECLARATION + body, null);
                                     }
@@ -1516,7 +1516,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
 									}
 									if (m_Log != null)
 									{
-										if ((int)m_Log.level <= 8)
+										if ((int)m_Log.level <= (int)LoggingAbstract.Level.Trace)
 										{
 											m_Log.OpenAPIMessage(m_DevIpAddr, "AppRes receive", resName, null, LoggingAbstract.XML_DECLARATION + body, null);
 										}
@@ -1640,7 +1640,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                 {
                     if (m_Log != null)
                     {
-                        if ((int)m_Log.level < 100)
+                        if ((int)m_Log.level < (int)LoggingAbstract.Level.LOG_100)
                         {
                             openAPIMessage = null;
                             m_Log.Fatal(m_DevIpAddr, "AppRequest.RequestWithHugeAttach() openAPIMessage is xml format error.", e);

@@ -188,7 +188,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
 
                     // The summary row is queued only from level value 2 upward, while the dump
                     // files above are written at any level.
-                    if ((int)m_Level >= 2)
+                    if ((int)m_Level >= (int)Level.OpenAPIMessage)
                     {
                         LogData logData = new LogData(Level.OpenAPIMessage, ipaddr, sbLogRow.ToString(), null, DateTime.Now);
                         lock (syncObject)
@@ -214,7 +214,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         public override void Fatal(string ipaddr, string comment, Exception exception) {
             // Each level method queues only when m_Level reaches its threshold: Fatal 3, Error 4,
             // Warn 5, Info 6, Debug 7, Trace 8.
-            if ((int)m_Level >= 3) {
+            if ((int)m_Level >= (int)Level.Fatal) {
                 // ログレベルがLOG_100未満の場合、置換する
                 if ((int)m_Level < (int)Level.LOG_100) {
                     comment = m_StringManager.Replace(comment, m_ReplaceType);
@@ -238,7 +238,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         /// <param name="comment">コメント</param>
         /// <param name="exception">Exceptionオブジェクト、省略可能</param>
         public override void Error(string ipaddr, string comment, Exception exception) {
-            if ((int)m_Level >= 4) {
+            if ((int)m_Level >= (int)Level.Error) {
 
                 // ログレベルがLOG_100未満の場合、置換する
                 if ((int)m_Level < (int)Level.LOG_100) {
@@ -263,7 +263,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         /// <param name="comment">コメント</param>
         /// <param name="exception">Exceptionオブジェクト、省略可能</param>
         public override void Warn(string ipaddr, string comment, Exception exception) {
-            if ((int)m_Level >= 5) {
+            if ((int)m_Level >= (int)Level.Warn) {
 
                 // ログレベルがLOG_100未満の場合、置換する
                 if ((int)m_Level < (int)Level.LOG_100) {
@@ -288,7 +288,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         /// <param name="comment">コメント</param>
         /// <param name="exception">Exceptionオブジェクト、省略可能</param>
         public override void Info(string ipaddr, string comment, Exception exception) {
-            if ((int)m_Level >= 6) {
+            if ((int)m_Level >= (int)Level.Info) {
 
                 // ログレベルがLOG_100未満の場合、置換する
                 if ((int)m_Level < (int)Level.LOG_100) {
@@ -313,7 +313,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         /// <param name="comment">コメント</param>
         /// <param name="exception">Exceptionオブジェクト、省略可能</param>
         public override void Debug(string ipaddr, string comment, Exception exception) {
-            if ((int)m_Level >= 7) {
+            if ((int)m_Level >= (int)Level.Debug) {
 
                 // ログレベルがLOG_100未満の場合、置換する
                 if ((int)m_Level < (int)Level.LOG_100) {
@@ -338,7 +338,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging {
         /// <param name="comment">コメント</param>
         /// <param name="exception">Exceptionオブジェクト、省略可能</param>
         public override void Trace(string ipaddr, string comment, Exception exception) {
-            if ((int)m_Level >= 8) {
+            if ((int)m_Level >= (int)Level.Trace) {
 
                 // ログレベルがLOG_100未満の場合、置換する
                 if ((int)m_Level < (int)Level.LOG_100) {
