@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             {
                 // Masking happens only for levels under 100; at 100 or above, the message is
                 // written as it is.
-                if (logInfo.LogLevel < 100)
+                if (logInfo.LogLevel < (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.NoPassword)
                 {
                     // m_ReplaceType is static and shared. Two threads with different levels can
                     // overwrite each other between this call and the Replace on the next line.
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             {
                 // Same masking rule as OpenAPIMessage; levels of 100 or above skip the Replace
                 // step.
-                if (logInfo.LogLevel < 100)
+                if (logInfo.LogLevel < (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.NoPassword)
                 {
                     SetReplaceType(logInfo.LogLevel);
                     message = logInfo.Logger.StringManager.Replace(message, m_ReplaceType);
@@ -83,7 +83,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             if (logInfo != null && logInfo.SDKLogSwitch.Error)
             {
                 // Same masking rule applies; a null logInfo skips all logging with no error.
-                if (logInfo.LogLevel < 100)
+                if (logInfo.LogLevel < (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.NoPassword)
                 {
                     SetReplaceType(logInfo.LogLevel);
                     message = logInfo.Logger.StringManager.Replace(message, m_ReplaceType);
@@ -106,7 +106,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             {
                 // Same masking rule; the switch for this level must be on for anything to be
                 // written.
-                if (logInfo.LogLevel < 100)
+                if (logInfo.LogLevel < (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.NoPassword)
                 {
                     SetReplaceType(logInfo.LogLevel);
                     message = logInfo.Logger.StringManager.Replace(message, m_ReplaceType);
@@ -128,7 +128,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             if (logInfo != null && logInfo.SDKLogSwitch.Info)
             {
                 // Same masking rule; the level number alone decides how much is replaced.
-                if (logInfo.LogLevel < 100)
+                if (logInfo.LogLevel < (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.NoPassword)
                 {
                     SetReplaceType(logInfo.LogLevel);
                     message = logInfo.Logger.StringManager.Replace(message, m_ReplaceType);
@@ -150,7 +150,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             if (logInfo != null && logInfo.SDKLogSwitch.Debug)
             {
                 // Same masking rule as the other levels.
-                if (logInfo.LogLevel < 100)
+                if (logInfo.LogLevel < (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.NoPassword)
                 {
                     SetReplaceType(logInfo.LogLevel);
                     message = logInfo.Logger.StringManager.Replace(message, m_ReplaceType);
@@ -172,7 +172,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             if (logInfo != null && logInfo.SDKLogSwitch.Trace)
             {
                 // Same masking rule as the other levels.
-                if (logInfo.LogLevel < 100)
+                if (logInfo.LogLevel < (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.NoPassword)
                 {
                     SetReplaceType(logInfo.LogLevel);
                     message = logInfo.Logger.StringManager.Replace(message, m_ReplaceType);
@@ -191,12 +191,12 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         {
             // ݒvCfLg̃gbvʗǂ߂ħ܂OpxɂăvCfgƓ  
             // Detail Debug Tracẽ\̂Ȃ^Cvݒ               
-            if (level <= 8)
+            if (level <= (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.Trace)
             {
                 // Cxׂďo
                 m_ReplaceType = ReplaceType.All;
             }
-            else if (level == 9)
+            else if (level == (int)DRADEVIO.OpenAPISDK.Common.Logging.LoggingAbstract.Level.All)
             {
                 // ʃlbg[Lt@{͏o 
                 m_ReplaceType = ReplaceType.Normal;
