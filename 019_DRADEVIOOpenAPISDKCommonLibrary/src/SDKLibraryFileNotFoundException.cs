@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
             }
             catch (Exception)
             {
-                this.m_FusionLog = (string)null;
+                this.m_FusionLog = null;
             }
         }
 

@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
 
         #region public function
         public SDKLibraryXmlException()
-            : this((string)null)
+            : this(null)
         {
         }
 

@@ -58,9 +58,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
             // Non-null combination values exist only after the five-argument constructor, so this
             // chooses the long text only for that case.
             if (this.InvalidCombination1 != null || this.InvalidCombination2 != null)
-                return string.Format("MFP returns NACK message to {0} message. ErrorCode :{1}. Description :{2}. InvalidCombination1 :{3}. InvalidCombination2 :{4}. ", (object)this.m_OpenAPIMesaageName, (object)this.m_ErrorCode, (object)this.m_Description, (object)this.m_InvalidCombination1, (object)this.m_InvalidCombination2);
+                return string.Format("MFP returns NACK message to {0} message. ErrorCode :{1}. Description :{2}. InvalidCombination1 :{3}. InvalidCombination2 :{4}. ", this.m_OpenAPIMesaageName, this.m_ErrorCode, this.m_Description, this.m_InvalidCombination1, this.m_InvalidCombination2);
             else
-                return string.Format("MFP returns NACK message to {0} message. ErrorCode :{1}. Description :{2}. ", (object)this.m_OpenAPIMesaageName, (object)this.m_ErrorCode, (object)this.m_Description);
+                return string.Format("MFP returns NACK message to {0} message. ErrorCode :{1}. Description :{2}. ", this.m_OpenAPIMesaageName, this.m_ErrorCode, this.m_Description);
         }
 
         public string OpenAPIMesaageName

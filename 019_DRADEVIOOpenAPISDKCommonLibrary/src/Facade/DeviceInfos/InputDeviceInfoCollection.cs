@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
 		{
 			// Returns the position of the new item in the list; null and duplicate entries are not
 			// rejected.
-			return List.Add((object)value);
+			return List.Add(value);
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
 		/// <param name="info">入力デバイス情報です。</param>
 		public void Remove(InputDeviceInfo info)
 		{
-			List.Remove((object)info);
+			List.Remove(info);
 		}
 
 		/// <summary>
