@@ -102,11 +102,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary {
                 }
                 // For example, the message "X" with value 5 gives "X", a newline, and then "Actual
                 // value was5." with no space before the value.
-                string str2 = "Actual value was" + this.m_ActualValue.ToString() + ".";
+                string actualValueText = "Actual value was" + this.m_ActualValue.ToString() + ".";
                 if (message == null) {
-                    return str2;
+                    return actualValueText;
                 }
-                return message + Environment.NewLine + str2;
+                return message + Environment.NewLine + actualValueText;
             }
         }
         #endregion
