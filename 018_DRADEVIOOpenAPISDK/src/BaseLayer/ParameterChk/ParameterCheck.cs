@@ -1553,12 +1553,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 					}
 				}
 
-				foreach( string str in exceptStrList )
+				foreach( string exceptElement in exceptStrList )
 				{
 					bool same = false;
-					foreach( string str2 in alRequiredLst )
+					foreach( string requiredElement in alRequiredLst )
 					{
-						if( str == str2 )
+						if( exceptElement == requiredElement )
 						{
 							same = true;
 						}
@@ -1566,7 +1566,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 
 					if( same == false )
 					{
-						alRequiredLst.Add( str );
+						alRequiredLst.Add( exceptElement );
 					}
 				}
 
@@ -1619,14 +1619,14 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 
 					bool miss = false;
 					bool wsdlHit = false;
-					int num = wsdlHitCnt;
+					int wsdlIndex = wsdlHitCnt;
 
 					// The schema list is searched cyclically, starting at the last hit and
 					// wrapping to 0. Because the message and schema usually share the same order,
 					// most lookups succeed on the first try.
 					do
 					{
-						WsdlParameter wp = (WsdlParameter)arWsdlLst[num];
+						WsdlParameter wp = (WsdlParameter)arWsdlLst[wsdlIndex];
 						
 						//TypeがついてままなのでTypeを無視したマッチングしなくてはいけない
 						//あとMulti対応でメッセージ上は特定されない
@@ -1643,18 +1643,18 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 								mpm.ErrorCode = errorCode;
 								alLst.Add( mpm );
 							}
-							wsdlHitCnt = num;
+							wsdlHitCnt = wsdlIndex;
 							break;
 						}
 
-						if( arWsdlLst.Count <= ++num )
+						if( arWsdlLst.Count <= ++wsdlIndex )
 						{
 							miss = true;
-							num = 0;
+							wsdlIndex = 0;
 						}
 
 
-					} while( ( miss && wsdlHitCnt <= num ) == false );
+					} while( ( miss && wsdlHitCnt <= wsdlIndex ) == false );
 
 					//メッセージ　入力パラメータ　が不正のリクエストリストにありませんでした
 					if( wsdlHit == false )
