@@ -1194,7 +1194,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 {
                     if (!m_ThreadFlg) return;
                     //コールバックの実行
-                    m_CallbackDelegate((object)this, e);
+                    m_CallbackDelegate(this, e);
                 }
             }
             catch (Exception ex)
