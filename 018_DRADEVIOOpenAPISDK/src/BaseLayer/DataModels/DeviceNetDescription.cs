@@ -52,13 +52,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DataModels
             }
             else
             {
-                object obj;
+                object portValue;
                 // Casting each key to string throws InvalidCastException if a non-string key was
                 // added to the table.
                 foreach (string key in m_Ports.Keys)
                 {
-                    obj = m_Ports[key];
-                    strRet += "[" + key.ToString() + ":" + (obj == null ? "null" : obj.ToString()) + "] ";
+                    portValue = m_Ports[key];
+                    strRet += "[" + key.ToString() + ":" + (portValue == null ? "null" : portValue.ToString()) + "] ";
                 }
             }
 

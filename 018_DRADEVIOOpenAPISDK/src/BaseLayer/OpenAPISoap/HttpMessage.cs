@@ -105,7 +105,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
             m_stText = lines[0];
 
             //[ȊẂwb_Hashtablæ邽Ԃ䗦
-            Hashtable kk = new Hashtable();
+            Hashtable headerTable = new Hashtable();
 
             //wb_I[o[̓uE[U܂߂Aοڌςۂ@\oĂ
             //m_Headersɕw "
@@ -143,10 +143,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                         keys[0] = "CONTENT-TYPE";
                     }
                     // A repeated header overwrites the earlier one; the last value wins.
-                    kk[keys[0]] = keyValue;
+                    headerTable[keys[0]] = keyValue;
                 }
             }
-            m_Headers = kk;
+            m_Headers = headerTable;
 
             //body
             int bodyOffset = index + MSG_DELIM.Length;
