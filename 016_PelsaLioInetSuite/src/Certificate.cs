@@ -38,7 +38,7 @@ namespace PelsaLio.InetSuite
 
 		private string GetOidInfo(byte[] oid)
 		{
-			IntPtr infoPtr = CryptWin32.CryptFindOIDInfo(1, oid, 0);
+			IntPtr infoPtr = CryptWin32.CryptFindOIDInfo((int)OidInfoFlags.CRYPT_OID_INFO_OID_KEY, oid, 0);
 			if (infoPtr != IntPtr.Zero)
 			{
 				CRYPT_OID_INFO info = (CRYPT_OID_INFO)Marshal.PtrToStructure(infoPtr, typeof(CRYPT_OID_INFO));
@@ -103,7 +103,7 @@ namespace PelsaLio.InetSuite
 
 			//SubjectAltName
 			CERT_INFO certInfo = (CERT_INFO)Marshal.PtrToStructure(Context.pCertInfo, typeof(CERT_INFO));
-			IntPtr subjectExtPtr = CryptWin32.CertFindExtension("2.5.29.17", certInfo.cExtension, certInfo.rgExtension);
+			IntPtr subjectExtPtr = CryptWin32.CertFindExtension(CryptConst.szOID_SUBJECT_ALT_NAME2, certInfo.cExtension, certInfo.rgExtension);
 			if (subjectExtPtr != IntPtr.Zero)
 			{
 				CERT_EXTENSION subjectExt = (CERT_EXTENSION)Marshal.PtrToStructure(subjectExtPtr, typeof(CERT_EXTENSION));
@@ -166,11 +166,11 @@ namespace PelsaLio.InetSuite
 		private string GetSubjectString()
 		{
 			CERT_INFO certInfo = (CERT_INFO)Marshal.PtrToStructure(Context.pCertInfo, typeof(CERT_INFO));
-            int needed = CryptWin32.CertNameToStrW(Context.dwCertEncodingType, ref certInfo.Subject, 0x20000003, IntPtr.Zero, 0);
+            int needed = CryptWin32.CertNameToStrW(Context.dwCertEncodingType, ref certInfo.Subject, CryptWin32.CERT_NAME_STR_NO_PLUS_FLAG | CryptWin32.CERT_X500_NAME_STR, IntPtr.Zero, 0);
 			if (needed < 1) return string.Empty;
 
             char[] pszBuf = new char[needed];
-            needed = CryptWin32.CertNameToStrW(Context.dwCertEncodingType, ref certInfo.Subject, 0x20000003, pszBuf, needed);
+            needed = CryptWin32.CertNameToStrW(Context.dwCertEncodingType, ref certInfo.Subject, CryptWin32.CERT_NAME_STR_NO_PLUS_FLAG | CryptWin32.CERT_X500_NAME_STR, pszBuf, needed);
 			if (needed < 1) return string.Empty;
 
             return new string(pszBuf, 0, needed - 1);
@@ -566,7 +566,7 @@ namespace PelsaLio.InetSuite
 
             IntPtr certStore = CryptWin32.CertOpenStore(CryptConst.CERT_STORE_PROV_MEMORY, 0, IntPtr.Zero, 0, IntPtr.Zero);
             if ((certStore == IntPtr.Zero) || !CryptWin32.CertAddCertificateContextToStore(certStore, certContext,
-                1, IntPtr.Zero))
+                CryptWin32.CERT_STORE_ADD_NEW, IntPtr.Zero))
             {
                 throw new CryptError(CryptWin32.GetLastErrorText(), CryptWin32.GetLastError());
             }

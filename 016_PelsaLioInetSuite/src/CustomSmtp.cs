@@ -35,7 +35,7 @@ namespace PelsaLio.InetSuite
 
 		protected override int GetDefaultPort()
 		{
-			return 25;
+			return MailUtils.DefaultSmtpPort;
 		}
 
 		/// <summary>

@@ -584,7 +584,7 @@ namespace PelsaLio.InetSuite
 
 		protected override int GetDefaultPort()
 		{
-			return 143;
+			return MailUtils.DefaultImapPort;
 		}
 
 		protected override TcpCommandParams CreateCommandParams()

@@ -326,7 +326,7 @@ namespace PelsaLio.InetSuite
 		/// <returns></returns>
 		protected override int GetDefaultPort()
 		{
-			return 110;
+			return MailUtils.DefaultPop3Port;
 		}
 
 		/// <summary>

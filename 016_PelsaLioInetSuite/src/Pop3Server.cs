@@ -253,7 +253,7 @@ namespace PelsaLio.InetSuite
 
 		protected override int GetDefaultPort()
 		{
-			return 110;
+			return MailUtils.DefaultPop3Port;
 		}
 
 		protected override void RegisterCommands()

@@ -213,7 +213,7 @@ namespace PelsaLio.InetSuite
 
 		protected override int GetDefaultPort()
 		{
-			return 25;
+			return MailUtils.DefaultSmtpPort;
 		}
 
 		protected override void RegisterCommands()

@@ -363,9 +363,8 @@ namespace PelsaLio.InetSuite.CryptApi
 			// buffer. Language id 0 lets the system pick the language.
 			while (rec == 0 && err == ERROR_INSUFFICIENT_BUFFER)
 			{
-				// FORMAT_MESSAGE_FROM_HMODULE | FORMAT_MESSAGE_FROM_SYSTEM
 				rec = Win32.FormatMessageA(
-						0x1800,
+						Win32.FORMAT_MESSAGE_FROM_HMODULE | Win32.FORMAT_MESSAGE_FROM_SYSTEM,
 						new HandleRef(null, module), 
 						code, 
 						0,

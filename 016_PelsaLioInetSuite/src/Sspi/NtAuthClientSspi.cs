@@ -29,7 +29,7 @@ namespace PelsaLio.InetSuite.Sspi
                 ClientContextReq.ISC_REQ_INTEGRITY;
 
             int result = 0;
-            SecBuffer receivedSecBuffer = new SecBuffer(2, null);
+            SecBuffer receivedSecBuffer = new SecBuffer((int)SecBufferType.SECBUFFER_TOKEN, null);
             SecBufferDesc receivedDesc = new SecBufferDesc(0, receivedSecBuffer);
 
             try
@@ -44,7 +44,7 @@ namespace PelsaLio.InetSuite.Sspi
                     byte[] receivedBuffer = null;
                     receivedBuffer = new byte[numBytesToRead];
                     buffer.Read(receivedBuffer, 0, numBytesToRead);
-                    SecBuffer newSecBuffer = new SecBuffer(2, receivedBuffer);
+                    SecBuffer newSecBuffer = new SecBuffer((int)SecBufferType.SECBUFFER_TOKEN, receivedBuffer);
                     SecBufferDesc newDesc = new SecBufferDesc(0, newSecBuffer);
 
                     try
