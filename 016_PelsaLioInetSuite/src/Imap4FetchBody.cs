@@ -95,8 +95,8 @@ namespace PelsaLio.InetSuite
 				}
 				byte[] data = message.GetData(j);
 				response.Write(data, 0, data.Length);
-				response.WriteByte((byte)0x0D);
-				response.WriteByte((byte)0x0A);
+				response.WriteByte(0x0D);
+				response.WriteByte(0x0A);
 			}
 		}
 

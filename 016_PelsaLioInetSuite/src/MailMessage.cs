@@ -162,7 +162,7 @@ namespace PelsaLio.InetSuite
 				ParseMultipart(source, bodyStart + 1, endIndex, multipart.Boundary, multipart.Bodies);
 				return;
 			}
-			body = IsAttachment(source, fields) ? (MessageBody) new AttachmentBody() : new TextBody();
+			body = IsAttachment(source, fields) ? new AttachmentBody() : new TextBody();
 			list.Add(body);
 			body.rawStart = headerStart;
 			for (int i = headerStart; i < bodyStart; i++)
@@ -403,7 +403,7 @@ namespace PelsaLio.InetSuite
 				}
 				else
 				{
-					MessageBody body = IsAttachment(source, fields) ? (MessageBody) new AttachmentBody() : new TextBody();
+					MessageBody body = IsAttachment(source, fields) ? new AttachmentBody() : new TextBody();
 					bodies.Add(body);
 					body.ParseBodyHeader(0, source, fields);
 					AddBodyData(body, source, dataStart, source.Count);

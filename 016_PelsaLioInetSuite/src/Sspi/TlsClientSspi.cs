@@ -56,7 +56,7 @@ namespace PelsaLio.InetSuite.Sspi
 
 					if (nStatus.dwError != 0)
 					{
-						statusCode = (int)nStatus.dwError;
+						statusCode = nStatus.dwError;
 						result = false;
 					}
 				}
