@@ -30,9 +30,7 @@ namespace PelsaLio.InetSuite {
 			StringCollectionEx tmp = new StringCollectionEx();
 			string s = string.Empty;
 			bool inQuot = false;
-			char c;
-			foreach (char c0 in rawCommand) {
-				c = c0;
+			foreach (char c in rawCommand) {
 				if (c == ' ') {
 					if (inQuot) {
 						// Skips spaces right after the command; later spaces, trailing ones too,
