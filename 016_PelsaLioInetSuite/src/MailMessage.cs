@@ -226,25 +226,25 @@ namespace PelsaLio.InetSuite
 				Bodies.Add(text);
 				AddBodyData(text, source, startIndex, textEnd);
 			}
-			int i2 = textEnd;
-			while (i2 < source.Count)
+			int lineIndex = textEnd;
+			while (lineIndex < source.Count)
 			{
-				string line = (string) source[i2];
+				string line = (string) source[lineIndex];
 				if (line.StartsWith("begin "))
 				{
 					string[] words = StringUtils.ExtractWords(line, ' ');
-					int end = i2 + 1;
+					int end = lineIndex + 1;
 					while (end < source.Count && (string) source[end] != "end") end++;
 					AttachmentBody attachment = new AttachmentBody();
 					Bodies.Add(attachment);
 					attachment.FileName = string.Join(" ", words, 2, words.Length - 2);
 					attachment.Encoding = EncodeMethod.UUEncode;
-					AddBodyData(attachment, source, i2 + 1, end);
-					i2 = end + 1;
+					AddBodyData(attachment, source, lineIndex + 1, end);
+					lineIndex = end + 1;
 				}
 				else
 				{
-					i2++;
+					lineIndex++;
 				}
 			}
 		}

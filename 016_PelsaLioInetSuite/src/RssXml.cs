@@ -389,11 +389,11 @@ namespace PelsaLio.InetSuite
                 // In CDATA mode an empty value produces no element at all.
                 if (StringUtils.IsEmpty(value)) return;
 
-                XmlNode node1 = root.OwnerDocument.CreateElement(name);
-                root.AppendChild(node1);
+                XmlNode element = root.OwnerDocument.CreateElement(name);
+                root.AppendChild(element);
                 // A CDATA section keeps markup in the value as raw text instead of escaping it.
-                XmlNode node2 = root.OwnerDocument.CreateCDataSection(value);
-                node1.AppendChild(node2);
+                XmlNode cdata = root.OwnerDocument.CreateCDataSection(value);
+                element.AppendChild(cdata);
             }
             else
             {

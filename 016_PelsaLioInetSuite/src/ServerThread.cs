@@ -103,9 +103,9 @@ namespace PelsaLio.InetSuite
 					{
 						CloseConnection(connection);
 					}
-					catch (Exception exc2)
+					catch (Exception closeError)
 					{
-						server.OnServerError(new ServerErrorEventArgs(connection, exc2));
+						server.OnServerError(new ServerErrorEventArgs(connection, closeError));
 					}
 				}
 			}

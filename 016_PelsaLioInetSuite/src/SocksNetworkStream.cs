@@ -262,8 +262,8 @@ namespace PelsaLio.InetSuite
 			Stream commandBuilder = new MemoryStream();
 			try
 			{
-				byte[] data2 = BuildCommand();
-				commandBuilder.Write(data2, 0, data2.Length);
+				byte[] command = BuildCommand();
+				commandBuilder.Write(command, 0, command.Length);
 				commandBuilder.Position = 0;
 				BytesProceed = 0;
 				bool wouldBlock = base.Write(commandBuilder);
