@@ -10,8 +10,7 @@ namespace DradeVio.MIVIREN.bESTLink.Service
 
         public static bool ToDotNetType(string XSDType, out Type DotNetType)
         {
-            string str;
-            if ((str = XSDType) != null)
+            if (XSDType != null)
             {
                 Dictionary<string, int> dictionary;
                 if (xsdTypeIndices == null)
@@ -29,10 +28,10 @@ namespace DradeVio.MIVIREN.bESTLink.Service
                     dictionary.Add("dateTime", 9);
                     xsdTypeIndices = dictionary;
                 }
-                int num;
-                if (xsdTypeIndices.TryGetValue(str, out num))
+                int index;
+                if (xsdTypeIndices.TryGetValue(XSDType, out index))
                 {
-                    switch (num)
+                    switch (index)
                     {
                         case 0:
                             DotNetType = typeof(string);
@@ -83,8 +82,8 @@ namespace DradeVio.MIVIREN.bESTLink.Service
         public static bool ToXSDType(Type DotNetType, out string XSDType)
         {
             XSDType = string.Empty;
-            string str;
-            if ((str = DotNetType.ToString()) != null)
+            string typeName;
+            if ((typeName = DotNetType.ToString()) != null)
             {
                 Dictionary<string, int> dictionary;
                 if (dotNetTypeIndices == null)
@@ -107,10 +106,10 @@ namespace DradeVio.MIVIREN.bESTLink.Service
                     dictionary.Add(typeof(DateTime).ToString(), 14);
                     dotNetTypeIndices = dictionary;
                 }
-                int num;
-                if (dotNetTypeIndices.TryGetValue(str, out num))
+                int index;
+                if (dotNetTypeIndices.TryGetValue(typeName, out index))
                 {
-                    switch (num)
+                    switch (index)
                     {
                         case 0:
                         case 1:

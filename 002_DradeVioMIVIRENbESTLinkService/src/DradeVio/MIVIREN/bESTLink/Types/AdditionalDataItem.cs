@@ -41,26 +41,24 @@ namespace DradeVio.MIVIREN.bESTLink.Types
                 TypeName = this.Type;
                 return this.Value.ToString();
             }
-            string str = string.Empty;
+            string xml = string.Empty;
             XmlSerializer serializer = new XmlSerializer(this.Value.GetType());
             XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
             namespaces.Add(string.Empty, string.Empty);
             using (StringWriter writer = new StringWriter())
             {
-                XmlWriter writer3;
-                XmlWriterSettings settings1 = new XmlWriterSettings();
-                settings1.OmitXmlDeclaration = true;
-                settings1.ConformanceLevel = ConformanceLevel.Auto;
-                using (writer3 = XmlWriter.Create(writer, settings1))
+                XmlWriterSettings settings = new XmlWriterSettings();
+                settings.OmitXmlDeclaration = true;
+                settings.ConformanceLevel = ConformanceLevel.Auto;
+                using (XmlWriter xmlWriter = XmlWriter.Create(writer, settings))
                 {
-                    serializer.Serialize(writer3, this.Value, namespaces);
-                    writer3.Flush();
+                    serializer.Serialize(xmlWriter, this.Value, namespaces);
+                    xmlWriter.Flush();
                 }
-                str = writer.ToString();
+                xml = writer.ToString();
             }
-            bool flag = TypeMapper.ToXSDType(this.Value.GetType(), out TypeName);
-            TypeName = flag ? TypeName : this.Value.GetType().AssemblyQualifiedName;
-            return str;
+            TypeName = TypeMapper.ToXSDType(this.Value.GetType(), out TypeName) ? TypeName : this.Value.GetType().AssemblyQualifiedName;
+            return xml;
         }
 
         public static AdditionalDataItem ParseXML(string XML, string TypeName)
@@ -77,12 +75,12 @@ namespace DradeVio.MIVIREN.bESTLink.Types
                 }
                 else
                 {
-                    Type type3 = System.Type.GetType(TypeName);
-                    if (type3 != null)
+                    Type namedType = System.Type.GetType(TypeName);
+                    if (namedType != null)
                     {
-                        XmlSerializer serializer1 = new XmlSerializer(type3);
+                        XmlSerializer serializer = new XmlSerializer(namedType);
                         StringReader reader = new StringReader(XML);
-                        item.Value = serializer1.Deserialize(reader);
+                        item.Value = serializer.Deserialize(reader);
                         item.IsXML = false;
                     }
                     else
@@ -108,9 +106,8 @@ namespace DradeVio.MIVIREN.bESTLink.Types
         public void ReadXml(XmlReader reader)
         {
             Type type;
-            string str = reader.GetAttribute("type");
-            bool flag = TypeMapper.ToDotNetType(str, out type);
-            if (flag)
+            string typeName = reader.GetAttribute("type");
+            if (TypeMapper.ToDotNetType(typeName, out type))
             {
                 this.Type = type.ToString();
                 this.Value = DeserializationHelper.ParseNETType(reader.ReadString(), type);
@@ -119,7 +116,7 @@ namespace DradeVio.MIVIREN.bESTLink.Types
             }
             else
             {
-                type = System.Type.GetType(str);
+                type = System.Type.GetType(typeName);
                 if (type != null && typeof(IXmlSerializable).IsAssignableFrom(type))
                 {
                     this.Value = Activator.CreateInstance(type);
@@ -131,7 +128,7 @@ namespace DradeVio.MIVIREN.bESTLink.Types
                 {
                     this.Value = reader.ReadString();
                     this.IsXML = true;
-                    this.Type = str;
+                    this.Type = typeName;
                     reader.ReadEndElement();
                 }
             }
@@ -148,12 +145,11 @@ namespace DradeVio.MIVIREN.bESTLink.Types
             }
             else
             {
-                string str;
-                bool flag = TypeMapper.ToXSDType(this.Value.GetType(), out str);
-                if (flag)
+                string xsdType;
+                if (TypeMapper.ToXSDType(this.Value.GetType(), out xsdType))
                 {
                     writer.WriteStartAttribute("type");
-                    writer.WriteValue(str);
+                    writer.WriteValue(xsdType);
                     writer.WriteEndAttribute();
                     writer.WriteValue(this.Value);
                 }

@@ -24,10 +24,10 @@ namespace DradeVio.MIVIREN.bESTLink.Types
             {
                 foreach (DradeVio.MIVIREN.bESTLink.Service.AdditionalDataItem item in Server.AdditionalData.AdditionalDataItem)
                 {
-                    AdditionalDataItem item2 = (item.Value == null) ? null : AdditionalDataItem.ParseXML(item.Value.Value, item.Value.Type);
-                    if (item2 != null)
+                    AdditionalDataItem dataItem = (item.Value == null) ? null : AdditionalDataItem.ParseXML(item.Value.Value, item.Value.Type);
+                    if (dataItem != null)
                     {
-                        this.AdditionalData[item.Key] = item2;
+                        this.AdditionalData[item.Key] = dataItem;
                     }
                 }
             }
@@ -38,11 +38,11 @@ namespace DradeVio.MIVIREN.bESTLink.Types
             List<DradeVio.MIVIREN.bESTLink.Service.AdditionalDataItem> list = new List<DradeVio.MIVIREN.bESTLink.Service.AdditionalDataItem>();
             foreach (KeyValuePair<string, AdditionalDataItem> pair in this.AdditionalData)
             {
-                string str;
-                string str2 = pair.Value.ToXML(out str);
+                string typeName;
+                string xml = pair.Value.ToXML(out typeName);
                 list.Add(new DradeVio.MIVIREN.bESTLink.Service.AdditionalDataItem { 
                     Key = pair.Key,
-                    Value = new DradeVio.MIVIREN.bESTLink.Service.ValueType { Type = str, Value = str2 }
+                    Value = new DradeVio.MIVIREN.bESTLink.Service.ValueType { Type = typeName, Value = xml }
                 });
             }
             return new Server { 
