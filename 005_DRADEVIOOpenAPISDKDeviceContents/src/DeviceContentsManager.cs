@@ -399,8 +399,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     {
                         // An empty host is treated as a parse failure so the fallback gets a
                         // chance.
-                        UriFormatException e = new UriFormatException();
-                        throw e;
+                        throw new UriFormatException();
                     }
                 }
                 catch (UriFormatException ex)
@@ -438,8 +437,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     {
                         // An IPv4 host that failed Uri parsing cannot be rescued by bracketing, so
                         // it is reported as a bad URI.
-                        UriFormatException e = new UriFormatException();
-                        throw e;
+                        throw new UriFormatException();
 
                     }
                 }
@@ -472,8 +470,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
 
                     if (ip == null || ip == string.Empty)
                     {
-                        UriFormatException e = new UriFormatException();
-                        throw e;
+                        throw new UriFormatException();
                     }
 
                 }
@@ -484,16 +481,14 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     int startindex = internetAddress.IndexOf("://", 0);
                     if (startindex < 0)
                     {
-                        UriFormatException e = new UriFormatException();
-                        throw e;
+                        throw new UriFormatException();
                     }
                     //get the separator of host or ip address
                     int endindex = internetAddress.IndexOf("/", startindex + "://".Length);
 
                     if (endindex < 0 || endindex < startindex)
                     {
-                        UriFormatException e = new UriFormatException();
-                        throw e;
+                        throw new UriFormatException();
                     }
 
 
@@ -941,9 +936,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                 try
                 {
                     //Set info for authentication and cerate the header.
-                    NetworkCredential networkCredential = new NetworkCredential(userName, password);
-
-                    return networkCredential;
+                    return new NetworkCredential(userName, password);
 
                 }
                 catch (Exception ex)
@@ -1043,9 +1036,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
             /// <returns>string error messages</returns>
             protected string SetHttpErrorMessage(int statusCode)
             {
-                int intCode = (int)statusCode;
-
-                switch (intCode)
+                switch (statusCode)
                 {
 
                     // The success codes are listed too, but only error results call this method.
@@ -1279,9 +1270,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                 try
                 {
                     // An empty array, not null, so ContentLength is set to 0.
-                    byte[] httpBodyByte = new byte[0];
-
-                    return httpBodyByte;
+                    return new byte[0];
 
                 }
                 catch (Exception ex)
