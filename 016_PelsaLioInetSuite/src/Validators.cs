@@ -162,8 +162,7 @@ namespace PelsaLio.InetSuite
 			// IsMatch succeeds on a match anywhere in the input unless the pattern is anchored
 			// with ^ and $. Matching ignores case.
 			Regex regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Compiled);
-			EmailValidationResult result = regex.IsMatch(emailToValidate) ? EmailValidationResult.SyntaxOk : EmailValidationResult.Invalid;
-			return result;
+			return regex.IsMatch(emailToValidate) ? EmailValidationResult.SyntaxOk : EmailValidationResult.Invalid;
 		}
 
 		public SyntaxValidator(ValidatorBase next, string pattern) : base(next)
