@@ -167,8 +167,8 @@ namespace PelsaLio.InetSuite
 		private static string GetMimeBodySize(MessageBody body)
 		{
 			string type = string.Empty;
-			string subTyte = string.Empty;
-			ExtractContentTypeParts(body.ContentType, ref type, ref subTyte);
+			string subType = string.Empty;
+			ExtractContentTypeParts(body.ContentType, ref type, ref subType);
 
 			if (!StringUtils.IsEmpty(type) && (type.ToUpper(CultureInfo.InvariantCulture) == "\"TEXT\""))
 			{
@@ -180,36 +180,36 @@ namespace PelsaLio.InetSuite
 		private static string GetMimeBodyStructure(MessageBodyList bodies)
 		{
 			string[] encodings = {"\"7bit\"", "\"quoted-printable\"", "\"base64\"", "NIL", "\"8bit\""};
-			string str = string.Empty;
+			string structure = string.Empty;
 
 			foreach (MessageBody body in bodies)
 			{
 				if (bodies.Count > 1)
 				{
-					str += "(";
+					structure += "(";
 				}
 
 				if (body is TextBody)
 				{
 					string type = string.Empty;
-					string subTyte = string.Empty;
-					ExtractContentTypeParts(body.ContentType, ref type, ref subTyte);
-					str += string.Format("{0} {1} ", type, subTyte);
+					string subType = string.Empty;
+					ExtractContentTypeParts(body.ContentType, ref type, ref subType);
+					structure += string.Format("{0} {1} ", type, subType);
 					if (!StringUtils.IsEmpty(((TextBody)body).CharSet))
 					{
-						str += string.Format("(\"charset\" \"{0}\") ", ((TextBody)body).CharSet);
+						structure += string.Format("(\"charset\" \"{0}\") ", ((TextBody)body).CharSet);
 					}
-					str = str + "NIL NIL " + encodings[(int)body.Encoding] + " ";
-					str += GetMimeBodySize(body);
-					str += "NIL NIL NIL";
+					structure = structure + "NIL NIL " + encodings[(int)body.Encoding] + " ";
+					structure += GetMimeBodySize(body);
+					structure += "NIL NIL NIL";
 				}
 				else if (body is AttachmentBody)
 				{
 					string type = string.Empty;
-					string subTyte = string.Empty;
-					ExtractContentTypeParts(body.ContentType, ref type, ref subTyte);
-					str += string.Format("{0} {1} ", type, subTyte);
-					str += string.Format("(\"name\" \"{0}\") ", ((AttachmentBody)body).FileName);
+					string subType = string.Empty;
+					ExtractContentTypeParts(body.ContentType, ref type, ref subType);
+					structure += string.Format("{0} {1} ", type, subType);
+					structure += string.Format("(\"name\" \"{0}\") ", ((AttachmentBody)body).FileName);
 					string id = ((AttachmentBody)body).ContentID;
 					if (!StringUtils.IsEmpty(id))
 					{
@@ -217,24 +217,24 @@ namespace PelsaLio.InetSuite
 						{
 							id = "<" + id + ">";
 						}
-						str = str + "\"" + id + "\" NIL ";
-						str = str + encodings[(int)body.Encoding] + " ";
-						str += GetMimeBodySize(body);
-						str += "NIL NIL NIL";
+						structure = structure + "\"" + id + "\" NIL ";
+						structure = structure + encodings[(int)body.Encoding] + " ";
+						structure += GetMimeBodySize(body);
+						structure += "NIL NIL NIL";
 					}
 					else
 					{
-						str = str + "NIL NIL " + encodings[(int)body.Encoding] + " ";
-						str += GetMimeBodySize(body);
-						str += string.Format("NIL (\"attachment\" (\"filename\" \"{0}\")) NIL", ((AttachmentBody)body).FileName);
+						structure = structure + "NIL NIL " + encodings[(int)body.Encoding] + " ";
+						structure += GetMimeBodySize(body);
+						structure += string.Format("NIL (\"attachment\" (\"filename\" \"{0}\")) NIL", ((AttachmentBody)body).FileName);
 					}
 				}
 				else if (body is MultipartBody)
 				{
-					str += GetMimeBodyStructure(((MultipartBody)body).Bodies);
+					structure += GetMimeBodyStructure(((MultipartBody)body).Bodies);
 					string type = string.Empty;
-					string subTyte = string.Empty;
-					ExtractContentTypeParts(body.ContentType, ref type, ref subTyte);
+					string subType = string.Empty;
+					ExtractContentTypeParts(body.ContentType, ref type, ref subType);
 					
 					type = string.Empty;
 					if (!StringUtils.IsEmpty(((MultipartBody)body).ContentSubType))
@@ -242,17 +242,17 @@ namespace PelsaLio.InetSuite
 						type = string.Format("\"type\" \"{0}\" ", ((MultipartBody)body).ContentSubType);
 					}
 
-					str = str.Trim() + string.Format(" {0} ({1}\"boundary\" \"{2}\") NIL NIL", subTyte, type, 
+					structure = structure.Trim() + string.Format(" {0} ({1}\"boundary\" \"{2}\") NIL NIL", subType, type, 
 						((MultipartBody)body).Boundary);
 				}
 
 
 				if (bodies.Count > 1)
 				{
-					str += ")";
+					structure += ")";
 				}
 			}
-			return str;
+			return structure;
 		}
 
 		private static void ExtractContentTypeParts(string contentType, ref string type, ref string subType)
@@ -298,8 +298,8 @@ namespace PelsaLio.InetSuite
 					if ((mailMessage.Bodies.Count > 1) && !StringUtils.IsEmpty(mailMessage.Boundary))
 					{
 						string type = string.Empty;
-						string subTyte = string.Empty;
-						ExtractContentTypeParts(mailMessage.ContentType, ref type, ref subTyte);
+						string subType = string.Empty;
+						ExtractContentTypeParts(mailMessage.ContentType, ref type, ref subType);
 					
 						type = string.Empty;
 						if (!StringUtils.IsEmpty(mailMessage.ContentSubType))
@@ -307,7 +307,7 @@ namespace PelsaLio.InetSuite
 							type = string.Format("\"type\" \"{0}\" ", mailMessage.ContentSubType);
 						}
 
-						value = value.Trim() + string.Format(" {0} ({1}\"boundary\" \"{2}\") NIL NIL", subTyte, type, 
+						value = value.Trim() + string.Format(" {0} ({1}\"boundary\" \"{2}\") NIL NIL", subType, type, 
 							mailMessage.Boundary);
 					}
 				}

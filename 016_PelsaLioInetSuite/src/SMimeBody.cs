@@ -74,9 +74,9 @@ namespace PelsaLio.InetSuite
 			Stream stream = new MemoryStream();
 
 			//create a stream with data in it
-			string str = StringUtils.GetStringsAsString(this.Source);
+			string text = StringUtils.GetStringsAsString(this.Source);
 			// Characters outside ASCII are replaced by '?' in this conversion.
-			byte[] buff = System.Text.Encoding.ASCII.GetBytes(str);
+			byte[] buff = System.Text.Encoding.ASCII.GetBytes(text);
 			int count = buff.Length;
 
 			// The final two bytes are dropped to remove a trailing line break. For example, 5
