@@ -1,173 +1,100 @@
-using System.Security.Cryptography;
+using PelsaLio.InetSuite.Sspi;
 
 namespace PelsaLio.InetSuite
 {
-    /// <summary>
-    /// Contains information passed by the: Pop3CommandConnection.Authenticate event
-    /// </summary>
-    public class Pop3AuthenticateEventArgs : Pop3ConnectionEventArgs
-    {
-        /// <summary>
-        /// A handler may replace the account used for authorization. The user name stays read-only.
-        /// </summary>
-        private MailUserAccountItem account;
-        private string userName;
-        private bool isAuthorized;
-        private bool handled;
+	/// <summary>
+	/// Represents a POP3 command connection.
+	/// </summary>
+	public class Pop3CommandConnection : CommandConnection
+	{
+		internal Pop3ConnectionState connectionState;
+		internal string timeStamp;
+		internal string userName;
+		internal string cramMD5Key;
+		internal NtAuthServerSspi ntlmAuth;
+		Pop3MessageList mailBox;
 
-        /// <ignore />
-        public Pop3AuthenticateEventArgs(Pop3CommandConnection connection, MailUserAccountItem account, string userName)
-            : base(connection)
-        {
-            this.account = account;
-            this.userName = userName;
-            // Both flags start false, so a handler must set them to report a result. A handler
-            // that does nothing leaves them false.
-            isAuthorized = false;
-            handled = false;
-        }
+		/// <summary>
+		/// Initializes a new instance of the Pop3CommandConnection class.
+		/// </summary>
+		public Pop3CommandConnection()
+		{
+			// Must be created before InitParams, which clears the mailbox and would otherwise hit
+			// a null reference.
+			mailBox = new Pop3MessageList();
+			InitParams();
+		}
 
-        /// <summary>
-        /// Contains the Account item to be used to perfom authorization
-        /// </summary>
-        public MailUserAccountItem Account
-        {
-            // Settable so a handler can supply a different account than the one passed in.
-            get {return account; }
-            set {account = value; }
-        }
+		/// <summary>
+		/// Disposes any previous context before storing the new one; passing null just releases the
+		/// current context.
+		/// </summary>
+		internal void AssignNtlm(NtAuthServerSspi ntlmAuth)
+		{
+			if (this.ntlmAuth != null)
+			{
+				this.ntlmAuth.Dispose();
+			}
+			this.ntlmAuth = ntlmAuth;
+		}
 
-        /// <summary>
-        /// Contains the user name.
-        /// </summary>
-        public string UserName
-        {
-            // Read-only, so a handler cannot change which user is being authenticated.
-            get {return userName; }
-        }
+		/// <summary>
+		/// Returns the session to the Authorization stage; the mailbox list is emptied in place,
+		/// not replaced.
+		/// </summary>
+		internal void InitParams()
+		{
+			this.connectionState = Pop3ConnectionState.Authorization;
+			this.timeStamp = string.Empty;
+			this.userName = string.Empty;
+			this.cramMD5Key = string.Empty;
+			this.mailBox.Clear();
+		}
 
-        /// <summary>
-        /// Gets or sets whether a user is authorized successfully
-        /// </summary>
-        public bool IsAuthorized
-        {
-            get {return isAuthorized; }
-            set {isAuthorized = value;}
-        }
+		/// <summary>
+		/// See <see cref="PelsaLio.InetSuite.CommandConnection"/> for documentation.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				AssignNtlm(null);
+			}
 
-        /// <summary>
-        /// Gets or sets whether the Pop3CommandConnection.Authenticate event was handled
-        /// </summary>
-        public bool Handled
-        {
-            get {return handled; }
-            set {handled = value;}
-        }
-    }
+			base.Dispose(disposing);
+		}
 
+		/// <summary>
+		/// Gets the connection state.
+		/// </summary>
+		public Pop3ConnectionState ConnectionState
+		{
+			get { return connectionState; }
+		}
 
-    /// <summary>
-    /// Contains information passed by the: Pop3CommandConnection.MailBoxSize and Pop3CommandConnection.MailBoxMessages events
-    /// </summary>
-    public class Pop3MailBoxEventArgs : Pop3ConnectionEventArgs
-    {
-        Pop3MessageList mailBox;
+		/// <summary>
+		/// Gets a string representing the timestamp of a POP3 session.
+		/// </summary>
+		public string TimeStamp
+		{
+			get { return timeStamp; }
+		}
 
-        /// <ignore />
-        public Pop3MailBoxEventArgs(Pop3CommandConnection connection, Pop3MessageList mailBox) :
-            base(connection)
-        {
-            this.mailBox = mailBox;
-        }
+		/// <summary>
+		/// Gets the username.
+		/// </summary>
+		public string UserName
+		{
+			get { return userName; }
+		}
 
-        /// <summary>
-        /// Contains the requested info of a mail box
-        /// </summary>
-        public Pop3MessageList MailBox
-        {
-            get {return mailBox;}
-        }
-    }
+		/// <summary>
+		/// Gets the mailbox.
+		/// </summary>
+		public Pop3MessageList MailBox
+		{
+			get { return mailBox; }
+		}
 
-
-    /// <summary>
-    /// Contains information passed by the: Pop3CommandConnection.Retrieve event
-    /// </summary>
-    public class Pop3RetrieveEventArgs : Pop3ConnectionEventArgs
-    {
-        int messageNo;
-        DataStringCollection message;
-        bool success;
-
-        /// <ignore />
-        public Pop3RetrieveEventArgs(Pop3CommandConnection connection, int messageNo, DataStringCollection message, bool success) :
-            base(connection)
-        {
-            this.messageNo = messageNo;
-            this.message = message;
-            // Success starts with the value given by the caller, and a handler may overwrite it.
-            this.success = success;
-        }
-
-        /// <summary>
-        /// Contains a message number
-        /// </summary>
-        public int MessageNo
-        {
-            get {return messageNo;}
-        }
-
-        /// <summary>
-        /// Contains a message content
-        /// </summary>
-        public DataStringCollection Message
-        {
-            get { return message; }
-        }
-
-        /// <summary>
-        /// Gets or sets whether a message was read successfully
-        /// </summary>
-        public bool Success
-        {
-            get { return success; }
-            set { success = value; }
-        }
-    }
-
-
-    /// <summary>
-    /// Contains information passed by the: Pop3CommandConnection.CanDelete event
-    /// </summary>
-    public class Pop3DeleteEventArgs : Pop3ConnectionEventArgs
-    {
-        int messageNo;
-        bool canDelete;
-
-        /// <ignore />
-        public Pop3DeleteEventArgs(Pop3CommandConnection connection, int messageNo, bool canDelete) :
-            base(connection)
-        {
-            this.messageNo = messageNo;
-            // The initial decision comes from the caller, and a handler may overwrite it.
-            this.canDelete = canDelete;
-        }
-
-        /// <summary>
-        /// Contains identifier of a message
-        /// </summary>
-        public int MessageNo
-        {
-            get {return messageNo;}
-        }
-
-        /// <summary>
-        /// Indicates whether a message was deleted or not
-        /// </summary>
-        public bool CanDelete
-        {
-            get {return canDelete;}
-            set {canDelete = value;}
-        }
-    }
+	}
 }
