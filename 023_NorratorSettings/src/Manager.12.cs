@@ -14,14 +14,14 @@ namespace Norrator.Settings
         /// <param name="id">Id of the item list</param>
         public Norrator.Settings.CaptureModules.ItemListSettings GetItemList(int id)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)id));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)id));
             Norrator.Settings.CaptureModules.ItemListSettings ItemListSettings = (Norrator.Settings.CaptureModules.ItemListSettings)null;
             DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
             {
-                Table = bj.fh(-693178838),
+                Table = StringDecoder.Decode(-693178838),
                 AllObjects = true,
                 Where = {
-          new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+          new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693176790), new Norrator.Database.SQLData()
           {
             DataType = Norrator.Database.DataType.Integer,
             Value = id.ToString()
@@ -36,25 +36,25 @@ namespace Norrator.Settings
                 while (((IDataReader)dbDataReader).Read())
                 {
                     ItemListSettings = new Norrator.Settings.CaptureModules.ItemListSettings();
-                    ItemListSettings.Description = ((IDataRecord)dbDataReader)[bj.fh(-693174524)].ToString();
-                    ItemListSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
-                    ItemListSettings.Name = ((IDataRecord)dbDataReader)[bj.fh(-693190166)].ToString();
-                    ItemListSettings.SqlConnectionDSN = ((IDataRecord)dbDataReader)[bj.fh(-693178575)].ToString();
-                    ItemListSettings.SqlTable = ((IDataRecord)dbDataReader)[bj.fh(-693178536)].ToString();
-                    ItemListSettings.SqlDisplayed = ((IDataRecord)dbDataReader)[bj.fh(-693178736)].ToString();
-                    ItemListSettings.SqlReturned = ((IDataRecord)dbDataReader)[bj.fh(-693178689)].ToString();
-                    ItemListSettings.StaticItems = ((IDataRecord)dbDataReader)[bj.fh(-693178803)].ToString();
+                    ItemListSettings.Description = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693174524)].ToString();
+                    ItemListSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693176790)]);
+                    ItemListSettings.Name = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693190166)].ToString();
+                    ItemListSettings.SqlConnectionDSN = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178575)].ToString();
+                    ItemListSettings.SqlTable = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178536)].ToString();
+                    ItemListSettings.SqlDisplayed = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178736)].ToString();
+                    ItemListSettings.SqlReturned = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178689)].ToString();
+                    ItemListSettings.StaticItems = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178803)].ToString();
                     // The stored integer is converted to ListType without any range check, so
                     // unknown numbers still produce an enum value and fall to the default branch
                     // when lists are built.
-                    ItemListSettings.Type = (Norrator.Settings.CaptureModules.ItemListSettings.ListType)Enum.ToObject(typeof(Norrator.Settings.CaptureModules.ItemListSettings.ListType), Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693178790)]));
-                    ItemListSettings.VbScriptCode = ((IDataRecord)dbDataReader)[bj.fh(-693178549)].ToString();
-                    ItemListSettings.VbScriptPath = ((IDataRecord)dbDataReader)[bj.fh(-693178707)].ToString();
-                    ItemListSettings.XmlDisplayed = ((IDataRecord)dbDataReader)[bj.fh(-693178678)].ToString();
-                    ItemListSettings.XmlFile = ((IDataRecord)dbDataReader)[bj.fh(-693178664)].ToString();
-                    ItemListSettings.XmlReturned = ((IDataRecord)dbDataReader)[bj.fh(-693178631)].ToString();
-                    ItemListSettings.ConnectorSettingString = ((IDataRecord)dbDataReader)[bj.fh(-693178649)].ToString();
-                    string s = ((IDataRecord)dbDataReader)[bj.fh(-693178616)].ToString();
+                    ItemListSettings.Type = (Norrator.Settings.CaptureModules.ItemListSettings.ListType)Enum.ToObject(typeof(Norrator.Settings.CaptureModules.ItemListSettings.ListType), Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178790)]));
+                    ItemListSettings.VbScriptCode = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178549)].ToString();
+                    ItemListSettings.VbScriptPath = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178707)].ToString();
+                    ItemListSettings.XmlDisplayed = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178678)].ToString();
+                    ItemListSettings.XmlFile = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178664)].ToString();
+                    ItemListSettings.XmlReturned = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178631)].ToString();
+                    ItemListSettings.ConnectorSettingString = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178649)].ToString();
+                    string s = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178616)].ToString();
                     // An empty connector guid leaves ConnectorGuid at its default value instead of
                     // making the Guid constructor throw.
                     if (!string.IsNullOrEmpty(s))
@@ -80,114 +80,114 @@ namespace Norrator.Settings
                 // Id updates the row with that id.
                 if (item.Id == 0)
                 {
-                    Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Saving, (object)Norrator.Language.Resource.ItemList.ToLower()));
+                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Saving, (object)Norrator.Language.Resource.ItemList.ToLower()));
                     flag = true;
                 }
                 else
                 {
-                    Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Updating, (object)Norrator.Language.Resource.ItemList.ToLower()));
+                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Updating, (object)Norrator.Language.Resource.ItemList.ToLower()));
                     flag = false;
                 }
                 if (flag)
                 {
                     if (qu.ExecuteNonQuery(new List<SQLCommand>() { (SQLCommand)new SQLInsertCommand()
                     {
-                    Table = bj.fh(-693178838),
+                    Table = StringDecoder.Decode(-693178838),
                     Columns = {
-            new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693174524), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData> (StringDecoder.Decode(-693174524), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.Description,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178790), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178790), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Integer,
               Value = ((int)item.Type).ToString()
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693190166), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.Name,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178757), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178757), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = string.Empty
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178783), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178783), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = string.Empty
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693178736), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData> (StringDecoder.Decode(-693178736), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlDisplayed,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178689), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178689), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlReturned,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178803), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178803), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.StaticItems,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178707), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178707), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.VbScriptPath,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178678), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178678), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.XmlDisplayed,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178664), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178664), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.XmlFile,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178631), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178631), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.XmlReturned,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178649), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178649), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.ConnectorSettingString,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178616), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178616), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.ConnectorGuid.ToString(),
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178575), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178575), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlConnectionDSN,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178536), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178536), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlTable,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178549), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178549), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.VbScriptCode,
@@ -202,7 +202,7 @@ namespace Norrator.Settings
                         // update it instead of inserting again.
                         item.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
                         {
-                            Table = bj.fh(-693178838),
+                            Table = StringDecoder.Decode(-693178838),
                             LastInsertedId = true
                         });
                     }
@@ -217,91 +217,91 @@ namespace Norrator.Settings
           {
             (SQLCommand) new SQLUpdateCommand()
             {
-              Table = bj.fh(-693178838),
-              Columns = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693174524), new Norrator.Database.SQLData()
+              Table = StringDecoder.Decode(-693178838),
+              Columns = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693174524), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.Description,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178790), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178790), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Integer,
                 Value = ((int) item.Type).ToString()
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693190166), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.Name,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178757), new Norrator.Database.SQLData
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178757), new Norrator.Database.SQLData
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = string.Empty
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178783), new Norrator.Database.SQLData
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178783), new Norrator.Database.SQLData
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = string.Empty
-              }), new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693178736), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData> (StringDecoder.Decode(-693178736), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlDisplayed,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178689), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178689), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlReturned,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178803), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178803), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.StaticItems,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178707), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178707), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.VbScriptPath,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178678), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178678), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.XmlDisplayed,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178664), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178664), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.XmlFile,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178631), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178631), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.XmlReturned,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178649), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178649), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.ConnectorSettingString,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178616), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178616), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.ConnectorGuid.ToString(),
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178575), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178575), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlConnectionDSN,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178536), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178536), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlTable,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178549), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178549), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.VbScriptCode,
                 Parameterized = true
               }) },
-              Where = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+              Where = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693176790), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Integer,
                 Value = item.Id.ToString()
@@ -331,15 +331,15 @@ namespace Norrator.Settings
         /// <returns>if it's successfully removed, returns true</returns>
         public bool RemoveItemList(Norrator.Settings.CaptureModules.ItemListSettings itemList)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Deleting, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)itemList.Id));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Deleting, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)itemList.Id));
             // True only when exactly one row was deleted, so deleting an id that is not there
             // returns false.
             return Convert.ToInt32((object)qu.ExecuteNonQuery(new List<SQLCommand>()
       {
         (SQLCommand) new SQLDeleteCommand()
         {
-          Table = bj.fh(-693178838),
-          Where = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+          Table = StringDecoder.Decode(-693178838),
+          Where = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693176790), new Norrator.Database.SQLData()
           {
             DataType = Norrator.Database.DataType.Integer,
             Value = itemList.Id.ToString()
@@ -379,14 +379,14 @@ namespace Norrator.Settings
                         case Norrator.Settings.CaptureModules.ItemListSettings.ListType.Static:
                             string[] strArray = itemList.StaticItems.Split(new string[1]
                             {
-                                bj.fh(-693183820)
+                                StringDecoder.Decode(-693183820)
                             }, StringSplitOptions.RemoveEmptyEntries);
                             int index = 0;
                             while (index < strArray.Length)
                             {
                                 string[] values = strArray[index].Split(new string[1]
                                 {
-                                  bj.fh(-693183830)
+                                  StringDecoder.Decode(-693183830)
                                 }, StringSplitOptions.None);
                                 // Each entry is value, then display, split by the second
                                 // separator. With one part, or an empty second part, the first
@@ -491,12 +491,12 @@ namespace Norrator.Settings
                                 }
                                 Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_ConnectorLoading, (object)MyData.Connectors[itemList.ConnectorGuid].Name));
                                 // get the connectors type
-                                Type type = MyData.Connectors[itemList.ConnectorGuid].Assembly.GetType(bj.fh(-693200717));
+                                Type type = MyData.Connectors[itemList.ConnectorGuid].Assembly.GetType(StringDecoder.Decode(-693200717));
                                 // create an instance of that connector
                                 object obj = Activator.CreateInstance(type, (object[])null);
                                 Norrator.Log.Process.Detailed(string.Format(Norrator.Language.Resource.Process_ExecuteConnectors));
                                 // run the GetList function of the connector and return view values if there are any
-                                List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(bj.fh(-693200692)).Invoke(obj, new object[2]
+                                List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(StringDecoder.Decode(-693200692)).Invoke(obj, new object[2]
                                 {
                                   (object) itemList.ConnectorSettingString,
                                   (object) variables
@@ -511,7 +511,7 @@ namespace Norrator.Settings
                             {
                                 // Failures from Invoke come wrapped, so the inner message is
                                 // logged when present. Only this list is skipped.
-                                Norrator.Log.General.Error(string.Format(bj.fh(-693200645), (object)((ex.InnerException != null) ? ex.InnerException.Message : ex.Message)));
+                                Norrator.Log.General.Error(string.Format(StringDecoder.Decode(-693200645), (object)((ex.InnerException != null) ? ex.InnerException.Message : ex.Message)));
                                 continue;
                             }
                         // Unknown list types add nothing.
@@ -536,8 +536,8 @@ namespace Norrator.Settings
         /// <returns>Returns a DbDataReader</returns>
         public DbDataReader ExecuteQuery(SQLCommand command)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
-            Norrator.Log.General.Debug(string.Format(bj.fh(-693200614), (object)Norrator.Language.Resource.Query, (object)command.ToString()));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), (object)Norrator.Language.Resource.Query, (object)command.ToString()));
             // The command is cast to a select command, so passing any other command type throws.
             return qu.ExecuteReader((SQLSelectCommand)(object)command);
         }
@@ -549,8 +549,8 @@ namespace Norrator.Settings
         /// <returns>Number of rows effected</returns>
         public int ExecuteNonQuery(List<SQLCommand> commands)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
-            Norrator.Log.General.Debug(string.Format(bj.fh(-693200614), (object)Norrator.Language.Resource.Query, (object)commands.ToString()));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), (object)Norrator.Language.Resource.Query, (object)commands.ToString()));
             return qu.ExecuteNonQuery(commands);
         }
 
@@ -560,11 +560,11 @@ namespace Norrator.Settings
         /// <returns>Returns a list of output profiles</returns>
         public List<Norrator.Settings.Store.OutputProfileSettings> GetOutputProfiles()
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfiles));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfiles));
             List<Norrator.Settings.Store.OutputProfileSettings> outputProfileSettingsList = new List<Norrator.Settings.Store.OutputProfileSettings>();
             DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
             {
-                Table = bj.fh(-693178506),
+                Table = StringDecoder.Decode(-693178506),
                 AllObjects = true
             });
             using (dbDataReader)
@@ -572,7 +572,7 @@ namespace Norrator.Settings
                 while (((IDataReader)dbDataReader).Read())
                 {
                     Norrator.Settings.Store.OutputProfileSettings outputProfile = new Norrator.Settings.Store.OutputProfileSettings();
-                    outputProfile.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
+                    outputProfile.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693176790)]);
                     // Each profile is loaded again in full by its id, which costs one extra query
                     // per row.
                     Norrator.Settings.Store.OutputProfileSettings profileSettings = this.GetOutputProfile(outputProfile.Id);
@@ -588,14 +588,14 @@ namespace Norrator.Settings
         /// <param name="name">Name of the output profile</param>
         public Norrator.Settings.Store.OutputProfileSettings GetOutputProfileByName(string name)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfile.ToLower(), (object)name));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfile.ToLower(), (object)name));
             Norrator.Settings.Store.OutputProfileSettings outputProfileSettings = (Norrator.Settings.Store.OutputProfileSettings)null;
             DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
             {
-                Table = bj.fh(-693178506),
+                Table = StringDecoder.Decode(-693178506),
                 AllObjects = true,
                 Where = {
-          new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+          new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693190166), new Norrator.Database.SQLData()
           {
             DataType = Norrator.Database.DataType.Text,
             Value = name
@@ -609,7 +609,7 @@ namespace Norrator.Settings
                 if (((IDataReader)dbDataReader).Read())
                 {
                     outputProfileSettings = new Norrator.Settings.Store.OutputProfileSettings();
-                    outputProfileSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
+                    outputProfileSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693176790)]);
                     // The placeholder object only carries the id, and it is replaced by the fully
                     // loaded profile.
                     outputProfileSettings = this.GetOutputProfile(outputProfileSettings.Id);

@@ -134,17 +134,17 @@ namespace Norrator.Settings.Triggers
     public class Type
     {
         
-        public static string Mail = bj.fh(-693191613);
+        public static string Mail = StringDecoder.Decode(-693191613);
         
-        public static string Script = bj.fh(-693191563);
+        public static string Script = StringDecoder.Decode(-693191563);
         
-        public static string Condition = bj.fh(-693191579);
+        public static string Condition = StringDecoder.Decode(-693191579);
         
-        public static string Split = bj.fh(-693191536);
+        public static string Split = StringDecoder.Decode(-693191536);
         
-        public static string FreeForm = bj.fh(-693191549);
+        public static string FreeForm = StringDecoder.Decode(-693191549);
         
-        public static string Verification = bj.fh(-693191503);
+        public static string Verification = StringDecoder.Decode(-693191503);
     }
     
     public class Workflow

@@ -23,7 +23,7 @@ namespace Norrator.Settings.Users
             id = -1;
             userId = -1;
             userType = UserType.Regular;
-            sessionId = (System.DateTime.UtcNow.ToString(bj.fh(-693191448)) + CreateRandomPart());
+            sessionId = (System.DateTime.UtcNow.ToString(StringDecoder.Decode(-693191448)) + CreateRandomPart());
             webSession = string.Empty;
             lastUsed = System.DateTime.UtcNow;
         }

@@ -19,7 +19,7 @@ namespace Norrator.Settings.Xerox
         private GetDeviceCapabilitiesCompletedEventHandler GetDeviceCapabilitiesCompletedEvent;
         public DeviceConfigurationService()
         {
-            this.Url = TiBase.Utility.Simplicity.bj.fh(-693234677);
+            this.Url = StringDecoder.Decode(-693234677);
         }
         public event GetInterfaceVersionCompletedEventHandler GetInterfaceVersionCompleted
         {
@@ -107,13 +107,13 @@ namespace Norrator.Settings.Xerox
         [return: System.Xml.Serialization.XmlElementAttribute("InterfaceVersion", Namespace = "http://www.xerox.com/webservices/office/device_configuration/1")]
         public InterfaceVersion GetInterfaceVersion([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://www.xerox.com/webservices/office/device_configuration/1")] GetInterfaceVersionRequest GetInterfaceVersionRequest)
         {
-            object[] results = this.Invoke(TiBase.Utility.Simplicity.bj.fh(-693234616), new object[] {
+            object[] results = this.Invoke(StringDecoder.Decode(-693234616), new object[] {
                         GetInterfaceVersionRequest});
             return ((InterfaceVersion)(results[0]));
         }
         public System.IAsyncResult BeginGetInterfaceVersion(GetInterfaceVersionRequest GetInterfaceVersionRequest, System.AsyncCallback callback, object asyncState)
         {
-            return this.BeginInvoke(TiBase.Utility.Simplicity.bj.fh(-693234616), new object[] {
+            return this.BeginInvoke(StringDecoder.Decode(-693234616), new object[] {
                         GetInterfaceVersionRequest}, callback, asyncState);
         }
         public InterfaceVersion EndGetInterfaceVersion(System.IAsyncResult asyncResult)
@@ -131,7 +131,7 @@ namespace Norrator.Settings.Xerox
             {
                 this.GetInterfaceVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetInterfaceVersionOperationCompleted);
             }
-            this.InvokeAsync(TiBase.Utility.Simplicity.bj.fh(-693234616), new object[] {
+            this.InvokeAsync(StringDecoder.Decode(-693234616), new object[] {
                         GetInterfaceVersionRequest}, this.GetInterfaceVersionOperationCompleted, userState);
         }
         private void OnGetInterfaceVersionOperationCompleted(object arg)
@@ -147,13 +147,13 @@ namespace Norrator.Settings.Xerox
         [return: System.Xml.Serialization.XmlElementAttribute("DeviceInformationResponse", Namespace = "http://www.xerox.com/webservices/office/device_configuration/1")]
         public DeviceInformationResponse GetDeviceInformation([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://www.xerox.com/webservices/office/device_configuration/1")] GetDeviceInformationRequest GetDeviceInformationRequest)
         {
-            object[] results = this.Invoke(TiBase.Utility.Simplicity.bj.fh(-693234578), new object[] {
+            object[] results = this.Invoke(StringDecoder.Decode(-693234578), new object[] {
                         GetDeviceInformationRequest});
             return ((DeviceInformationResponse)(results[0]));
         }
         public System.IAsyncResult BeginGetDeviceInformation(GetDeviceInformationRequest GetDeviceInformationRequest, System.AsyncCallback callback, object asyncState)
         {
-            return this.BeginInvoke(TiBase.Utility.Simplicity.bj.fh(-693234578), new object[] {
+            return this.BeginInvoke(StringDecoder.Decode(-693234578), new object[] {
                         GetDeviceInformationRequest}, callback, asyncState);
         }
         public DeviceInformationResponse EndGetDeviceInformation(System.IAsyncResult asyncResult)
@@ -171,7 +171,7 @@ namespace Norrator.Settings.Xerox
             {
                 this.GetDeviceInformationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDeviceInformationOperationCompleted);
             }
-            this.InvokeAsync(TiBase.Utility.Simplicity.bj.fh(-693234578), new object[] {
+            this.InvokeAsync(StringDecoder.Decode(-693234578), new object[] {
                         GetDeviceInformationRequest}, this.GetDeviceInformationOperationCompleted, userState);
         }
         private void OnGetDeviceInformationOperationCompleted(object arg)
@@ -187,13 +187,13 @@ namespace Norrator.Settings.Xerox
         [return: System.Xml.Serialization.XmlElementAttribute("GetDeviceCapabilitiesResponse", Namespace = "http://www.xerox.com/webservices/office/device_configuration/1")]
         public GetDeviceCapabilitiesResponseType GetDeviceCapabilities([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://www.xerox.com/webservices/office/device_configuration/1")] VoidRequestType VoidRequest)
         {
-            object[] results = this.Invoke(TiBase.Utility.Simplicity.bj.fh(-693234539), new object[] {
+            object[] results = this.Invoke(StringDecoder.Decode(-693234539), new object[] {
                         VoidRequest});
             return ((GetDeviceCapabilitiesResponseType)(results[0]));
         }
         public System.IAsyncResult BeginGetDeviceCapabilities(VoidRequestType VoidRequest, System.AsyncCallback callback, object asyncState)
         {
-            return this.BeginInvoke(TiBase.Utility.Simplicity.bj.fh(-693234539), new object[] {
+            return this.BeginInvoke(StringDecoder.Decode(-693234539), new object[] {
                         VoidRequest}, callback, asyncState);
         }
         public GetDeviceCapabilitiesResponseType EndGetDeviceCapabilities(System.IAsyncResult asyncResult)
@@ -211,7 +211,7 @@ namespace Norrator.Settings.Xerox
             {
                 this.GetDeviceCapabilitiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDeviceCapabilitiesOperationCompleted);
             }
-            this.InvokeAsync(TiBase.Utility.Simplicity.bj.fh(-693234539), new object[] {
+            this.InvokeAsync(StringDecoder.Decode(-693234539), new object[] {
                         VoidRequest}, this.GetDeviceCapabilitiesOperationCompleted, userState);
         }
         private void OnGetDeviceCapabilitiesOperationCompleted(object arg)

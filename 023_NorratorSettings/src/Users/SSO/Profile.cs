@@ -22,7 +22,7 @@ namespace Norrator.Settings.Users.SSO
 
         public Profile()
         {
-            Norrator.Log.General.Debug(bj.fh(-693191461));
+            Norrator.Log.General.Debug(StringDecoder.Decode(-693191461));
             id = -1;
             type = Type.Windows;
             name = (server = (domain = (username = (password = string.Empty))));
@@ -389,7 +389,7 @@ namespace Norrator.Settings.Users
             {
                 case Type.Windows:
                     {
-                        Log.General.Detailed(bj.fh(-693191430));
+                        Log.General.Detailed(StringDecoder.Decode(-693191430));
 
                         profile.WindowsObject = new Norrator.Settings.SSO.Windows();
                         setFollowing = profile.WindowsObject.ValidateCredentials(profile.Server, username, password);
@@ -414,7 +414,7 @@ namespace Norrator.Settings.Users
 
                 case Type.AD:
                     {
-                        Log.General.Detailed(bj.fh(-693191479));
+                        Log.General.Detailed(StringDecoder.Decode(-693191479));
 
                         profile.ADObject = new Norrator.Settings.SSO.AD();
 
