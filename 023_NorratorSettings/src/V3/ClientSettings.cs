@@ -60,20 +60,20 @@ namespace Norrator.Settings.V3
         private void Initialize(string[] settinglines)
         {
             // The prefix has no trailing underscore, unlike the other readers, so keys are looked
-            // up under whatever form the at.ev lookup builds from it.
+            // up under whatever form the IniFile.ReadForStateString lookup builds from it.
             string prefix = "Global_WeConnect_User";
 
-            active = at.ev(prefix, "Active", settinglines).Equals("True");
-            name = l.ec(at.ev(prefix, "Name", settinglines));
-            description = l.ec(at.ev(prefix, "Description", settinglines));
-            guid = l.ec(at.ev(prefix, "Guid", settinglines));
-            groupId = l.ec(at.ev(prefix, "GroupId", settinglines));
+            active = IniFile.ReadForStateString(prefix, "Active", settinglines).Equals("True");
+            name = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Name", settinglines));
+            description = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Description", settinglines));
+            guid = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Guid", settinglines));
+            groupId = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "GroupId", settinglines));
             // Convert.ToInt32 throws on non-numeric text, and nothing catches that here, so the
             // constructor fails. It returns 0 for a null string.
-            authentication = System.Convert.ToInt32(at.ev(prefix, "Authentication", settinglines));
-            isGroup = at.ev(prefix, "Group", settinglines).Equals("True");
-            ip = l.ec(at.ev(prefix, "Ip", settinglines));
-            type = l.ec(at.ev(prefix, "Type", settinglines));
+            authentication = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Authentication", settinglines));
+            isGroup = IniFile.ReadForStateString(prefix, "Group", settinglines).Equals("True");
+            ip = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Ip", settinglines));
+            type = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Type", settinglines));
 
             // With a missing, empty or non-numeric count, the count stays 0 and the permission
             // list stays empty.
@@ -81,7 +81,7 @@ namespace Norrator.Settings.V3
 
             try
             {
-                string count = at.ev("Global_WeConnect_User_Permissions", "Count", settinglines);
+                string count = IniFile.ReadForStateString("Global_WeConnect_User_Permissions", "Count", settinglines);
                 if (!string.IsNullOrEmpty(count))
                 {
                     permissionsCount = System.Convert.ToInt32(count);

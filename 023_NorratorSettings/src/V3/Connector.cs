@@ -50,14 +50,14 @@ namespace Norrator.Settings.V3
                 prefix = section;
                 lineCount = settinglines.Length;
                 Norrator.Log.General.Debug("Norvatec: " + lineCount.ToString());
-                Enabled = at.ev(prefix, "Status", settinglines).Equals("True");
+                Enabled = IniFile.ReadForStateString(prefix, "Status", settinglines).Equals("True");
                 // Only file connectors have a Version flag. Cabinet connectors leave it false.
                 if (!cabinet)
                 {
-                    Version = at.ev(prefix, "Version", settinglines).Equals("True");
+                    Version = IniFile.ReadForStateString(prefix, "Version", settinglines).Equals("True");
                 }
-                Description = l.ec(at.ev(prefix, "Description", settinglines));
-                GUID = l.ec(at.ev(prefix, "Guid", settinglines));
+                Description = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Description", settinglines));
+                GUID = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Guid", settinglines));
 
             }
             catch (Exception ex)

@@ -55,16 +55,16 @@ namespace Norrator.Settings.V3
                 Norrator.Log.General.Debug("Norvatec: " + lineCount.ToString());
                 // Keys are read in alphabetical order. A bad Format value stops the read before
                 // Password, Path, Status, Unicode, Username and UTF8.
-                Append = at.ev(prefix, "Append", settinglines).Equals("True");
-                Data = l.ec(at.ev(prefix, "Data", settinglines));
-                Description = l.ec(at.ev(prefix, "Description", settinglines));
-                Format = System.Convert.ToInt32(at.ev(prefix, "Format", settinglines));
-                Password = l.ec(at.ev(prefix, "Password", settinglines));
-                Path = l.ec(at.ev(prefix, "Path", settinglines));
-                Status = at.ev(prefix, "Status", settinglines).Equals("True");
-                Unicode = at.ev(prefix, "Unicode", settinglines).Equals("True");
-                Username = l.ec(at.ev(prefix, "Username", settinglines));
-                UTF8 = at.ev(prefix, "UTF8", settinglines).Equals("True");
+                Append = IniFile.ReadForStateString(prefix, "Append", settinglines).Equals("True");
+                Data = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Data", settinglines));
+                Description = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Description", settinglines));
+                Format = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Format", settinglines));
+                Password = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Password", settinglines));
+                Path = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Path", settinglines));
+                Status = IniFile.ReadForStateString(prefix, "Status", settinglines).Equals("True");
+                Unicode = IniFile.ReadForStateString(prefix, "Unicode", settinglines).Equals("True");
+                Username = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Username", settinglines));
+                UTF8 = IniFile.ReadForStateString(prefix, "UTF8", settinglines).Equals("True");
             }
             catch (Exception ex)
             {

@@ -62,21 +62,21 @@ namespace Norrator.Settings.V3
         {
             string prefix = "Global_WeConnect_Groups";
 
-            active = at.ev(prefix, "Active", settinglines).Equals("True");
+            active = IniFile.ReadForStateString(prefix, "Active", settinglines).Equals("True");
             // "NameUser" is read instead of "Name" when the group was built with user true.
-            name = l.ec(at.ev(prefix, User ? "NameUser" : "Name", settinglines));
-            description = l.ec(at.ev(prefix, "Description", settinglines));
-            guid = l.ec(at.ev(prefix, "Guid", settinglines));
+            name = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, User ? "NameUser" : "Name", settinglines));
+            description = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Description", settinglines));
+            guid = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Guid", settinglines));
             // A non-numeric Type throws, and nothing catches it, so the constructor fails.
-            type = System.Convert.ToInt32(at.ev(prefix, "Type", settinglines));
-            groupPermissions = at.ev(prefix, "Group", settinglines).Equals("True");
+            type = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Type", settinglines));
+            groupPermissions = IniFile.ReadForStateString(prefix, "Group", settinglines).Equals("True");
 
             permissionsCount = 0;
 
             try
             {
                 // A missing or bad count is swallowed and leaves an empty permission list.
-                string count = at.ev("Global_WeConnect_Groups_Permissions", "Count", settinglines);
+                string count = IniFile.ReadForStateString("Global_WeConnect_Groups_Permissions", "Count", settinglines);
                 if (!string.IsNullOrEmpty(count))
                 {
                     permissionsCount = System.Convert.ToInt32(count);

@@ -31,8 +31,6 @@ namespace Norrator.Settings
     }
 
     // The V3 files name the same reader under several names.
-    public static class at { public static string ev(string section, string key, string[] lines) { return IniFile.ReadForStateString(section, key, lines); } }
-    public static class At { public static string ev(string section, string key, string[] lines) { return IniFile.ReadForStateString(section, key, lines); } }
     public static class Tools { public static string GetTagValue(string section, string key, string[] lines) { return IniFile.ReadForStateString(section, key, lines); } }
 
     public static class Util
@@ -56,9 +54,6 @@ namespace Norrator.Settings
     }
 
     // V3 text values as read: control characters removed.
-    public static class l { public static string ec(string text) { return Extensions.ToPrintable(text); } }
-    public static class L { public static string ec(string text) { return Extensions.ToPrintable(text); } }
-
     public static partial class Extensions
     {
         public static string ToPrintable(string text)

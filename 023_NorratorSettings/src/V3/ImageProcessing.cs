@@ -95,61 +95,61 @@ namespace Norrator.Settings.V3
                 lineCount = settinglines.Length;
                 Norrator.Log.General.Debug("Norvatec: " + lineCount.ToString());
 
-                Binary = at.ev(prefix, "Binary", settinglines).Equals("True");
-                BinaryMethod = System.Convert.ToInt32(at.ev(prefix, "BinaryMethod", settinglines));
-                BinaryOrder = System.Convert.ToInt32(at.ev(prefix, "BinaryOrder", settinglines));
-                BROrder = System.Convert.ToInt32(at.ev(prefix, "BROrder", settinglines));
-                COLOrder = System.Convert.ToInt32(at.ev(prefix, "COLOrder", settinglines));
-                CONOrder = System.Convert.ToInt32(at.ev(prefix, "CONOrder", settinglines));
+                Binary = IniFile.ReadForStateString(prefix, "Binary", settinglines).Equals("True");
+                BinaryMethod = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "BinaryMethod", settinglines));
+                BinaryOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "BinaryOrder", settinglines));
+                BROrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "BROrder", settinglines));
+                COLOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "COLOrder", settinglines));
+                CONOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "CONOrder", settinglines));
                 // The stored key is "Deleteborders" with a lowercase b; lookups are taken as
                 // case-sensitive, like the "True" comparison.
-                DeleteBorders = at.ev(prefix, "Deleteborders", settinglines).Equals("True");
-                DeleteBordersOrder = System.Convert.ToInt32(at.ev(prefix, "DeleteBordersOrder", settinglines));
-                DeletePageNoisy = at.ev(prefix, "DeletePageNoisy", settinglines).Equals("True");
-                DeletePages = at.ev(prefix, "DeletePages", settinglines).Equals("True");
-                DeletePagesAccuracy = System.Convert.ToInt32(at.ev(prefix, "DeletePagesAccuracy", settinglines));
-                DeletePagesOrder = System.Convert.ToInt32(at.ev(prefix, "DeletePagesOrder", settinglines));
-                DeleteWhiteSpaces = at.ev(prefix, "DeleteWhiteSpaces", settinglines).Equals("True");
-                DeleteWhiteSpacesOrder = System.Convert.ToInt32(at.ev(prefix, "DeleteWhiteSpacesOrder", settinglines));
-                Deskew = at.ev(prefix, "Deskew", settinglines).Equals("True");
+                DeleteBorders = IniFile.ReadForStateString(prefix, "Deleteborders", settinglines).Equals("True");
+                DeleteBordersOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DeleteBordersOrder", settinglines));
+                DeletePageNoisy = IniFile.ReadForStateString(prefix, "DeletePageNoisy", settinglines).Equals("True");
+                DeletePages = IniFile.ReadForStateString(prefix, "DeletePages", settinglines).Equals("True");
+                DeletePagesAccuracy = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DeletePagesAccuracy", settinglines));
+                DeletePagesOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DeletePagesOrder", settinglines));
+                DeleteWhiteSpaces = IniFile.ReadForStateString(prefix, "DeleteWhiteSpaces", settinglines).Equals("True");
+                DeleteWhiteSpacesOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DeleteWhiteSpacesOrder", settinglines));
+                Deskew = IniFile.ReadForStateString(prefix, "Deskew", settinglines).Equals("True");
                 // The stored key is "DeSkewOrder" with a capital S, unlike the field name.
-                DeskewOrder = System.Convert.ToInt32(at.ev(prefix, "DeSkewOrder", settinglines));
-                Despeckle = at.ev(prefix, "Despeckle", settinglines).Equals("True");
-                DespeckleOrder = System.Convert.ToInt32(at.ev(prefix, "DespeckleOrder", settinglines));
-                Dot = at.ev(prefix, "Dot", settinglines).Equals("True");
-                DotOrder = System.Convert.ToInt32(at.ev(prefix, "DotOrder", settinglines));
-                DynamicThreshold = at.ev(prefix, "DynamicThreshold", settinglines).Equals("True");
-                DynamicThresholdOrder = System.Convert.ToInt32(at.ev(prefix, "DynamicThresholdOrder", settinglines));
-                HolePunch = at.ev(prefix, "HolePunch", settinglines).Equals("True");
-                HolePunchOrder = System.Convert.ToInt32(at.ev(prefix, "HolePunchOrder", settinglines));
-                IText = at.ev(prefix, "IText", settinglines).Equals("True");
-                ITextOrder = System.Convert.ToInt32(at.ev(prefix, "ITextOrder", settinglines));
-                Line = at.ev(prefix, "Line", settinglines).Equals("True");
+                DeskewOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DeSkewOrder", settinglines));
+                Despeckle = IniFile.ReadForStateString(prefix, "Despeckle", settinglines).Equals("True");
+                DespeckleOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DespeckleOrder", settinglines));
+                Dot = IniFile.ReadForStateString(prefix, "Dot", settinglines).Equals("True");
+                DotOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DotOrder", settinglines));
+                DynamicThreshold = IniFile.ReadForStateString(prefix, "DynamicThreshold", settinglines).Equals("True");
+                DynamicThresholdOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "DynamicThresholdOrder", settinglines));
+                HolePunch = IniFile.ReadForStateString(prefix, "HolePunch", settinglines).Equals("True");
+                HolePunchOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "HolePunchOrder", settinglines));
+                IText = IniFile.ReadForStateString(prefix, "IText", settinglines).Equals("True");
+                ITextOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "ITextOrder", settinglines));
+                Line = IniFile.ReadForStateString(prefix, "Line", settinglines).Equals("True");
                 // Line2 has no order key of its own; only LineOrder is read.
-                Line2 = at.ev(prefix, "Line2", settinglines).Equals("True");
-                LineOrder = System.Convert.ToInt32(at.ev(prefix, "LineOrder", settinglines));
-                RegistrationMarkAutoRotate = at.ev(prefix, "RegistrationMarkAutoRotate", settinglines).Equals("True");
-                RegistrationMarkAutoScale = at.ev(prefix, "RegistrationMarkAutoScale", settinglines).Equals("True");
-                RegistrationMarkH = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkH", settinglines));
+                Line2 = IniFile.ReadForStateString(prefix, "Line2", settinglines).Equals("True");
+                LineOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "LineOrder", settinglines));
+                RegistrationMarkAutoRotate = IniFile.ReadForStateString(prefix, "RegistrationMarkAutoRotate", settinglines).Equals("True");
+                RegistrationMarkAutoScale = IniFile.ReadForStateString(prefix, "RegistrationMarkAutoScale", settinglines).Equals("True");
+                RegistrationMarkH = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkH", settinglines));
                 // The three mark positions and their size are stored with a reference resolution,
                 // which comes from RegistrationMarkRefResolution.
-                RegistrationMarkRefResolution = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkRefResolution", settinglines));
-                RegistrationMarks = at.ev(prefix, "RegistrationMarks", settinglines).Equals("True");
-                RegistrationMarkW = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkW", settinglines));
-                RegistrationMarkX1 = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkX1", settinglines));
-                RegistrationMarkX2 = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkX2", settinglines));
-                RegistrationMarkX3 = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkX3", settinglines));
-                RegistrationMarkY1 = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkY1", settinglines));
-                RegistrationMarkY2 = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkY2", settinglines));
-                RegistrationMarkY3 = System.Convert.ToInt32(at.ev(prefix, "RegistrationMarkY3", settinglines));
+                RegistrationMarkRefResolution = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkRefResolution", settinglines));
+                RegistrationMarks = IniFile.ReadForStateString(prefix, "RegistrationMarks", settinglines).Equals("True");
+                RegistrationMarkW = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkW", settinglines));
+                RegistrationMarkX1 = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkX1", settinglines));
+                RegistrationMarkX2 = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkX2", settinglines));
+                RegistrationMarkX3 = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkX3", settinglines));
+                RegistrationMarkY1 = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkY1", settinglines));
+                RegistrationMarkY2 = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkY2", settinglines));
+                RegistrationMarkY3 = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegistrationMarkY3", settinglines));
                 // The key is "RegMarkOrder", not a RegistrationMark-prefixed name.
-                RegMarkOrder = System.Convert.ToInt32(at.ev(prefix, "RegMarkOrder", settinglines));
-                Rotate = at.ev(prefix, "Rotate", settinglines).Equals("True");
-                RotateOrder = System.Convert.ToInt32(at.ev(prefix, "RotateOrder", settinglines));
-                Smooth = at.ev(prefix, "Smooth", settinglines).Equals("True");
-                SmoothOrder = System.Convert.ToInt32(at.ev(prefix, "SmoothOrder", settinglines));
-                Status = at.ev(prefix, "Status", settinglines).Equals("True");
-                TempProcessing = at.ev(prefix, "TempProcessing", settinglines).Equals("True");
+                RegMarkOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RegMarkOrder", settinglines));
+                Rotate = IniFile.ReadForStateString(prefix, "Rotate", settinglines).Equals("True");
+                RotateOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "RotateOrder", settinglines));
+                Smooth = IniFile.ReadForStateString(prefix, "Smooth", settinglines).Equals("True");
+                SmoothOrder = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "SmoothOrder", settinglines));
+                Status = IniFile.ReadForStateString(prefix, "Status", settinglines).Equals("True");
+                TempProcessing = IniFile.ReadForStateString(prefix, "TempProcessing", settinglines).Equals("True");
             }
             catch (Exception ex)
             {

@@ -56,21 +56,21 @@ namespace Norrator.Settings.V3
                 lineCount = settinglines.Length;
                 Norrator.Log.General.Debug("Norvatec: " + lineCount.ToString());
 
-                Status = at.ev(prefix, "Status", settinglines).Equals("True");
+                Status = IniFile.ReadForStateString(prefix, "Status", settinglines).Equals("True");
                 // Any non-numeric value here stops the read, and every later field keeps its
                 // default.
-                H = System.Convert.ToInt32(at.ev(prefix, "Height", settinglines));
-                RefResolution = System.Convert.ToInt32(at.ev(prefix, "ReferenceResolution", settinglines));
-                Type = System.Convert.ToInt32(at.ev(prefix, "Type", settinglines));
-                W = System.Convert.ToInt32(at.ev(prefix, "Width", settinglines));
-                X = System.Convert.ToInt32(at.ev(prefix, "X", settinglines));
-                Y = System.Convert.ToInt32(at.ev(prefix, "Y", settinglines));
-                Method = System.Convert.ToInt32(at.ev(prefix, "Method", settinglines));
-                Module = System.Convert.ToInt32(at.ev(prefix, "Module", settinglines));
-                Filter = System.Convert.ToInt32(at.ev(prefix, "Filter", settinglines));
-                Manual = at.ev(prefix, "Manual", settinglines).Equals("True");
+                H = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Height", settinglines));
+                RefResolution = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "ReferenceResolution", settinglines));
+                Type = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Type", settinglines));
+                W = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Width", settinglines));
+                X = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "X", settinglines));
+                Y = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Y", settinglines));
+                Method = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Method", settinglines));
+                Module = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Module", settinglines));
+                Filter = System.Convert.ToInt32(IniFile.ReadForStateString(prefix, "Filter", settinglines));
+                Manual = IniFile.ReadForStateString(prefix, "Manual", settinglines).Equals("True");
                 // The key "CMetaData" differs in case from the field CMetadata.
-                CMetadata = l.ec(at.ev(prefix, "CMetaData", settinglines));
+                CMetadata = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "CMetaData", settinglines));
             }
             catch (Exception ex)
             {

@@ -177,26 +177,26 @@ namespace Norrator.Settings.V3
         }
         /// <summary>
         /// Flags are true only for the exact text "1"; any other value, including "true", reads as
-        /// false. Text fields go through L.ec before being stored.
+        /// false. Text fields go through Extensions.ToPrintable before being stored.
         /// </summary>
         private void Init(string[] e)
         {
             //IWeb
-            _active = At.ev("template", "template_active", e).Equals("1");
-            _name =  L.ec(At.ev("template", "template_name", e));
-            _description = L.ec(At.ev("template", "template_description", e));
-            _guid = L.ec(At.ev("template", "template_guid", e));
-            _Rejectionprogramid = Convert.ToInt32(At.ev("template", "template_rejection_program_id", e));
-            _IconPath = L.ec(At.ev("template", "template_icon_path", e));
+            _active = IniFile.ReadForStateString("template", "template_active", e).Equals("1");
+            _name =  Extensions.ToPrintable(IniFile.ReadForStateString("template", "template_name", e));
+            _description = Extensions.ToPrintable(IniFile.ReadForStateString("template", "template_description", e));
+            _guid = Extensions.ToPrintable(IniFile.ReadForStateString("template", "template_guid", e));
+            _Rejectionprogramid = Convert.ToInt32(IniFile.ReadForStateString("template", "template_rejection_program_id", e));
+            _IconPath = Extensions.ToPrintable(IniFile.ReadForStateString("template", "template_icon_path", e));
 
-            _FixedTime = At.ev("template", "template_fixed_time", e).Equals("1");
-            _ProcessingTime = Convert.ToInt32(At.ev("template", "template_processing_time", e));
-            _StartScript = L.ec(At.ev("template", "template_start_script", e));
-            _EndScript = L.ec(At.ev("template", "template_end_script", e));
-            _SkipProcessing = At.ev("template", "template_skip_processing", e).Equals("1");
+            _FixedTime = IniFile.ReadForStateString("template", "template_fixed_time", e).Equals("1");
+            _ProcessingTime = Convert.ToInt32(IniFile.ReadForStateString("template", "template_processing_time", e));
+            _StartScript = Extensions.ToPrintable(IniFile.ReadForStateString("template", "template_start_script", e));
+            _EndScript = Extensions.ToPrintable(IniFile.ReadForStateString("template", "template_end_script", e));
+            _SkipProcessing = IniFile.ReadForStateString("template", "template_skip_processing", e).Equals("1");
 
-            _RejectionStatus = At.ev("template", "template_rejection_status", e).Equals("1");
-            this.FFTemplate = At.ev("template", "template_fftemplate", e).Equals("1");
+            _RejectionStatus = IniFile.ReadForStateString("template", "template_rejection_status", e).Equals("1");
+            this.FFTemplate = IniFile.ReadForStateString("template", "template_fftemplate", e).Equals("1");
 
             // Each capture and output section is built in its own try, so a section that fails to
             // parse stays null while the rest of the template still loads. Callers must null-check
@@ -223,9 +223,9 @@ namespace Norrator.Settings.V3
             // barcodes are read.
             try
             {
-                this.Barcodes1dStatus = At.ev("barcode1dlist", "barcode1d_active", e).Equals("1");
-                string a = At.ev("barcode1dlist", "barcode1d_count", e);
-                this.Barcodes1dAutoRecognition = At.ev("barcode1dlist", "barcode1d_autorecognition", e).Equals("1");
+                this.Barcodes1dStatus = IniFile.ReadForStateString("barcode1dlist", "barcode1d_active", e).Equals("1");
+                string a = IniFile.ReadForStateString("barcode1dlist", "barcode1d_count", e);
+                this.Barcodes1dAutoRecognition = IniFile.ReadForStateString("barcode1dlist", "barcode1d_autorecognition", e).Equals("1");
                 if (!string.IsNullOrEmpty(a)) _BarcodeCount = Convert.ToInt32(a);
             }
             catch { }
@@ -243,9 +243,9 @@ namespace Norrator.Settings.V3
             this._Barcode2dCount = 0;
             try
             {
-                this.Barcodes2dStatus = At.ev("barcode2dlist", "barcode2d_active", e).Equals("1");
-                string a = At.ev("barcode2dlist", "barcode2d_count", e);
-                this.Barcodes2dAutoRecognition = At.ev("barcode2dlist", "barcode2d_autorecognition", e).Equals("1");
+                this.Barcodes2dStatus = IniFile.ReadForStateString("barcode2dlist", "barcode2d_active", e).Equals("1");
+                string a = IniFile.ReadForStateString("barcode2dlist", "barcode2d_count", e);
+                this.Barcodes2dAutoRecognition = IniFile.ReadForStateString("barcode2dlist", "barcode2d_autorecognition", e).Equals("1");
                 if (!string.IsNullOrEmpty(a)) _Barcode2dCount = Convert.ToInt32(a);
             }
             catch { }
@@ -260,8 +260,8 @@ namespace Norrator.Settings.V3
             this._BarcodeWCount = 0;
             try
             {
-                this.BarcodesWStatus = At.ev("barcodewlist", "barcodew_active", e).Equals("1");
-                string a = At.ev("barcodewlist", "barcodew_count", e);
+                this.BarcodesWStatus = IniFile.ReadForStateString("barcodewlist", "barcodew_active", e).Equals("1");
+                string a = IniFile.ReadForStateString("barcodewlist", "barcodew_count", e);
                 if (!string.IsNullOrEmpty(a)) _BarcodeWCount = Convert.ToInt32(a);
             }
             catch { }
@@ -278,8 +278,8 @@ namespace Norrator.Settings.V3
             // error.
             try
             {
-                string a = At.ev("connectorlist", "connector_count", e);
-                this.ExportMetadata = At.ev("connectorlist", "connector_exportmetadata", e).Equals("1");
+                string a = IniFile.ReadForStateString("connectorlist", "connector_count", e);
+                this.ExportMetadata = IniFile.ReadForStateString("connectorlist", "connector_exportmetadata", e).Equals("1");
                 if (!string.IsNullOrEmpty(a)) _ConnectorsCount = Convert.ToInt32(a);
             }
             catch { }
@@ -295,8 +295,8 @@ namespace Norrator.Settings.V3
             this._ExportCount = 0;
             try
             {
-                this.ExportStatus = At.ev("exportlist", "export_active", e).Equals("1");
-                string a = At.ev("exportlist", "export_count", e);
+                this.ExportStatus = IniFile.ReadForStateString("exportlist", "export_active", e).Equals("1");
+                string a = IniFile.ReadForStateString("exportlist", "export_count", e);
                 if (!string.IsNullOrEmpty(a)) _ExportCount = Convert.ToInt32(a);
             }
             catch { }
@@ -311,8 +311,8 @@ namespace Norrator.Settings.V3
             this._NotificationCount = 0;
             try
             {
-                this.NotificationStatus = At.ev("notificationlist", "notification_active", e).Equals("1");
-                string a = At.ev("notificationlist", "notification_count", e);
+                this.NotificationStatus = IniFile.ReadForStateString("notificationlist", "notification_active", e).Equals("1");
+                string a = IniFile.ReadForStateString("notificationlist", "notification_count", e);
                 if (!string.IsNullOrEmpty(a)) _NotificationCount = Convert.ToInt32(a);
             }
             catch { }
@@ -330,11 +330,11 @@ namespace Norrator.Settings.V3
             // exists.
             try
             {
-                string az = At.ev("ocrzonelist", "ocrzone_count", e);
-                this.OCRFirstPage = At.ev("ocrzonelist", "ocrzone_firstpage", e).Equals("1");
-                this.OCREngine = Convert.ToInt32(At.ev("ocrzonelist", "ocrzone_engine", e));
-                this.OCRPagesExpression = L.ec(At.ev("ocrzonelist", "ocrzone_extractionpagesexpression", e));
-                this.ZoneOCRStatus = At.ev("ocrzonelist", "ocrzone_active", e).Equals("1");
+                string az = IniFile.ReadForStateString("ocrzonelist", "ocrzone_count", e);
+                this.OCRFirstPage = IniFile.ReadForStateString("ocrzonelist", "ocrzone_firstpage", e).Equals("1");
+                this.OCREngine = Convert.ToInt32(IniFile.ReadForStateString("ocrzonelist", "ocrzone_engine", e));
+                this.OCRPagesExpression = Extensions.ToPrintable(IniFile.ReadForStateString("ocrzonelist", "ocrzone_extractionpagesexpression", e));
+                this.ZoneOCRStatus = IniFile.ReadForStateString("ocrzonelist", "ocrzone_active", e).Equals("1");
                 if (!string.IsNullOrEmpty(az)) _ZoneCount = Convert.ToInt32(az);
             }
             catch { }
@@ -351,13 +351,13 @@ namespace Norrator.Settings.V3
             // numeric fields failing leaves no OMR zones and the later flags unset.
             try
             {
-                string az = At.ev("omrzonelist", "omrzone_count", e);
-                this.OMRFirstPage = At.ev("omrzonelist", "omrzone_firstpage", e).Equals("1");
-                this.OMREngine = Convert.ToInt32(At.ev("omrzonelist", "omrzone_engine", e));
-                this.OMRPagesExpression = L.ec(At.ev("omrzonelist", "omrzone_extractionpagesexpression", e));
-                this.OMRFrame = Convert.ToInt32(At.ev("omrzonelist", "omrzone_omrframefactor", e));
-                this.OMRSensitivity = Convert.ToInt32(At.ev("omrzonelist", "omrzone_omrsensitivity", e));
-                this.OMRStatus = At.ev("omrzonelist", "omrzone_active", e).Equals("1");
+                string az = IniFile.ReadForStateString("omrzonelist", "omrzone_count", e);
+                this.OMRFirstPage = IniFile.ReadForStateString("omrzonelist", "omrzone_firstpage", e).Equals("1");
+                this.OMREngine = Convert.ToInt32(IniFile.ReadForStateString("omrzonelist", "omrzone_engine", e));
+                this.OMRPagesExpression = Extensions.ToPrintable(IniFile.ReadForStateString("omrzonelist", "omrzone_extractionpagesexpression", e));
+                this.OMRFrame = Convert.ToInt32(IniFile.ReadForStateString("omrzonelist", "omrzone_omrframefactor", e));
+                this.OMRSensitivity = Convert.ToInt32(IniFile.ReadForStateString("omrzonelist", "omrzone_omrsensitivity", e));
+                this.OMRStatus = IniFile.ReadForStateString("omrzonelist", "omrzone_active", e).Equals("1");
                 if (!string.IsNullOrEmpty(az)) _OMRzoneCount = Convert.ToInt32(az);
             }
             catch { }
@@ -372,10 +372,10 @@ namespace Norrator.Settings.V3
             this._ICRzoneCount = 0;
             try
             {
-                string az = At.ev("icrzonelist", "icrzone_count", e);
-                this.ICRFirstPage = At.ev("icrzonelist", "icrzone_firstpage", e).Equals("1");
-                this.ICRPagesExpression = L.ec(At.ev("icrzonelist", "icrzone_extractionpagesexpression", e));
-                this.ICRStatus = At.ev("icrzonelist", "icrzone_active", e).Equals("1");
+                string az = IniFile.ReadForStateString("icrzonelist", "icrzone_count", e);
+                this.ICRFirstPage = IniFile.ReadForStateString("icrzonelist", "icrzone_firstpage", e).Equals("1");
+                this.ICRPagesExpression = Extensions.ToPrintable(IniFile.ReadForStateString("icrzonelist", "icrzone_extractionpagesexpression", e));
+                this.ICRStatus = IniFile.ReadForStateString("icrzonelist", "icrzone_active", e).Equals("1");
                 if (!string.IsNullOrEmpty(az)) _ICRzoneCount = Convert.ToInt32(az);
             }
             catch { }
@@ -390,10 +390,10 @@ namespace Norrator.Settings.V3
             this._MICRzoneCount = 0;
             try
             {
-                string az = At.ev("micrzonelist", "micrzone_count", e);
-                this.MICRFirstPage = At.ev("micrzonelist", "micrzone_firstpage", e).Equals("1");
-                this.MICRPagesExpression = L.ec(At.ev("micrzonelist", "micrzone_extractionpagesexpression", e));
-                this.MICRStatus = At.ev("micrzonelist", "micrzone_active", e).Equals("1");
+                string az = IniFile.ReadForStateString("micrzonelist", "micrzone_count", e);
+                this.MICRFirstPage = IniFile.ReadForStateString("micrzonelist", "micrzone_firstpage", e).Equals("1");
+                this.MICRPagesExpression = Extensions.ToPrintable(IniFile.ReadForStateString("micrzonelist", "micrzone_extractionpagesexpression", e));
+                this.MICRStatus = IniFile.ReadForStateString("micrzonelist", "micrzone_active", e).Equals("1");
                 if (!string.IsNullOrEmpty(az)) _MICRzoneCount = Convert.ToInt32(az);
             }
             catch { }
@@ -415,7 +415,7 @@ namespace Norrator.Settings.V3
             // false as its last argument.
             try
             {
-                string az = At.ev("questionlist", "question_count", e);
+                string az = IniFile.ReadForStateString("questionlist", "question_count", e);
                 if (!string.IsNullOrEmpty(az)) _QuestionCount = Convert.ToInt32(az);
             }
             catch { }

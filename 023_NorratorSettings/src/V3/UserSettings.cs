@@ -55,21 +55,21 @@ namespace Norrator.Settings.V3
         }
         /// <summary>
         /// Authentication is parsed outside any try, so a non-numeric value throws from the
-        /// constructor. Text fields pass through L.ec and flags require the exact text "1".
+        /// constructor. Text fields pass through Extensions.ToPrintable and flags require the exact text "1".
         /// </summary>
         private void Init(string[] e)
         {
-            this._Active = At.ev("user", "user_active", e).Equals("1");
-            this._Name = L.ec(At.ev("user", "user_name", e));
-            this._Description = L.ec(At.ev("user", "user_description", e));
-            this._Guid = L.ec(At.ev("user", "user_guid", e));
-            this._Groupid = L.ec(At.ev("user", "user_group_id", e));
-            this._Authentication = Convert.ToInt32(At.ev("user", "user_authentication", e));
-            this._Group = At.ev("user", "user_group", e).Equals("1");
-            this._Email = L.ec(At.ev("user", "user_email", e));
-            this._Homefolder = L.ec(At.ev("user", "user_homefolder", e));
-            this._Authenticationserver = L.ec(At.ev("user", "user_authenticationserver", e));
-            this._Password = L.ec(At.ev("user", "user_password", e));
+            this._Active = IniFile.ReadForStateString("user", "user_active", e).Equals("1");
+            this._Name = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_name", e));
+            this._Description = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_description", e));
+            this._Guid = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_guid", e));
+            this._Groupid = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_group_id", e));
+            this._Authentication = Convert.ToInt32(IniFile.ReadForStateString("user", "user_authentication", e));
+            this._Group = IniFile.ReadForStateString("user", "user_group", e).Equals("1");
+            this._Email = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_email", e));
+            this._Homefolder = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_homefolder", e));
+            this._Authenticationserver = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_authenticationserver", e));
+            this._Password = Extensions.ToPrintable(IniFile.ReadForStateString("user", "user_password", e));
 
             //Permissions
             this._PermissionsCount = 0;
@@ -77,7 +77,7 @@ namespace Norrator.Settings.V3
             // an error.
             try
             {
-                string a = At.ev("permissionlist", "permission_count", e);
+                string a = IniFile.ReadForStateString("permissionlist", "permission_count", e);
                 if (!string.IsNullOrEmpty(a)) _PermissionsCount = Convert.ToInt32(a);
             }
             catch { }

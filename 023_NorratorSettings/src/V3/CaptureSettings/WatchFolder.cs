@@ -69,15 +69,15 @@ namespace Norrator.Settings.V3.CaptureSettings
 
                 // A flag is true only for the exact, case-sensitive text "True"; "true" or "1"
                 // reads as false.
-                status = at.ev(prefix, "Status", settinglines).Equals("True");
+                status = IniFile.ReadForStateString(prefix, "Status", settinglines).Equals("True");
                 // int.Parse throws when the value is empty or not a number. That skips SubFolders,
                 // Folder, Username, Password and LoadResolution.
-                index = int.Parse(at.ev(prefix, "Index", settinglines));
-                subFolders = at.ev(prefix, "SubFolders", settinglines).Equals("True");
-                folder = l.ec(at.ev(prefix, "Folder", settinglines));
-                username = l.ec(at.ev(prefix, "Username", settinglines));
-                password = l.ec(at.ev(prefix, "Password", settinglines));
-                loadResolution = int.Parse(at.ev(prefix, "LoadResolution", settinglines));
+                index = int.Parse(IniFile.ReadForStateString(prefix, "Index", settinglines));
+                subFolders = IniFile.ReadForStateString(prefix, "SubFolders", settinglines).Equals("True");
+                folder = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Folder", settinglines));
+                username = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Username", settinglines));
+                password = Extensions.ToPrintable(IniFile.ReadForStateString(prefix, "Password", settinglines));
+                loadResolution = int.Parse(IniFile.ReadForStateString(prefix, "LoadResolution", settinglines));
             }
             catch (Exception ex)
             {
