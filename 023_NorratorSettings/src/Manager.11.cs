@@ -56,7 +56,7 @@ namespace Norrator.Settings
                         }
                     });
 
-                    if (qu.ExecuteNonQuery(statement) == 1)
+                    if (_engine.ExecuteNonQuery(statement) == 1)
                     {
                         // WorkflowId is set only after exactly one row was inserted, so a failed
                         // insert leaves the connector in the "new" state and a retry inserts
@@ -71,7 +71,7 @@ namespace Norrator.Settings
                 }
                 else
                 {
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>
                     {
                         new SQLUpdateCommand
                         {
@@ -114,7 +114,7 @@ namespace Norrator.Settings
         public bool RemoveWorkflowConnector(ConnectorSettings connector)
         {
             Log.General.Detailed(string.Format(Resource.Deleting, Resource.Connector.ToLower(), connector.Id));
-            return Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>
+            return Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>
             {
                 new SQLDeleteCommand
                 {
@@ -143,7 +143,7 @@ namespace Norrator.Settings
 
             // Sorting by name is case-insensitive, so "alpha" and "Beta" come out in alphabetical
             // order rather than uppercase first.
-            using (var reader = qu.ExecuteReader(new SQLSelectCommand
+            using (var reader = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = DB.Default.Group.Table,
                 AllObjects = true,
@@ -172,7 +172,7 @@ namespace Norrator.Settings
         {
             Log.General.Detailed(string.Format(Resource.Loading, Resource.Group.ToLower(), id));
             var group = new GroupSettings();
-            using (var reader = qu.ExecuteReader(new SQLSelectCommand
+            using (var reader = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = DB.Default.Group.Table,
                 AllObjects = true,
@@ -211,7 +211,7 @@ namespace Norrator.Settings
             // Stays null when no group has this name, so callers must check for null, unlike the
             // by-id overload.
             GroupSettings group = null;
-            using (var reader = qu.ExecuteReader(new SQLSelectCommand
+            using (var reader = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = DB.Default.Group.Table,
                 AllObjects = true,
@@ -240,7 +240,7 @@ namespace Norrator.Settings
         {
             Log.General.Detailed(string.Format(Resource.Searching, Resource.Groups, keyword));
             List<GroupSettings> groups = new List<GroupSettings>();
-            using (var reader = qu.ExecuteReader(new SQLSelectCommand
+            using (var reader = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = DB.Default.Group.Table,
                 AllObjects = true,
@@ -276,7 +276,7 @@ namespace Norrator.Settings
                 if (modifiedName)
                 {
                     // Prüfen, ob Name schon vorhanden ist
-                    using (var reader = qu.ExecuteReader(new SQLSelectCommand
+                    using (var reader = _engine.ExecuteReader(new SQLSelectCommand
                     {
                         Table = DB.Default.Group.Table,
                         AllObjects = true,
@@ -323,12 +323,12 @@ namespace Norrator.Settings
                         }
                     });
 
-                    if (qu.ExecuteNonQuery(statement).Equals(1))
+                    if (_engine.ExecuteNonQuery(statement).Equals(1))
                     {
                         // The new id is read back right after the insert and written into the
                         // caller's object through the ref parameter, so a second save of the same
                         // object updates instead of inserting again.
-                        group.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = DB.Default.Group.Table, LastInsertedId = true });
+                        group.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand { Table = DB.Default.Group.Table, LastInsertedId = true });
                     }
                     else
                     {
@@ -360,7 +360,7 @@ namespace Norrator.Settings
 
                     // Zero affected rows, for example an id no longer in the table, is reported as
                     // a failed update rather than silently succeeding.
-                    if (qu.ExecuteNonQuery(statement) != 1)
+                    if (_engine.ExecuteNonQuery(statement) != 1)
                     {
                         result = Resource.SQL_UpdateNotSuccessfully;
                     }
@@ -393,7 +393,7 @@ namespace Norrator.Settings
                         new KeyValuePair<string, SQLData>(DB.Default.Group.ID, new SQLData { DataType = DataType.Integer, Value = group.Id.ToString() })
                     }
                 });
-                if (Convert.ToInt32(qu.ExecuteNonQuery(statement)).Equals(1))
+                if (Convert.ToInt32(_engine.ExecuteNonQuery(statement)).Equals(1))
                 { result = String.Empty; }
                 else
                 { result = Resource.SQL_DeleteNotSuccessfully; }
@@ -414,7 +414,7 @@ namespace Norrator.Settings
         {
             Log.General.Detailed(string.Format(Resource.Loading, Resource.ItemLists));
             var itemLists = new List<ItemListSettings>();
-            using (var reader = qu.ExecuteReader(new SQLSelectCommand
+            using (var reader = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = Norrator.DB.Default.ItemList.Table,
                 AllObjects = true
@@ -435,7 +435,7 @@ namespace Norrator.Settings
         {
             Log.General.Detailed(string.Format(Resource.Loading, Resource.ItemList.ToLower(), name));
             ItemListSettings itemList = null;
-            using (var reader = qu.ExecuteReader(new SQLSelectCommand
+            using (var reader = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = DB.Default.ItemList.Table,
                 AllObjects = true,

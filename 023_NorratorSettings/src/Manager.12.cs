@@ -16,7 +16,7 @@ namespace Norrator.Settings
         {
             Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)id));
             Norrator.Settings.CaptureModules.ItemListSettings ItemListSettings = (Norrator.Settings.CaptureModules.ItemListSettings)null;
-            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = StringDecoder.Decode(-693178838),
                 AllObjects = true,
@@ -90,7 +90,7 @@ namespace Norrator.Settings
                 }
                 if (flag)
                 {
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { (SQLCommand)new SQLInsertCommand()
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { (SQLCommand)new SQLInsertCommand()
                     {
                     Table = StringDecoder.Decode(-693178838),
                     Columns = {
@@ -200,7 +200,7 @@ namespace Norrator.Settings
                         // The new row's id is read back right after a one-row insert and written
                         // into the caller's item through ref, so later saves of the same object
                         // update it instead of inserting again.
-                        item.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                        item.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                         {
                             Table = StringDecoder.Decode(-693178838),
                             LastInsertedId = true
@@ -213,7 +213,7 @@ namespace Norrator.Settings
                         str = Norrator.Language.Resource.SQL_InsertNotSuccessfully;
                     }
                 }
-                else if (qu.ExecuteNonQuery(new List<SQLCommand>()
+                else if (_engine.ExecuteNonQuery(new List<SQLCommand>()
           {
             (SQLCommand) new SQLUpdateCommand()
             {
@@ -334,7 +334,7 @@ namespace Norrator.Settings
             Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Deleting, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)itemList.Id));
             // True only when exactly one row was deleted, so deleting an id that is not there
             // returns false.
-            return Convert.ToInt32((object)qu.ExecuteNonQuery(new List<SQLCommand>()
+            return Convert.ToInt32((object)_engine.ExecuteNonQuery(new List<SQLCommand>()
       {
         (SQLCommand) new SQLDeleteCommand()
         {
@@ -539,7 +539,7 @@ namespace Norrator.Settings
             Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
             Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), (object)Norrator.Language.Resource.Query, (object)command.ToString()));
             // The command is cast to a select command, so passing any other command type throws.
-            return qu.ExecuteReader((SQLSelectCommand)(object)command);
+            return _engine.ExecuteReader((SQLSelectCommand)(object)command);
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace Norrator.Settings
         {
             Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
             Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), (object)Norrator.Language.Resource.Query, (object)commands.ToString()));
-            return qu.ExecuteNonQuery(commands);
+            return _engine.ExecuteNonQuery(commands);
         }
 
         /// <summary>
@@ -562,7 +562,7 @@ namespace Norrator.Settings
         {
             Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfiles));
             List<Norrator.Settings.Store.OutputProfileSettings> outputProfileSettingsList = new List<Norrator.Settings.Store.OutputProfileSettings>();
-            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = StringDecoder.Decode(-693178506),
                 AllObjects = true
@@ -590,7 +590,7 @@ namespace Norrator.Settings
         {
             Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfile.ToLower(), (object)name));
             Norrator.Settings.Store.OutputProfileSettings outputProfileSettings = (Norrator.Settings.Store.OutputProfileSettings)null;
-            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = StringDecoder.Decode(-693178506),
                 AllObjects = true,

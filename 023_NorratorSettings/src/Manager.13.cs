@@ -24,7 +24,7 @@ namespace Norrator.Settings
             Log.General.Detailed(string.Format(Resource.Loading, Resource.OutputProfile.ToLower(), id));
             OutputProfileSettings outputProfileSettings = null;
             // All queries in this file go through the shared engine held by the manager.
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             SQLSelectCommand sqlSelectCommand = new SQLSelectCommand()
             {
                 Table = Tables.OUTPUT_PROFILES,
@@ -220,7 +220,7 @@ namespace Norrator.Settings
             // The raw keyword is logged together with the search.
             Log.General.Detailed(string.Format(Resource.Searching, Resource.OutputProfiles, keyword));
             var outputProfiles = new List<OutputProfileSettings>();
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             // Both conditions are LIKE matches joined by OR, so a profile is returned when the
             // keyword matches either its name or its output format. The format column is compared
             // as text against the same keyword.

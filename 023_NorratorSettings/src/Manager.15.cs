@@ -20,7 +20,7 @@ namespace Norrator.Settings
             Log.General.Detailed(String.Format("{0} {1} : {2}", Resource.Deleting, Resource.OutputProfile.ToLower(), outputprofile.Id));
 
             //  Delete the output profile
-            var result = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand> {
+            var result = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand> {
                 new SQLDeleteCommand
                 {
                      Table = Tables.OUTPUT_PROFILES,
@@ -102,7 +102,7 @@ namespace Norrator.Settings
             Log.General.Detailed(String.Format("{0} {1}", Resource.Loading, Resource.Questions));
             List<QuestionSettings> questions = new List<QuestionSettings>();
 
-            using (DbDataReader result = qu.ExecuteReader(new SQLSelectCommand
+            using (DbDataReader result = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = "prj_wf_question",
                 AllObjects = true,
@@ -140,7 +140,7 @@ namespace Norrator.Settings
 
             QuestionSettings question = null;
 
-            using (DbDataReader result = qu.ExecuteReader(new SQLSelectCommand
+            using (DbDataReader result = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = "prj_wf_question",
                 AllObjects = true,
@@ -232,7 +232,7 @@ namespace Norrator.Settings
             Log.General.Detailed(String.Format("{0} {1} : {2}", Resource.Searching, Resource.Questions, keyword));
             List<QuestionSettings> results = new List<QuestionSettings>();
 
-            using (DbDataReader result = qu.ExecuteReader(new SQLSelectCommand
+            using (DbDataReader result = _engine.ExecuteReader(new SQLSelectCommand
             {
                 Table = "prj_wf_question",
                 AllObjects = true,
@@ -270,7 +270,7 @@ namespace Norrator.Settings
 
             try
             {
-                var saveResult = qu.ExecuteNonQuery(new List<SQLCommand> {
+                var saveResult = _engine.ExecuteNonQuery(new List<SQLCommand> {
                     new SQLUpdateCommand
                     {
 					    Table = "prj_wf_question",

@@ -34,7 +34,7 @@ namespace Norrator.Settings
             try
             {
                 // Execute
-                result = qu.ExecuteNonQuery(
+                result = _engine.ExecuteNonQuery(
                     new List<SQLCommand>()
                     {
                         // Insert
@@ -356,7 +356,7 @@ namespace Norrator.Settings
                 if (result == 1)
                 {
                     // Select
-                    result = qu.ExecuteScalarReturnInt(
+                    result = _engine.ExecuteScalarReturnInt(
                         new SQLSelectCommand()
                         {
                             // Table
@@ -387,7 +387,7 @@ namespace Norrator.Settings
             // Declare
             bool result = false;
             // Execute
-            if (qu.ExecuteNonQuery(
+            if (_engine.ExecuteNonQuery(
                 new List<SQLCommand>()
                 {
                     new SQLDeleteCommand()
@@ -431,7 +431,7 @@ namespace Norrator.Settings
             // Instantiate
             Users.SSO.Profile result = new Users.SSO.Profile();
             // Set
-            using (DbDataReader reader = qu.ExecuteReader(
+            using (DbDataReader reader = _engine.ExecuteReader(
                 new SQLSelectCommand()
                 {
                     // Table
@@ -524,7 +524,7 @@ namespace Norrator.Settings
                 );
             }
             // Open
-            reader = qu.ExecuteReader(
+            reader = _engine.ExecuteReader(
                 new SQLSelectCommand()
                 {
                     // Table
@@ -567,7 +567,7 @@ namespace Norrator.Settings
             // Declare
             List<Users.SSO.Profile> results = new List<Users.SSO.Profile>();
             // Select
-            using (DbDataReader reader = qu.ExecuteReader(
+            using (DbDataReader reader = _engine.ExecuteReader(
                 new SQLSelectCommand()
                 {
                     // Table
@@ -662,7 +662,7 @@ namespace Norrator.Settings
 
             // The result is null when no profile has this name. If several rows share the name,
             // each one is loaded in turn, and the last one read is returned.
-            using (DbDataReader reader = qu.ExecuteReader(
+            using (DbDataReader reader = _engine.ExecuteReader(
                 new SQLSelectCommand()
                 {
                     // Table

@@ -31,7 +31,7 @@ namespace Norrator.Settings
             if (type != UserType.All)
                 where.Add(new KeyValuePair<string, SQLData>("Type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString() }));
 
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = where }))
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = where }))
             {
                 while (dr.Read())
                 {
@@ -64,7 +64,7 @@ namespace Norrator.Settings
             List<UserSettings> users = new List<UserSettings>();
 
             SQLSelectCommand select = new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = { { "Username", new SQLData() { Value = keyword, DataType = DataType.Text, Like = true, OR = true } }, { "Name", new SQLData() { Value = keyword, DataType = DataType.Text, Like = true, OR = true } }, { "Description", new SQLData() { Value = keyword, DataType = DataType.Text, Like = true, OR = true } }, { "Email", new SQLData() { Value = keyword, DataType = DataType.Text, Like = true, OR = true } }, { "Homefolder", new SQLData() { Value = keyword, DataType = DataType.Text, Like = true, OR = true } } } };
-            using (DbDataReader dr = qu.ExecuteReader(select))
+            using (DbDataReader dr = _engine.ExecuteReader(select))
             {
                 while (dr.Read())
                 {
@@ -104,7 +104,7 @@ namespace Norrator.Settings
             else
                 where.Add(new KeyValuePair<string, SQLData>("Type", new SQLData() { DataType = DataType.Integer, NotEqual = true, Value = ((int)UserType.Deleted).ToString() }));
 
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = where }))
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = where }))
             {
                 while (dr.Read())
                 {
@@ -138,7 +138,7 @@ namespace Norrator.Settings
             where.Add(new KeyValuePair<string, SQLData>("Password", new SQLData() { DataType = DataType.Text, Value = Password(password), ConvertToVarChar = true }));
             where.Add(new KeyValuePair<string, SQLData>("Type", new SQLData() { DataType = DataType.Integer, NotEqual = true, Value = ((int)UserType.Deleted).ToString() }));
 
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = where }))
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = where }))
             {
                 while (dr.Read())
                 {
@@ -177,7 +177,7 @@ namespace Norrator.Settings
                 {
                     int ex = 0;
 
-                    using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = { { "Username", new SQLData() { DataType = DataType.Text, Value = user.Username, ConvertToVarChar = true } } } }))
+                    using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand() { Table = "Users", AllObjects = true, Where = { { "Username", new SQLData() { DataType = DataType.Text, Value = user.Username, ConvertToVarChar = true } } } }))
                     {
                         while (dr.Read())
                         {
@@ -237,13 +237,13 @@ namespace Norrator.Settings
                     if (externalId)
                         values.Add(new KeyValuePair<string, SQLData>("ID", new SQLData() { DataType = DataType.Integer, Value = user.Id.ToString() }));
 
-                    int rr = qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand() { Table = "Users", Columns = values } });
+                    int rr = _engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand() { Table = "Users", Columns = values } });
 
                     // Exactly one affected row counts as success; only then is the generated id
                     // read back into the ref parameter, so the caller's object carries the new
                     // key.
                     if (rr.Equals(1))
-                        user.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Users", LastInsertedId = true });
+                        user.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Users", LastInsertedId = true });
                     else
                         returnValue = Resource.SQL_InsertNotSuccessfully;
                 }
@@ -254,7 +254,7 @@ namespace Norrator.Settings
                     // Updates every stored column of the existing row, selected by ID. The
                     // username itself is not checked again here, so the uniqueness check above
                     // must run whenever it changes.
-                    int ru = qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand() { Table = "Users", Columns = { { "Type", new SQLData() { DataType = DataType.Integer, Value = ((int)user.Type).ToString() } }, { "Groups", new SQLData() { DataType = DataType.Integer, Value = (user.Group.Id).ToString() } }, { "Enabled", new SQLData() { DataType = DataType.Integer, Value = user.Status ? true.ToString() : false.ToString() } }, { "Username", new SQLData() { DataType = DataType.Text, Value = user.Username, Parameterized = true } }, { "Password", new SQLData() { DataType = DataType.Text, Value = Password(user.Password), Parameterized = true } }, { "Name", new SQLData() { DataType = DataType.Text, Value = user.Name, Parameterized = true } }, { "Description", new SQLData() { DataType = DataType.Text, Value = user.Description, Parameterized = true } }, { "Email", new SQLData() { DataType = DataType.Text, Value = user.Email, Parameterized = true } }, { "Homefolder", new SQLData() { DataType = DataType.Text, Value = user.HomeFolder, Parameterized = true } }, { "Workflows", new SQLData() { DataType = DataType.Text, Value = user.AllowedWorkflowsAsString, Parameterized = true } }, { "OAuthID", new SQLData() { DataType = DataType.Integer, Value = (user.OAuth == null ? -1 : user.OAuth.Id).ToString() } }, { "Permissions", new SQLData() { DataType = DataType.Text, Value = user.PermissionsAsString, Parameterized = true } }, { "SubType", new SQLData() { DataType = DataType.Integer, Value = (user.SubType).ToString() } }, { "SID", new SQLData() { DataType = DataType.Integer, Value = (user.Sid).ToString() } } }, Where = { { "ID", new SQLData() { DataType = DataType.Integer, Value = user.Id.ToString() } } } } });
+                    int ru = _engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand() { Table = "Users", Columns = { { "Type", new SQLData() { DataType = DataType.Integer, Value = ((int)user.Type).ToString() } }, { "Groups", new SQLData() { DataType = DataType.Integer, Value = (user.Group.Id).ToString() } }, { "Enabled", new SQLData() { DataType = DataType.Integer, Value = user.Status ? true.ToString() : false.ToString() } }, { "Username", new SQLData() { DataType = DataType.Text, Value = user.Username, Parameterized = true } }, { "Password", new SQLData() { DataType = DataType.Text, Value = Password(user.Password), Parameterized = true } }, { "Name", new SQLData() { DataType = DataType.Text, Value = user.Name, Parameterized = true } }, { "Description", new SQLData() { DataType = DataType.Text, Value = user.Description, Parameterized = true } }, { "Email", new SQLData() { DataType = DataType.Text, Value = user.Email, Parameterized = true } }, { "Homefolder", new SQLData() { DataType = DataType.Text, Value = user.HomeFolder, Parameterized = true } }, { "Workflows", new SQLData() { DataType = DataType.Text, Value = user.AllowedWorkflowsAsString, Parameterized = true } }, { "OAuthID", new SQLData() { DataType = DataType.Integer, Value = (user.OAuth == null ? -1 : user.OAuth.Id).ToString() } }, { "Permissions", new SQLData() { DataType = DataType.Text, Value = user.PermissionsAsString, Parameterized = true } }, { "SubType", new SQLData() { DataType = DataType.Integer, Value = (user.SubType).ToString() } }, { "SID", new SQLData() { DataType = DataType.Integer, Value = (user.Sid).ToString() } } }, Where = { { "ID", new SQLData() { DataType = DataType.Integer, Value = user.Id.ToString() } } } } });
 
                     // Zero affected rows, for example when the id no longer exists, is reported as
                     // a failed update.
@@ -283,7 +283,7 @@ namespace Norrator.Settings
 
             try
             {
-                int rr = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Users", Where = { { "ID", new SQLData() { DataType = DataType.Integer, Value = user.Id.ToString() } } } } }));
+                int rr = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Users", Where = { { "ID", new SQLData() { DataType = DataType.Integer, Value = user.Id.ToString() } } } } }));
 
                 if (rr.Equals(1))
                     returnValue = string.Empty;
@@ -313,7 +313,7 @@ namespace Norrator.Settings
             try
             {
                 int rr = Convert.ToInt32(
-                    qu.ExecuteNonQuery(new List<SQLCommand>()
+                    _engine.ExecuteNonQuery(new List<SQLCommand>()
                     {
                         new SQLDeleteCommand()
                         {
@@ -357,7 +357,7 @@ namespace Norrator.Settings
                 if (type != UserType.All)
                     where.Add(new KeyValuePair<string, SQLData>("Type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString() }));
 
-                res = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Users", CountObjects = true, Where = where });
+                res = _engine.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Users", CountObjects = true, Where = where });
             }
             catch (Exception ex)
             {

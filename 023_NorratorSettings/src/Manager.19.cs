@@ -23,7 +23,7 @@ namespace Norrator.Settings
 
             try
             {
-                Engine engine = qu;
+                Engine engine = _engine;
 
                 List<SQLCommand> lst_sql = new List<SQLCommand>();
                 SQLInsertCommand sic = new SQLInsertCommand();
@@ -62,7 +62,7 @@ namespace Norrator.Settings
             }
 
             // The result is the number of matching rows, not the sum of any values stored in them.
-            return qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+            return _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
             {
                 Table = "Statistics",
                 CountObjects = true,
@@ -80,7 +80,7 @@ namespace Norrator.Settings
 
             try
             {
-                Engine engine = qu;
+                Engine engine = _engine;
 
                 List<SQLCommand> lst_sql = new List<SQLCommand>();
                 SQLDeleteCommand sdc = new SQLDeleteCommand();
@@ -152,7 +152,7 @@ namespace Norrator.Settings
             if (onlyActive)
                 list_where.Add(new KeyValuePair<string, SQLData>("Status", new SQLData() { DataType = DataType.Integer, Value = "1" }));
 
-            return qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+            return _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
             {
                 Table = "Workflows",
                 CountObjects = true,
@@ -179,7 +179,7 @@ namespace Norrator.Settings
             if (onlyActive)
                 list_where.Add(new KeyValuePair<string, SQLData>("Status", new SQLData() { DataType = DataType.Integer, Value = "1" }));
 
-            using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Workflows",
                 AllObjects = true,
@@ -211,7 +211,7 @@ namespace Norrator.Settings
         {
             General.Detailed(Resource.Loading + " " + Resource.Workflow.ToLower()+" " + id);
 
-            using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Workflows",
                 Objects = new List<string>() { "Icon" },
@@ -243,7 +243,7 @@ namespace Norrator.Settings
 
             Workflows.WorkflowSettings value = null;
 
-            using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Workflows",
                 AllObjects = true,
@@ -332,7 +332,7 @@ namespace Norrator.Settings
 
             List<Norrator.Settings.Workflows.WorkflowSettings> result = new List<Norrator.Settings.Workflows.WorkflowSettings>();
 
-            using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Workflows",
                 AllObjects = true,
@@ -361,7 +361,7 @@ namespace Norrator.Settings
 
             Workflows.WorkflowSettings value2 = null;
 
-            using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Workflows",
                 AllObjects = true,
@@ -390,7 +390,7 @@ namespace Norrator.Settings
 
             Workflows.WorkflowSettings value2 = null;
 
-            using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Workflows",
                 AllObjects = true,
@@ -416,7 +416,7 @@ namespace Norrator.Settings
 
         public int GetNewWorkflowId()
         {
-            int result = Convert.ToInt32(qu.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", LastInsertedIdFromTable = true }));
+            int result = Convert.ToInt32(_engine.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", LastInsertedIdFromTable = true }));
             // An empty table gives 0, which becomes 1 so the first workflow gets id 1.
             if (result == 0)
             {
@@ -433,7 +433,7 @@ namespace Norrator.Settings
         {
             Norrator.Settings.Workflows.WorkflowSettings result = new Norrator.Settings.Workflows.WorkflowSettings();
 
-            Engine engine = qu;
+            Engine engine = _engine;
 
             List<SQLCommand> lst_sql = new List<SQLCommand>();
             SQLInsertCommand sic = new SQLInsertCommand();
@@ -444,7 +444,7 @@ namespace Norrator.Settings
 
             // The id comes from the last insert, so it must be read right after the insert above.
             // A different insert in between would give the wrong row.
-            result.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", LastInsertedId = true });
+            result.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", LastInsertedId = true });
 
             result = GetWorkflow(result.Id);
 

@@ -23,7 +23,7 @@ namespace Norrator.Settings
                 // The logged number is the constant 1, not map.Id.
                 Log.General.Detailed(string.Format("{0} {1} {2}.", Language.Resource.Updating, Language.Resource.ServerMap.ToLower(), 1));
 
-                Engine _engine = qu;
+                Engine _engine = CurrentEngine;
 
                 SQLUpdateCommand updateCommand = new SQLUpdateCommand()
                 {
@@ -71,7 +71,7 @@ namespace Norrator.Settings
                 // username is not already existing
                 if (modifiedProfile)
                 {
-                    Manager.Engine _engine = qu;
+                    Manager.Engine _engine = CurrentEngine;
                     SQLSelectCommand selectCommand = new SQLSelectCommand()
                     {
                         Table = Strings.tbl_name_OAuthProfiles,
@@ -120,7 +120,7 @@ namespace Norrator.Settings
                     Log.General.Detailed(string.Format("{0} {1}.", Language.Resource.Saving, Language.Resource.Profile.ToLower()));
 
                     // Save the profile to the database.
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand()
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand()
                     {
                         Table = Strings.tbl_name_OAuthProfiles,
                         Columns =
@@ -137,7 +137,7 @@ namespace Norrator.Settings
                     {
                         // The id is read back right after the insert, so that the caller's
                         // profile, passed by ref, refers to the stored row from then on.
-                        profile.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                        profile.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                         {
                             Table = Strings.tbl_name_OAuthProfiles,
                             LastInsertedId = true,
@@ -151,7 +151,7 @@ namespace Norrator.Settings
                     // Unlike the insert, the update sends its text columns as parameters. If no
                     // row has this Id, the row count is 0 and the caller gets the update failure
                     // message.
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand()
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand()
                     {
                         Table = Strings.tbl_name_OAuthProfiles,
                         Columns =
@@ -193,7 +193,7 @@ namespace Norrator.Settings
             string result = string.Empty;
             try
             {
-                Manager.Engine _engine = qu;
+                Manager.Engine _engine = CurrentEngine;
                 SQLDeleteCommand deleteProfileCommand = new SQLDeleteCommand()
                 {
                     Table = Strings.tbl_name_OAuthProfiles,
@@ -221,7 +221,7 @@ namespace Norrator.Settings
         {
             Log.General.Detailed(string.Format("{0} {1} {2}.", Language.Resource.Loading, Language.Resource.Profile.ToLower(), id));
             Profile profile = new Profile();
-            Manager.Engine _engine = qu;
+            Manager.Engine _engine = CurrentEngine;
             SQLSelectCommand selectCommand = new SQLSelectCommand()
             {
                 Table = Strings.tbl_name_OAuthProfiles,
@@ -274,7 +274,7 @@ namespace Norrator.Settings
 
             List<Profile> profiles = new List<Profile>();
 
-            Manager.Engine _engine = qu;
+            Manager.Engine _engine = CurrentEngine;
             SQLSelectCommand selectCommand = new SQLSelectCommand()
             {
                 Table = Strings.tbl_name_OAuthProfiles,
@@ -309,7 +309,7 @@ namespace Norrator.Settings
 
             List<Profile> profiles = new List<Profile>();
 
-            Manager.Engine _engine = qu;
+            Manager.Engine _engine = CurrentEngine;
             SQLSelectCommand selectCommand = new SQLSelectCommand()
             {
                 Table = Strings.tbl_name_OAuthProfiles,
@@ -346,7 +346,7 @@ namespace Norrator.Settings
 
             Profile profile = null;
 
-            Manager.Engine _engine = qu;
+            Manager.Engine _engine = CurrentEngine;
             SQLSelectCommand selectCommand = new SQLSelectCommand()
             {
                 Table = Strings.tbl_name_OAuthProfiles,
@@ -383,7 +383,7 @@ namespace Norrator.Settings
 
             Profile profile = null;
 
-            Manager.Engine _engine = qu;
+            Manager.Engine _engine = CurrentEngine;
             SQLSelectCommand selectCommand = new SQLSelectCommand()
             {
                 Table = Strings.tbl_name_OAuthProfiles,
@@ -423,7 +423,7 @@ namespace Norrator.Settings
 
             Profile profile = null;
 
-            Manager.Engine _engine = qu;
+            Manager.Engine _engine = CurrentEngine;
             SQLSelectCommand selectCommand = new SQLSelectCommand()
             {
                 Table = Strings.tbl_name_OAuthProfiles,
@@ -461,8 +461,8 @@ namespace Norrator.Settings
             Repository.Settings settings = new Repository.Settings();
             try
             {
-                // The repository methods use CurrentEngine, while the profile and server map
-                // methods use qu. These may point at different databases.
+                // CurrentEngine returns the shared engine (_engine) that the profile and server
+                // map methods use too.
                 Engine _engine = CurrentEngine;
 
                 SQLSelectCommand selectCommand = new SQLSelectCommand()
@@ -582,7 +582,7 @@ namespace Norrator.Settings
         {
             Log.General.Detailed(string.Format("{0} {1} {2}.", Language.Resource.Checking, Language.Resource.User.ToLower(), id));
 
-            Manager.Engine _engine = qu;
+            Manager.Engine _engine = CurrentEngine;
             SQLSelectCommand selectCommand = new SQLSelectCommand()
             {
                 Table = Strings.tbl_name_users,

@@ -34,7 +34,7 @@ namespace Norrator.Settings
                 // current group, and it runs only when modifiedName is true.
                 if (modifiedName)
                 {
-                    using (System.Data.Common.DbDataReader entries = qu.ExecuteReader(new SQLSelectCommand() { Table = "Workflows", Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>("Name", new SQLData() { DataType = DataType.Text, Value = workflow.Name, ConvertToVarChar = true }) }, AllObjects = true }))
+                    using (System.Data.Common.DbDataReader entries = _engine.ExecuteReader(new SQLSelectCommand() { Table = "Workflows", Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>("Name", new SQLData() { DataType = DataType.Text, Value = workflow.Name, ConvertToVarChar = true }) }, AllObjects = true }))
                     {
                         while (entries.Read())
                         {
@@ -67,7 +67,7 @@ namespace Norrator.Settings
                 // The workflow is inserted when no row has its Id, or always when newKeepId is
                 // set. With newKeepId the current Id is written explicitly, so an existing row
                 // with that Id makes the insert fail instead of updating.
-                if (Convert.ToInt32(qu.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>("id", new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } })) == 0 || newKeepId)
+                if (Convert.ToInt32(_engine.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>("id", new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } })) == 0 || newKeepId)
                 {
                     // A new workflow is placed at the end of the order, taking the current
                     // workflow count as its index.
@@ -107,14 +107,14 @@ namespace Norrator.Settings
                     InsertColumns.Add(new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.DeleteInvalid, new SQLData() { DataType = DataType.Integer, Value = workflow.DeleteInvalid ? "1" : "0" }));
                     #endregion
 
-                    int tmpRows = qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand() { Table = "Workflows", Columns = InsertColumns } });
+                    int tmpRows = _engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand() { Table = "Workflows", Columns = InsertColumns } });
 
                     // Exactly one affected row counts as success. Only then is the new Id fetched,
                     // and only when it was not supplied by the caller.
                     if (tmpRows.Equals(1))
                     {
                         if (!newKeepId)
-                            workflow.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", LastInsertedId = true });
+                            workflow.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", LastInsertedId = true });
                     }
                     else
                         res = Language.Resource.SQL_InsertNotSuccessfully;
@@ -144,7 +144,7 @@ namespace Norrator.Settings
 
                     // The update must touch exactly one row. Zero rows, meaning the Id vanished
                     // after the count check, is reported as a failure.
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand() { Table = "Workflows", Columns = UpdateColums, Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.ID, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }) != 1)
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand() { Table = "Workflows", Columns = UpdateColums, Where = new List<KeyValuePair<string, SQLData>>() { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.ID, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }) != 1)
                         res = Language.Resource.SQL_UpdateNotSuccessfully;
                 }
 
@@ -261,7 +261,7 @@ namespace Norrator.Settings
             {
                 // Zero deleted rows is reported as a failure, so calling this for a group that has
                 // no workflows returns the delete error message.
-                if (Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Workflows", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.GroupId, new SQLData() { DataType = DataType.Integer, Value = id.ToString() }) } } })) > 0)
+                if (Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Workflows", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.GroupId, new SQLData() { DataType = DataType.Integer, Value = id.ToString() }) } } })) > 0)
                     res = string.Empty;
                 else
                     res = Language.Resource.SQL_DeleteNotSuccessfully;
@@ -286,7 +286,7 @@ namespace Norrator.Settings
             {
                 List<KeyValuePair<string, SQLData>> Where = new List<KeyValuePair<string, SQLData>>();
                 Where.Add(new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.GroupId, new SQLData() { DataType = DataType.Integer, Value = id.ToString() }));
-                res = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = Where });
+                res = _engine.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Workflows", CountObjects = true, Where = Where });
             }
             catch (Exception ex)
             {
@@ -305,14 +305,14 @@ namespace Norrator.Settings
             {
                 // Row counts are not checked here. Success means only that no exception occurred,
                 // even if no workflow with this Id existed.
-                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Workflows", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.ID, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
+                Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Workflows", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.ID, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
 
                 // Connectors, questions and statistics are keyed by workflow Id and removed
                 // separately after the workflow row. An exception partway through leaves the later
                 // tables untouched.
-                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = Norrator.DB.Default.Workflow_Connector.Table, Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
-                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "prj_wf_question", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
-                Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Statistics", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
+                Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = Norrator.DB.Default.Workflow_Connector.Table, Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
+                Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "prj_wf_question", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
+                Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand() { Table = "Statistics", Where = { new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.WorkflowId, new SQLData() { DataType = DataType.Integer, Value = workflow.Id.ToString() }) } } }));
             }
             catch (Exception ex)
             {
@@ -338,7 +338,7 @@ namespace Norrator.Settings
             try
             {
                 // This holds the number of inserted rows, which must be exactly 1.
-                int tmpRemoved = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>()
+                int tmpRemoved = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>()
                 {
                     new SQLInsertCommand()
                     {
@@ -375,7 +375,7 @@ namespace Norrator.Settings
             if (!type.Equals(WorkflowStats.All))
                 Where.Add(new KeyValuePair<string, SQLData>(SQLN.WorkflowSettings.Type, new SQLData() { DataType = DataType.Text, Value = type.ToString() }));
 
-            return qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Statistics", CountObjects = true, Where = Where });
+            return _engine.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = "Statistics", CountObjects = true, Where = Where });
         }
         #endregion
     }

@@ -31,7 +31,7 @@ namespace Norrator.Settings
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("parent", new SQLData() { DataType = DataType.Integer, Value = parent.ToString() }));
       }
 
-      using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
+      using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
       {
         // When several rows match, each one overwrites the fields, so the last row read wins. When
         // no row matches, a default ObjectSettings is returned rather than null, and callers
@@ -78,7 +78,7 @@ namespace Norrator.Settings
       List<System.Collections.Generic.KeyValuePair<string, SQLData>> parameters = new List<System.Collections.Generic.KeyValuePair<string, SQLData>>();
       parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("id", new SQLData() { DataType = DataType.Integer, Value = id.ToString() }));
 
-      using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand() 
+      using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand() 
         { Table = "repository", Objects = new System.Collections.Generic.List<string> { "name" }, Where = parameters }))
       {
         // When no row has this id, the empty string is returned, so an empty name and a missing
@@ -119,7 +119,7 @@ namespace Norrator.Settings
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("parent", new SQLData() { DataType = DataType.Integer, Value = parent.ToString() }));
       }
 
-      using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
+      using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
       {
         while (reader.Read())
         {
@@ -163,7 +163,7 @@ namespace Norrator.Settings
       if (parent > -2)
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("parent", new SQLData() { DataType = DataType.Integer, Value = parent.ToString() }));
 
-      int countUser = qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = "repository", CountObjects = true, Where = parameters });
+      int countUser = _engine.ExecuteScalarReturnInt(new SQLSelectCommand { Table = "repository", CountObjects = true, Where = parameters });
 
       parameters.Clear();
       parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("subType", new SQLData() { DataType = DataType.Integer, Value = ((int)ObjectSubType.Public).ToString() }));
@@ -177,7 +177,7 @@ namespace Norrator.Settings
       // The result is the caller's private items plus all public ones. Example: 3 private and 5
       // public items under the same parent give 8. A private item owned by another user is not
       // counted.
-      return countUser + qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = "repository", CountObjects = true, Where = parameters });
+      return countUser + _engine.ExecuteScalarReturnInt(new SQLSelectCommand { Table = "repository", CountObjects = true, Where = parameters });
     }
 
     /// <summary>
@@ -189,7 +189,7 @@ namespace Norrator.Settings
       Log.General.Detailed(string.Format("{0} {1} {2}", Language.Resource.Loading, Language.Resource.Entry, userId));
       List<System.Collections.Generic.KeyValuePair<string, SQLData>> parameters = new List<System.Collections.Generic.KeyValuePair<string, SQLData>>();
       parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("user", new SQLData() { DataType = DataType.Integer, Value = userId.ToString() }));
-      return qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = "repository", CountObjects = true, Where = parameters });
+      return _engine.ExecuteScalarReturnInt(new SQLSelectCommand { Table = "repository", CountObjects = true, Where = parameters });
     }
 
     /// <summary>
@@ -224,7 +224,7 @@ namespace Norrator.Settings
       }
 
       ObjectSettings objectRepository;
-      using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
+      using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
       {
         while (reader.Read())
         {
@@ -251,7 +251,7 @@ namespace Norrator.Settings
             parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("type", new SQLData() { DataType = DataType.Integer, Value = ((int)type).ToString() }));
         }
 
-        using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
+        using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
         {
           while (reader.Read())
           {
@@ -297,7 +297,7 @@ namespace Norrator.Settings
       if (filter != null)
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("name", new SQLData() { DataType = DataType.Text, Value = filter, Like = true }));
 
-      using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
+      using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
       {
         while (reader.Read())
         {
@@ -333,7 +333,7 @@ namespace Norrator.Settings
         if (filter != null)
           parameters.Add(new System.Collections.Generic.KeyValuePair<string, SQLData>("name", new SQLData() { DataType = DataType.Text, Value = filter, Like = true }));
 
-        using (DbDataReader reader = qu.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
+        using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand { Table = "repository", AllObjects = true, Where = parameters }))
         {
           while (reader.Read())
           {

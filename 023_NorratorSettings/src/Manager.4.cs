@@ -24,7 +24,7 @@ namespace Norrator.Settings
 
 			List<ObjectSettings> arrReturn = new List<ObjectSettings>();
 
-			var dbManager = qu;
+			var dbManager = _engine;
 
 			// Build Query Condition
 			SQLSelectCommand selectCommand = new SQLSelectCommand
@@ -71,7 +71,7 @@ namespace Norrator.Settings
 					selectCommand.Where.Add(new KeyValuePair<string, SQLData>(ObjectSettings.Columns.Name, new Database.SQLData { DataType = Database.DataType.Text, Value = obj.Name, ConvertToVarChar = true }));
 					selectCommand.Where.Add(new KeyValuePair<string, SQLData>(ObjectSettings.Columns.Parent, new Database.SQLData { DataType = Database.DataType.Integer, Value = obj.Parent.ToString() }));
 					selectCommand.Where.Add(new KeyValuePair<string, SQLData>(ObjectSettings.Columns.User, new Database.SQLData { DataType = Database.DataType.Integer, Value = obj.User.ToString() }));
-					using (DbDataReader drResult = qu.ExecuteReader(selectCommand))
+					using (DbDataReader drResult = _engine.ExecuteReader(selectCommand))
 					{
 						while (drResult.Read())
 						{
@@ -90,7 +90,7 @@ namespace Norrator.Settings
 					// New object; therefore insert to database
 					General.Detailed(String.Format("{0} {1}", Resource.Saving, Resource.Entry.ToLower()));
 
-					var dbManager = qu;
+					var dbManager = _engine;
 					List<SQLCommand> arrInsertCommands = new List<SQLCommand>();
 					SQLInsertCommand insertCommand = new SQLInsertCommand
 					{
@@ -116,7 +116,7 @@ namespace Norrator.Settings
 					Int32 executedResult = dbManager.ExecuteNonQuery(arrInsertCommands);
 					if (executedResult.Equals(1))
 					{
-						obj.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = ObjectSettings.TABLENAME, LastInsertedId = true });
+						obj.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand { Table = ObjectSettings.TABLENAME, LastInsertedId = true });
 					}
 					else
 					{
@@ -128,7 +128,7 @@ namespace Norrator.Settings
 					// Object does exist; therefore update the object
 					General.Detailed(String.Format("{0} {1} (ID: {2})", Resource.Updating, Resource.Entry.ToLower(), obj.Id));
 
-					var dbManager = qu;
+					var dbManager = _engine;
 					List<SQLCommand> arrInsertCommands = new List<SQLCommand>();
 					SQLUpdateCommand updateCommand = new SQLUpdateCommand
 					{
@@ -177,7 +177,7 @@ namespace Norrator.Settings
 
 			try
 			{
-				var dbManager = qu;
+				var dbManager = _engine;
 				List<SQLCommand> arrInsertCommands = new List<SQLCommand>();
 				SQLDeleteCommand deleteCommand = new SQLDeleteCommand
 				{
@@ -191,7 +191,7 @@ namespace Norrator.Settings
 				if (String.IsNullOrEmpty(strReturn))
 				{
 					// Remove dependencies in blacklist
-					var dbManager1 = qu;
+					var dbManager1 = _engine;
 					SQLSelectCommand useQuery = new SQLSelectCommand
 					{
 						Table = BlacklistSettings.TABLENAME,
@@ -200,7 +200,7 @@ namespace Norrator.Settings
 					useQuery.Where.Add(new KeyValuePair<string, SQLData>(BlacklistSettings.Columns.ObjectId, new SQLData { DataType = DataType.Integer, Value = obj.Id.ToString() }));
 					if (dbManager1.ExecuteScalarReturnInt(useQuery) > 0)
 					{
-						var dbManager2 = qu;
+						var dbManager2 = _engine;
 						List<SQLCommand> delCommands = new List<SQLCommand>();
 						SQLDeleteCommand deleteCommand1 = new SQLDeleteCommand
 						{
@@ -216,7 +216,7 @@ namespace Norrator.Settings
 				// Remove dependencies in history
 				if (String.IsNullOrEmpty(strReturn))
 				{
-					var dbManager1 = qu;
+					var dbManager1 = _engine;
 					SQLSelectCommand useQuery = new SQLSelectCommand
 					{
 						Table = HistorySettings.TABLENAME,
@@ -225,7 +225,7 @@ namespace Norrator.Settings
 					useQuery.Where.Add(new KeyValuePair<string, SQLData>(HistorySettings.Columns.ObjectId, new SQLData { DataType = DataType.Integer, Value = obj.Id.ToString() }));
 					if (dbManager1.ExecuteScalarReturnInt(useQuery) > 0)
 					{
-						var dbManager2 = qu;
+						var dbManager2 = _engine;
 						List<SQLCommand> delCommands = new List<SQLCommand>();
 						SQLDeleteCommand deleteCommand1 = new SQLDeleteCommand
 						{
@@ -241,7 +241,7 @@ namespace Norrator.Settings
 				// Remove dependencies in tags
 				if (String.IsNullOrEmpty(strReturn))
 				{
-					var dbManager1 = qu;
+					var dbManager1 = _engine;
 					SQLSelectCommand useQuery = new SQLSelectCommand
 					{
 						Table = TagSettings.TABLENAME,
@@ -250,7 +250,7 @@ namespace Norrator.Settings
 					useQuery.Where.Add(new KeyValuePair<string, SQLData>(TagSettings.Columns.ObjectId, new SQLData { DataType = DataType.Integer, Value = obj.Id.ToString() }));
 					if (dbManager1.ExecuteScalarReturnInt(useQuery) > 0)
 					{
-						var dbManager2 = qu;
+						var dbManager2 = _engine;
 						List<SQLCommand> delCommands = new List<SQLCommand>();
 						SQLDeleteCommand deleteCommand1 = new SQLDeleteCommand
 						{

@@ -44,7 +44,7 @@ namespace Norrator.Settings
                                             DataType = DataType.Integer,
                                             Value = userId.ToString()
                                         }));
-            using (DbDataReader reader = qu.ExecuteReader(cmd))
+            using (DbDataReader reader = _engine.ExecuteReader(cmd))
             {
                 while (reader.Read())
                 {
@@ -127,7 +127,7 @@ namespace Norrator.Settings
                 // The entries are deleted first. A user with no entries deletes zero rows here,
                 // which is not treated as a failure, so their properties and shares are still
                 // deleted below.
-                if (qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
+                if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
                 {
                     Table = RepositoryFields.Table,
 
@@ -149,7 +149,7 @@ namespace Norrator.Settings
                     // The properties and shares tables are counted before deleting. A delete that
                     // affects zero rows is treated as a failure, so a user with no properties or
                     // shares would otherwise make the whole call return an error.
-                    if (qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                    if (_engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                     {
                         Table = RepositoryPropertiesFields.Table,
                         CountObjects = true,
@@ -162,7 +162,7 @@ namespace Norrator.Settings
                                         })}
                     }) > 0)
                     {
-                        if (Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
+                        if (Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
                 {
                     Table = RepositoryPropertiesFields.Table,
 
@@ -183,7 +183,7 @@ namespace Norrator.Settings
                 // empty.
                 if (String.IsNullOrEmpty(Error))
                 {
-                    if (qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                    if (_engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                     {
                         Table = RepositorySharesFields.Table,
                         CountObjects = true,
@@ -196,7 +196,7 @@ namespace Norrator.Settings
                                         })}
                     }) > 0)
                     {
-                        if (Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
+                        if (Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
                 {
                     Table = RepositorySharesFields.Table,
 
@@ -237,7 +237,7 @@ namespace Norrator.Settings
             {
                 // Exactly one affected row counts as success. Zero rows (unknown id) and more than
                 // one row both return SQL_DeleteNotSuccessfully.
-                if (Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
+                if (Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
                 {
                     Table = RepositoryPropertiesFields.Table,
                     Where = { new KeyValuePair<String, SQLData>(
@@ -275,7 +275,7 @@ namespace Norrator.Settings
             {
                 // Exactly one affected row counts as success, so an id that is not found is
                 // reported as a failed delete.
-                if (Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
+                if (Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLDeleteCommand()
                 {
                     Table = RepositorySharesFields.Table,
                     Where = { new KeyValuePair<String, SQLData>(
@@ -322,7 +322,7 @@ namespace Norrator.Settings
                                             DataType = DataType.Integer,
                                             Value = entry.Id.ToString()
                                         }));
-            using (DbDataReader dr = qu.ExecuteReader(cmd))
+            using (DbDataReader dr = _engine.ExecuteReader(cmd))
             {
                 // Revisions are cleared only after the reader has opened. If the query throws, the
                 // entry keeps its previous revisions.
@@ -376,7 +376,7 @@ namespace Norrator.Settings
                                             DataType = DataType.Text,
                                             Value = URL
                                         }));
-            using (DbDataReader reader = qu.ExecuteReader(cmd))
+            using (DbDataReader reader = _engine.ExecuteReader(cmd))
             {
                 while (reader.Read())
                 {
@@ -418,7 +418,7 @@ namespace Norrator.Settings
                                             DataType = DataType.Integer,
                                             Value = entry.Id.ToString()
                                         }));
-            using (DbDataReader reader = qu.ExecuteReader(cmd))
+            using (DbDataReader reader = _engine.ExecuteReader(cmd))
             {
                 // As with history, the list is cleared only after the query has succeeded, so an
                 // exception leaves the previous shares in place.
@@ -463,7 +463,7 @@ namespace Norrator.Settings
                                             DataType = DataType.Integer,
                                             Value = id.ToString()
                                         }));
-            return qu.ExecuteScalarReturnInt(cmd);
+            return _engine.ExecuteScalarReturnInt(cmd);
         }
 
         /// <summary>
@@ -488,7 +488,7 @@ namespace Norrator.Settings
                                             DataType = DataType.Integer,
                                             Value = entry.Id.ToString()
                                         }));
-            using (DbDataReader reader = qu.ExecuteReader(cmd))
+            using (DbDataReader reader = _engine.ExecuteReader(cmd))
             {
                 // Properties are replaced wholesale on each load, so duplicates do not build up
                 // across repeated calls.
@@ -527,7 +527,7 @@ namespace Norrator.Settings
                                                  Language.Resource.History.ToLower()));
 
                     // Insert
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand()
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand()
                     {
                         Table = RepositoryHistoryFields.Table,
                         Columns = { new KeyValuePair<String, SQLData>(
@@ -560,7 +560,7 @@ namespace Norrator.Settings
                                         })
                         }
                     } }).Equals(1))
-                        revision.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = RepositoryHistoryFields.Table, LastInsertedId = true });
+                        revision.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand() { Table = RepositoryHistoryFields.Table, LastInsertedId = true });
                     else
                         Error = Language.Resource.SQL_InsertNotSuccessfully;
                 }
@@ -572,7 +572,7 @@ namespace Norrator.Settings
                                                  revision.Id));
 
                     // Update
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand()
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand()
                     {
                         Table = RepositoryHistoryFields.Table,
                         Columns = { new KeyValuePair<String, SQLData>(

@@ -29,7 +29,7 @@ namespace Norrator.Settings
                     // The duplicate check runs only when the caller says the URL changed. Passing
                     // false skips the lookup, so an unchanged share is not compared against
                     // itself.
-                    DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+                    DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
                     {
                         Table = "Shares",
                         AllObjects = true,
@@ -73,7 +73,7 @@ namespace Norrator.Settings
                     // ModifiedDate is written with the invariant culture in the DateTimeFormat_FileName format the readers parse,
                     // for example 2:05 pm on 3 March 2014 becomes "20140303140500". The
                     // stored text then does not depend on the server's regional settings.
-                    int rowsAffected = qu.ExecuteNonQuery(new List<SQLCommand>
+                    int rowsAffected = _engine.ExecuteNonQuery(new List<SQLCommand>
                     {
                         new SQLInsertCommand
                         {
@@ -94,7 +94,7 @@ namespace Norrator.Settings
                         // The last inserted id is read only after exactly one row was inserted.
                         // That id becomes the share's Id, so a later save updates this row instead
                         // of inserting again.
-                        share.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                        share.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                         {
                             Table = "Shares",
                             LastInsertedId = true
@@ -111,7 +111,7 @@ namespace Norrator.Settings
 
                     // The update matches on OId only. If no row has that id, the result is 0 rows
                     // and the "not successful" message, not an exception.
-                    int rowsAffected = qu.ExecuteNonQuery(new List<SQLCommand>
+                    int rowsAffected = _engine.ExecuteNonQuery(new List<SQLCommand>
                     {
                         new SQLUpdateCommand
                         {
@@ -159,7 +159,7 @@ namespace Norrator.Settings
             {
                 if (modifiedName)
                 {
-                    DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+                    DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
                     {
                         Table = "Properties",
                         AllObjects = true,
@@ -196,7 +196,7 @@ namespace Norrator.Settings
                 {
                     Log.General.Detailed(string.Format("{0} {1}", Resource.Saving, Resource.Property.ToLower()));
 
-                    int rowsAffected = qu.ExecuteNonQuery(new List<SQLCommand>
+                    int rowsAffected = _engine.ExecuteNonQuery(new List<SQLCommand>
                     {
                         new SQLInsertCommand
                         {
@@ -213,7 +213,7 @@ namespace Norrator.Settings
 
                     if (rowsAffected.Equals(1))
                     {
-                        property.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                        property.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                         {
                             Table = "Properties",
                             LastInsertedId = true
@@ -228,7 +228,7 @@ namespace Norrator.Settings
                 {
                     Log.General.Detailed(string.Format("{0} {1} {2}", Resource.Updating, Resource.History.ToLower(), property.Id));
 
-                    int rowsAffected = qu.ExecuteNonQuery(new List<SQLCommand>
+                    int rowsAffected = _engine.ExecuteNonQuery(new List<SQLCommand>
                     {
                         new SQLUpdateCommand
                         {
@@ -275,7 +275,7 @@ namespace Norrator.Settings
             // Name, Value and Description are flagged as OR alternatives for a LIKE match on the
             // keyword. The conditions are joined without parentheses and AND binds before OR, so
             // the User condition, passed without the OR flag, follows each alternative.
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Attributes",
                 AllObjects = true,
@@ -305,7 +305,7 @@ namespace Norrator.Settings
             // This second query passes the same User condition as the attribute query. The
             // conditions are joined without parentheses and AND binds before OR, so the User
             // condition follows each LIKE alternative.
-            DbDataReader _RdrProperties = qu.ExecuteReader(new SQLSelectCommand()
+            DbDataReader _RdrProperties = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Properties",
                 AllObjects = true,
@@ -367,7 +367,7 @@ namespace Norrator.Settings
             Log.General.Detailed(string.Format("{0} {1} {2}", Resource.Loading, Resource.Settings.ToLower(), Resource.Indexing));
 
             Indexing settings = new Indexing();
-            DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+            DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Settings_Indexing",
                 AllObjects = true,
@@ -417,7 +417,7 @@ namespace Norrator.Settings
                     // The row is always inserted with OId 1 so that GetRepositoryIndexing, which
                     // reads only OId 1, finds it. A second insert of OId 1 would fail if the
                     // column is unique, and the failure message would be returned.
-                    int rowsAffected = qu.ExecuteNonQuery(new List<SQLCommand>
+                    int rowsAffected = _engine.ExecuteNonQuery(new List<SQLCommand>
                     { 
                         new SQLInsertCommand
                         {
@@ -447,7 +447,7 @@ namespace Norrator.Settings
                     Log.General.Detailed(string.Format("{0} {1} {2}", Resource.Updating, Resource.Settings.ToLower(), Resource.Indexing));
 
                     // The update always targets OId 1, whatever value settings.Id holds.
-                    int rowsAffected = qu.ExecuteNonQuery(new List<SQLCommand>
+                    int rowsAffected = _engine.ExecuteNonQuery(new List<SQLCommand>
                     {
                         new SQLUpdateCommand
                         {

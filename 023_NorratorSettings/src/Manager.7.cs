@@ -23,7 +23,7 @@ namespace Norrator.Settings
         {
             General.Detailed(string.Format("{0} {1} {2}", Resource.Loading, Resource.Session.ToLower(), sessionId));
             var session = (UserSession)null;
-            var engine = qu;
+            var engine = _engine;
             var command = new SQLSelectCommand();
 
             command.Table = "settingsSession";
@@ -59,7 +59,7 @@ namespace Norrator.Settings
         {
             General.Detailed(string.Format("{0} {1} {2}", Resource.Loading, Resource.Session.ToLower(), userId));
             var session = (UserSession)null;
-            var engine = qu;
+            var engine = _engine;
             var command = new SQLSelectCommand();
 
             command.Table = "settingsSession";
@@ -94,7 +94,7 @@ namespace Norrator.Settings
         {
             General.Detailed(string.Format("{0} {1} {2}", Resource.Loading, Resource.Session.ToLower(), websession));
             var session = (UserSession)null;
-            var engine = qu;
+            var engine = _engine;
             var command = new SQLSelectCommand();
 
             command.Table = "settingsSession";
@@ -129,7 +129,7 @@ namespace Norrator.Settings
 
             var sessions = new List<UserSession>();
 
-            var engine = qu;
+            var engine = _engine;
             var command = new SQLSelectCommand();
             command.Table = "settingsSession";
             command.AllObjects = true;
@@ -165,7 +165,7 @@ namespace Norrator.Settings
                 {
                     General.Detailed(string.Format("{0} {1}", Resource.Saving, Resource.Session.ToLower()));
 
-                    var engine = qu;
+                    var engine = _engine;
                     var commands = new List<SQLCommand>();
                     var command = new SQLInsertCommand();
                     command.Table = "settingsSession";
@@ -203,7 +203,7 @@ namespace Norrator.Settings
                 {
                     General.Detailed(string.Format("{0} {1} {2}", Resource.Updating, Resource.Session.ToLower(), session.Id));
 
-                    var engine = qu;
+                    var engine = _engine;
                     var commands = new List<SQLCommand>();
                     var command = new SQLUpdateCommand()
                     {
@@ -245,7 +245,7 @@ namespace Norrator.Settings
             var ret = string.Empty;
             try
             {
-                var engine = qu;
+                var engine = _engine;
                 var commands = new List<SQLCommand>();
                 var command = new SQLDeleteCommand();
 
@@ -314,7 +314,7 @@ namespace Norrator.Settings
 
             try
             {
-                var engine = qu;
+                var engine = _engine;
                 var commands = new List<SQLCommand>();
                 var command = new SQLDeleteCommand();
 
@@ -346,7 +346,7 @@ namespace Norrator.Settings
         {
             get
             {
-                return qu;
+                return _engine;
             }
         }
 
@@ -358,11 +358,11 @@ namespace Norrator.Settings
         {
             if (Norrator.Settings.Register.Settings.UseSQLServer)
             {
-                qu = new Engine(EngineType.SQLServer);
+                _engine = new Engine(EngineType.SQLServer);
             }
             else
             {
-                qu = new Engine(EngineType.SQLite);
+                _engine = new Engine(EngineType.SQLite);
             }
             InitDatabase();
         }
@@ -372,17 +372,17 @@ namespace Norrator.Settings
         /// </summary>
         public bool IsAlive()
         {
-            if (qu != null)
+            if (_engine != null)
             {
-                return qu.IsAlive();
+                return _engine.IsAlive();
             }
             return false;
         }
         public void CloseConnection()
         {
-            if (qu != null)
+            if (_engine != null)
             {
-                qu.CloseConnection();
+                _engine.CloseConnection();
             }
         }
         /// <summary>
@@ -391,9 +391,9 @@ namespace Norrator.Settings
         /// </summary>
         public bool CheckConnection(EngineType engineType, string address, string catalog, string username, string password)
         {
-            if (qu != null)
+            if (_engine != null)
             {
-                return qu.CheckConnection(engineType, address, catalog, username, password);
+                return _engine.CheckConnection(engineType, address, catalog, username, password);
             }
             return false;
         }
@@ -404,23 +404,23 @@ namespace Norrator.Settings
         /// </summary>
         public void BackupSQLiteDatabase(string newDatabaseFile, byte[] SQlitePasswd, bool to)
         {
-            qu.BackupSQLiteDatabase(newDatabaseFile, SQlitePasswd, to);
+            _engine.BackupSQLiteDatabase(newDatabaseFile, SQlitePasswd, to);
         }
         public void BackupDatabase(string newDatabaseFile, byte[] SQlitePasswd, bool to)
         {
-            qu.BackupDatabase(newDatabaseFile, SQlitePasswd, to);
+            _engine.BackupDatabase(newDatabaseFile, SQlitePasswd, to);
         }
         public void MigrateDatabase(bool databasetype, string databaseaddress, string databasecatalog, string databaseusername, string databasepassword, bool log = true)
         {
-            qu.MigrateDatabase(databasetype, databaseaddress, databasecatalog, databaseusername, databasepassword, log);
+            _engine.MigrateDatabase(databasetype, databaseaddress, databasecatalog, databaseusername, databasepassword, log);
         }
         /// <summary>
         /// These report progress from the engine's own database migration. They are separate from
         /// the V3 migration values further down.
         /// </summary>
-        public int MigrationProgress { get { return qu.Progress; } }
-        public string MigrationProgressText { get { return qu.ProgressText; } }
-        public string MigrationLastError { get { return qu.LastError; } }
+        public int MigrationProgress { get { return _engine.Progress; } }
+        public string MigrationProgressText { get { return _engine.ProgressText; } }
+        public string MigrationLastError { get { return _engine.LastError; } }
 
         //############## V3 to V4 #################
         public void MigrateV3Settings(string path, bool workflows, bool clients, bool hasPCClient, bool hasOpenAPI, bool hasSolvimex, bool hasRicoh, bool hasSamsung, bool hasSharp)
@@ -487,7 +487,7 @@ namespace Norrator.Settings
             var result = false;
             try
             {
-                qu.ExecuteNonQuery(commands);
+                _engine.ExecuteNonQuery(commands);
                 result = true;
             }
             catch (Exception ex)

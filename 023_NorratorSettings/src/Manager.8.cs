@@ -17,7 +17,7 @@ namespace Norrator.Settings
             string version = "11.0.1.1";
             try
             {
-                version = qu.ExceuteScalarReturnString(new SQLSelectCommand()
+                version = _engine.ExceuteScalarReturnString(new SQLSelectCommand()
                 {
                     Objects = { Resource.Value },
                     Table = Resource.Global,
@@ -52,7 +52,7 @@ namespace Norrator.Settings
         {
             try
             {
-                qu.ExecuteNonQuery(new List<SQLCommand>()
+                _engine.ExecuteNonQuery(new List<SQLCommand>()
                 {
                     new SQLUpdateCommand()
                     {
@@ -93,7 +93,7 @@ namespace Norrator.Settings
             General.Detailed(String.Format("{0} {1} {2}", Norrator.Language.Resource.Loading, Norrator.Language.Resource.Client.ToLower(), id));
             var settings = new Norrator.Settings.Clients.ClientSettings();
 
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Clients",
                 AllObjects = true,
@@ -183,7 +183,7 @@ namespace Norrator.Settings
             General.Detailed(String.Format("{0} {1} {2}", Norrator.Language.Resource.Loading, Norrator.Language.Resource.Client.ToLower(), ip));
             var settings = new Norrator.Settings.Clients.ClientSettings();
 
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Clients",
                 AllObjects = true,
@@ -222,7 +222,7 @@ namespace Norrator.Settings
                 }));
             }
 
-            return qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+            return _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
             {
                 Table = "Clients",
                 CountObjects = true,
@@ -247,7 +247,7 @@ namespace Norrator.Settings
                 }));
             }
 
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Clients",
                 AllObjects = true,
@@ -313,7 +313,7 @@ namespace Norrator.Settings
 
             // All conditions are OR-combined LIKE matches, so a client is returned when any one of
             // name, IP, description or type matches.
-            using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+            using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = "Clients",
                 AllObjects = true,

@@ -30,7 +30,7 @@ namespace Norrator.Settings
                 {
                     // Reads every client row whose IP equals the new value, so the loop below only
                     // has to exclude the client's own row.
-                    using (DbDataReader dr = qu.ExecuteReader(new SQLSelectCommand()
+                    using (DbDataReader dr = _engine.ExecuteReader(new SQLSelectCommand()
                     {
                         Table = "Clients",
                         AllObjects = true,
@@ -72,7 +72,7 @@ namespace Norrator.Settings
                 {
                     Log.General.Detailed(string.Format("{0} {1} ...", Resource.Saving, Resource.Client.ToLower()));
 
-                    int rowCount = qu.ExecuteNonQuery(
+                    int rowCount = _engine.ExecuteNonQuery(
                         new List<SQLCommand>()
                         {
                             new SQLInsertCommand()
@@ -101,7 +101,7 @@ namespace Norrator.Settings
                     {
                         // Asks for the last inserted id, which has to run on the same connection
                         // right after the insert to return this row's key.
-                        client.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                        client.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                         {
                             Table = "Clients",
                             LastInsertedId = true
@@ -119,7 +119,7 @@ namespace Norrator.Settings
                     // Anything other than exactly one updated row, including zero when the Id no
                     // longer exists, is reported as a failure. Execution still goes on to the
                     // extra settings.
-                    if (qu.ExecuteNonQuery(
+                    if (_engine.ExecuteNonQuery(
                         new List<SQLCommand>() {
                             new SQLUpdateCommand()
                             {
@@ -283,7 +283,7 @@ namespace Norrator.Settings
 
             try
             {
-                int rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                int rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                         new SQLDeleteCommand()
                         {
                             Table = "Clients",
@@ -304,7 +304,7 @@ namespace Norrator.Settings
                     case ClientType.DradeVio:
                     case ClientType.OlivettiOpenAPI:
                     case ClientType.Develop:
-                        rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                        rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
                                 Table = "ClientSettingsOpenAPI",
@@ -322,7 +322,7 @@ namespace Norrator.Settings
                         break;
 
                     case ClientType.Ricoh:
-                        rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                        rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
                                 Table = "ClientSettingsRicoh",
@@ -338,7 +338,7 @@ namespace Norrator.Settings
                     // Jalrovik and Olivetti share one settings table, matching SaveClient.
                     case ClientType.Jalrovik:
                     case ClientType.Olivetti:
-                        rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                        rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
                                 Table = "ClientSettingsJalrovik",
@@ -352,7 +352,7 @@ namespace Norrator.Settings
                         break;
 
                     case ClientType.Samsung:
-                        rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                        rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
                                 Table = "NorratorClientSamsung",
@@ -367,7 +367,7 @@ namespace Norrator.Settings
                         break;
 
                     case ClientType.Sharp:
-                        rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                        rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
                                 Table = "NorratorClientSharp",
@@ -382,7 +382,7 @@ namespace Norrator.Settings
                         break;
 
                     case ClientType.Xerox:
-                        rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                        rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
                                 Table = "NorratorClientXerox",
@@ -397,7 +397,7 @@ namespace Norrator.Settings
                         break;
 
                     case ClientType.Lexmark:
-                        rowsAffected = Convert.ToInt32(qu.ExecuteNonQuery(new List<SQLCommand>() {
+                        rowsAffected = Convert.ToInt32(_engine.ExecuteNonQuery(new List<SQLCommand>() {
                             new SQLDeleteCommand()
                             {
                                 Table = "NorratorClientLexmark",

@@ -10,15 +10,9 @@ namespace Norrator.Settings
     public partial class Manager
     {
         /// <summary>
-        /// The one engine every Manager shares; the Manager files name it qu, _engine, engine and
-        /// databaseEngine.
+        /// The one engine every Manager shares (the field _engine); some Manager files name it
+        /// engine and databaseEngine.
         /// </summary>
-        private static Engine qu
-        {
-            get { return _engine; }
-            set { _engine = value; }
-        }
-
         private static Engine engine
         {
             get { return _engine; }

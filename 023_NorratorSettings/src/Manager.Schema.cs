@@ -662,7 +662,7 @@ namespace Norrator.Settings
 
             foreach (var name in order)
             {
-                var existing = qu.TableColumns(name);
+                var existing = _engine.TableColumns(name);
                 if (existing.Count == 0)
                 {
                     QueryCreateOrUpdateTable(new List<SQLCommand> { new SQLCreateCommand { Table = name, Columns = tables[name] } });
@@ -681,7 +681,7 @@ namespace Norrator.Settings
             // settings are only read and updated, at id 1.
             foreach (var single in new[] { new KeyValuePair<string, string>(ScanBranFramework.C.VW_SETTINGS, "id"), new KeyValuePair<string, string>(Strings.tbl_name_ServerMap, Strings.cln_name_id), new KeyValuePair<string, string>(Strings.tbl_name_repositorySettings, Strings.cln_name_id) })
             {
-                if (qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = single.Key, CountObjects = true }) == 0)
+                if (_engine.ExecuteScalarReturnInt(new SQLSelectCommand { Table = single.Key, CountObjects = true }) == 0)
                 {
                     QueryCreateOrUpdateTable(new List<SQLCommand>
                     {

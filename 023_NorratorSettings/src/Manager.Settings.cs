@@ -8,7 +8,7 @@ namespace Norrator.Settings
         #region Samsung
         public bool SaveSamsungExtraSettings(int clientId, Client.ClientSettingsSamsung settings)
         {
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             List<Manager.SQLCommand> sqlCommands = new List<Manager.SQLCommand>();
             // A replace command keyed on id lets one call both insert a new client row and
             // overwrite an existing one, so every column listed here is written each time.
@@ -37,7 +37,7 @@ namespace Norrator.Settings
         #region Sharp
         public bool SaveSharpExtraSettings(int clientId, Client.ClientSettingsSharp settings)
         {
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             List<Manager.SQLCommand> sqlCommands = new List<Manager.SQLCommand>();
             Manager.SQLReplaceCommand command = new Manager.SQLReplaceCommand { Table = "NorratorClientSharp" };
             command.Columns.Add(new KeyValuePair<string, Database.SQLData>("id", new Database.SQLData() { DataType = Database.DataType.Integer, Value = clientId.ToString(), PrimaryKey = true }));
@@ -56,7 +56,7 @@ namespace Norrator.Settings
         private Client.ClientSettingsSharp LoadSharpExtraSettings(int id)
         {
             Client.ClientSettingsSharp settings = new Client.ClientSettingsSharp();
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             SQLSelectCommand command = new SQLSelectCommand { Table = "NorratorClientSharp" };
             command.Where.Add(new KeyValuePair<string, Database.SQLData>("id", new Database.SQLData() { DataType = Database.DataType.Integer, Value = id.ToString() }));
             command.AllObjects = true;
@@ -80,7 +80,7 @@ namespace Norrator.Settings
         #region Xerox
         public bool SaveXeroxExtraSettings(int clientId, Client.ClientSettingsXerox settings)
         {
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             List<Manager.SQLCommand> sqlCommands = new List<Manager.SQLCommand>();
             Manager.SQLReplaceCommand command = new Manager.SQLReplaceCommand { Table = "NorratorClientXerox" };
             command.Columns.Add(new KeyValuePair<string, Database.SQLData>("id", new Database.SQLData() { DataType = Database.DataType.Integer, Value = clientId.ToString(), PrimaryKey = true }));
@@ -111,7 +111,7 @@ namespace Norrator.Settings
         private Client.ClientSettingsXerox LoadXeroxExtraSettings(int id)
         {
             Client.ClientSettingsXerox settings = new Client.ClientSettingsXerox();
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             SQLSelectCommand command = new SQLSelectCommand { Table = "NorratorClientXerox" };
             command.Where.Add(new KeyValuePair<string, Database.SQLData>("id", new Database.SQLData() { DataType = Database.DataType.Integer, Value = id.ToString() }));
             command.AllObjects = true;
@@ -155,7 +155,7 @@ namespace Norrator.Settings
         private Client.ClientSettingsLexmark LoadLexmarkExtraSettings(int id)
         {
             Client.ClientSettingsLexmark settings = new Client.ClientSettingsLexmark();
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             SQLSelectCommand command = new SQLSelectCommand { Table = "NorratorClientLexmark" };
             command.Where.Add(new KeyValuePair<string, Database.SQLData>("id", new Database.SQLData() { DataType = Database.DataType.Integer, Value = id.ToString() }));
             command.AllObjects = true;
@@ -176,7 +176,7 @@ namespace Norrator.Settings
 
         public bool SaveLexmarkExtraSettings(int clientId, Client.ClientSettingsLexmark settings)
         {
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             List<Manager.SQLCommand> sqlCommands = new List<Manager.SQLCommand>();
             Manager.SQLReplaceCommand command = new Manager.SQLReplaceCommand { Table = "NorratorClientLexmark" };
             command.Columns.Add(new KeyValuePair<string, Database.SQLData>("id", new Database.SQLData() { DataType = Database.DataType.Integer, Value = clientId.ToString(), PrimaryKey = true }));
@@ -199,7 +199,7 @@ namespace Norrator.Settings
         {
             Log.General.Detailed(string.Format("{0} {1}", Language.Resource.Loading, Language.Resource.Connectors));
             List<Settings.Store.ConnectorSettings> connectors = new List<Settings.Store.ConnectorSettings>();
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             SQLSelectCommand command = new SQLSelectCommand { Table = "NorratorWorkflowsConnectors" };
             command.AllObjects = true;
             command.Where.Add(new KeyValuePair<string, Database.SQLData>("workflowid", new Database.SQLData() { DataType = Database.DataType.Integer, Value = workflowid.ToString() }));
@@ -227,7 +227,7 @@ namespace Norrator.Settings
             // Stays null when no row matches connectorid and workflowid, so callers get null
             // rather than an empty object.
             Settings.Store.ConnectorSettings settings = null;
-            Engine engine = Manager.qu;
+            Engine engine = Manager._engine;
             SQLSelectCommand command = new SQLSelectCommand { Table = "NorratorWorkflowsConnectors" };
             command.AllObjects = true;
             command.Where.Add(new KeyValuePair<string, Database.SQLData>("connectorid", new Database.SQLData() { DataType = Database.DataType.Text, Value = id }));
