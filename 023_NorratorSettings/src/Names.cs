@@ -45,7 +45,7 @@ namespace Norrator
                 public const string Table = "Groups";
                 public const string Type = "Type";
             }
-            // Item lists are saved under hidden-string names (StringDecoder.Decode, Manager.12): the same tokens.
+            // Item lists are saved under hidden-string names (StringDecoder.Decode, Manager.ItemLists): the same tokens.
             public static partial class ItemList
             {
                 public const string ID = "s3601790506";
