@@ -14,8 +14,8 @@ namespace Norrator.Settings
         /// <param name="id">Id of the item list</param>
         public Norrator.Settings.CaptureModules.ItemListSettings GetItemList(int id)
         {
-            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)id));
-            Norrator.Settings.CaptureModules.ItemListSettings ItemListSettings = (Norrator.Settings.CaptureModules.ItemListSettings)null;
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), Norrator.Language.Resource.Loading, Norrator.Language.Resource.ItemList.ToLower(), id));
+            Norrator.Settings.CaptureModules.ItemListSettings ItemListSettings = null;
             DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = StringDecoder.Decode(-693178838),
@@ -33,28 +33,28 @@ namespace Norrator.Settings
                 // The id is the lookup key, so at most one row is expected. If several rows
                 // matched, the last one read would win. The result stays null when nothing
                 // matches.
-                while (((IDataReader)dbDataReader).Read())
+                while (dbDataReader.Read())
                 {
                     ItemListSettings = new Norrator.Settings.CaptureModules.ItemListSettings();
-                    ItemListSettings.Description = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693174524)].ToString();
-                    ItemListSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693176790)]);
-                    ItemListSettings.Name = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693190166)].ToString();
-                    ItemListSettings.SqlConnectionDSN = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178575)].ToString();
-                    ItemListSettings.SqlTable = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178536)].ToString();
-                    ItemListSettings.SqlDisplayed = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178736)].ToString();
-                    ItemListSettings.SqlReturned = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178689)].ToString();
-                    ItemListSettings.StaticItems = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178803)].ToString();
+                    ItemListSettings.Description = dbDataReader[StringDecoder.Decode(-693174524)].ToString();
+                    ItemListSettings.Id = Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693176790)]);
+                    ItemListSettings.Name = dbDataReader[StringDecoder.Decode(-693190166)].ToString();
+                    ItemListSettings.SqlConnectionDSN = dbDataReader[StringDecoder.Decode(-693178575)].ToString();
+                    ItemListSettings.SqlTable = dbDataReader[StringDecoder.Decode(-693178536)].ToString();
+                    ItemListSettings.SqlDisplayed = dbDataReader[StringDecoder.Decode(-693178736)].ToString();
+                    ItemListSettings.SqlReturned = dbDataReader[StringDecoder.Decode(-693178689)].ToString();
+                    ItemListSettings.StaticItems = dbDataReader[StringDecoder.Decode(-693178803)].ToString();
                     // The stored integer is converted to ListType without any range check, so
                     // unknown numbers still produce an enum value and fall to the default branch
                     // when lists are built.
-                    ItemListSettings.Type = (Norrator.Settings.CaptureModules.ItemListSettings.ListType)Enum.ToObject(typeof(Norrator.Settings.CaptureModules.ItemListSettings.ListType), Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178790)]));
-                    ItemListSettings.VbScriptCode = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178549)].ToString();
-                    ItemListSettings.VbScriptPath = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178707)].ToString();
-                    ItemListSettings.XmlDisplayed = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178678)].ToString();
-                    ItemListSettings.XmlFile = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178664)].ToString();
-                    ItemListSettings.XmlReturned = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178631)].ToString();
-                    ItemListSettings.ConnectorSettingString = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178649)].ToString();
-                    string s = ((IDataRecord)dbDataReader)[StringDecoder.Decode(-693178616)].ToString();
+                    ItemListSettings.Type = (Norrator.Settings.CaptureModules.ItemListSettings.ListType)Enum.ToObject(typeof(Norrator.Settings.CaptureModules.ItemListSettings.ListType), Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693178790)]));
+                    ItemListSettings.VbScriptCode = dbDataReader[StringDecoder.Decode(-693178549)].ToString();
+                    ItemListSettings.VbScriptPath = dbDataReader[StringDecoder.Decode(-693178707)].ToString();
+                    ItemListSettings.XmlDisplayed = dbDataReader[StringDecoder.Decode(-693178678)].ToString();
+                    ItemListSettings.XmlFile = dbDataReader[StringDecoder.Decode(-693178664)].ToString();
+                    ItemListSettings.XmlReturned = dbDataReader[StringDecoder.Decode(-693178631)].ToString();
+                    ItemListSettings.ConnectorSettingString = dbDataReader[StringDecoder.Decode(-693178649)].ToString();
+                    string s = dbDataReader[StringDecoder.Decode(-693178616)].ToString();
                     // An empty connector guid leaves ConnectorGuid at its default value instead of
                     // making the Guid constructor throw.
                     if (!string.IsNullOrEmpty(s))
@@ -80,17 +80,17 @@ namespace Norrator.Settings
                 // Id updates the row with that id.
                 if (item.Id == 0)
                 {
-                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Saving, (object)Norrator.Language.Resource.ItemList.ToLower()));
+                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Saving, Norrator.Language.Resource.ItemList.ToLower()));
                     flag = true;
                 }
                 else
                 {
-                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Updating, (object)Norrator.Language.Resource.ItemList.ToLower()));
+                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Updating, Norrator.Language.Resource.ItemList.ToLower()));
                     flag = false;
                 }
                 if (flag)
                 {
-                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { (SQLCommand)new SQLInsertCommand()
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand()
                     {
                     Table = StringDecoder.Decode(-693178838),
                     Columns = {
@@ -215,7 +215,7 @@ namespace Norrator.Settings
                 }
                 else if (_engine.ExecuteNonQuery(new List<SQLCommand>()
           {
-            (SQLCommand) new SQLUpdateCommand()
+            new SQLUpdateCommand()
             {
               Table = StringDecoder.Decode(-693178838),
               Columns = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693174524), new Norrator.Database.SQLData()
@@ -331,12 +331,12 @@ namespace Norrator.Settings
         /// <returns>if it's successfully removed, returns true</returns>
         public bool RemoveItemList(Norrator.Settings.CaptureModules.ItemListSettings itemList)
         {
-            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Deleting, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)itemList.Id));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), Norrator.Language.Resource.Deleting, Norrator.Language.Resource.ItemList.ToLower(), itemList.Id));
             // True only when exactly one row was deleted, so deleting an id that is not there
             // returns false.
             return Convert.ToInt32((object)_engine.ExecuteNonQuery(new List<SQLCommand>()
       {
-        (SQLCommand) new SQLDeleteCommand()
+        new SQLDeleteCommand()
         {
           Table = StringDecoder.Decode(-693178838),
           Where = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693176790), new Norrator.Database.SQLData()
@@ -486,10 +486,10 @@ namespace Norrator.Settings
                                 // lists are still processed.
                                 if (!connectors.ContainsKey(connectorGuid))
                                 {
-                                    Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLoadingError, (object)Norrator.Language.Resource.Connector, (object)itemList.ConnectorGuid));
+                                    Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLoadingError, Norrator.Language.Resource.Connector, itemList.ConnectorGuid));
                                     continue;
                                 }
-                                Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_ConnectorLoading, (object)MyData.Connectors[itemList.ConnectorGuid].Name));
+                                Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_ConnectorLoading, MyData.Connectors[itemList.ConnectorGuid].Name));
                                 // get the connectors type
                                 Type type = MyData.Connectors[itemList.ConnectorGuid].Assembly.GetType(StringDecoder.Decode(-693200717));
                                 // create an instance of that connector
@@ -498,12 +498,12 @@ namespace Norrator.Settings
                                 // run the GetList function of the connector and return view values if there are any
                                 List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(StringDecoder.Decode(-693200692)).Invoke(obj, new object[2]
                                 {
-                                  (object) itemList.ConnectorSettingString,
-                                  (object) variables
+                                  itemList.ConnectorSettingString,
+                                  variables
                                 });
                                 if (keyValuePairList != null)
                                 {
-                                    returned.AddRange((IEnumerable<KeyValuePair<string, string>>)keyValuePairList);
+                                    returned.AddRange(keyValuePairList);
                                 }
                                 continue;
                             }
@@ -511,7 +511,7 @@ namespace Norrator.Settings
                             {
                                 // Failures from Invoke come wrapped, so the inner message is
                                 // logged when present. Only this list is skipped.
-                                Norrator.Log.General.Error(string.Format(StringDecoder.Decode(-693200645), (object)((ex.InnerException != null) ? ex.InnerException.Message : ex.Message)));
+                                Norrator.Log.General.Error(string.Format(StringDecoder.Decode(-693200645), ((ex.InnerException != null) ? ex.InnerException.Message : ex.Message)));
                                 continue;
                             }
                         // Unknown list types add nothing.
@@ -536,10 +536,10 @@ namespace Norrator.Settings
         /// <returns>Returns a DbDataReader</returns>
         public DbDataReader ExecuteQuery(SQLCommand command)
         {
-            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
-            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), (object)Norrator.Language.Resource.Query, (object)command.ToString()));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Executing, Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), Norrator.Language.Resource.Query, command.ToString()));
             // The command is cast to a select command, so passing any other command type throws.
-            return _engine.ExecuteReader((SQLSelectCommand)(object)command);
+            return _engine.ExecuteReader((SQLSelectCommand)command);
         }
 
         /// <summary>
@@ -549,8 +549,8 @@ namespace Norrator.Settings
         /// <returns>Number of rows effected</returns>
         public int ExecuteNonQuery(List<SQLCommand> commands)
         {
-            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
-            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), (object)Norrator.Language.Resource.Query, (object)commands.ToString()));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Executing, Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), Norrator.Language.Resource.Query, commands.ToString()));
             return _engine.ExecuteNonQuery(commands);
         }
 
@@ -560,7 +560,7 @@ namespace Norrator.Settings
         /// <returns>Returns a list of output profiles</returns>
         public List<Norrator.Settings.Store.OutputProfileSettings> GetOutputProfiles()
         {
-            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfiles));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Loading, Norrator.Language.Resource.OutputProfiles));
             List<Norrator.Settings.Store.OutputProfileSettings> outputProfileSettingsList = new List<Norrator.Settings.Store.OutputProfileSettings>();
             DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
@@ -569,10 +569,10 @@ namespace Norrator.Settings
             });
             using (dbDataReader)
             {
-                while (((IDataReader)dbDataReader).Read())
+                while (dbDataReader.Read())
                 {
                     Norrator.Settings.Store.OutputProfileSettings outputProfile = new Norrator.Settings.Store.OutputProfileSettings();
-                    outputProfile.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693176790)]);
+                    outputProfile.Id = Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693176790)]);
                     // Each profile is loaded again in full by its id, which costs one extra query
                     // per row.
                     Norrator.Settings.Store.OutputProfileSettings profileSettings = this.GetOutputProfile(outputProfile.Id);
@@ -588,8 +588,8 @@ namespace Norrator.Settings
         /// <param name="name">Name of the output profile</param>
         public Norrator.Settings.Store.OutputProfileSettings GetOutputProfileByName(string name)
         {
-            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfile.ToLower(), (object)name));
-            Norrator.Settings.Store.OutputProfileSettings outputProfileSettings = (Norrator.Settings.Store.OutputProfileSettings)null;
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), Norrator.Language.Resource.Loading, Norrator.Language.Resource.OutputProfile.ToLower(), name));
+            Norrator.Settings.Store.OutputProfileSettings outputProfileSettings = null;
             DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
                 Table = StringDecoder.Decode(-693178506),
@@ -606,10 +606,10 @@ namespace Norrator.Settings
             {
                 // Only the first row whose name matches is used. The result is null when no row
                 // has that name.
-                if (((IDataReader)dbDataReader).Read())
+                if (dbDataReader.Read())
                 {
                     outputProfileSettings = new Norrator.Settings.Store.OutputProfileSettings();
-                    outputProfileSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[StringDecoder.Decode(-693176790)]);
+                    outputProfileSettings.Id = Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693176790)]);
                     // The placeholder object only carries the id, and it is replaced by the fully
                     // loaded profile.
                     outputProfileSettings = this.GetOutputProfile(outputProfileSettings.Id);

@@ -827,7 +827,7 @@ namespace Norrator.Settings
             finally
             {
                 if (data != null)
-                    ((IDisposable)data).Dispose();
+                    data.Dispose();
             }
 
             return users;

@@ -332,7 +332,7 @@ namespace Norrator.Settings.Workflows
                 xml.WriteElementString("name", workflowModule.Name);
                 // A null settings value becomes an empty element. A non-null one must be a string,
                 // or the cast throws and aborts the whole dump.
-                xml.WriteElementString("settings", workflowModule.Settings == null ? string.Empty : TiBran_Framework.Base64.UnicodeStringToBase64((string)workflowModule.Settings));
+                xml.WriteElementString("settings", workflowModule.Settings == null ? string.Empty : TiBran_Framework.Base64.UnicodeStringToBase64(workflowModule.Settings));
                 
                 // Importer modules encode their assembly's Guid after the "desktopimporter_"
                 // prefix. Guid.Parse throws if the rest is not a Guid.
@@ -356,7 +356,7 @@ namespace Norrator.Settings.Workflows
                     }
                 }
 
-                xml.WriteElementString("style", workflowModule.Style == null ? string.Empty : TiBran_Framework.Base64.UnicodeStringToBase64((string)workflowModule.Style));
+                xml.WriteElementString("style", workflowModule.Style == null ? string.Empty : TiBran_Framework.Base64.UnicodeStringToBase64(workflowModule.Style));
                 xml.WriteElementString("target", workflowModule.Target);
                 xml.WriteElementString("type", workflowModule.Type.ToString());
                 xml.WriteEndElement();
