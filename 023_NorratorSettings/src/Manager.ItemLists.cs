@@ -54,12 +54,12 @@ namespace Norrator.Settings
                     ItemListSettings.XmlFile = dbDataReader[StringDecoder.Decode(-693178664)].ToString();
                     ItemListSettings.XmlReturned = dbDataReader[StringDecoder.Decode(-693178631)].ToString();
                     ItemListSettings.ConnectorSettingString = dbDataReader[StringDecoder.Decode(-693178649)].ToString();
-                    string s = dbDataReader[StringDecoder.Decode(-693178616)].ToString();
+                    string connectorGuid = dbDataReader[StringDecoder.Decode(-693178616)].ToString();
                     // An empty connector guid leaves ConnectorGuid at its default value instead of
                     // making the Guid constructor throw.
-                    if (!string.IsNullOrEmpty(s))
+                    if (!string.IsNullOrEmpty(connectorGuid))
                     {
-                        ItemListSettings.ConnectorGuid = new Guid(s);
+                        ItemListSettings.ConnectorGuid = new Guid(connectorGuid);
                     }
                 }
             }
@@ -72,8 +72,8 @@ namespace Norrator.Settings
         /// <param name="item">ItemList to save</param>
         public string SaveItemList(ref Norrator.Settings.CaptureModules.ItemListSettings item)
         {
-            string str = string.Empty;
-            bool flag = false;
+            string result = string.Empty;
+            bool isNew = false;
             try
             {
                 // An Id of zero means the item has not been stored yet and is inserted; any other
@@ -81,14 +81,14 @@ namespace Norrator.Settings
                 if (item.Id == 0)
                 {
                     Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Saving, Norrator.Language.Resource.ItemList.ToLower()));
-                    flag = true;
+                    isNew = true;
                 }
                 else
                 {
                     Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Updating, Norrator.Language.Resource.ItemList.ToLower()));
-                    flag = false;
+                    isNew = false;
                 }
-                if (flag)
+                if (isNew)
                 {
                     if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand()
                     {
@@ -210,7 +210,7 @@ namespace Norrator.Settings
                     {
                         // The method returns an empty string on success; otherwise it returns a
                         // message. Callers test for emptiness, not for an exception.
-                        str = Norrator.Language.Resource.SQL_InsertNotSuccessfully;
+                        result = Norrator.Language.Resource.SQL_InsertNotSuccessfully;
                     }
                 }
                 else if (_engine.ExecuteNonQuery(new List<SQLCommand>()
@@ -311,7 +311,7 @@ namespace Norrator.Settings
                 {
                     // A count other than 1, including 0 when no row has this id, is reported as a
                     // failed update.
-                    str = Norrator.Language.Resource.SQL_UpdateNotSuccessfully;
+                    result = Norrator.Language.Resource.SQL_UpdateNotSuccessfully;
                 }
             }
             catch (Exception ex)
@@ -319,9 +319,9 @@ namespace Norrator.Settings
                 // Exceptions are not rethrown. The message is logged and also returned as the
                 // result.
                 Norrator.Log.General.Error(ex.Message);
-                str = ex.Message;
+                result = ex.Message;
             }
-            return str;
+            return result;
         }
 
         /// <summary>
@@ -414,37 +414,37 @@ namespace Norrator.Settings
                             }
 
                             // get the two arrays
-                            object valuesByColumnName1 = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlDisplayed));
+                            object displayedValues = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlDisplayed));
                             // Two separate queries are run against the same DSN and table, one for
                             // the displayed column and one for the returned column. Their results
                             // are later matched up by index.
-                            object valuesByColumnName2 = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlReturned));
+                            object returnedValues = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlReturned));
 
                             // sorted list is used for requesting by column, otherwise an arraylist is used
-                            if (valuesByColumnName1 is System.Collections.SortedList)
+                            if (displayedValues is System.Collections.SortedList)
                             {
-                                System.Collections.SortedList sortedList1 = (System.Collections.SortedList)valuesByColumnName1;
-                                System.Collections.SortedList sortedList2 = (System.Collections.SortedList)valuesByColumnName2;
-                                for (int i = 0; i < sortedList1.Count; ++i)
+                                System.Collections.SortedList displayedList = (System.Collections.SortedList)displayedValues;
+                                System.Collections.SortedList returnedList = (System.Collections.SortedList)returnedValues;
+                                for (int i = 0; i < displayedList.Count; ++i)
                                 {
                                     // The displayed list sets the row count. When the returned
                                     // list is shorter, the displayed value is also used as the
                                     // returned value for the extra rows. For example, with 3
                                     // displayed and 2 returned values, row 2 pairs the displayed
                                     // key with itself.
-                                    returned.Add(new KeyValuePair<string, string>(i >= sortedList2.Count ? sortedList1.GetKey(i).ToString() : sortedList2.GetKey(i).ToString(), sortedList1.GetKey(i).ToString()));
+                                    returned.Add(new KeyValuePair<string, string>(i >= returnedList.Count ? displayedList.GetKey(i).ToString() : returnedList.GetKey(i).ToString(), displayedList.GetKey(i).ToString()));
                                 }
                             }
                             else
                             {
-                                System.Collections.ArrayList arrayList1 = (System.Collections.ArrayList)valuesByColumnName1;
-                                System.Collections.ArrayList arrayList2 = (System.Collections.ArrayList)valuesByColumnName2;
-                                for (int i = 0; i < arrayList1.Count; ++i)
+                                System.Collections.ArrayList displayedItems = (System.Collections.ArrayList)displayedValues;
+                                System.Collections.ArrayList returnedItems = (System.Collections.ArrayList)returnedValues;
+                                for (int i = 0; i < displayedItems.Count; ++i)
                                 {
                                     // The pairing is by position, so both queries must return rows
                                     // in the same order. When the returned list is shorter, the
                                     // displayed value fills in for the missing returned value.
-                                    returned.Add(new KeyValuePair<string, string>(i >= arrayList2.Count ? arrayList1[i].ToString() : arrayList2[i].ToString(), arrayList1[i].ToString()));
+                                    returned.Add(new KeyValuePair<string, string>(i >= returnedItems.Count ? displayedItems[i].ToString() : returnedItems[i].ToString(), displayedItems[i].ToString()));
                                 }
                             }
 
@@ -493,10 +493,10 @@ namespace Norrator.Settings
                                 // get the connectors type
                                 Type type = MyData.Connectors[itemList.ConnectorGuid].Assembly.GetType(StringDecoder.Decode(-693200717));
                                 // create an instance of that connector
-                                object obj = Activator.CreateInstance(type, (object[])null);
+                                object connector = Activator.CreateInstance(type, (object[])null);
                                 Norrator.Log.Process.Detailed(string.Format(Norrator.Language.Resource.Process_ExecuteConnectors));
                                 // run the GetList function of the connector and return view values if there are any
-                                List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(StringDecoder.Decode(-693200692)).Invoke(obj, new object[2]
+                                List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(StringDecoder.Decode(-693200692)).Invoke(connector, new object[2]
                                 {
                                   itemList.ConnectorSettingString,
                                   variables

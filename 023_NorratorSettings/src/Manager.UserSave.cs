@@ -208,9 +208,9 @@ namespace Norrator.Settings
                 // so the user row can reference its real id in the Groups column.
                 if (user.Group.Id == -1)
                 {
-                    GroupSettings group1 = user.Group;
-                    SaveGroup(ref group1, true);
-                    user.Group = group1;
+                    GroupSettings group = user.Group;
+                    SaveGroup(ref group, true);
+                    user.Group = group;
                 }
 
                 // An id of -1 means the user is new. With externalId the row is inserted as well,

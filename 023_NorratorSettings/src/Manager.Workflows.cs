@@ -359,7 +359,7 @@ namespace Norrator.Settings
         {
             General.Detailed(Resource.Loading + " " + Resource.Workflow.ToLower() + " " + value);
 
-            Workflows.WorkflowSettings value2 = null;
+            Workflows.WorkflowSettings workflow = null;
 
             using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
@@ -375,20 +375,20 @@ namespace Norrator.Settings
                 // If several rows share this OrderIndex, the last row read wins.
                 while (reader.Read())
                 {
-                    value2 = new Norrator.Settings.Workflows.WorkflowSettings();
-                    value2.Id = Convert.ToInt32(reader["Id"]);
-                    value2 = GetWorkflow(value2.Id);
+                    workflow = new Norrator.Settings.Workflows.WorkflowSettings();
+                    workflow.Id = Convert.ToInt32(reader["Id"]);
+                    workflow = GetWorkflow(workflow.Id);
                 }
             }
 
-            return value2;
+            return workflow;
         }
 
         public Workflows.WorkflowSettings GetWorkflowByName(string value)
         {
             General.Detailed(Resource.Loading + " " + Resource.Workflow.ToLower() + " " + value);
 
-            Workflows.WorkflowSettings value2 = null;
+            Workflows.WorkflowSettings workflow = null;
 
             using (DbDataReader reader = _engine.ExecuteReader(new SQLSelectCommand()
             {
@@ -405,13 +405,13 @@ namespace Norrator.Settings
                 // when there is no match.
                 while (reader.Read())
                 {
-                    value2 = new Norrator.Settings.Workflows.WorkflowSettings();
-                    value2.Id = Convert.ToInt32(reader["Id"]);
-                    value2 = GetWorkflow(value2.Id);
+                    workflow = new Norrator.Settings.Workflows.WorkflowSettings();
+                    workflow.Id = Convert.ToInt32(reader["Id"]);
+                    workflow = GetWorkflow(workflow.Id);
                 }
             }
 
-            return value2;
+            return workflow;
         }
 
         public int GetNewWorkflowId()

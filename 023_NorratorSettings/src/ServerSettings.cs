@@ -374,7 +374,7 @@ namespace Norrator.Settings
             Norrator.Log.General.Detailed(string.Format(ScanBranFramework.C.LOADING, Norrator.Language.Resource.Loading, Norrator.Language.Resource.Settings.ToLower()));
 
             // Created before the query so that defaults survive a missing row or a failed read.
-            var t1 = new ServerSettings();
+            var settings = new ServerSettings();
             try
             {
                 Manager.Engine eng = Manager.CurrentEngine;
@@ -391,60 +391,60 @@ namespace Norrator.Settings
                     // are returned unchanged.
                     while (dr.Read())
                     {
-                        t1.SmtpServerAddress = dr[ScanBranFramework.C.SETTING_SMTPSERVERADDRESS].ToString();
+                        settings.SmtpServerAddress = dr[ScanBranFramework.C.SETTING_SMTPSERVERADDRESS].ToString();
                         // Convert.ToInt32 throws on a DBNull or non-numeric column; the exception
                         // skips every assignment after it, leaving those properties at their
                         // defaults while earlier ones already hold database values.
-                        t1.SmtpServerPort = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_SMTPSERVERPORT]);
+                        settings.SmtpServerPort = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_SMTPSERVERPORT]);
                         // Flags are stored as "1" or "0"; any other text, including an empty or
                         // null column, reads as false.
-                        t1.SmtpServerUseAuthentication = dr[ScanBranFramework.C.SETTING_SMTPSERVERUSEAUTHENTICATION].ToString().Equals("1");
-                        t1.SmtpServerUserName = dr[ScanBranFramework.C.SETTING_SMTPSERVERUSERNAME].ToString();
-                        t1.SmtpServerUserPassword = dr[ScanBranFramework.C.SETTING_SMTPSERVERUSERPASSWORD].ToString();
-                        t1.SmtpSSL = dr[ScanBranFramework.C.SETTING_SMTPUSESSL].ToString().Equals("1");
-                        t1.SmtpImplicitSSL = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_SMTPIMPLICITSSL]);
-                        t1.UseProxy = dr[ScanBranFramework.C.SETTING_USEPROXY].ToString().Equals("1");
-                        t1.UseSystemProxy = dr[ScanBranFramework.C.SETTING_USESYSTEMPROXY].ToString().Equals("1");
-                        t1.ProxyServerAddress = dr[ScanBranFramework.C.SETTING_PROXYSERVERADDRESS].ToString();
-                        t1.ProxyServerPort = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_PROXYSERVERPORT]);
-                        t1.ProxyUsesAuthentication = dr[ScanBranFramework.C.SETTING_PROXYUSESAUTHENTICATION].ToString().Equals("1");
-                        t1.ProxyServerUsername = dr[ScanBranFramework.C.SETTING_PROXYSERVERUSERNAME].ToString();
-                        t1.ProxyServerPassword = dr[ScanBranFramework.C.SETTING_PROXYSERVERPASSWORD].ToString();
-                        t1.UseSSO = dr[ScanBranFramework.C.SETTING_USESSO].ToString().Equals("1");
-                        t1.SSOWindows = dr[ScanBranFramework.C.SETTING_SSOWINDOWS].ToString().Equals("1");
-                        t1.SSOAD = dr[ScanBranFramework.C.SETTING_SSOAD].ToString().Equals("1");
-                        t1.SSOServer = dr[ScanBranFramework.C.SETTING_SSOSERVER].ToString();
-                        t1.SSODomain = dr[ScanBranFramework.C.SETTING_SSODOMAIN].ToString();
-                        t1.SSOUsername = dr[ScanBranFramework.C.SETTING_SSOUSERNAME].ToString();
-                        t1.SSOPassword = dr[ScanBranFramework.C.SETTING_SSOPASSWORD].ToString();
+                        settings.SmtpServerUseAuthentication = dr[ScanBranFramework.C.SETTING_SMTPSERVERUSEAUTHENTICATION].ToString().Equals("1");
+                        settings.SmtpServerUserName = dr[ScanBranFramework.C.SETTING_SMTPSERVERUSERNAME].ToString();
+                        settings.SmtpServerUserPassword = dr[ScanBranFramework.C.SETTING_SMTPSERVERUSERPASSWORD].ToString();
+                        settings.SmtpSSL = dr[ScanBranFramework.C.SETTING_SMTPUSESSL].ToString().Equals("1");
+                        settings.SmtpImplicitSSL = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_SMTPIMPLICITSSL]);
+                        settings.UseProxy = dr[ScanBranFramework.C.SETTING_USEPROXY].ToString().Equals("1");
+                        settings.UseSystemProxy = dr[ScanBranFramework.C.SETTING_USESYSTEMPROXY].ToString().Equals("1");
+                        settings.ProxyServerAddress = dr[ScanBranFramework.C.SETTING_PROXYSERVERADDRESS].ToString();
+                        settings.ProxyServerPort = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_PROXYSERVERPORT]);
+                        settings.ProxyUsesAuthentication = dr[ScanBranFramework.C.SETTING_PROXYUSESAUTHENTICATION].ToString().Equals("1");
+                        settings.ProxyServerUsername = dr[ScanBranFramework.C.SETTING_PROXYSERVERUSERNAME].ToString();
+                        settings.ProxyServerPassword = dr[ScanBranFramework.C.SETTING_PROXYSERVERPASSWORD].ToString();
+                        settings.UseSSO = dr[ScanBranFramework.C.SETTING_USESSO].ToString().Equals("1");
+                        settings.SSOWindows = dr[ScanBranFramework.C.SETTING_SSOWINDOWS].ToString().Equals("1");
+                        settings.SSOAD = dr[ScanBranFramework.C.SETTING_SSOAD].ToString().Equals("1");
+                        settings.SSOServer = dr[ScanBranFramework.C.SETTING_SSOSERVER].ToString();
+                        settings.SSODomain = dr[ScanBranFramework.C.SETTING_SSODOMAIN].ToString();
+                        settings.SSOUsername = dr[ScanBranFramework.C.SETTING_SSOUSERNAME].ToString();
+                        settings.SSOPassword = dr[ScanBranFramework.C.SETTING_SSOPASSWORD].ToString();
                         // The stored integer is cast straight to the enum without a range check,
                         // so its order SMTP=0, Exchange=1, Office365=2 is the storage format;
                         // inserting or reordering members changes what existing rows mean.
-                        t1.SmtpProtocol = (ProtocolType)System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_PROTOCOL]);
-                        t1.SmtpServerDomain = dr[ScanBranFramework.C.SETTING_SMTPSERVERDOMAIN].ToString();
-                        t1.FreeForm_MinConfidenceKnownForm = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_MINCONFIDENCEKNOWNFORM]);
-                        t1.FreeForm_MinConfidenceRecognize = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_MINCONFIDENCERECOGNIZE]);
-                        t1.FreeForm_FirstPageRecognition = dr[ScanBranFramework.C.SETTING_FIRSTPAGERECOGNITION].ToString().Equals("1");
-                        t1.FreeForm_AbbyyFirstPageRecognition = dr[ScanBranFramework.C.SETTING_ABBYYFIRSTPAGERECOGNITION].ToString().Equals("1");
-                        t1.FreeForm_AutoCleanup = dr[ScanBranFramework.C.SETTING_AUTOCLEANUP].ToString().Equals("1");
-                        t1.FreeForm_UseOcr = dr[ScanBranFramework.C.SETTING_USEOCR].ToString().Equals("1");
-                        t1.FreeForm_UseBarcode = dr[ScanBranFramework.C.SETTING_USEBARCODE].ToString().Equals("1");
+                        settings.SmtpProtocol = (ProtocolType)System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_PROTOCOL]);
+                        settings.SmtpServerDomain = dr[ScanBranFramework.C.SETTING_SMTPSERVERDOMAIN].ToString();
+                        settings.FreeForm_MinConfidenceKnownForm = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_MINCONFIDENCEKNOWNFORM]);
+                        settings.FreeForm_MinConfidenceRecognize = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_MINCONFIDENCERECOGNIZE]);
+                        settings.FreeForm_FirstPageRecognition = dr[ScanBranFramework.C.SETTING_FIRSTPAGERECOGNITION].ToString().Equals("1");
+                        settings.FreeForm_AbbyyFirstPageRecognition = dr[ScanBranFramework.C.SETTING_ABBYYFIRSTPAGERECOGNITION].ToString().Equals("1");
+                        settings.FreeForm_AutoCleanup = dr[ScanBranFramework.C.SETTING_AUTOCLEANUP].ToString().Equals("1");
+                        settings.FreeForm_UseOcr = dr[ScanBranFramework.C.SETTING_USEOCR].ToString().Equals("1");
+                        settings.FreeForm_UseBarcode = dr[ScanBranFramework.C.SETTING_USEBARCODE].ToString().Equals("1");
                         // This column goes through ToString before conversion, unlike the other
                         // integers, so numeric text is also accepted.
-                        t1.FreeForm_RasterResolution = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_RASTERRESOLUTION].ToString());
-                        t1.FreeForm_Tradeoff = (FreeFormTradeoff)System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_TRADEOFF]);
-                        t1.FreeForm_Mode = (FreeFormMode)System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_MODE2]);
-                        t1.FreeForm_Deskew = dr[ScanBranFramework.C.SETTING_DESKEW].ToString().Equals("1");
-                        t1.FreeForm_AutoOrient = dr[ScanBranFramework.C.SETTING_AUTOORIENT].ToString().Equals("1");
+                        settings.FreeForm_RasterResolution = System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_RASTERRESOLUTION].ToString());
+                        settings.FreeForm_Tradeoff = (FreeFormTradeoff)System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_TRADEOFF]);
+                        settings.FreeForm_Mode = (FreeFormMode)System.Convert.ToInt32(dr[ScanBranFramework.C.SETTING_MODE2]);
+                        settings.FreeForm_Deskew = dr[ScanBranFramework.C.SETTING_DESKEW].ToString().Equals("1");
+                        settings.FreeForm_AutoOrient = dr[ScanBranFramework.C.SETTING_AUTOORIENT].ToString().Equals("1");
                         // The stored value is split on the shared delimiter with empty entries
                         // dropped, so an empty column yields an empty list rather than a list
                         // holding one blank name; Save joins with the same delimiter, and a
                         // language name containing it would come back as two entries.
-                        t1.FreeForm_Languages = new System.Collections.Generic.List<string>(dr[ScanBranFramework.C.SETTING_LANGUAGES].ToString().Split(new[] { ScanBranFramework.C.DELIMITER }, System.StringSplitOptions.RemoveEmptyEntries));
-                        t1.EmbeddedSSO = dr[ScanBranFramework.C.SETTING_EMBEDDEDSSO].ToString().Equals("1");
+                        settings.FreeForm_Languages = new System.Collections.Generic.List<string>(dr[ScanBranFramework.C.SETTING_LANGUAGES].ToString().Split(new[] { ScanBranFramework.C.DELIMITER }, System.StringSplitOptions.RemoveEmptyEntries));
+                        settings.EmbeddedSSO = dr[ScanBranFramework.C.SETTING_EMBEDDEDSSO].ToString().Equals("1");
                         // This column name is written as a literal here and in Save; the two must
                         // stay identical or the value will not round-trip.
-                        t1.CheckCredentials = dr["checkcredentials"].ToString().Equals("1");
+                        settings.CheckCredentials = dr["checkcredentials"].ToString().Equals("1");
                     }
                 }
             }
@@ -453,7 +453,7 @@ namespace Norrator.Settings
                 Norrator.Log.General.Error(ex.Message);
             }
 
-            return t1;
+            return settings;
         }
 
         /// <summary>

@@ -11,10 +11,10 @@ namespace Norrator.Settings.SSO
         public static extern bool LogonUser(string userName, string domainName, string password, int LogonType, int LogonProvider, ref IntPtr phToken);
 
         [DllImport("mpr.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode, SetLastError = false)]
-        private static extern int WNetAddConnection2(ref NETRESOURCE p0, string p1, string p2, int p3);
+        private static extern int WNetAddConnection2(ref NETRESOURCE netResource, string password, string username, int flags);
 
         [DllImport("mpr.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        private static extern int WNetCancelConnection2(string p0, uint p1, int p2);
+        private static extern int WNetCancelConnection2(string name, uint flags, int force);
 
         #endregion
 

@@ -971,14 +971,11 @@ namespace Norrator.Settings.Store
         /// </summary>
         public void DumpAsXML(XmlWriter xml, string filename)
         {
-            int num;
-            OutputFormat outputFormat;
-            ushort jpegQuality;
-            string[] strArrays;
+            string[] parts;
             StringWriter stringWriter = new StringWriter();
             // Records whether this method created the writer itself. Only then does it close the
             // writer and touch the file.
-            bool flag = false;
+            bool createdWriter = false;
             if (xml == null)
             {
                 // Fragment conformance lets the output be a bare element with no XML declaration.
@@ -990,31 +987,23 @@ namespace Norrator.Settings.Store
                     ConformanceLevel = ConformanceLevel.Fragment
                 };
                 xml = XmlWriter.Create(stringWriter, xmlWriterSetting);
-                flag = true;
+                createdWriter = true;
             }
             xml.WriteStartElement("OutputProfile");
-            XmlWriter xmlWriter = xml;
-            num = this.Id;
-            xmlWriter.WriteAttributeString("id", num.ToString());
+            xml.WriteAttributeString("id", this.Id.ToString());
             xml.WriteElementString("name", this.Name);
-            XmlWriter xmlWriter1 = xml;
-            outputFormat = this.OutputFormat;
-            xmlWriter1.WriteElementString("format", outputFormat.ToString());
+            xml.WriteElementString("format", this.OutputFormat.ToString());
             // Booleans are written as the literals "true"/"false" rather than bool.ToString(),
             // which would give "True"/"False". Readers of this format rely on the lowercase form.
             xml.WriteElementString("UseOcr", (this.OcrEnabled ? "true" : "false"));
             xml.WriteElementString("OcrLanguage", this.OcrLanguageV8);
             xml.WriteElementString("AbbyLanguage", this.AbbyLanguage);
             xml.WriteElementString("AutoRotate", (this.AutoRotation ? "true" : "false"));
-            XmlWriter xmlWriter2 = xml;
-            num = this.AutoRotationLevel;
-            xmlWriter2.WriteElementString("AutoRotationLevel", num.ToString());
+            xml.WriteElementString("AutoRotationLevel", this.AutoRotationLevel.ToString());
             xml.WriteElementString("Deskew", (this.Deskew ? "true" : "false"));
             xml.WriteElementString("ForceDefaultOCR", (this.ForceDefaultOCR ? "true" : "false"));
             xml.WriteElementString("RemoveEmptyPages", (this.RemoveEmptyPages ? "true" : "false"));
-            XmlWriter xmlWriter3 = xml;
-            jpegQuality = this.PictureJpegQuality;
-            xmlWriter3.WriteElementString("PictureJpegQuality", jpegQuality.ToString());
+            xml.WriteElementString("PictureJpegQuality", this.PictureJpegQuality.ToString());
             xml.WriteElementString("KeepTextColor", (this.KeepTextColor ? "true" : "false"));
             xml.WriteElementString("WritePictures", (this.WritePictures ? "true" : "false"));
             xml.WriteElementString("ConvertStringsToNumbers", (this.ConvertStringsToNumbers ? "true" : "false"));
@@ -1028,16 +1017,12 @@ namespace Norrator.Settings.Store
             xml.WriteElementString("DocumentKeywords", this.DocumentKeywords);
             xml.WriteElementString("Split", (this.Split ? "true" : "false"));
             xml.WriteElementString("SplitOnWhitePages", (this.SplitOnWhitePages ? "true" : "false"));
-            XmlWriter xmlWriter4 = xml;
-            num = this.SplitPageNumber;
-            xmlWriter4.WriteElementString("SplitPageNumber", num.ToString());
+            xml.WriteElementString("SplitPageNumber", this.SplitPageNumber.ToString());
             // The invariant culture keeps the decimal separator a dot on every machine. Without
             // it, a culture such as Polish would write "99,25". The other numbers written here are
             // integers, so they need no culture.
             xml.WriteElementString("RemoveEmptyPagesConfidence", this.RemoveEmptyPagesConfidence.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            XmlWriter xmlWriter5 = xml;
-            num = this.OCREngine;
-            xmlWriter5.WriteElementString("OCREngine", num.ToString());
+            xml.WriteElementString("OCREngine", this.OCREngine.ToString());
             xml.WriteElementString("Signature", (this.DigitalSignature ? "true" : "false"));
             xml.WriteElementString("CustomCertificate", (this.CustomCertificate ? "true" : "false"));
             xml.WriteElementString("CertificatePath", this.CertificatePath);
@@ -1061,46 +1046,44 @@ namespace Norrator.Settings.Store
             xml.WriteElementString("PrintEnabled", (this.PrintEnabled ? "true" : "false"));
             xml.WriteElementString("OwnerPassword", this.OwnerPassword);
             xml.WriteElementString("UserPassword", this.UserPassword);
-            XmlWriter xmlWriter6 = xml;
-            num = this.Bits;
-            xmlWriter6.WriteElementString("Bits", num.ToString());
+            xml.WriteElementString("Bits", this.Bits.ToString());
             xml.WriteElementString("ImageCompression", this.ImageCompression.ToString());
             xml.WriteElementString("PDFVersion", this.PDFVersion.ToString());
             xml.WriteElementString("UseFrames", (this.UseFrames ? "true" : "false"));
             xml.WriteStartElement("Custom_PDF_Properties");
             // Lines are split on CRLF only and empty lines are dropped. Text using bare LF line
             // breaks stays a single line.
-            foreach (string str in new List<string>(this.PDFProperties.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries)))
+            foreach (string line in new List<string>(this.PDFProperties.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries)))
             {
                 // Name and value both start as the whole line. They stay that way when the line
                 // splits into more than two parts. Example: "a=b=c" gives name "a=b=c" and value
                 // "a=b=c".
-                string str1 = str;
-                string str2 = str;
+                string name = line;
+                string value = line;
                 // Empty parts are removed. "Author=Jan" gives name "Author", value "Jan". "Flag"
                 // and "=Flag" both give name "Flag", value "Flag".
-                strArrays = str.Split(new string[] { "=" }, StringSplitOptions.RemoveEmptyEntries);
+                parts = line.Split(new string[] { "=" }, StringSplitOptions.RemoveEmptyEntries);
                 // With a single part, the property is written with its name and value equal.
-                if (strArrays.Length == 1)
+                if (parts.Length == 1)
                 {
-                    str1 = strArrays[0];
-                    str2 = strArrays[0];
+                    name = parts[0];
+                    value = parts[0];
                 }
-                else if (strArrays.Length == 2)
+                else if (parts.Length == 2)
                 {
-                    str1 = strArrays[0];
-                    str2 = strArrays[1];
+                    name = parts[0];
+                    value = parts[1];
                 }
                 xml.WriteStartElement("Property");
-                xml.WriteAttributeString("name", str1);
-                xml.WriteAttributeString("value", str2);
+                xml.WriteAttributeString("name", name);
+                xml.WriteAttributeString("value", value);
                 xml.WriteEndElement();
             }
             // Closes Custom_PDF_Properties. The next line closes OutputProfile. Both are needed
             // for the fragment to be well-formed.
             xml.WriteEndElement();
             xml.WriteEndElement();
-            if (flag)
+            if (createdWriter)
             {
                 // The writer must be flushed and closed before reading stringWriter, or buffered
                 // output would be missing from the text saved to the file.

@@ -153,11 +153,11 @@ namespace Norrator.Settings.V3
             {
                 foreach (string item in list[1].Split(new string[] { "~/!/~" }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    string[] item2 = item.Split(new string[] { "~!~" }, StringSplitOptions.None);
+                    string[] parts = item.Split(new string[] { "~!~" }, StringSplitOptions.None);
                     // For "a~!~b" the key is "b" and the value is "a"; an item with no "~!~" or
                     // more than one is used whole as both key and value.
-                    if (item2.Length == 2)
-                        picklistItems.Add(new KeyValuePair<string, string>(item2[1], item2[0]));
+                    if (parts.Length == 2)
+                        picklistItems.Add(new KeyValuePair<string, string>(parts[1], parts[0]));
                     else
                         picklistItems.Add(new KeyValuePair<string, string>(item, item));
                 }
