@@ -15,13 +15,13 @@ namespace Norrator.Settings
         private readonly int[] letterMatrix = { 3, 7, 1, 12, 18, 5, 9, 14, 20, 2, 16, 11, 6, 19, 8, 13 };
 
         /// <summary>
-        /// A user password as stored: DesDecrypt turns plain text into the stored form (DesEncrypt
+        /// A user password as stored: DesEncrypt turns plain text into the stored form (DesDecrypt
         /// reads it back), and the same text always gives the same form, so it can be matched in
         /// a WHERE clause.
         /// </summary>
         private string Password(string password)
         {
-            return DesDecrypt(password);
+            return DesEncrypt(password);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace Norrator.Settings
         /// </summary>
         private string EncryptPIN(string pin)
         {
-            return DesDecrypt(pin);
+            return DesEncrypt(pin);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Norrator.Settings
         /// </summary>
         private string VerifyPIN(string stored)
         {
-            return DesEncrypt(stored);
+            return DesDecrypt(stored);
         }
     }
 }

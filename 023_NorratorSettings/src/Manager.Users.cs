@@ -398,7 +398,7 @@ namespace Norrator.Settings
 
         #region Users & Groups
 
-        private string DesEncrypt(string encrypt)
+        private string DesDecrypt(string encrypt)
         {
             string password = null;
             string key = string.Empty;
@@ -432,7 +432,7 @@ namespace Norrator.Settings
             return password;
         }
 
-        private string DesDecrypt(string decrypt)
+        private string DesEncrypt(string decrypt)
         {
             string crypt = null;
             string key = null;
@@ -515,7 +515,7 @@ namespace Norrator.Settings
 
                     user.Username = data[Platform.Device.Users.username].ToString();
 
-                    string tmp = this.DesEncrypt(data[Platform.Device.Users.password].ToString());
+                    string tmp = this.DesDecrypt(data[Platform.Device.Users.password].ToString());
 
                     if (tmp != null)
                     {
@@ -598,7 +598,7 @@ namespace Norrator.Settings
 
                         user.Username = userData[Platform.Device.Users.username].ToString();
 
-                        string tmp = this.DesEncrypt(userData[Platform.Device.Users.password].ToString());
+                        string tmp = this.DesDecrypt(userData[Platform.Device.Users.password].ToString());
 
                         if (tmp != null)
                         {
