@@ -637,32 +637,32 @@ namespace Norrator.Settings
             read(Tables.OUTPUT_PROFILES, Columns.ABBYY_LANGUAGE, DataType.Text);
             table(TagSettings.TABLENAME);
             column(TagSettings.TABLENAME, TagSettings.Columns.ObjectId, DataType.Integer);
-            table(bj.fh(-693178506));
-            column(bj.fh(-693178506), bj.fh(-693190166), DataType.Text);
-            column(bj.fh(-693178506), bj.fh(-693176790), DataType.Text);
-            table(bj.fh(-693178838));
-            key(bj.fh(-693178838), bj.fh(-693176790));
-            column(bj.fh(-693178838), bj.fh(-693174524), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178790), DataType.Integer);
-            column(bj.fh(-693178838), bj.fh(-693190166), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178757), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178783), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178736), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178689), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178803), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178707), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178678), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178664), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178631), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178649), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178616), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178575), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178536), DataType.Text);
-            column(bj.fh(-693178838), bj.fh(-693178549), DataType.Text);
+            table(Decode(-693178506));
+            column(Decode(-693178506), Decode(-693190166), DataType.Text);
+            column(Decode(-693178506), Decode(-693176790), DataType.Text);
+            table(Decode(-693178838));
+            key(Decode(-693178838), Decode(-693176790));
+            column(Decode(-693178838), Decode(-693174524), DataType.Text);
+            column(Decode(-693178838), Decode(-693178790), DataType.Integer);
+            column(Decode(-693178838), Decode(-693190166), DataType.Text);
+            column(Decode(-693178838), Decode(-693178757), DataType.Text);
+            column(Decode(-693178838), Decode(-693178783), DataType.Text);
+            column(Decode(-693178838), Decode(-693178736), DataType.Text);
+            column(Decode(-693178838), Decode(-693178689), DataType.Text);
+            column(Decode(-693178838), Decode(-693178803), DataType.Text);
+            column(Decode(-693178838), Decode(-693178707), DataType.Text);
+            column(Decode(-693178838), Decode(-693178678), DataType.Text);
+            column(Decode(-693178838), Decode(-693178664), DataType.Text);
+            column(Decode(-693178838), Decode(-693178631), DataType.Text);
+            column(Decode(-693178838), Decode(-693178649), DataType.Text);
+            column(Decode(-693178838), Decode(-693178616), DataType.Text);
+            column(Decode(-693178838), Decode(-693178575), DataType.Text);
+            column(Decode(-693178838), Decode(-693178536), DataType.Text);
+            column(Decode(-693178838), Decode(-693178549), DataType.Text);
 
             foreach (var name in order)
             {
-                var existing = qu.TableColumns(name);
+                var existing = _engine.TableColumns(name);
                 if (existing.Count == 0)
                 {
                     QueryCreateOrUpdateTable(new List<SQLCommand> { new SQLCreateCommand { Table = name, Columns = tables[name] } });
@@ -681,7 +681,7 @@ namespace Norrator.Settings
             // settings are only read and updated, at id 1.
             foreach (var single in new[] { new KeyValuePair<string, string>(ScanBranFramework.C.VW_SETTINGS, "id"), new KeyValuePair<string, string>(Strings.tbl_name_ServerMap, Strings.cln_name_id), new KeyValuePair<string, string>(Strings.tbl_name_repositorySettings, Strings.cln_name_id) })
             {
-                if (qu.ExecuteScalarReturnInt(new SQLSelectCommand { Table = single.Key, CountObjects = true }) == 0)
+                if (_engine.ExecuteScalarReturnInt(new SQLSelectCommand { Table = single.Key, CountObjects = true }) == 0)
                 {
                     QueryCreateOrUpdateTable(new List<SQLCommand>
                     {

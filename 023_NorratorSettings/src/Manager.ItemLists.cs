@@ -14,14 +14,14 @@ namespace Norrator.Settings
         /// <param name="id">Id of the item list</param>
         public Norrator.Settings.CaptureModules.ItemListSettings GetItemList(int id)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)id));
-            Norrator.Settings.CaptureModules.ItemListSettings ItemListSettings = (Norrator.Settings.CaptureModules.ItemListSettings)null;
-            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), Norrator.Language.Resource.Loading, Norrator.Language.Resource.ItemList.ToLower(), id));
+            Norrator.Settings.CaptureModules.ItemListSettings ItemListSettings = null;
+            DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
-                Table = bj.fh(-693178838),
+                Table = StringDecoder.Decode(-693178838),
                 AllObjects = true,
                 Where = {
-          new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+          new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693176790), new Norrator.Database.SQLData()
           {
             DataType = Norrator.Database.DataType.Integer,
             Value = id.ToString()
@@ -33,33 +33,33 @@ namespace Norrator.Settings
                 // The id is the lookup key, so at most one row is expected. If several rows
                 // matched, the last one read would win. The result stays null when nothing
                 // matches.
-                while (((IDataReader)dbDataReader).Read())
+                while (dbDataReader.Read())
                 {
                     ItemListSettings = new Norrator.Settings.CaptureModules.ItemListSettings();
-                    ItemListSettings.Description = ((IDataRecord)dbDataReader)[bj.fh(-693174524)].ToString();
-                    ItemListSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
-                    ItemListSettings.Name = ((IDataRecord)dbDataReader)[bj.fh(-693190166)].ToString();
-                    ItemListSettings.SqlConnectionDSN = ((IDataRecord)dbDataReader)[bj.fh(-693178575)].ToString();
-                    ItemListSettings.SqlTable = ((IDataRecord)dbDataReader)[bj.fh(-693178536)].ToString();
-                    ItemListSettings.SqlDisplayed = ((IDataRecord)dbDataReader)[bj.fh(-693178736)].ToString();
-                    ItemListSettings.SqlReturned = ((IDataRecord)dbDataReader)[bj.fh(-693178689)].ToString();
-                    ItemListSettings.StaticItems = ((IDataRecord)dbDataReader)[bj.fh(-693178803)].ToString();
+                    ItemListSettings.Description = dbDataReader[StringDecoder.Decode(-693174524)].ToString();
+                    ItemListSettings.Id = Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693176790)]);
+                    ItemListSettings.Name = dbDataReader[StringDecoder.Decode(-693190166)].ToString();
+                    ItemListSettings.SqlConnectionDSN = dbDataReader[StringDecoder.Decode(-693178575)].ToString();
+                    ItemListSettings.SqlTable = dbDataReader[StringDecoder.Decode(-693178536)].ToString();
+                    ItemListSettings.SqlDisplayed = dbDataReader[StringDecoder.Decode(-693178736)].ToString();
+                    ItemListSettings.SqlReturned = dbDataReader[StringDecoder.Decode(-693178689)].ToString();
+                    ItemListSettings.StaticItems = dbDataReader[StringDecoder.Decode(-693178803)].ToString();
                     // The stored integer is converted to ListType without any range check, so
                     // unknown numbers still produce an enum value and fall to the default branch
                     // when lists are built.
-                    ItemListSettings.Type = (Norrator.Settings.CaptureModules.ItemListSettings.ListType)Enum.ToObject(typeof(Norrator.Settings.CaptureModules.ItemListSettings.ListType), Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693178790)]));
-                    ItemListSettings.VbScriptCode = ((IDataRecord)dbDataReader)[bj.fh(-693178549)].ToString();
-                    ItemListSettings.VbScriptPath = ((IDataRecord)dbDataReader)[bj.fh(-693178707)].ToString();
-                    ItemListSettings.XmlDisplayed = ((IDataRecord)dbDataReader)[bj.fh(-693178678)].ToString();
-                    ItemListSettings.XmlFile = ((IDataRecord)dbDataReader)[bj.fh(-693178664)].ToString();
-                    ItemListSettings.XmlReturned = ((IDataRecord)dbDataReader)[bj.fh(-693178631)].ToString();
-                    ItemListSettings.ConnectorSettingString = ((IDataRecord)dbDataReader)[bj.fh(-693178649)].ToString();
-                    string s = ((IDataRecord)dbDataReader)[bj.fh(-693178616)].ToString();
+                    ItemListSettings.Type = (Norrator.Settings.CaptureModules.ItemListSettings.ListType)Enum.ToObject(typeof(Norrator.Settings.CaptureModules.ItemListSettings.ListType), Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693178790)]));
+                    ItemListSettings.VbScriptCode = dbDataReader[StringDecoder.Decode(-693178549)].ToString();
+                    ItemListSettings.VbScriptPath = dbDataReader[StringDecoder.Decode(-693178707)].ToString();
+                    ItemListSettings.XmlDisplayed = dbDataReader[StringDecoder.Decode(-693178678)].ToString();
+                    ItemListSettings.XmlFile = dbDataReader[StringDecoder.Decode(-693178664)].ToString();
+                    ItemListSettings.XmlReturned = dbDataReader[StringDecoder.Decode(-693178631)].ToString();
+                    ItemListSettings.ConnectorSettingString = dbDataReader[StringDecoder.Decode(-693178649)].ToString();
+                    string connectorGuid = dbDataReader[StringDecoder.Decode(-693178616)].ToString();
                     // An empty connector guid leaves ConnectorGuid at its default value instead of
                     // making the Guid constructor throw.
-                    if (!string.IsNullOrEmpty(s))
+                    if (!string.IsNullOrEmpty(connectorGuid))
                     {
-                        ItemListSettings.ConnectorGuid = new Guid(s);
+                        ItemListSettings.ConnectorGuid = new Guid(connectorGuid);
                     }
                 }
             }
@@ -72,122 +72,122 @@ namespace Norrator.Settings
         /// <param name="item">ItemList to save</param>
         public string SaveItemList(ref Norrator.Settings.CaptureModules.ItemListSettings item)
         {
-            string str = string.Empty;
-            bool flag = false;
+            string result = string.Empty;
+            bool isNew = false;
             try
             {
                 // An Id of zero means the item has not been stored yet and is inserted; any other
                 // Id updates the row with that id.
                 if (item.Id == 0)
                 {
-                    Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Saving, (object)Norrator.Language.Resource.ItemList.ToLower()));
-                    flag = true;
+                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Saving, Norrator.Language.Resource.ItemList.ToLower()));
+                    isNew = true;
                 }
                 else
                 {
-                    Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Updating, (object)Norrator.Language.Resource.ItemList.ToLower()));
-                    flag = false;
+                    Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Updating, Norrator.Language.Resource.ItemList.ToLower()));
+                    isNew = false;
                 }
-                if (flag)
+                if (isNew)
                 {
-                    if (qu.ExecuteNonQuery(new List<SQLCommand>() { (SQLCommand)new SQLInsertCommand()
+                    if (_engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLInsertCommand()
                     {
-                    Table = bj.fh(-693178838),
+                    Table = StringDecoder.Decode(-693178838),
                     Columns = {
-            new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693174524), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData> (StringDecoder.Decode(-693174524), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.Description,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178790), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178790), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Integer,
               Value = ((int)item.Type).ToString()
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693190166), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.Name,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178757), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178757), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = string.Empty
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178783), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178783), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = string.Empty
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693178736), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData> (StringDecoder.Decode(-693178736), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlDisplayed,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178689), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178689), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlReturned,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178803), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178803), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.StaticItems,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178707), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178707), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.VbScriptPath,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178678), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178678), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.XmlDisplayed,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178664), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178664), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.XmlFile,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178631), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178631), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.XmlReturned,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178649), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178649), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.ConnectorSettingString,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178616), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178616), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.ConnectorGuid.ToString(),
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178575), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178575), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlConnectionDSN,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178536), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178536), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.SqlTable,
               Parameterized = true
             }),
-            new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178549), new Norrator.Database.SQLData()
+            new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178549), new Norrator.Database.SQLData()
             {
               DataType = Norrator.Database.DataType.Text,
               Value = item.VbScriptCode,
@@ -200,9 +200,9 @@ namespace Norrator.Settings
                         // The new row's id is read back right after a one-row insert and written
                         // into the caller's item through ref, so later saves of the same object
                         // update it instead of inserting again.
-                        item.Id = qu.ExecuteScalarReturnInt(new SQLSelectCommand()
+                        item.Id = _engine.ExecuteScalarReturnInt(new SQLSelectCommand()
                         {
-                            Table = bj.fh(-693178838),
+                            Table = StringDecoder.Decode(-693178838),
                             LastInsertedId = true
                         });
                     }
@@ -210,98 +210,98 @@ namespace Norrator.Settings
                     {
                         // The method returns an empty string on success; otherwise it returns a
                         // message. Callers test for emptiness, not for an exception.
-                        str = Norrator.Language.Resource.SQL_InsertNotSuccessfully;
+                        result = Norrator.Language.Resource.SQL_InsertNotSuccessfully;
                     }
                 }
-                else if (qu.ExecuteNonQuery(new List<SQLCommand>()
+                else if (_engine.ExecuteNonQuery(new List<SQLCommand>()
           {
-            (SQLCommand) new SQLUpdateCommand()
+            new SQLUpdateCommand()
             {
-              Table = bj.fh(-693178838),
-              Columns = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693174524), new Norrator.Database.SQLData()
+              Table = StringDecoder.Decode(-693178838),
+              Columns = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693174524), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.Description,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178790), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178790), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Integer,
                 Value = ((int) item.Type).ToString()
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693190166), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.Name,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178757), new Norrator.Database.SQLData
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178757), new Norrator.Database.SQLData
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = string.Empty
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178783), new Norrator.Database.SQLData
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178783), new Norrator.Database.SQLData
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = string.Empty
-              }), new KeyValuePair<string, Norrator.Database.SQLData> (bj.fh(-693178736), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData> (StringDecoder.Decode(-693178736), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlDisplayed,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178689), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178689), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlReturned,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178803), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178803), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.StaticItems,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178707), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178707), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.VbScriptPath,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178678), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178678), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.XmlDisplayed,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178664), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178664), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.XmlFile,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178631), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178631), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.XmlReturned,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178649), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178649), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.ConnectorSettingString,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178616), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178616), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.ConnectorGuid.ToString(),
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178575), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178575), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlConnectionDSN,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178536), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178536), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.SqlTable,
                 Parameterized = true
-              }), new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693178549), new Norrator.Database.SQLData()
+              }), new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693178549), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Text,
                 Value = item.VbScriptCode,
                 Parameterized = true
               }) },
-              Where = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+              Where = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693176790), new Norrator.Database.SQLData()
               {
                 DataType = Norrator.Database.DataType.Integer,
                 Value = item.Id.ToString()
@@ -311,7 +311,7 @@ namespace Norrator.Settings
                 {
                     // A count other than 1, including 0 when no row has this id, is reported as a
                     // failed update.
-                    str = Norrator.Language.Resource.SQL_UpdateNotSuccessfully;
+                    result = Norrator.Language.Resource.SQL_UpdateNotSuccessfully;
                 }
             }
             catch (Exception ex)
@@ -319,9 +319,9 @@ namespace Norrator.Settings
                 // Exceptions are not rethrown. The message is logged and also returned as the
                 // result.
                 Norrator.Log.General.Error(ex.Message);
-                str = ex.Message;
+                result = ex.Message;
             }
-            return str;
+            return result;
         }
 
         /// <summary>
@@ -331,15 +331,15 @@ namespace Norrator.Settings
         /// <returns>if it's successfully removed, returns true</returns>
         public bool RemoveItemList(Norrator.Settings.CaptureModules.ItemListSettings itemList)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Deleting, (object)Norrator.Language.Resource.ItemList.ToLower(), (object)itemList.Id));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), Norrator.Language.Resource.Deleting, Norrator.Language.Resource.ItemList.ToLower(), itemList.Id));
             // True only when exactly one row was deleted, so deleting an id that is not there
             // returns false.
-            return Convert.ToInt32((object)qu.ExecuteNonQuery(new List<SQLCommand>()
+            return Convert.ToInt32((object)_engine.ExecuteNonQuery(new List<SQLCommand>()
       {
-        (SQLCommand) new SQLDeleteCommand()
+        new SQLDeleteCommand()
         {
-          Table = bj.fh(-693178838),
-          Where = { new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693176790), new Norrator.Database.SQLData()
+          Table = StringDecoder.Decode(-693178838),
+          Where = { new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693176790), new Norrator.Database.SQLData()
           {
             DataType = Norrator.Database.DataType.Integer,
             Value = itemList.Id.ToString()
@@ -379,14 +379,14 @@ namespace Norrator.Settings
                         case Norrator.Settings.CaptureModules.ItemListSettings.ListType.Static:
                             string[] strArray = itemList.StaticItems.Split(new string[1]
                             {
-                                bj.fh(-693183820)
+                                StringDecoder.Decode(-693183820)
                             }, StringSplitOptions.RemoveEmptyEntries);
                             int index = 0;
                             while (index < strArray.Length)
                             {
                                 string[] values = strArray[index].Split(new string[1]
                                 {
-                                  bj.fh(-693183830)
+                                  StringDecoder.Decode(-693183830)
                                 }, StringSplitOptions.None);
                                 // Each entry is value, then display, split by the second
                                 // separator. With one part, or an empty second part, the first
@@ -414,37 +414,37 @@ namespace Norrator.Settings
                             }
 
                             // get the two arrays
-                            object valuesByColumnName1 = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlDisplayed));
+                            object displayedValues = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlDisplayed));
                             // Two separate queries are run against the same DSN and table, one for
                             // the displayed column and one for the returned column. Their results
                             // are later matched up by index.
-                            object valuesByColumnName2 = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlReturned));
+                            object returnedValues = client.GetValues(Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlConnectionDSN), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlTable), Norrator.Settings.Store.Variables.ParseVariable(variables, itemList.SqlReturned));
 
                             // sorted list is used for requesting by column, otherwise an arraylist is used
-                            if (valuesByColumnName1 is System.Collections.SortedList)
+                            if (displayedValues is System.Collections.SortedList)
                             {
-                                System.Collections.SortedList sortedList1 = (System.Collections.SortedList)valuesByColumnName1;
-                                System.Collections.SortedList sortedList2 = (System.Collections.SortedList)valuesByColumnName2;
-                                for (int i = 0; i < sortedList1.Count; ++i)
+                                System.Collections.SortedList displayedList = (System.Collections.SortedList)displayedValues;
+                                System.Collections.SortedList returnedList = (System.Collections.SortedList)returnedValues;
+                                for (int i = 0; i < displayedList.Count; ++i)
                                 {
                                     // The displayed list sets the row count. When the returned
                                     // list is shorter, the displayed value is also used as the
                                     // returned value for the extra rows. For example, with 3
                                     // displayed and 2 returned values, row 2 pairs the displayed
                                     // key with itself.
-                                    returned.Add(new KeyValuePair<string, string>(i >= sortedList2.Count ? sortedList1.GetKey(i).ToString() : sortedList2.GetKey(i).ToString(), sortedList1.GetKey(i).ToString()));
+                                    returned.Add(new KeyValuePair<string, string>(i >= returnedList.Count ? displayedList.GetKey(i).ToString() : returnedList.GetKey(i).ToString(), displayedList.GetKey(i).ToString()));
                                 }
                             }
                             else
                             {
-                                System.Collections.ArrayList arrayList1 = (System.Collections.ArrayList)valuesByColumnName1;
-                                System.Collections.ArrayList arrayList2 = (System.Collections.ArrayList)valuesByColumnName2;
-                                for (int i = 0; i < arrayList1.Count; ++i)
+                                System.Collections.ArrayList displayedItems = (System.Collections.ArrayList)displayedValues;
+                                System.Collections.ArrayList returnedItems = (System.Collections.ArrayList)returnedValues;
+                                for (int i = 0; i < displayedItems.Count; ++i)
                                 {
                                     // The pairing is by position, so both queries must return rows
                                     // in the same order. When the returned list is shorter, the
                                     // displayed value fills in for the missing returned value.
-                                    returned.Add(new KeyValuePair<string, string>(i >= arrayList2.Count ? arrayList1[i].ToString() : arrayList2[i].ToString(), arrayList1[i].ToString()));
+                                    returned.Add(new KeyValuePair<string, string>(i >= returnedItems.Count ? displayedItems[i].ToString() : returnedItems[i].ToString(), displayedItems[i].ToString()));
                                 }
                             }
 
@@ -486,24 +486,24 @@ namespace Norrator.Settings
                                 // lists are still processed.
                                 if (!connectors.ContainsKey(connectorGuid))
                                 {
-                                    Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLoadingError, (object)Norrator.Language.Resource.Connector, (object)itemList.ConnectorGuid));
+                                    Norrator.Log.Process.Error(string.Format(Norrator.Language.Resource.ModuleLoadingError, Norrator.Language.Resource.Connector, itemList.ConnectorGuid));
                                     continue;
                                 }
-                                Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_ConnectorLoading, (object)MyData.Connectors[itemList.ConnectorGuid].Name));
+                                Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_ConnectorLoading, MyData.Connectors[itemList.ConnectorGuid].Name));
                                 // get the connectors type
-                                Type type = MyData.Connectors[itemList.ConnectorGuid].Assembly.GetType(bj.fh(-693200717));
+                                Type type = MyData.Connectors[itemList.ConnectorGuid].Assembly.GetType(StringDecoder.Decode(-693200717));
                                 // create an instance of that connector
-                                object obj = Activator.CreateInstance(type, (object[])null);
+                                object connector = Activator.CreateInstance(type, (object[])null);
                                 Norrator.Log.Process.Detailed(string.Format(Norrator.Language.Resource.Process_ExecuteConnectors));
                                 // run the GetList function of the connector and return view values if there are any
-                                List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(bj.fh(-693200692)).Invoke(obj, new object[2]
+                                List<KeyValuePair<string, string>> keyValuePairList = (List<KeyValuePair<string, string>>)type.GetMethod(StringDecoder.Decode(-693200692)).Invoke(connector, new object[2]
                                 {
-                                  (object) itemList.ConnectorSettingString,
-                                  (object) variables
+                                  itemList.ConnectorSettingString,
+                                  variables
                                 });
                                 if (keyValuePairList != null)
                                 {
-                                    returned.AddRange((IEnumerable<KeyValuePair<string, string>>)keyValuePairList);
+                                    returned.AddRange(keyValuePairList);
                                 }
                                 continue;
                             }
@@ -511,7 +511,7 @@ namespace Norrator.Settings
                             {
                                 // Failures from Invoke come wrapped, so the inner message is
                                 // logged when present. Only this list is skipped.
-                                Norrator.Log.General.Error(string.Format(bj.fh(-693200645), (object)((ex.InnerException != null) ? ex.InnerException.Message : ex.Message)));
+                                Norrator.Log.General.Error(string.Format(StringDecoder.Decode(-693200645), ((ex.InnerException != null) ? ex.InnerException.Message : ex.Message)));
                                 continue;
                             }
                         // Unknown list types add nothing.
@@ -536,10 +536,10 @@ namespace Norrator.Settings
         /// <returns>Returns a DbDataReader</returns>
         public DbDataReader ExecuteQuery(SQLCommand command)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
-            Norrator.Log.General.Debug(string.Format(bj.fh(-693200614), (object)Norrator.Language.Resource.Query, (object)command.ToString()));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Executing, Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), Norrator.Language.Resource.Query, command.ToString()));
             // The command is cast to a select command, so passing any other command type throws.
-            return qu.ExecuteReader((SQLSelectCommand)(object)command);
+            return _engine.ExecuteReader((SQLSelectCommand)command);
         }
 
         /// <summary>
@@ -549,9 +549,9 @@ namespace Norrator.Settings
         /// <returns>Number of rows effected</returns>
         public int ExecuteNonQuery(List<SQLCommand> commands)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Executing, (object)Norrator.Language.Resource.Query));
-            Norrator.Log.General.Debug(string.Format(bj.fh(-693200614), (object)Norrator.Language.Resource.Query, (object)commands.ToString()));
-            return qu.ExecuteNonQuery(commands);
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Executing, Norrator.Language.Resource.Query));
+            Norrator.Log.General.Debug(string.Format(StringDecoder.Decode(-693200614), Norrator.Language.Resource.Query, commands.ToString()));
+            return _engine.ExecuteNonQuery(commands);
         }
 
         /// <summary>
@@ -560,19 +560,19 @@ namespace Norrator.Settings
         /// <returns>Returns a list of output profiles</returns>
         public List<Norrator.Settings.Store.OutputProfileSettings> GetOutputProfiles()
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693177197), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfiles));
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693177197), Norrator.Language.Resource.Loading, Norrator.Language.Resource.OutputProfiles));
             List<Norrator.Settings.Store.OutputProfileSettings> outputProfileSettingsList = new List<Norrator.Settings.Store.OutputProfileSettings>();
-            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
-                Table = bj.fh(-693178506),
+                Table = StringDecoder.Decode(-693178506),
                 AllObjects = true
             });
             using (dbDataReader)
             {
-                while (((IDataReader)dbDataReader).Read())
+                while (dbDataReader.Read())
                 {
                     Norrator.Settings.Store.OutputProfileSettings outputProfile = new Norrator.Settings.Store.OutputProfileSettings();
-                    outputProfile.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
+                    outputProfile.Id = Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693176790)]);
                     // Each profile is loaded again in full by its id, which costs one extra query
                     // per row.
                     Norrator.Settings.Store.OutputProfileSettings profileSettings = this.GetOutputProfile(outputProfile.Id);
@@ -588,14 +588,14 @@ namespace Norrator.Settings
         /// <param name="name">Name of the output profile</param>
         public Norrator.Settings.Store.OutputProfileSettings GetOutputProfileByName(string name)
         {
-            Norrator.Log.General.Detailed(string.Format(bj.fh(-693176802), (object)Norrator.Language.Resource.Loading, (object)Norrator.Language.Resource.OutputProfile.ToLower(), (object)name));
-            Norrator.Settings.Store.OutputProfileSettings outputProfileSettings = (Norrator.Settings.Store.OutputProfileSettings)null;
-            DbDataReader dbDataReader = qu.ExecuteReader(new SQLSelectCommand()
+            Norrator.Log.General.Detailed(string.Format(StringDecoder.Decode(-693176802), Norrator.Language.Resource.Loading, Norrator.Language.Resource.OutputProfile.ToLower(), name));
+            Norrator.Settings.Store.OutputProfileSettings outputProfileSettings = null;
+            DbDataReader dbDataReader = _engine.ExecuteReader(new SQLSelectCommand()
             {
-                Table = bj.fh(-693178506),
+                Table = StringDecoder.Decode(-693178506),
                 AllObjects = true,
                 Where = {
-          new KeyValuePair<string, Norrator.Database.SQLData>(bj.fh(-693190166), new Norrator.Database.SQLData()
+          new KeyValuePair<string, Norrator.Database.SQLData>(StringDecoder.Decode(-693190166), new Norrator.Database.SQLData()
           {
             DataType = Norrator.Database.DataType.Text,
             Value = name
@@ -606,10 +606,10 @@ namespace Norrator.Settings
             {
                 // Only the first row whose name matches is used. The result is null when no row
                 // has that name.
-                if (((IDataReader)dbDataReader).Read())
+                if (dbDataReader.Read())
                 {
                     outputProfileSettings = new Norrator.Settings.Store.OutputProfileSettings();
-                    outputProfileSettings.Id = Convert.ToInt32(((IDataRecord)dbDataReader)[bj.fh(-693176790)]);
+                    outputProfileSettings.Id = Convert.ToInt32(dbDataReader[StringDecoder.Decode(-693176790)]);
                     // The placeholder object only carries the id, and it is replaced by the fully
                     // loaded profile.
                     outputProfileSettings = this.GetOutputProfile(outputProfileSettings.Id);
