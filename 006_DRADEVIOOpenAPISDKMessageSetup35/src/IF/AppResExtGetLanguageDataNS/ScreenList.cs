@@ -29,11 +29,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageData
 			if(m_Screen != null)
 			{
 				ScreenList.Screen = new Screen[m_Screen.Length];
-				for(int num=0;num<m_Screen.Length;num++)
+				for(int i=0;i<m_Screen.Length;i++)
 				{
-					if(m_Screen[num] != null)
+					if(m_Screen[i] != null)
 					{
-						ScreenList.Screen[num] = m_Screen[num].Clone();
+						ScreenList.Screen[i] = m_Screen[i].Clone();
 					}
 				}
 			}
@@ -60,13 +60,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageData
 						{
 							return false;
 						}
-						for(int num=0;num<m_Screen.Length;num++)
+						for(int i=0;i<m_Screen.Length;i++)
 						{
-							if((m_Screen[num] == null && obj.Screen[num] != null) || (m_Screen[num] != null && obj.Screen[num] == null))
+							if((m_Screen[i] == null && obj.Screen[i] != null) || (m_Screen[i] != null && obj.Screen[i] == null))
 							{
 								return false;
 							}
-							if(m_Screen[num] != null && obj.Screen[num] != null && !obj.Screen[num].Equals(m_Screen[num]))
+							if(m_Screen[i] != null && obj.Screen[i] != null && !obj.Screen[i].Equals(m_Screen[i]))
 							{
 								return false;
 							}
@@ -94,11 +94,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageData
 				m_Screen = new Screen[0];
 			}
 			Screen[] retArray = new Screen[m_Screen.Length + 1];
-			for(int num=0;num<m_Screen.Length;num++)
+			for(int i=0;i<m_Screen.Length;i++)
 			{
-				if(m_Screen[num] != null)
+				if(m_Screen[i] != null)
 				{
-					retArray[num] = m_Screen[num].Clone();
+					retArray[i] = m_Screen[i].Clone();
 				}
 			}
 			retArray[m_Screen.Length] = target.Clone();
@@ -122,15 +122,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageData
 			}
 			int count = 0;
 			Screen[] retArray = new Screen[m_Screen.Length - 1];
-			for(int num=0;num<m_Screen.Length;num++)
+			for(int i=0;i<m_Screen.Length;i++)
 			{
-				if(target != num)
+				if(target != i)
 				{
 					// Null slots stay null in the new array but still advance count, so positions
 					// stay aligned.
-					if(m_Screen[num] != null && count < retArray.Length)
+					if(m_Screen[i] != null && count < retArray.Length)
 					{
-						retArray[count] = m_Screen[num].Clone();
+						retArray[count] = m_Screen[i].Clone();
 					}
 					count++;
 				}

@@ -102,18 +102,18 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS
 				this.m_ScreenPartsControl = new ScreenPartsControl[0];
 			}
 
-			ScreenPartsControl[] array = new ScreenPartsControl[this.m_ScreenPartsControl.Length + 1];
+			ScreenPartsControl[] newArray = new ScreenPartsControl[this.m_ScreenPartsControl.Length + 1];
 			for (int i = 0; i < this.m_ScreenPartsControl.Length; i++)
 			{
 				if (this.m_ScreenPartsControl[i] != null)
 				{
 					// Existing elements are also cloned again on every Add, so references taken
 					// earlier from ScreenPartsControl no longer point into the list.
-					array[i] = this.m_ScreenPartsControl[i].Clone();
+					newArray[i] = this.m_ScreenPartsControl[i].Clone();
 				}
 			}
-			array[this.m_ScreenPartsControl.Length] = target.Clone();
-			this.m_ScreenPartsControl = array;
+			newArray[this.m_ScreenPartsControl.Length] = target.Clone();
+			this.m_ScreenPartsControl = newArray;
 			return (this.m_ScreenPartsControl.Length - 1);
 		}
 
@@ -132,25 +132,25 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS
 				return;
 			}
 
-			int num = 0;
-			ScreenPartsControl[] array = new ScreenPartsControl[this.m_ScreenPartsControl.Length - 1];
+			int count = 0;
+			ScreenPartsControl[] newArray = new ScreenPartsControl[this.m_ScreenPartsControl.Length - 1];
 			for (int i = 0; i < this.m_ScreenPartsControl.Length; i++)
 			{
 				if (target != i)
 				{
 					if (this.m_ScreenPartsControl[i] != null)
 					{
-						if (num < array.Length)
+						if (count < newArray.Length)
 						{
-							array[num] = this.m_ScreenPartsControl[i].Clone();
+							newArray[count] = this.m_ScreenPartsControl[i].Clone();
 						}
 					}
 					// num advances for null slots too, so each kept item moves down by at most one
 					// position.
-					num++;
+					count++;
 				}
 			}
-			this.m_ScreenPartsControl = array;
+			this.m_ScreenPartsControl = newArray;
 		}
 
 		/// <summary>

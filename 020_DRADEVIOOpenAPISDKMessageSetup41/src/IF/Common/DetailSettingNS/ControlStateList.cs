@@ -102,18 +102,18 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS
 				this.m_ControlState = new ControlState[0];
 			}
 
-			ControlState[] array = new ControlState[this.m_ControlState.Length + 1];
+			ControlState[] newArray = new ControlState[this.m_ControlState.Length + 1];
 			for (int i = 0; i < this.m_ControlState.Length; i++)
 			{
 				if (this.m_ControlState[i] != null)
 				{
 					// Existing elements are cloned again into the larger array, so element
 					// references held by callers become detached from the list.
-					array[i] = this.m_ControlState[i].Clone();
+					newArray[i] = this.m_ControlState[i].Clone();
 				}
 			}
-			array[this.m_ControlState.Length] = target.Clone();
-			this.m_ControlState = array;
+			newArray[this.m_ControlState.Length] = target.Clone();
+			this.m_ControlState = newArray;
 			return (this.m_ControlState.Length - 1);
 		}
 
@@ -132,24 +132,24 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS
 				return;
 			}
 
-			int num = 0;
-			ControlState[] array = new ControlState[this.m_ControlState.Length - 1];
+			int count = 0;
+			ControlState[] newArray = new ControlState[this.m_ControlState.Length - 1];
 			for (int i = 0; i < this.m_ControlState.Length; i++)
 			{
 				if (target != i)
 				{
 					if (this.m_ControlState[i] != null)
 					{
-						if (num < array.Length)
+						if (count < newArray.Length)
 						{
-							array[num] = this.m_ControlState[i].Clone();
+							newArray[count] = this.m_ControlState[i].Clone();
 						}
 					}
 					// The write position counts null slots as well, so the order is kept.
-					num++;
+					count++;
 				}
 			}
-			this.m_ControlState = array;
+			this.m_ControlState = newArray;
 		}
 
 		/// <summary>

@@ -100,16 +100,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfiguration
 				this.m_FontType = new string[0];
 			}
 
-			string[] array = new string[this.m_FontType.Length + 1];
+			string[] newArray = new string[this.m_FontType.Length + 1];
 			for (int i = 0; i < this.m_FontType.Length; i++)
 			{
 				if (this.m_FontType[i] != null)
 				{
-					array[i] = this.m_FontType[i];
+					newArray[i] = this.m_FontType[i];
 				}
 			}
-			array[this.m_FontType.Length] = target;
-			this.m_FontType = array;
+			newArray[this.m_FontType.Length] = target;
+			this.m_FontType = newArray;
 			return (this.m_FontType.Length - 1);
 		}
 
@@ -128,25 +128,25 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfiguration
 				return;
 			}
 
-			int num = 0;
-			string[] array = new string[this.m_FontType.Length - 1];
+			int count = 0;
+			string[] newArray = new string[this.m_FontType.Length - 1];
 			for (int i = 0; i < this.m_FontType.Length; i++)
 			{
 				if (target != i)
 				{
 					if (this.m_FontType[i] != null)
 					{
-						if (num < array.Length)
+						if (count < newArray.Length)
 						{
-							array[num] = this.m_FontType[i];
+							newArray[count] = this.m_FontType[i];
 						}
 					}
 					// The write index advances even for null entries, so the remaining items keep
 					// their order and their null gaps.
-					num++;
+					count++;
 				}
 			}
-			this.m_FontType = array;
+			this.m_FontType = newArray;
 		}
 
 		/// <summary>

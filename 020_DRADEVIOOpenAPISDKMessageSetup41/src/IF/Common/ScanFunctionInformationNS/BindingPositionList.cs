@@ -100,17 +100,17 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScanFunctionInfo
 				this.m_BindingPosition = new string[0];
 			}
 
-			string[] array = new string[this.m_BindingPosition.Length + 1];
+			string[] newArray = new string[this.m_BindingPosition.Length + 1];
 			for (int i = 0; i < this.m_BindingPosition.Length; i++)
 			{
 				if (this.m_BindingPosition[i] != null)
 				{
-					array[i] = this.m_BindingPosition[i];
+					newArray[i] = this.m_BindingPosition[i];
 				}
 			}
 			// The target is stored as given, and null is allowed.
-			array[this.m_BindingPosition.Length] = target;
-			this.m_BindingPosition = array;
+			newArray[this.m_BindingPosition.Length] = target;
+			this.m_BindingPosition = newArray;
 			return (this.m_BindingPosition.Length - 1);
 		}
 
@@ -129,25 +129,25 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScanFunctionInfo
 				return;
 			}
 
-			// num is the write position in the shorter array. It advances for every kept slot,
+			// count is the write position in the shorter array. It advances for every kept slot,
 			// null or not, so null entries keep their relative place.
-			int num = 0;
-			string[] array = new string[this.m_BindingPosition.Length - 1];
+			int count = 0;
+			string[] newArray = new string[this.m_BindingPosition.Length - 1];
 			for (int i = 0; i < this.m_BindingPosition.Length; i++)
 			{
 				if (target != i)
 				{
 					if (this.m_BindingPosition[i] != null)
 					{
-						if (num < array.Length)
+						if (count < newArray.Length)
 						{
-							array[num] = this.m_BindingPosition[i];
+							newArray[count] = this.m_BindingPosition[i];
 						}
 					}
-					num++;
+					count++;
 				}
 			}
-			this.m_BindingPosition = array;
+			this.m_BindingPosition = newArray;
 		}
 
 		/// <summary>
