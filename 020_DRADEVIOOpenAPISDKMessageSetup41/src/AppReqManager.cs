@@ -522,7 +522,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library
             IF.Common.FaultNS.Fault       fault         = new IF.Common.FaultNS.Fault();
             
             //[変更箇所]通信処理実行
-            DRADEVIO.OpenAPISDK.BaseLayer.AppRequest.AppResponse response = m_AppRequest.Request( inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion, (System.IO.Stream)null, (string)null ); 
+            DRADEVIO.OpenAPISDK.BaseLayer.AppRequest.AppResponse response = m_AppRequest.Request( inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion, null, null ); 
             string ret = response.OpenAPIMessageString;
 
             if (CheckFault(ret, ref fault))
@@ -1348,7 +1348,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library
             IF.Common.FaultNS.Fault       fault         = new IF.Common.FaultNS.Fault();
             
             //[変更箇所]通信処理実行
-            DRADEVIO.OpenAPISDK.BaseLayer.AppRequest.AppResponse response = m_AppRequest.Request( inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion, (System.IO.Stream)null, (string)null ); 
+            DRADEVIO.OpenAPISDK.BaseLayer.AppRequest.AppResponse response = m_AppRequest.Request( inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion, null, null ); 
             string ret = response.OpenAPIMessageString;
 
             if (CheckFault(ret, ref fault))
@@ -1403,7 +1403,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library
                         m_AppRequest.Log = new CommonLibrary.Logging.Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType);
                         return;
                     }
-                    m_AppRequest.Log = new CommonLibrary.Logging.Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, (long)value.LogInfo.MaxSize);
+                    m_AppRequest.Log = new CommonLibrary.Logging.Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, value.LogInfo.MaxSize);
                 }
             }
         }

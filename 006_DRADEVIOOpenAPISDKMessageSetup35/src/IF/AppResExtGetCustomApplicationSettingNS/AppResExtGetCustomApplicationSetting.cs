@@ -71,7 +71,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetCustomApplic
 		/// </summary>
 		public AppResExtGetCustomApplicationSetting XmlDeserialize(string s)
 		{
-			return (AppResExtGetCustomApplicationSetting)(object)base.XmlDeserialize(s);
+			return (AppResExtGetCustomApplicationSetting)base.XmlDeserialize(s);
 		}
 		/// <summary>
 		/// Clone

@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetCustomApplic
 		/// </summary>
 		public AppResExtGetCustomApplicationSetting XmlDeserialize(string s)
 		{
-			return (AppResExtGetCustomApplicationSetting)(object)base.XmlDeserialize(s);
+			return (AppResExtGetCustomApplicationSetting)base.XmlDeserialize(s);
 		}
 	} // end class AppResExtGetCustomApplicationSetting
 }

@@ -374,7 +374,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDat
         /// </summary>
         public new AppReqExtSetLanguageData XmlDeserialize(string s)
         {
-            return (AppReqExtSetLanguageData)(object)base.XmlDeserialize(s);
+            return (AppReqExtSetLanguageData)base.XmlDeserialize(s);
         }
 
         /// <summary>

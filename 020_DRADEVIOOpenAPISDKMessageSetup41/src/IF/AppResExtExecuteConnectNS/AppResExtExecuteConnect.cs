@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtExecuteConnect
 		/// </summary>
 		public AppResExtExecuteConnect XmlDeserialize(string s)
 		{
-			return (AppResExtExecuteConnect)(object)base.XmlDeserialize(s);
+			return (AppResExtExecuteConnect)base.XmlDeserialize(s);
 		}
 		/// <summary>
 		/// Clone

@@ -72,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetCustomAppli
 		/// </summary>
 		public AppResExtGetCustomApplicationSetting XmlDeserialize(string s)
 		{
-			return (AppResExtGetCustomApplicationSetting)(object)base.XmlDeserialize(s);
+			return (AppResExtGetCustomApplicationSetting)base.XmlDeserialize(s);
 		}
 		/// <summary>
 		/// Clone
