@@ -615,9 +615,7 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
         {
             set
             {
-                // The cast requires the logger to derive from LoggingAbstract, otherwise an
-                // InvalidCastException is thrown.
-                m_DevReqManager.Log = (LoggingAbstract)value;
+                m_DevReqManager.Log = value;
             }
         }
         #endregion
