@@ -52,8 +52,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtDeleteApplicati
         {
 
             // The cast throws InvalidCastException if the base returns a different type.
-            AppResExtDeleteApplication ret = (AppResExtDeleteApplication)base.XmlDeserialize(s);
-            return ret;
+            return (AppResExtDeleteApplication)base.XmlDeserialize(s);
 
         }
 

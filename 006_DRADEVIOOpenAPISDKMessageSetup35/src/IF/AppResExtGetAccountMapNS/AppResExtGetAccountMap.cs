@@ -61,8 +61,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetAccountMapNS
 
             // The cast assumes the base returns this type; anything else throws
             // InvalidCastException.
-            AppResExtGetAccountMap ret = (AppResExtGetAccountMap)base.XmlDeserialize(s);
-            return ret;
+            return (AppResExtGetAccountMap)base.XmlDeserialize(s);
 
         }
 

@@ -42,8 +42,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.StatusInfoNS
 			// The cast assumes base.XmlDeserialize returns a StatusInfo for this type. If it
 			// returns another type, the cast throws InvalidCastException instead of returning
 			// null.
-			StatusInfo deserializedStatusInfo = (StatusInfo)base.XmlDeserialize(s);			
-			return deserializedStatusInfo;
+			return (StatusInfo)base.XmlDeserialize(s);
 		}
 
 		/// <summary>

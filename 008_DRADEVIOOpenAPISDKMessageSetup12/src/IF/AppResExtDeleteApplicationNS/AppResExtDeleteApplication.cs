@@ -38,8 +38,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtDeleteApplicati
         {
 
             // The cast throws InvalidCastException if the base returns a different type.
-            AppResExtDeleteApplication ret = (AppResExtDeleteApplication)base.XmlDeserialize(s);
-            return ret;
+            return (AppResExtDeleteApplication)base.XmlDeserialize(s);
 
         }
 

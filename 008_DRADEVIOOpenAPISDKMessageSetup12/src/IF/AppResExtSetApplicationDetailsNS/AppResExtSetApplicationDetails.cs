@@ -41,8 +41,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtSetApplicationD
 
             // The cast assumes the base returns an instance of this type; anything else throws
             // InvalidCastException here.
-            AppResExtSetApplicationDetails ret = (AppResExtSetApplicationDetails)base.XmlDeserialize(s);
-            return ret;
+            return (AppResExtSetApplicationDetails)base.XmlDeserialize(s);
 
         }
 

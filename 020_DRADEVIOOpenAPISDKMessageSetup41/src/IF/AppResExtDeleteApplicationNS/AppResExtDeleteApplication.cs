@@ -51,8 +51,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtDeleteApplicat
         {
 
             // The cast throws InvalidCastException if the base returns a different type.
-            AppResExtDeleteApplication ret = (AppResExtDeleteApplication)base.XmlDeserialize(s);
-            return ret;
+            return (AppResExtDeleteApplication)base.XmlDeserialize(s);
 
         }
 

@@ -60,8 +60,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetAccountMapN
 
             // The cast assumes the base returns this type; anything else throws
             // InvalidCastException.
-            AppResExtGetAccountMap ret = (AppResExtGetAccountMap)base.XmlDeserialize(s);
-            return ret;
+            return (AppResExtGetAccountMap)base.XmlDeserialize(s);
 
         }
 

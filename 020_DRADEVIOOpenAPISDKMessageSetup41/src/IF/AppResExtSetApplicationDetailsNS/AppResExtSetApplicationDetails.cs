@@ -60,8 +60,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtSetApplication
 
             // The cast assumes the base returns an instance of this type; anything else throws
             // InvalidCastException here.
-            AppResExtSetApplicationDetails ret = (AppResExtSetApplicationDetails)base.XmlDeserialize(s);
-            return ret;
+            return (AppResExtSetApplicationDetails)base.XmlDeserialize(s);
 
         }
 
