@@ -135,7 +135,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ScanFunctionInfor
             for(int i=0; i < m_FixedFormSize.Length; i++)
             {
                 if(m_FixedFormSize[i] != null)
-                    temp_FixedFormSize[i] = (String) m_FixedFormSize[i];
+                    temp_FixedFormSize[i] = m_FixedFormSize[i];
             }
             // The new value goes in the last slot; a null target is kept as a null entry and still
             // counts in the length.
@@ -175,7 +175,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ScanFunctionInfor
                 if(target != i)
                 {
                     if(m_FixedFormSize[i] != null && index < temp_FixedFormSize.Length)
-                        temp_FixedFormSize[index] = (String) m_FixedFormSize[i];
+                        temp_FixedFormSize[index] = m_FixedFormSize[i];
                     // index moves forward only for entries that are kept, so later entries shift
                     // down by one; removing 0 from [a,b] gives [b].
                     index = index + 1;

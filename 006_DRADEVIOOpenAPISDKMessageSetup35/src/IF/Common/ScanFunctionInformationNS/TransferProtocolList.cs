@@ -121,7 +121,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ScanFunctionInfor
             for(int i=0; i < m_TransferProtocol.Length; i++)
             {
                 if(m_TransferProtocol[i] != null)
-                    temp_TransferProtocol[i] = (String) m_TransferProtocol[i];
+                    temp_TransferProtocol[i] = m_TransferProtocol[i];
             }
             temp_TransferProtocol[m_TransferProtocol.Length] = target;
             m_TransferProtocol = temp_TransferProtocol;
@@ -153,7 +153,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ScanFunctionInfor
                 if(target != i)
                 {
                     if(m_TransferProtocol[i] != null && index < temp_TransferProtocol.Length)
-                        temp_TransferProtocol[index] = (String) m_TransferProtocol[i];
+                        temp_TransferProtocol[index] = m_TransferProtocol[i];
                     index = index + 1;
                 }
             }

@@ -137,7 +137,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScanFunctionInfo
             for(int i=0; i < m_ScanSize.Length; i++)
             {
                 if(m_ScanSize[i] != null)
-                    temp_ScanSize[i] = (String) m_ScanSize[i];
+                    temp_ScanSize[i] = m_ScanSize[i];
             }
             // The new value goes in the last slot; a null target is stored as a null entry and
             // still counts in the length.
@@ -177,7 +177,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScanFunctionInfo
                 if(target != i)
                 {
                     if(m_ScanSize[i] != null && index < temp_ScanSize.Length)
-                        temp_ScanSize[index] = (String) m_ScanSize[i];
+                        temp_ScanSize[index] = m_ScanSize[i];
                     // index only moves forward for entries that are kept, so the entries after the
                     // removed one shift down by one; removing 1 from [a,b,c] gives [a,c].
                     index = index + 1;
