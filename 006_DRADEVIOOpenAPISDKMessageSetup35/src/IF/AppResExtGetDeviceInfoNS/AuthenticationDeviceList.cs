@@ -137,12 +137,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetDeviceInfoNS
             for (int i = 0; i < m_AuthenticationDevice.Length; i++)
             {
                 if (m_AuthenticationDevice[i] != null)
-                    temp_AuthenticationDevice[i] = (AuthenticationDevice)m_AuthenticationDevice[i].Clone();
+                    temp_AuthenticationDevice[i] = m_AuthenticationDevice[i].Clone();
             }
             // A clone of the argument is stored, not the argument itself, so later changes to the
             // caller's object do not reach the list; a null target throws here before the list is
             // changed.
-            temp_AuthenticationDevice[m_AuthenticationDevice.Length] = (AuthenticationDevice)target.Clone();
+            temp_AuthenticationDevice[m_AuthenticationDevice.Length] = target.Clone();
             m_AuthenticationDevice = temp_AuthenticationDevice;
 
             // Returns the index of the new entry, which is the old length.
@@ -172,7 +172,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetDeviceInfoNS
                 if (target != i)
                 {
                     if (m_AuthenticationDevice[i] != null && index < temp_AuthenticationDevice.Length)
-                        temp_AuthenticationDevice[index] = (AuthenticationDevice)m_AuthenticationDevice[i].Clone();
+                        temp_AuthenticationDevice[index] = m_AuthenticationDevice[i].Clone();
                     // index moves forward only for kept entries, so later devices shift down by
                     // one; removing 1 from [a,b,c] gives clones of [a,c].
                     index = index + 1;
