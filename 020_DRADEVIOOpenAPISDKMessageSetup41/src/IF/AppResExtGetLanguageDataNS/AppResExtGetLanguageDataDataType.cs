@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS
 {
