@@ -479,7 +479,7 @@ namespace Backend.Tests
             Assert.Empty(m_Printer.FolderFiles("seqsetup"));
         }
 
-        // Issue 22 (facade/IF)
+        // Facade settings converted to their message classes and back
         [Fact]
         public void AFinishingChargeReadsBackTheSameAmountUnderACommaCulture()
         {
@@ -523,7 +523,7 @@ namespace Backend.Tests
             Assert.NotNull(info.BrowserHardKey);
         }
 
-        // Issue 22 (version converters)
+        // A version's sequence handing on what its converters copied from the reply
         [Fact]
         public void AFunctionVersion42ManagerHandsOnTheCustomApplicationSettingsResult()
         {
