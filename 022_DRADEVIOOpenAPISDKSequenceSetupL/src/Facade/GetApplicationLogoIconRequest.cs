@@ -80,8 +80,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         public override ReqGetIcon ToReqGetIcon()
         {
             // A logo icon needs no fields beyond the ones the base request sets.
-            ReqGetIcon reqGetIcon = base.ToReqGetIcon();
-            return reqGetIcon;
+            return base.ToReqGetIcon();
         }
 
         /// <summary>

@@ -35,9 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             // The cast on null yields null in the asynchronous case. A result of another type
             // throws InvalidCastException.
-            BrowserDeviceSettingInfo info = (BrowserDeviceSettingInfo)base.Send(address, adminPassword);
-
-            return info;
+            return (BrowserDeviceSettingInfo)base.Send(address, adminPassword);
         }
     }
 }

@@ -57,8 +57,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             try
             {
                 // Get object (not including image data) returned
-                ChargeConfigurationSettingInfo info = setupClient.GetChargeConfigurationSetting(this);
-                return info;
+                return setupClient.GetChargeConfigurationSetting(this);
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {

@@ -30,8 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             // The cast assumes the base returns DefaultPanelSettingInfo for this type. A different
             // runtime type throws InvalidCastException.
-            DefaultPanelSettingInfo info = (DefaultPanelSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (DefaultPanelSettingInfo)base.Send(address, adminPassword);
         }
         #endregion
     }

@@ -47,9 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             try
             {
-                DeviceInfo res = client.GetDeviceInfo();
-
-                return res;
+                return client.GetDeviceInfo();
             }
             catch (SDKLibraryNackException te)
             {

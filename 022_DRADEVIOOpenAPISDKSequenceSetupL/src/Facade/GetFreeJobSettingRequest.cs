@@ -30,8 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             // The cast assumes the base returns FreeJobSettingInfo for this type. A different
             // runtime type throws InvalidCastException.
-            FreeJobSettingInfo info = (FreeJobSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (FreeJobSettingInfo)base.Send(address, adminPassword);
         }
         #endregion
     }

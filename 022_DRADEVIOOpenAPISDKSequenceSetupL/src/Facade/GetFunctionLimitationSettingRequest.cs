@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         }
         public FunctionLimitationSettingInfo Send(string address, string adminPassword)
         {
-            FunctionLimitationSettingInfo isettingInfo = (FunctionLimitationSettingInfo)base.Send(address, adminPassword);
-            return isettingInfo;
+            return (FunctionLimitationSettingInfo)base.Send(address, adminPassword);
         }
     }
 }

@@ -44,8 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             // The cast holds only if the base Send returns a JobLogSettingInfo for this setting
             // type.
-            JobLogSettingInfo info = (JobLogSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (JobLogSettingInfo)base.Send(address, adminPassword);
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         }
         public LogoutSettingInfo Send(string address, string adminPassword)
         {
-            LogoutSettingInfo logoutSettingInfo =(LogoutSettingInfo)base.Send(address, adminPassword);
-            return logoutSettingInfo;
+            return (LogoutSettingInfo)base.Send(address, adminPassword);
         }
     }
 }

@@ -44,8 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             // Throws InvalidCastException if the base call returns anything other than a
             // PreviewSettingInfo.
-            PreviewSettingInfo info = (PreviewSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (PreviewSettingInfo)base.Send(address, adminPassword);
         }
     }
 }

@@ -44,8 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             // The cast assumes the base class returns a ScreenSaverSettingInfo for this setting
             // type; any other result type throws InvalidCastException.
-            ScreenSaverSettingInfo info = (ScreenSaverSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (ScreenSaverSettingInfo)base.Send(address, adminPassword);
         }
     }
 }

@@ -36,9 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             // The base result is cast directly, so a result of another type throws
             // InvalidCastException. A null result passes through as null.
-            SimpleAuthenticationSettingInfo info
-                = (SimpleAuthenticationSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (SimpleAuthenticationSettingInfo)base.Send(address, adminPassword);
         }
         #endregion
 
@@ -74,9 +72,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // Because `new` hides the base Send instead of overriding it, a call through a
             // GetDeviceSettingRequest reference runs the base method and returns the untyped
             // result.
-            AdminPrivilegeLoginSettingInfo info
-                = (AdminPrivilegeLoginSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (AdminPrivilegeLoginSettingInfo)base.Send(address, adminPassword);
         }
         #endregion
     }

@@ -20,8 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         /// </summary>
         public new UbiquitousPrintSettingInfo Send(string address, string adminPassword)
         {
-            UbiquitousPrintSettingInfo info = (UbiquitousPrintSettingInfo)base.Send(address, adminPassword);
-            return info;
+            return (UbiquitousPrintSettingInfo)base.Send(address, adminPassword);
         }
     }
 }

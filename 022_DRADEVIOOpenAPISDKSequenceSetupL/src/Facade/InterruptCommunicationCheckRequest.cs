@@ -61,9 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 		{
 			// The request has no fields to fill, so a new empty object is returned each time and
 			// BaseObject is not used.
-			IF.ReqInterruptCommunicationCheckNS.ReqInterruptCommunicationCheck temp =
-				new IF.ReqInterruptCommunicationCheckNS.ReqInterruptCommunicationCheck();
-			return temp;
+			return new IF.ReqInterruptCommunicationCheckNS.ReqInterruptCommunicationCheck();
 		}
 
 		/// <summary>

@@ -668,9 +668,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             CheckConnectionResult(statusInfo);
 
-            DeviceSettingInfo deviceSettingInfo = GetDeviceSettingRequest.ToDeviceSettingInfo(resGetDeviceSetting);
-
-            return deviceSettingInfo;
+            return GetDeviceSettingRequest.ToDeviceSettingInfo(resGetDeviceSetting);
         }
 
         /// <summary>
@@ -1378,9 +1376,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             CheckConnectionResult(statusInfo);
 
-            GetApplicationInfo applicationGroupInfo = GetApplicationInfosRequest.ToGroupApplicationList(resGetApplicationList);
-
-            return applicationGroupInfo;
+            return GetApplicationInfosRequest.ToGroupApplicationList(resGetApplicationList);
         }
 
 
@@ -1403,9 +1399,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             CheckConnectionResult(statusInfo);
 
-            ApplicationInfoCollection applicationList = GetApplicationInfosRequest.ToApplicationList(resGetApplicationList);
-
-            return applicationList;
+            return GetApplicationInfosRequest.ToApplicationList(resGetApplicationList);
         }
 
         /// <summary>

@@ -68,8 +68,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             {
                 throw new ArgumentNullException("ipAddress");
             }
-            SetupClient newClient = new SetupClient(ipAddress);
-            return newClient;
+            return new SetupClient(ipAddress);
         }
     }
 }

@@ -126,8 +126,7 @@ public class OtherAApplicationSetting : ApplicationSetting
 	public override OpenAPID.DetailSetting ToDetailSetting()
 	{
 		// Returns a setting with every block null.
-		OpenAPID.DetailSetting setting = new OpenAPID.DetailSetting();
-		return setting;
+		return new OpenAPID.DetailSetting();
 	}
 }
 

@@ -42,9 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationListNS
 		public ReqGetApplicationList Clone()
 		{
 			// The type has no fields, so a fresh instance is already a full copy.
-			ReqGetApplicationList ret = new ReqGetApplicationList();
-
-			return ret;
+			return new ReqGetApplicationList();
 		}
 
 		/// <summary>

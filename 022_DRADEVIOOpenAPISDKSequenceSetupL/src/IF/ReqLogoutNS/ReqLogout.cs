@@ -43,8 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqLogoutNS
         public ReqLogout Clone()
         {
             // There are no fields, so any new instance is a complete copy.
-            ReqLogout ret = new ReqLogout();
-            return ret;
+            return new ReqLogout();
         }
 
         /// <summary>

@@ -270,8 +270,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceInfoNS
         /// <returns>XML文字列(UTF-8)</returns>
         public new string XmlSerialize()
         {
-            string strSerializeData = base.XmlSerialize();
-            return strSerializeData;
+            return base.XmlSerialize();
         }
 
         /// <summary>

@@ -50,8 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetApplicationDetailsNS
         {
             // The base does the work. The method is redeclared with new so callers holding this
             // type reach a matching XmlDeserialize.
-            string strSerializeData = base.XmlSerialize();
-            return strSerializeData;
+            return base.XmlSerialize();
         }
 
         /// <summary>

@@ -864,8 +864,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
             if (7 < obj.GetType().FullName.Length
                 && obj.GetType().FullName.Substring(0, 7) == "System.")
             {
-                object[] outObj = (object[])obj;
-                return outObj;
+                return (object[])obj;
             }
 
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_3Library"))

@@ -1240,8 +1240,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Sequence
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             reqMessage.OperatorInfo = new DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtLogoutNS.OperatorInfo();
             reqMessage.OperatorInfo.AuthKey = authKey;
-            DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.StatusInfoNS.StatusInfo messageStatus = this.m_Main.AppReqExtLogout(reqMessage, ref resMessage);
-            return messageStatus;
+            return this.m_Main.AppReqExtLogout(reqMessage, ref resMessage);
         }
 
         /// <summary>

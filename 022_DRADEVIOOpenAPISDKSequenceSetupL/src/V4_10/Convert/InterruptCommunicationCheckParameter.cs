@@ -19,8 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
         {
             // The request has nothing to copy, so the input is ignored and an empty message is
             // returned.
-            AppReqExtInterruptCommunicationCheck output = new AppReqExtInterruptCommunicationCheck();
-            return output;
+            return new AppReqExtInterruptCommunicationCheck();
         }
 
         public static ResInterruptCommunicationCheck ToResSdkIF(AppResExtInterruptCommunicationCheck input)

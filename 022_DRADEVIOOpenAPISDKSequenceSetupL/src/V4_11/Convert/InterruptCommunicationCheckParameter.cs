@@ -29,9 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         {
             // The request has no fields to copy, so the input is not read and an empty message is
             // returned.
-            AppReqExtInterruptCommunicationCheck output = new AppReqExtInterruptCommunicationCheck();
-
-            return output;
+            return new AppReqExtInterruptCommunicationCheck();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
         {
             // The request carries no fields, so the input is not read and an empty message is
             // always returned.
-            AppReqExtInterruptCommunicationCheck output = new AppReqExtInterruptCommunicationCheck();
-            return output;
+            return new AppReqExtInterruptCommunicationCheck();
         }
 
         /// <summary>

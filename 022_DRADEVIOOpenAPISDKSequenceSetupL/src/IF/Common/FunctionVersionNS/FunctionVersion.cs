@@ -118,13 +118,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS
         /// </summary>
         public ApplicationType GetApplicationType()
         {
-            ApplicationType ret;
             foreach (ApplicationType type in Enum.GetValues(typeof(ApplicationType)))
             {
                 if (this.m_ApplicationType == ((int)type).ToString())
                 {
-                    ret = type;
-                    return ret;
+                    return type;
                 }
             }
             return ApplicationSettingNS.ApplicationType.Undefine;
