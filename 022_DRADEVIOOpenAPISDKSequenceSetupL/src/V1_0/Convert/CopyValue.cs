@@ -537,13 +537,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
             if (typeName == "System.Net.NetworkCredential") return new NetworkCredential();
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_0Library"))
             {
-                Instance i = new Instance();
-                return i.Create(this.ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(this.ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance i = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance();
-                return i.Create(this.ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance();
+                return messageFactory.Create(this.ConvertFullName(typeName));
             }
         }
 
@@ -562,13 +562,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                 return (Object[])obj;
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_0Library"))
             {
-                Instance i = new Instance();
-                return i.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance i = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance();
-                return i.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

@@ -642,13 +642,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             // translated first, so both flag settings affect which type is created.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_1Library"))
             {
-                Instance w = new Instance();
-                return w.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
-                MessageSetup1_1Library.Instance x = new MessageSetup1_1Library.Instance();
-                return x.Create(ConvertFullName(typeName));
+                MessageSetup1_1Library.Instance messageFactory = new MessageSetup1_1Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
         }
 
@@ -670,13 +670,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             // Arrays of library types are split by the factory of the library the type belongs to.
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_1Library"))
             {
-                Instance w = new Instance();
-                return w.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                MessageSetup1_1Library.Instance w = new MessageSetup1_1Library.Instance();
-                return w.Separate(obj);
+                MessageSetup1_1Library.Instance messageFactory = new MessageSetup1_1Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

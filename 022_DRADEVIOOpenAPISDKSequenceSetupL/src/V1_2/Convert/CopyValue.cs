@@ -716,13 +716,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
 			//インスタンスを生成する
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_2Library"))
 			{
-				Instance ins = new Instance();
-                return ins.Create(this.ConvertFullName(typeName));
+				Instance factory = new Instance();
+                return factory.Create(this.ConvertFullName(typeName));
 			}
 			else
 			{
-                DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance();
-                return ins.Create(this.ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance();
+                return messageFactory.Create(this.ConvertFullName(typeName));
 			}
 		}
 
@@ -746,13 +746,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
 			//分割と数を作る
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_2Library"))
 			{
-				Instance ins = new Instance();
-				return ins.Separate(obj);
+				Instance factory = new Instance();
+				return factory.Separate(obj);
 			}
 			else
 			{
-                DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance();
-				return ins.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance();
+				return messageFactory.Separate(obj);
 			}
 		}
 

@@ -838,13 +838,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_3Library"))
             {
-                Instance kd = new Instance();
-                return kd.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance kd = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance();
-                return kd.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
         }
 
@@ -869,13 +869,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
 
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_3Library"))
             {
-                Instance kd = new Instance();
-                return kd.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance kd = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance();
-                return kd.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

@@ -972,11 +972,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert {
             // all other names through the message library's Instance. Each factory is therefore
             // asked to create a type from its own side.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_0Library")) {
-                Instance mi = new Instance();
-                return mi.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
-            DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance();
-            return instance.Create(ConvertFullName(typeName));
+            DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance();
+            return messageFactory.Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -996,11 +996,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert {
             // Library arrays are split by the Instance factory that belongs to their namespace.
             // This matches the choice made in InstanceObject.
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_0Library")) {
-                Instance mi = new Instance();
-                return mi.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
-            DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance ii = new DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance();
-            return ii.Separate(obj);
+            DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Instance();
+            return messageFactory.Separate(obj);
         }
 
         /// <summary>

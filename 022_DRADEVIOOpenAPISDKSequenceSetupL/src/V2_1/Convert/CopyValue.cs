@@ -1239,13 +1239,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_1Library"))
             {
-                Instance mins = new Instance();
-                return mins.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance mmins = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance();
-                return mmins.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
         }
 
@@ -1265,13 +1265,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             }
             else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_1Library"))
             {
-                Instance mins = new Instance();
-                return mins.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance mmins = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance();
-                return mmins.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

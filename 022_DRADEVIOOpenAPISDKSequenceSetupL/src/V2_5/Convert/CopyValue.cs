@@ -1138,13 +1138,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             }
             else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_5Library") >= 0)
             {
-                Instance instance = new Instance();
-                return instance.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
-            MessageSetup2_5Library.Instance inte = new MessageSetup2_5Library.Instance();
-            return inte.Create(ConvertFullName(typeName));
+            MessageSetup2_5Library.Instance messageFactory = new MessageSetup2_5Library.Instance();
+            return messageFactory.Create(ConvertFullName(typeName));
 
             }
         }
@@ -1162,13 +1162,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             }
             else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_5Library") >= 0)
             {
-                Instance instance = new Instance();
-                return instance.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-            MessageSetup2_5Library.Instance inte = new MessageSetup2_5Library.Instance();
-            return inte.Separate(obj);
+            MessageSetup2_5Library.Instance messageFactory = new MessageSetup2_5Library.Instance();
+            return messageFactory.Separate(obj);
         }
          }
 

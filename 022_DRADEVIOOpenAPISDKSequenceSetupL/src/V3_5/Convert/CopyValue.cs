@@ -1125,13 +1125,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_5Library"))
             {
-                Instance inst = new Instance();
-                return inst.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance();
-                return inst.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
         }
 
@@ -1157,13 +1157,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             }
             else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_5Library"))
             {
-                Instance inst = new Instance();
-                return inst.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance();
-                return inst.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

@@ -947,13 +947,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             // counts as message-side.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_6Library"))
             {
-                Instance instance = new Instance();
-                return instance.Create(this.ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(this.ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance();
-                return instance.Create(this.ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance();
+                return messageFactory.Create(this.ConvertFullName(typeName));
             }
         }
 
@@ -974,13 +974,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             }
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_6Library"))
             {
-                Instance instance = new Instance();
-                return instance.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance();
-                return instance.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

@@ -1237,17 +1237,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_7Library"))
             {
-                Instance instance;
-                instance = new Instance();
-                return instance.Create(ConvertFullName(typeName));
+                Instance factory;
+                factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
                 // Everything else is assumed to be a SequenceSetupLibrary type, and the message
                 // library's factory builds its counterpart.
-                DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance instance;
-                instance = new DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance();
-                return instance.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance messageFactory;
+                messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
 
         }
@@ -1269,15 +1269,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
             }
             else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_7Library"))
             {
-                Instance instance;
-                instance = new Instance();
-                return instance.Separate(obj);
+                Instance factory;
+                factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance instance;
-                instance = new DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance();
-                return instance.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance messageFactory;
+                messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Instance();
+                return messageFactory.Separate(obj);
             }
 
         }

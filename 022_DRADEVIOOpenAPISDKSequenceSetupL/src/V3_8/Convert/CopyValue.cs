@@ -1506,14 +1506,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
             // type is built.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_8Library"))
             {
-                Instance m = new Instance();
-                return m.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
 
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance t = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance();
-                return t.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
 
             }
 
@@ -1539,14 +1539,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_8Library"))
             {
-                Instance m = new Instance();
-                return m.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
 
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance t = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance();
-                return t.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance();
+                return messageFactory.Separate(obj);
 
             }
         }

@@ -1007,13 +1007,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_0Library"))
             {
-                Instance m_MS4_0Instance = new Instance();
-                return m_MS4_0Instance.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
-                MessageSetup4_0Library.Instance m_MS4_0Instance = new MessageSetup4_0Library.Instance();
-                return m_MS4_0Instance.Create(ConvertFullName(typeName));
+                MessageSetup4_0Library.Instance messageFactory = new MessageSetup4_0Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
             
             
@@ -1037,13 +1037,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             }
             else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_0Library"))
             {
-                Instance m_MS_0Instance = new Instance();
-                return m_MS_0Instance.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                MessageSetup4_0Library.Instance m_MS_0Instance = new MessageSetup4_0Library.Instance();
-                return m_MS_0Instance.Separate(obj);
+                MessageSetup4_0Library.Instance messageFactory = new MessageSetup4_0Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

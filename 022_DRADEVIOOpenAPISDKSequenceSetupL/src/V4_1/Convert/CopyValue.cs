@@ -1418,13 +1418,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             // Messageの場合
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_1Library"))
             {
-				Instance ins = new Instance();
-				return ins.Create(ConvertFullName(typeName));
+				Instance factory = new Instance();
+				return factory.Create(ConvertFullName(typeName));
             }
 
             // SDKの場合
-			DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance ins2 = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance();
-			return ins2.Create(ConvertFullName(typeName));
+			DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance();
+			return messageFactory.Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -1451,13 +1451,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 			{
 				// Library-specific arrays are broken into elements by Instance.Separate, chosen by
 				// namespace, in the same way as InstanceObject.
-				Instance ins = new Instance();
-				return ins.Separate(obj);
+				Instance factory = new Instance();
+				return factory.Separate(obj);
 			}
 
 			// SDK
-			DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance ins2 = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance();
-			return ins2.Separate(obj);
+			DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance();
+			return messageFactory.Separate(obj);
         }
         
         /// <summary>

@@ -901,11 +901,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_10Library"))
             {
-                Instance flagInstance1 = new Instance();
-                return flagInstance1.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
-            DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance flagInstance2 = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance();
-            return flagInstance2.Create(ConvertFullName(typeName));
+            DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance();
+            return messageFactory.Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -928,11 +928,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
             }
             else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_10Library"))
             {
-                Instance flagInstance1 = new Instance();
-                return flagInstance1.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
-            DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance flagInstance2 = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance();
-            return flagInstance2.Separate(obj);
+            DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Instance();
+            return messageFactory.Separate(obj);
         }
 
         /// <summary>

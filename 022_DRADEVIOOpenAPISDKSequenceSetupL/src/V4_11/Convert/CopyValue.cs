@@ -1373,13 +1373,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             // other side.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_11Library"))
             {
-                Instance tmp = new Instance();
-                return tmp.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else 
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_11Library.Instance tmp = new MessageSetup4_11Library.Instance();
-                return tmp.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup4_11Library.Instance messageFactory = new MessageSetup4_11Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }            
         }
 
@@ -1404,13 +1404,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             }
             else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_11Library"))
             {
-                Instance tmp = new Instance();
-                return tmp.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_11Library.Instance tmp = new MessageSetup4_11Library.Instance();
-                return tmp.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup4_11Library.Instance messageFactory = new MessageSetup4_11Library.Instance();
+                return messageFactory.Separate(obj);
             }
 
 

@@ -1594,13 +1594,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             // other side's type, whichever branch runs.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_12Library"))
             {
-                Instance instanceMessage = new Instance();
-                return (instanceMessage.Create(ConvertFullName(typeName)));
+                Instance factory = new Instance();
+                return (factory.Create(ConvertFullName(typeName)));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance instanceDefine = new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance();
-                return (instanceDefine.Create(ConvertFullName(typeName)));
+                DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance();
+                return (messageFactory.Create(ConvertFullName(typeName)));
             }
         }
 
@@ -1625,13 +1625,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             // cast.
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_12Library"))
             {
-                Instance instanceMessage = new Instance();
-                return (instanceMessage.Separate(obj));
+                Instance factory = new Instance();
+                return (factory.Separate(obj));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance instanceDefine = new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance();
-                return (instanceDefine.Separate(obj));
+                DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance();
+                return (messageFactory.Separate(obj));
             }
         }
 

@@ -1488,12 +1488,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                 return new System.Net.NetworkCredential();
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_2Library")) {
-                Instance newInst = new Instance();
-                return newInst.Create( ConvertFullName(typeName) );
+                Instance factory = new Instance();
+                return factory.Create( ConvertFullName(typeName) );
             }
             else {
-                DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance newInst = new DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance();
-                return newInst.Create( ConvertFullName(typeName) );
+                DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance();
+                return messageFactory.Create( ConvertFullName(typeName) );
             }
         }
 
@@ -1510,12 +1510,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                 return (object[])obj;
             }
             else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_2Library")) {
-                Instance newInst = new Instance();
-                return newInst.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else {
-                DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance newInst = new DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance();
-                return newInst.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

@@ -1109,11 +1109,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             // strMessageHeader, so it applies to both the IF and the Define prefixes.
             if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_5Library") >= 0)
             {
-                Instance instance = new Instance();
-                return instance.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
-            MessageSetup4_5Library.Instance instance2 = new MessageSetup4_5Library.Instance();
-            return instance2.Create(ConvertFullName(typeName));
+            MessageSetup4_5Library.Instance messageFactory = new MessageSetup4_5Library.Instance();
+            return messageFactory.Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -1133,12 +1133,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             // Splitting is delegated to the factory of the family the array belongs to.
             if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_5Library") >= 0)
             {
-                Instance instance = new Instance();
-                return instance.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
 
-            MessageSetup4_5Library.Instance instance2 = new MessageSetup4_5Library.Instance();
-            return instance2.Separate(obj);
+            MessageSetup4_5Library.Instance messageFactory = new MessageSetup4_5Library.Instance();
+            return messageFactory.Separate(obj);
         }
 
         /// <summary>

@@ -1019,13 +1019,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
             // Instance, and any other source by the message library's Instance.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_6Library"))
             {
-                Instance newMethod = new Instance();
-                return newMethod.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance newMethod = new DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance();
-                return newMethod.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
         }
         /// <summary>
@@ -1049,13 +1049,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
             //指定した名前空間で分類
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_6Library"))
             {
-                Instance newMethod = new Instance();
-                return newMethod.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance newMethod = new DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance();
-                return newMethod.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
         /// <summary>

@@ -1229,15 +1229,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
             if (typeName == "System.Net.NetworkCredential") {
                 return new System.Net.NetworkCredential();
             }
-            Instance ins;
+            Instance factory;
             // The name is converted before creation, so the instance built is the counterpart
             // type. The Instance factory is chosen by which library the source name belongs to.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_7Library")) {
-                ins = new Instance();
-                return ins.Create(ConvertFullName(typeName));
+                factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
-            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance ins2 = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance();
-            return ins2.Create(ConvertFullName(typeName));
+            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance();
+            return messageFactory.Create(ConvertFullName(typeName));
 		}
 	
 		/// <summary>
@@ -1255,13 +1255,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
 			if (7<obj.GetType().FullName.Length && obj.GetType().FullName.Substring(0,7) == "System.") {
 				return (Object[])obj;
 			}
-            Instance ins;
+            Instance factory;
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_7Library")) {
-                ins = new Instance();
-                return ins.Separate(obj);
+                factory = new Instance();
+                return factory.Separate(obj);
             }
-            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance ins2 = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance();
-            return ins2.Separate(obj);
+            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance();
+            return messageFactory.Separate(obj);
 		}
 
 		/// <summary>

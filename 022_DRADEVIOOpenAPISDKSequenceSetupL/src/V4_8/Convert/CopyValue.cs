@@ -1041,13 +1041,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             //指定された型が属するアセンブリを見つける
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_8Library"))
             {
-                Instance instance = new Instance();
-                obj = instance.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                obj = factory.Create(ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
-                obj = instance.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
+                obj = messageFactory.Create(ConvertFullName(typeName));
             }
             return obj;
         }
@@ -1071,13 +1071,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             //指定された型が属するアセンブリを見つける
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_8Library"))
             {
-                Instance instance = new Instance();
-                return instance.Separate(obj);
+                Instance factory = new Instance();
+                return factory.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
-                return instance.Separate(obj);
+                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
+                return messageFactory.Separate(obj);
             }
         }
 

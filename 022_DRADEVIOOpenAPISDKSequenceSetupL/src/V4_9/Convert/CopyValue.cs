@@ -1062,15 +1062,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
             {
                 // A message-side source needs an SDK-side destination. The name is first mapped by
                 // ConvertFullName, and the SDK Instance factory builds the object.
-                Instance sdkInstance = new Instance();
-                return sdkInstance.Create(ConvertFullName(typeName));
+                Instance factory = new Instance();
+                return factory.Create(ConvertFullName(typeName));
             }
             else
             {
                 // Anything else is taken as an SDK-side type, and the message library's factory
                 // builds its message counterpart.
-                DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance();
-                return messageInstance.Create(ConvertFullName(typeName));
+                DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance();
+                return messageFactory.Create(ConvertFullName(typeName));
             }
         }
 
@@ -1097,13 +1097,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 {
                     // Arrays of message-side types are split into elements by the SDK factory.
                     // Other arrays go to the message library's factory in the branch below.
-                    Instance sdkInstance = new Instance();
-                    return sdkInstance.Separate(obj);
+                    Instance factory = new Instance();
+                    return factory.Separate(obj);
                 }
                 else
                 {
-                    DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance();
-                    return messageInstance.Separate(obj);
+                    DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance messageFactory = new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance();
+                    return messageFactory.Separate(obj);
                 }
             }
             else
