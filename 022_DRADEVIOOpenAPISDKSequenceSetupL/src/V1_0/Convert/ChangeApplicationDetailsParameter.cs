@@ -61,13 +61,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                         output2[ix] = new AppReqExtSetCustomControl();
                         // The flag is set on the shared CopyValue before each AToB call.
                         copyValue.bOutFlg = true;
-                        object in1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[ix].ControlList;
-                        object out1 = output2[ix].ControlList;
-                        bool ret1 = copyValue.AToB(in1, ref out1);
-                        if (false == ret1)
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[ix].ControlList;
+                        object targetControlList = output2[ix].ControlList;
+                        if (false == copyValue.AToB(sourceControlList, ref targetControlList))
                             throw new InvalidOperationException("AToB Error");
                         // The converted object is stored as returned by AToB, without a clone.
-                        output2[ix].ControlList = (ControlList)out1;
+                        output2[ix].ControlList = (ControlList)targetControlList;
                     }
                 }
             }

@@ -75,17 +75,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                         //ControlList部品に対して、型検査は行うが、型変換はしない。
                         copyValue.bOutFlg = true;
 
-                        object tmpObject = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[cSettingCount].ControlList;
-                        object tmpObject2 = output2[cSettingCount].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[cSettingCount].ControlList;
+                        object targetControlList = output2[cSettingCount].ControlList;
                         // The flag set just above makes AToB check the type of the control list
                         // without converting it. A false result aborts the whole conversion, and
                         // output1 is already filled when that happens.
-                        if (copyValue.AToB(tmpObject, ref tmpObject2) == false)
+                        if (copyValue.AToB(sourceControlList, ref targetControlList) == false)
                             throw new InvalidOperationException("AToB Error");
                         
                         // The result is cloned so the message holds its own control list rather
-                        // than the object returned through tmpObject2.
-                        output2[cSettingCount].ControlList = ((MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.ControlList)tmpObject2).Clone();
+                        // than the object returned through targetControlList.
+                        output2[cSettingCount].ControlList = ((MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
 
 
 

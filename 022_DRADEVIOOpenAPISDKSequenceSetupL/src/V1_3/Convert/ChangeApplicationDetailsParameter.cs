@@ -58,9 +58,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
             // and detail settings.
             Copy.CopyTo(true, ReqParameterTable, input, output1);
 
-            // obj1 and obj2 are reused for every element. AToB takes its target as a ref object.
-            object obj1 = null;
-            object obj2 = null;
+            // sourceControlList and targetControlList are reused for every element. AToB takes its
+            // target as a ref object.
+            object sourceControlList = null;
+            object targetControlList = null;
             // output2 is replaced only when the whole chain down to CustomSetting is non-null.
             // Otherwise the caller's output2 is left untouched.
             if ((input.DetailSetting != null)
@@ -87,17 +88,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
 
                         // AからB
                         Copy.bOutFlg = true;
-                        obj1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        obj2 = output2[i].ControlList;
+                        sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        targetControlList = output2[i].ControlList;
                         // A failed element conversion aborts the whole call. output1 has already
                         // been filled and output2 may be partly filled at that point.
-                        if (!Copy.AToB(obj1, ref obj2))
+                        if (!Copy.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
                         // A clone of the result is stored, so the element does not share the
                         // object that AToB produced.
-                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

@@ -58,16 +58,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
                         // The flag is set before each AToB call, and the same CopyValue instance
                         // is reused for every element.
                         val.bOutFlg = true;
-                        Object input3 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[loop].ControlList;
-                        Object output3 = output2[loop].ControlList;
-                        if (val.AToB(input3, ref output3) == false)
+                        Object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[loop].ControlList;
+                        Object targetControlList = output2[loop].ControlList;
+                        if (val.AToB(sourceControlList, ref targetControlList) == false)
                         {
                             // A failed element conversion aborts the whole call. By then, output1
                             // and any earlier slots of output2 are already filled.
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The converted list is cloned before it is stored in the slot.
-                        output2[loop].ControlList = ((MsgAppReqExtSetCustomControlNS.ControlList)output3).Clone();
+                        output2[loop].ControlList = ((MsgAppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

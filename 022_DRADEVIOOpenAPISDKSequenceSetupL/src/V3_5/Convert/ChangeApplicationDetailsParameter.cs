@@ -69,17 +69,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                         // The flag is set again before each item so every AToB call copies in the
                         // same direction.
                         obj.bOutFlg = true;
-                        object BObject1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object BObject2 = output2[i].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output2[i].ControlList;
                         // A failed element copy stops the whole conversion, leaving output2 partly
                         // filled.
-                        if (!obj.AToB(BObject1, ref BObject2))
+                        if (!obj.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The result is cloned so that output2 does not keep the object that AToB
                         // filled.
-                        output2[i].ControlList = ((ControlList)BObject2).Clone();
+                        output2[i].ControlList = ((ControlList)targetControlList).Clone();
                     }
                 }
             }

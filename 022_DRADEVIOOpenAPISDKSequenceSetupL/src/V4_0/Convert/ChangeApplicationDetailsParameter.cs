@@ -52,12 +52,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 
 						cv.bOutFlg = true;
 
-						object tmp = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-						object tmp2 = output2[i].ControlList;
+						object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+						object targetControlList = output2[i].ControlList;
 						// A failed conversion aborts with an exception and leaves output2 partly
 						// filled.
-						if (cv.AToB(tmp, ref tmp2) != true) throw (new System.InvalidOperationException("AToB Error"));
-						output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.ControlList) tmp2).Clone();
+						if (cv.AToB(sourceControlList, ref targetControlList) != true) throw (new System.InvalidOperationException("AToB Error"));
+						output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.ControlList) targetControlList).Clone();
 					}
 				}
 			}

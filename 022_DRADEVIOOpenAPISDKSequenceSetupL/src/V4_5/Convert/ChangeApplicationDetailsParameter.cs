@@ -79,18 +79,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                 // 多段オブジェクトコピー処理
                 copyValue.bOutFlg = true;
                 // AToB takes the target by ref, so the objects go through Object locals and the
-                // result is read back from arg2.
-                Object arg1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                Object arg2 = output2[i].ControlList;
-                if (!copyValue.AToB(arg1, ref arg2))
+                // result is read back from targetControlList.
+                Object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                Object targetControlList = output2[i].ControlList;
+                if (!copyValue.AToB(sourceControlList, ref targetControlList))
                 {
                     // A failed copy stops the whole conversion, though output1 has already been
                     // filled.
                     throw new InvalidOperationException("AToB Error");
                 }
                 // The copied list is cast to the 4.5 message type and cloned before it is stored,
-                // so output2[i] holds its own copy rather than arg2.
-                output2[i].ControlList = ((MessageSetup4_5Library.IF.AppReqExtSetCustomControlNS.ControlList)arg2).Clone();
+                // so output2[i] holds its own copy rather than targetControlList.
+                output2[i].ControlList = ((MessageSetup4_5Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
             }
         }
 

@@ -61,17 +61,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                         // The flag is set again before every copy so each item is converted in the
                         // same mode as the CopyTo call above.
                         cpValue.bOutFlg = true;
-                        object o1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object o2 = output2[i].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output2[i].ControlList;
                         // A failed conversion stops the whole mapping rather than leaving a partly
                         // filled control in the array.
-                        if (!cpValue.AToB(o1, ref o2))
+                        if (!cpValue.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
                         // The stored list is a clone of the converted object, so the message does
                         // not share the instance produced by AToB.
-                        output2[i].ControlList = ((ControlList)o2).Clone();
+                        output2[i].ControlList = ((ControlList)targetControlList).Clone();
                     }
                 }
             }
