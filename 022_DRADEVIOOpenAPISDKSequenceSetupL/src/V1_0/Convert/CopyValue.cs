@@ -664,10 +664,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                     Object[] ary = SeparateObject(objA);
                     foreach (Object obj in ary)
                     {
-                        Object obj1 = null;
-                        if (AToB(obj, ref obj1))
+                        Object convertedElement = null;
+                        if (AToB(obj, ref convertedElement))
                         {
-                            ar.Add(obj1);
+                            ar.Add(convertedElement);
                         }
                         else
                         {
@@ -706,9 +706,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                         PropertyInfo pInfo1 = objB.GetType().GetProperty(pInfo.Name);
                         if (pInfo1 != null)
                         {
-                            Object obj1 = pInfo1.GetValue(objB, null);
-                            if (AToB(pInfo.GetValue(objA, null), ref obj1))
-                                pInfo1.SetValue(objB, obj1, null);
+                            Object propertyValue = pInfo1.GetValue(objB, null);
+                            if (AToB(pInfo.GetValue(objA, null), ref propertyValue))
+                                pInfo1.SetValue(objB, propertyValue, null);
                         }
                     }
                 }

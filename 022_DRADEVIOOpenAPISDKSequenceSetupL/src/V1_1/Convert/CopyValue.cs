@@ -808,8 +808,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                     object[] objsA = SeparateObject(objA);
                     foreach (object obj in objsA)
                     {
-                        object obj2 = null;
-                        if (this.AToB(obj, ref obj2)) { ar.Add(obj2); }
+                        object convertedElement = null;
+                        if (this.AToB(obj, ref convertedElement)) { ar.Add(convertedElement); }
                         else { ar.Add(null); }
                     }
                     // The array result depends on ToArrayObject knowing the element type. Unknown

@@ -1200,12 +1200,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                 else
                 {
                     // If an intermediate property is null, false is returned and nothing is set.
-                    object obj3 = info.GetValue(ar[i - 1], null);
-                    if (obj3 == null)
+                    object propertyValue = info.GetValue(ar[i - 1], null);
+                    if (propertyValue == null)
                     {
                         return false;
                     }
-                    ar.Add(obj3);
+                    ar.Add(propertyValue);
                 }
             }
 
@@ -1247,24 +1247,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             // string[3,2] has Length 6, which gives 3 rows.
             for (int i = 0; i < table.Length / 2; i++)
             {
-                object obj = GetTargetObject(table[i, InputPoint], input);
-                object obj2 = null;
+                object inputValue = GetTargetObject(table[i, InputPoint], input);
+                object outputValue = null;
                 // A row is used only when its target path begins with the output object's short
                 // class name. Example: the row "ResFoo.Status.Code" is used only when
                 // output.GetType().Name is "ResFoo". Rows for other classes in the same table are
                 // skipped, so one table can serve several classes.
                 if (output.GetType().Name == table[i, OutputPoint].Split('.')[0])
                 {
-                    obj2 = GetTargetObject(table[i, OutputPoint], output);
-                    // obj2 holds the output's current value at that path. AToB replaces it with a
+                    outputValue = GetTargetObject(table[i, OutputPoint], output);
+                    // outputValue holds the output's current value at that path. AToB replaces it with a
                     // new converted object, and the new object is stored only when the conversion
                     // reports success. A null source value therefore leaves the output's existing
                     // value in place.
-                    if (AToB(obj, ref obj2))
+                    if (AToB(inputValue, ref outputValue))
                     {
                         // The bool returned by SetValue is not checked. A path whose property
                         // cannot be found simply leaves that row uncopied.
-                        SetValue(output, table[i, OutputPoint].Split('.'), obj2);
+                        SetValue(output, table[i, OutputPoint].Split('.'), outputValue);
                     }
                 }
             }

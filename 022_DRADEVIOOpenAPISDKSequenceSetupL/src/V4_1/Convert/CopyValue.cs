@@ -1381,12 +1381,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                 }
                 else
                 {
-                    Object obj2 = pi.GetValue(al[i - 1], null);
-                    if (obj2 == null)
+                    Object propertyValue = pi.GetValue(al[i - 1], null);
+                    if (propertyValue == null)
                     {
                         return null;
                     }
-                    al.Add(obj2);
+                    al.Add(propertyValue);
                 }
             }
             
@@ -1492,12 +1492,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                 else
                 {
                     // An intermediate null is reported as false.
-                    Object obj2 = pi.GetValue(al[i - 1], null);
-                    if (obj2 == null)
+                    Object propertyValue = pi.GetValue(al[i - 1], null);
+                    if (propertyValue == null)
                     {
                         return false;
                     }
-                    al.Add(obj2);
+                    al.Add(propertyValue);
                 }
             }
             // True is also returned when str has one element, even though nothing was set.

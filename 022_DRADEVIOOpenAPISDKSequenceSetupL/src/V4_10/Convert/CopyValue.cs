@@ -992,34 +992,34 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
             {
                 throw new ArgumentNullException("output");
             }
-            int pos1 = 0;
-            int pos2 = 0;
+            int inputColumn = 0;
+            int outputColumn = 0;
             if (bTo)
             {
-                pos1 = 1;
+                inputColumn = 1;
             }
             else
             {
-                pos2 = 1;
+                outputColumn = 1;
             }
             // The table has two columns, so Length / 2 is the number of rows. For example, a 5x2
             // table has Length 10, which gives 5 rows.
             for (int i = 0; i < table.Length / 2; i++)
             {
-                object val = GetTargetObject(table[i, pos1],input);
-                object val2 = null;
+                object inputValue = GetTargetObject(table[i, inputColumn],input);
+                object outputValue = null;
                 // A row is used only when its target path starts with the output's short type
                 // name. This lets one table describe several classes, with rows for other classes
                 // skipped.
-                if (output.GetType().Name == table[i, pos2].Split('.')[0])
+                if (output.GetType().Name == table[i, outputColumn].Split('.')[0])
                 {
                     // The current target value is read, but AToB replaces it with a new instance,
                     // so none of its existing contents is kept. A row is written only when the
                     // copy succeeds, so a null source leaves the target unchanged.
-                    val2 = GetTargetObject(table[i, pos2],output);
-                    if (AToB(val, ref val2))
+                    outputValue = GetTargetObject(table[i, outputColumn],output);
+                    if (AToB(inputValue, ref outputValue))
                     {
-                        SetValue(output,table[i, pos2].Split('.'), val2);
+                        SetValue(output,table[i, outputColumn].Split('.'), outputValue);
                     }
                 }
             }

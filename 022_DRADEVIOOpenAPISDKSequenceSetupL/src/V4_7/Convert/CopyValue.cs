@@ -1379,11 +1379,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
 					// SeparateObject must return one entry per source element. ar keeps the same
 					// order, so index i of the result matches index i of the source.
 					foreach (object ob in obs) {
-						object obj2 = null;
+						object convertedElement = null;
 						// Each element starts from a null target, so nested elements are always
 						// freshly instantiated.
-						if (AToB(ob, ref obj2)) {
-							ar.Add(obj2);
+						if (AToB(ob, ref convertedElement)) {
+							ar.Add(convertedElement);
 						} else {
 							//obs中にnullがある場合と，サロゲートとなるべく型が一致しなかった場合も
                             //差し込むことで，obs，ar内の個数が食い違わないようにする
