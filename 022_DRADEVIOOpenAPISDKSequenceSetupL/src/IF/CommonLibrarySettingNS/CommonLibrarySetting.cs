@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS
         {
             // The base result is cast through object, so text that deserializes to a different
             // type throws InvalidCastException here instead of returning null.
-            return (CommonLibrarySetting)(object)base.XmlDeserialize(s);
+            return (CommonLibrarySetting)base.XmlDeserialize(s);
         }
 
         #endregion

@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
         /// </summary>
         public new ReqSetLanguageData XmlDeserialize(string s)
         {
-            return (ReqSetLanguageData)(object)base.XmlDeserialize(s);
+            return (ReqSetLanguageData)base.XmlDeserialize(s);
         }
 
         /// <summary>

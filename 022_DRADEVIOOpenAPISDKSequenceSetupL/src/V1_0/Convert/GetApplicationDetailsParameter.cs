@@ -99,8 +99,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert {
                         // on each side.
                         cp.bOutFlg2 = true; //別階層値顛動可能モードに設定
 
-                        object recv = (object)input2[i].ControlList;
-                        object send = (object)ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object recv = input2[i].ControlList;
+                        object send = ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
 
                         // A failed control list copy stops the whole conversion, so no partly
                         // filled response is returned.

@@ -77,8 +77,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 foreach (SW3V1_3.StatusInfoNS.StatusErrorInfo err in errorInfo.ErrorInfoList.StatusErrorInfo)
                 {
-                    object from = (object)err;
-                    object to = (object)new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo();
+                    object from = err;
+                    object to = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo();
                     // Each device error entry is mapped field by field into the public type.
                     // Entries that CopyValue cannot convert are dropped silently rather than
                     // failing the whole call.

@@ -111,17 +111,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                         // This direction sets bOutFlg2, whereas the registration request sets
                         // bOutFlg. The shared instance keeps the flag for the rest of the loop.
                         convertcopy.bOutFlg2 = true;
-                        object ctrlcto0 = (object)input2[lCnt].ControlList;
-                        object ctrlcto1 = (object)output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[lCnt].ControlList;
+                        object sourceControlList = input2[lCnt].ControlList;
+                        object targetControlList = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[lCnt].ControlList;
 
                         // A failed element copy throws, and the partly filled output is not
                         // returned.
-                        if (!convertcopy.AToB(ctrlcto0, ref ctrlcto1))
+                        if (!convertcopy.AToB(sourceControlList, ref targetControlList))
                             throw new InvalidOperationException("AToB Error");
 
                         // The converted list comes back through the ref object and is cast to
                         // ControlList before being stored.
-                        output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[lCnt].ControlList = ((ControlList)ctrlcto1).Clone();
+                        output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[lCnt].ControlList = ((ControlList)targetControlList).Clone();
 
                     }
                 }

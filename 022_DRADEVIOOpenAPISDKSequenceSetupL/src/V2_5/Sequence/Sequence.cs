@@ -1734,15 +1734,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Sequence
                     SDKStatusInfoIF.StatusErrorInfo temp = new SDKStatusInfoIF.StatusErrorInfo();
 
                     Object srcInfoO = srcInfo;
-                    object temp1 = (Object)temp;
+                    object copyTarget = temp;
                     // Each device error is copied field by field into an SDK error object. An
                     // entry whose copy fails is dropped, so the SDK list can be shorter than the
                     // device list.
-                    if (new MSG_V2_5_Convert_CopyValue().AToB(srcInfoO, ref temp1))
+                    if (new MSG_V2_5_Convert_CopyValue().AToB(srcInfoO, ref copyTarget))
                     {
                         // A clone is added rather than the copy target, so the entry held by the
                         // caller is its own object.
-                        SDKStatusInfoIF.StatusErrorInfo copyInfo = ((SDKStatusInfoIF.StatusErrorInfo)temp1).Clone();
+                        SDKStatusInfoIF.StatusErrorInfo copyInfo = ((SDKStatusInfoIF.StatusErrorInfo)copyTarget).Clone();
                         sequenceStatusInfo.ErrorInfoList.Add(copyInfo);
                     }
                 }

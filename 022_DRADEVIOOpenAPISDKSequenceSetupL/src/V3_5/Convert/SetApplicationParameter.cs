@@ -94,17 +94,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                         output3[i] = new AppReqExtSetCustomControl();
                         // The flag is set before every element copy on this shared instance.
                         convertcopy.bOutFlg = true;
-                        object ctrlcto0 = (object)input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object ctrlcto1 = (object)output3[i].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output3[i].ControlList;
 
                         // A failed element copy throws and ends the conversion. output1 and
                         // output2 have already been filled by then.
-                        if (!convertcopy.AToB(ctrlcto0, ref ctrlcto1))
+                        if (!convertcopy.AToB(sourceControlList, ref targetControlList))
                             throw new InvalidOperationException("AToB Error");
 
                         // AToB hands its result back through the ref object, which is cast to
                         // ControlList here. Any other type there would throw InvalidCastException.
-                        output3[i].ControlList = ((ControlList)ctrlcto1).Clone();
+                        output3[i].ControlList = ((ControlList)targetControlList).Clone();
                     }
                 }
             }

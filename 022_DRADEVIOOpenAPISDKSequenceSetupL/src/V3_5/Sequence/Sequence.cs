@@ -1273,11 +1273,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Sequence
                     CopyValue copyValue = new CopyValue();
                     // Errors that CopyValue cannot map are dropped silently; only copied entries
                     // are cloned and added.
-                    bool isCopy = copyValue.AToB(Src, ref statusErrorInfo);
-                    if (isCopy)
+                    if (copyValue.AToB(Src, ref statusErrorInfo))
                     {
-                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo error2 = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo)statusErrorInfo).Clone();
-                        sequenceStatusInfo.ErrorInfoList.Add(error2);
+                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo copiedError = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo)statusErrorInfo).Clone();
+                        sequenceStatusInfo.ErrorInfoList.Add(copiedError);
                     }
 
                 }

@@ -1418,18 +1418,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Sequence
                 foreach (MessageSetup3_6Library.IF.StatusInfoNS.StatusErrorInfo messageErrorInfo
                                                     in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
-                    object ObjectCompleteContents = (object)messageErrorInfo;
-                    object tmpCompleteContents = (object)new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo();//Return value;
+                    object sourceError = messageErrorInfo;
+                    object copyTarget = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo();//Return value;
 
                     // Each message-level error is copied field by field into the SDK error type.
                     // An entry that AToB cannot copy is dropped silently instead of failing the
                     // whole conversion.
-                    if (new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert.CopyValue().AToB(ObjectCompleteContents, ref tmpCompleteContents))
+                    if (new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert.CopyValue().AToB(sourceError, ref copyTarget))
                     {
-                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo wkResObjectCompleteContents = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo)tmpCompleteContents;
+                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo copiedError = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo)copyTarget;
                         // The cloned copy is added, so the list holds its own instances rather
                         // than the temporary used for conversion.
-                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo sequenceErrorInfo = wkResObjectCompleteContents.Clone();
+                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo sequenceErrorInfo = copiedError.Clone();
                         
                         sequenceStatusInfo.ErrorInfoList.Add(sequenceErrorInfo);
                     }
