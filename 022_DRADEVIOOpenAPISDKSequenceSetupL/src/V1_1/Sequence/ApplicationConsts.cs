@@ -5,7 +5,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
     /// </summary>
     internal static class ApplicationConsts
     {
-        public const string CONST_INT_STRING_1 = "1";
-        public const string CONST_INT_STRING_2 = "2";
+        public const string TOTAL_STATUS_SUCCESS = "1";
+        public const string TOTAL_STATUS_FAILURE = "2";
     }
 }

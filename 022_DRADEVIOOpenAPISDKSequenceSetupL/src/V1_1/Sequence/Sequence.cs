@@ -72,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             // Copies the lower layer's errors only when its status is not success and it carries
             // an error list. A null status, which Logout returns when there is no key, leaves
             // statusInfo unchanged. This lets the finally blocks call it without any check.
-            if (errorInfo != null && errorInfo.TotalStatus != ApplicationConsts.CONST_INT_STRING_1
+            if (errorInfo != null && errorInfo.TotalStatus != ApplicationConsts.TOTAL_STATUS_SUCCESS
                 && errorInfo.ErrorInfoList != null && errorInfo.ErrorInfoList.StatusErrorInfo != null)
             {
                 // A later failing call overwrites TotalStatus. Its errors are appended after
@@ -142,7 +142,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                 // The key is written only on success. A failed login leaves authKey as it was:
                 // null for the local keys of the operations, or empty for m_Authkey after Login()
                 // cleared it. So a failed login never counts as an open session.
-                if (errorInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (errorInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     authKey = appResExtLogin.OperatorInfo.AuthKey;
                 }
@@ -185,7 +185,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             // parameters are assigned only while the status is still success, and otherwise keep
             // the caller's value.
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -198,7 +198,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             errorInfo = m_Main.AppReqExtGetDeviceInfo(appReqExtGetDeviceInfo, ref appResExtGetDeviceInfo);
             // Processing of information such as cause of error that occurred in Message Setup
             AddErrorInfo(errorInfo, ref statusInfo);
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 deviceInfo = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert.DeviceInfoParameter().ToResSdkIF(appResExtGetDeviceInfo);
             }
@@ -215,7 +215,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo Confirm(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm reqConfirm, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm resConfirm)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -229,7 +229,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             errorInfo = m_Main.AppReqExtConfirm(appReqExtConfirm, ref appResExtConfirm);
             // Processing of information such as cause of error that occurred in Message Setup
             AddErrorInfo(errorInfo, ref statusInfo);
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 resConfirm = cnConvert.ToResSdkIF(appResExtConfirm);
             }
@@ -245,7 +245,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo GetApplicationList(ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList resGetApplicationList)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -258,7 +258,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             errorInfo = m_Main.AppReqExtGetApplicationList(appReqExtGetApplicationList, ref appResExtGetApplicationList);
             // Processing of information such as cause of error that occurred in Message Setup
             AddErrorInfo(errorInfo, ref statusInfo);
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 resGetApplicationList = gaListConvert.ToResSdkIF(appResExtGetApplicationList);
             }
@@ -276,7 +276,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo DeleteApplication(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication reqDeleteApplication, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication resDeleteApplication)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -295,7 +295,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
 
                 // A failed automatic login skips the request. Its errors are already in
                 // statusInfo.
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     Convert.DeleteApplicationParameter deletApplicationConvert = new Convert.DeleteApplicationParameter();
                     MsuMainControl.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication appReqExtDeleteApplication = deletApplicationConvert.ToReqMessage(reqDeleteApplication);
@@ -317,7 +317,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     errorInfo = m_Main.AppReqExtDeleteApplication(appReqExtDeleteApplication, ref appResExtDeleteApplication);
                     // Processing of information such as cause of error that occurred in Message Setup
                     AddErrorInfo(errorInfo, ref statusInfo);
-                    if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                    if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                     {
                         // resDeleteApplication is passed by ref but assigned into, not replaced,
                         // so the caller must pass a non-null instance.
@@ -349,7 +349,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo SetApplication(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration reqApplicationRegistration, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS.ResApplicationRegistration resApplicationRegistration)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -363,7 +363,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     AddErrorInfo(Login(ref AuthKey), ref statusInfo);
                 }
 
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     MsuMainControl.AppReqExtSetApplicationNS.AppReqExtSetApplication appReqExtSetApplication = new MsuMainControl.AppReqExtSetApplicationNS.AppReqExtSetApplication();
                     MsuMainControl.AppResExtSetApplicationNS.AppResExtSetApplication appResExtSetApplication = new MsuMainControl.AppResExtSetApplicationNS.AppResExtSetApplication();
@@ -397,7 +397,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     errorInfo = m_Main.AppReqExtSetApplication(appReqExtSetApplication, ref appResExtSetApplication);
                     // Processing of information such as cause of error that occurred in Message Setup
                     AddErrorInfo(errorInfo, ref statusInfo);
-                    if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                    if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                     {
                         resApplicationRegistration.ApplicationRegistration = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS.ApplicationRegistration();
                         // The registration number is reported to the caller once the first step
@@ -427,7 +427,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
 
                         // Custom controls are sent only for ApplicationType "2", only when the
                         // converter produced them, and only after the details were stored.
-                        if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1
+                        if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS
                             && appReqExtSetApplication.ApplicationRegistration.FunctionVersion.ApplicationType == "2"
                             && appReqExtSetCustomControls != null)
                         {
@@ -469,7 +469,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                                     AddErrorInfo(errorInfo, ref statusInfo);
                                     // The first failed custom control stops the loop. Controls
                                     // already set on the device stay set.
-                                    if (statusInfo.TotalStatus != ApplicationConsts.CONST_INT_STRING_1)
+                                    if (statusInfo.TotalStatus != ApplicationConsts.TOTAL_STATUS_SUCCESS)
                                     {
                                         break;
                                     }
@@ -499,7 +499,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo ChangeApplicationDetails(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails reqSetApplicationDetails)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -513,7 +513,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     AddErrorInfo(Login(ref AuthKey), ref statusInfo);
                 }
 
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     MsuMainControl.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails appReqExtSetApplicationDetails = new MsuMainControl.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
                     MsuMainControl.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails appResExtSetApplicationDetails = new MsuMainControl.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails();
@@ -546,7 +546,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
 
                     // Custom controls are sent only after the details are accepted, and only when
                     // the converter produced any.
-                    if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1 && appReqExtSetCustomControls != null)
+                    if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS && appReqExtSetCustomControls != null)
                     {
                         appResExtSetCustomControls = new MsuMainControl.AppResExtSetCustomControlNS.AppResExtSetCustomControl[appReqExtSetCustomControls.Length];
                         for (int i = 0; i < appReqExtSetCustomControls.Length; i++)
@@ -584,7 +584,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                                 // The stop test reads this call's own status, not the accumulated
                                 // statusInfo. With an earlier failure already recorded, the loop
                                 // still continues for as long as each control succeeds.
-                                if (errorInfo.TotalStatus != ApplicationConsts.CONST_INT_STRING_1)
+                                if (errorInfo.TotalStatus != ApplicationConsts.TOTAL_STATUS_SUCCESS)
                                 {
                                     break;
                                 }
@@ -614,7 +614,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo GetApplicationDetails(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails reqGetApplicationDetails, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails resGetApplicationDetails)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -634,7 +634,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
 
             // Both conditions are checked. statusInfo stays success when the device failed without
             // an error list, so errorInfo is tested too.
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1 && errorInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS && errorInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 // Custom controls are read only when the details response lists custom settings.
                 // Otherwise the converter below receives a null control array.
@@ -692,7 +692,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo SetIcon(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon reqSetIcon, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetIconNS.ResSetIcon resSetIcon)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -705,7 +705,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     AddErrorInfo(Login(ref AuthKey), ref statusInfo);
                 }
 
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     Convert.SetIconParameter asConvert = new Convert.SetIconParameter();
                     MsuMainControl.AppReqExtSetIconNS.AppReqExtSetIcon appReqExtSetIcon = asConvert.ToReqMessage(reqSetIcon);
@@ -730,7 +730,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     AddErrorInfo(errorInfo, ref statusInfo);
                     // The icon number is reported only when the device returned an icon.
                     // resSetIcon must be non-null because it is assigned into, not replaced.
-                    if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1
+                    if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS
                         && appResExtSetIcon.Icon != null)
                     {
                         resSetIcon.Icon = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetIconNS.Icon();
@@ -759,7 +759,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo GetIcon(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon reqGetIcon, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon resGetIcon)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -772,7 +772,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             errorInfo = m_Main.AppReqExtGetIcon(appReqExtGetIcon, ref appResExtGetIcon);
             // Processing of information such as cause of error that occurred in Message Setup
             AddErrorInfo(errorInfo, ref statusInfo);
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 resGetIcon = giConvert.ToResSdkIF(appResExtGetIcon);
                 // The stream is set on the converted result, so the caller receives the same
@@ -791,7 +791,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo SetLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData reqSetLanguageData)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -805,7 +805,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     AddErrorInfo(Login(ref AuthKey), ref statusInfo);
                 }
 
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     Convert.SetLanguageDataParameter slaConvert = new Convert.SetLanguageDataParameter();
                     MsuMainControl.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData appReqExtSetLanguageData = slaConvert.ToReqMessage(reqSetLanguageData);
@@ -845,7 +845,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo GetLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData reqGetLanguageData, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData resGetLanguageData)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -857,7 +857,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             errorInfo = m_Main.AppReqExtGetLanguageData(appReqExtGetLanguageData, ref appResExtGetLanguageData);
             // Processing of information such as cause of error that occurred in Message Setup
             AddErrorInfo(errorInfo, ref statusInfo);
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 resGetLanguageData = glaConvert.ToResSdkIF(appResExtGetLanguageData);
             }
@@ -874,7 +874,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo DeleteLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData reqDeleteLanguageData)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -888,7 +888,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     AddErrorInfo(Login(ref AuthKey), ref statusInfo);
                 }
 
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     Convert.DeleteLanguageDataParameter dilConvert = new Convert.DeleteLanguageDataParameter();
                     MsuMainControl.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData appReqExtDeleteLanguageData = dilConvert.ToReqMessage(reqDeleteLanguageData);
@@ -931,7 +931,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo SetCustomApplicationSetting(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting reqSetCustomApplicationSetting)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -945,7 +945,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
                     AddErrorInfo(Login(ref AuthKey), ref statusInfo);
                 }
 
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
                 {
                     Convert.SetCustomApplicationSettingParameter scasConvert = new Convert.SetCustomApplicationSettingParameter();
                     MsuMainControl.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting appReqExtSetCustomApplicationSetting = scasConvert.ToReqMessage(reqSetCustomApplicationSetting);
@@ -986,7 +986,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo GetCustomApplicationSetting(ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting resGetCustomApplicationSetting)
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             MessageSetup1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
@@ -1000,7 +1000,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             errorInfo = m_Main.AppReqExtGetCustomApplicationSetting(appReqExtGetCustomApplicationSetting, ref appResExtGetCustomApplicationSetting);
             // Processing of information such as cause of error that occurred in Message Setup
             AddErrorInfo(errorInfo, ref statusInfo);
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 resGetCustomApplicationSetting = gcasConvert.ToResSdkIF(appResExtGetCustomApplicationSetting);
             }
@@ -1016,16 +1016,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
             // Opens a session that stays open across operations until Logout(). While it is open,
             // writing operations use m_Authkey and skip their own login and logout.
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             // An open session is closed before a new one is opened, so the device never holds two
             // sessions from this object.
             if (IsLogin)
             {
                 AddErrorInfo(Logout(m_Authkey), ref statusInfo);
-                // Only the value CONST_INT_STRING_2 stops here. The old key is then kept and no
+                // Only the value TOTAL_STATUS_FAILURE stops here. The old key is then kept and no
                 // new login is tried, so the caller still has a usable session.
-                if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_2)
+                if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_FAILURE)
                 {
                     return statusInfo;
                 }
@@ -1046,13 +1046,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
         public override StatusInfoIF.StatusInfo Logout()
         {
             StatusInfoIF.StatusInfo statusInfo = new StatusInfoIF.StatusInfo();
-            statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+            statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
 
             // With no session open there is nothing to close, so this returns success without
             // contacting the device.
             if (!IsLogin)
             {
-                statusInfo.TotalStatus = ApplicationConsts.CONST_INT_STRING_1;
+                statusInfo.TotalStatus = ApplicationConsts.TOTAL_STATUS_SUCCESS;
                 return statusInfo;
             }
 
@@ -1060,7 +1060,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Sequence
 
             // The key is cleared only when the device confirms the logout. After a failed logout
             // IsLogin stays true, so a later Logout() or Login() can try again.
-            if (statusInfo.TotalStatus == ApplicationConsts.CONST_INT_STRING_1)
+            if (statusInfo.TotalStatus == ApplicationConsts.TOTAL_STATUS_SUCCESS)
             {
                 m_Authkey = string.Empty;
             }
