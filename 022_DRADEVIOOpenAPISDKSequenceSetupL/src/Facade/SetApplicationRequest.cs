@@ -666,48 +666,37 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             switch (m_Application.FunctionVersion.ApplicationType)
             {
                 case ApplicationType.AuthenticationApplicationVendor:
-                    AuthenticationApplicationInfo app1 = (AuthenticationApplicationInfo)m_Application;
-                    ret = app1.ToDetailSetting();
+                    ret = ((AuthenticationApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.AuthenticationApplicationBrowser:
-                    AuthenticationBrowserApplicationInfo app2 = (AuthenticationBrowserApplicationInfo)m_Application;
-                    ret = app2.ToDetailSetting();
+                    ret = ((AuthenticationBrowserApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.ScanTypeApplicationD:
-                    ScanTypeDApplicationInfo app3 = (ScanTypeDApplicationInfo)m_Application;
-                    ret = app3.ToDetailSetting();
+                    ret = ((ScanTypeDApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.ScanTypeApplicationS:
-                    ScanTypeSApplicationInfo app4 = (ScanTypeSApplicationInfo)m_Application;
-                    ret = app4.ToDetailSetting();
+                    ret = ((ScanTypeSApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.PullPrintApplication:
-                    PullPrintApplicationInfo app5 = (PullPrintApplicationInfo)m_Application;
-                    ret = app5.ToDetailSetting();
+                    ret = ((PullPrintApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.JobManagementApplication:
-                    JobManagementApplicationInfo app6 = (JobManagementApplicationInfo)m_Application;
-                    ret = app6.ToDetailSetting();
+                    ret = ((JobManagementApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.ScanTypeApplicationBrowser:
-                    ScanBrowserApplicationInfo app7 = (ScanBrowserApplicationInfo)m_Application;
-                    ret = app7.ToDetailSetting();
+                    ret = ((ScanBrowserApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.PullPrintApplicationBrowser:
-                    PullPrintBrowserApplicationInfo app8 = (PullPrintBrowserApplicationInfo)m_Application;
-                    ret = app8.ToDetailSetting();
+                    ret = ((PullPrintBrowserApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.ScreenSaver:
-                    ScreenSaverApplicationInfo app9 = (ScreenSaverApplicationInfo)m_Application;
-                    ret = app9.ToDetailSetting();
+                    ret = ((ScreenSaverApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.BrowserLauncher:
-                    BrowserLauncherApplicationInfo app10 = (BrowserLauncherApplicationInfo)m_Application;
-                    ret = app10.ToDetailSetting();
+                    ret = ((BrowserLauncherApplicationInfo)m_Application).ToDetailSetting();
                     break;
                 case ApplicationType.BrowserApplication:
-                    GeneralBrowserApplicationInfo app11 = (GeneralBrowserApplicationInfo)m_Application;
-                    ret = app11.ToDetailSetting();
+                    ret = ((GeneralBrowserApplicationInfo)m_Application).ToDetailSetting();
                     break;
             }
             return ret;
