@@ -1,30 +1,9 @@
 using System;
 using System.Linq;
-using SW2 = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert;
-using SW3V1_3 = DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF;
-using SW3V1_2 = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF;
-using SW3V1_1 = DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;
-using SW3V1_0 = DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF;
-using SW3V2_0 = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF;
-using SW3V2_1 = DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF;
-using SW3V2_5 = DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF;
-using SW3V3_5 = DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF;
-using SW3V3_6 = DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF;
-using SW3V3_7 = DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF;
-using SW3V3_8 = DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF;
-using SW3V4_0 = DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF;
-using SW3V4_1 = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF;
-using SW3V4_2 = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF;
-using SW3V4_5 = DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF;
-using SW3V4_6 = DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF;
-using SW3V4_7 = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF;
-using SW3V4_8 = DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF;
-using SW3V4_9 = DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF;
-using SW3V4_10 = DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF;
-using SW3V4_11 = DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF;
-using SW3V4_12 = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
-using sw1  = DRADEVIO.OpenAPISDK.MessageSetup1_3Library;
-using SquenceSetup = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
+using Convert = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert;
+using MessageIF = DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF;
+using MessageLibrary  = DRADEVIO.OpenAPISDK.MessageSetup1_3Library;
+using StatusInfoIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
 using cm = DRADEVIO.OpenAPISDK.CommonLibrary;
 using System.IO;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
@@ -33,20 +12,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 {
     class Sequence : SequenceManager
     {
-        private sw1.MainControlManager m_Main;
-        private SW3V1_3.AppReqExtLoginNS.AppReqExtLogin m_AppReqExtLogin;
+        private MessageLibrary.MainControlManager m_Main;
+        private MessageIF.AppReqExtLoginNS.AppReqExtLogin m_AppReqExtLogin;
         private string m_Authkey = string.Empty;
 
-        public Sequence(sw1.MainControlManager main, DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting loginParam)
+        public Sequence(MessageLibrary.MainControlManager main, DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting loginParam)
         {
             m_Main = main;
 
             if (loginParam != null)
             {
-                m_AppReqExtLogin = new SW3V1_3.AppReqExtLoginNS.AppReqExtLogin();
+                m_AppReqExtLogin = new MessageIF.AppReqExtLoginNS.AppReqExtLogin();
                 if (loginParam.OperatorInfo != null)
                 {
-                    m_AppReqExtLogin.OperatorInfo = new SW3V1_3.AppReqExtLoginNS.OperatorInfo();
+                    m_AppReqExtLogin.OperatorInfo = new MessageIF.AppReqExtLoginNS.OperatorInfo();
                     m_AppReqExtLogin.OperatorInfo.UserName = loginParam.OperatorInfo.UserName;
                     m_AppReqExtLogin.OperatorInfo.UserPassword = loginParam.OperatorInfo.UserPassword;
                 }
@@ -59,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="errorInfo"></param>
         /// <param name="statusInfo"></param>
-        private void AddErrorInfo(SW3V1_3.StatusInfoNS.StatusInfo errorInfo, ref SquenceSetup.StatusInfo statusInfo)
+        private void AddErrorInfo(MessageIF.StatusInfoNS.StatusInfo errorInfo, ref StatusInfoIF.StatusInfo statusInfo)
         {
             // Only a non-success status carrying an error list changes the result. A status of
             // "1", a null status or a null error list leaves statusInfo untouched, including its
@@ -75,14 +54,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                     statusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
                 }
 
-                foreach (SW3V1_3.StatusInfoNS.StatusErrorInfo err in errorInfo.ErrorInfoList.StatusErrorInfo)
+                foreach (MessageIF.StatusInfoNS.StatusErrorInfo err in errorInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object from = err;
                     object to = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo();
                     // Each device error entry is mapped field by field into the public type.
                     // Entries that CopyValue cannot convert are dropped silently rather than
                     // failing the whole call.
-                    bool result = new SW2.CopyValue().AToB(from, ref to);
+                    bool result = new Convert.CopyValue().AToB(from, ref to);
                     if (result == true)
                     {
                         // The converted entry is cloned before it is stored, so the list holds its
@@ -99,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="authKey"></param>
         /// <returns></returns>
-        private SW3V1_3.StatusInfoNS.StatusInfo Login(ref string authKey)
+        private MessageIF.StatusInfoNS.StatusInfo Login(ref string authKey)
         {
             // These checks run in order and throw instead of returning a status. Callers that log
             // in implicitly inside a try block still reach their finally, where Logout(null)
@@ -133,8 +112,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
             // setting just before it is sent. This happens after the converters build the message,
             // so a converter value would be overwritten.
             m_AppReqExtLogin.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            SW3V1_3.AppResExtLoginNS.AppResExtLogin appResExtLogin = new SW3V1_3.AppResExtLoginNS.AppResExtLogin();
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = this.m_Main.AppReqExtLogin(m_AppReqExtLogin, ref appResExtLogin);
+            MessageIF.AppResExtLoginNS.AppResExtLogin appResExtLogin = new MessageIF.AppResExtLoginNS.AppResExtLogin();
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = this.m_Main.AppReqExtLogin(m_AppReqExtLogin, ref appResExtLogin);
             // The auth key is read only on success. On failure authKey keeps its prior value,
             // which is null for the per-call locals.
             if (statusInfo.TotalStatus == "1")
@@ -151,7 +130,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="authKey"></param>
         /// <returns></returns>
-        private SW3V1_3.StatusInfoNS.StatusInfo Logout(string authKey)
+        private MessageIF.StatusInfoNS.StatusInfo Logout(string authKey)
         {
             // A null key means no login took place, so no message is sent and the method returns
             // null, which AddErrorInfo ignores. An empty key is not null and would still be sent.
@@ -160,11 +139,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                 return null;
             }
 
-            SW3V1_3.AppReqExtLogoutNS.AppReqExtLogout appReqExtLogout = new SW3V1_3.AppReqExtLogoutNS.AppReqExtLogout();
-            SW3V1_3.AppResExtLogoutNS.AppResExtLogout appResExtLogout = new SW3V1_3.AppResExtLogoutNS.AppResExtLogout();
+            MessageIF.AppReqExtLogoutNS.AppReqExtLogout appReqExtLogout = new MessageIF.AppReqExtLogoutNS.AppReqExtLogout();
+            MessageIF.AppResExtLogoutNS.AppResExtLogout appResExtLogout = new MessageIF.AppResExtLogoutNS.AppResExtLogout();
 
             appReqExtLogout.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            appReqExtLogout.OperatorInfo = new SW3V1_3.AppReqExtLogoutNS.OperatorInfo();
+            appReqExtLogout.OperatorInfo = new MessageIF.AppReqExtLogoutNS.OperatorInfo();
             appReqExtLogout.OperatorInfo.AuthKey = authKey;
 
             return m_Main.AppReqExtLogout(appReqExtLogout, ref appResExtLogout);
@@ -175,14 +154,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="deviceInfo"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo GetDeviceInfo(ref IF.DeviceInfoNS.DeviceInfo deviceInfo)
+        public override StatusInfoIF.StatusInfo GetDeviceInfo(ref IF.DeviceInfoNS.DeviceInfo deviceInfo)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
 
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
-            SW3V1_3.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqExtGetDeviceInfo = new SW3V1_3.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
-            SW3V1_3.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResExtGetDeviceInfo = new SW3V1_3.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqExtGetDeviceInfo = new MessageIF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            MessageIF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResExtGetDeviceInfo = new MessageIF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             
             appReqExtGetDeviceInfo.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             statusInfo = m_Main.AppReqExtGetDeviceInfo(appReqExtGetDeviceInfo, ref appResExtGetDeviceInfo);
@@ -191,7 +170,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
             // failure the caller's deviceInfo keeps whatever it held before the call.
             if (retsInfo.TotalStatus == "1")
             {
-                deviceInfo = new SW2.DeviceInfoParameter().ToResSdkIF(appResExtGetDeviceInfo);
+                deviceInfo = new Convert.DeviceInfoParameter().ToResSdkIF(appResExtGetDeviceInfo);
             }
 
             return retsInfo;
@@ -203,17 +182,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// <param name="reqConfirm"></param>
         /// <param name="resConfirm"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo Confirm(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm reqConfirm, 
+        public override StatusInfoIF.StatusInfo Confirm(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm reqConfirm, 
                                                         ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm resConfirm)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
-            SW2.ConfirmParameter confirmParameter = new SW2.ConfirmParameter();
-            SW3V1_3.AppReqExtConfirmNS.AppReqExtConfirm appReqExtConfirm = confirmParameter.ToReqMessage(reqConfirm);
+            Convert.ConfirmParameter confirmParameter = new Convert.ConfirmParameter();
+            MessageIF.AppReqExtConfirmNS.AppReqExtConfirm appReqExtConfirm = confirmParameter.ToReqMessage(reqConfirm);
 
-            SW3V1_3.AppResExtConfirmNS.AppResExtConfirm appResExtConfirm = new SW3V1_3.AppResExtConfirmNS.AppResExtConfirm();
+            MessageIF.AppResExtConfirmNS.AppResExtConfirm appResExtConfirm = new MessageIF.AppResExtConfirmNS.AppResExtConfirm();
             appReqExtConfirm.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             statusInfo = m_Main.AppReqExtConfirm(appReqExtConfirm, ref appResExtConfirm);
             AddErrorInfo(statusInfo, ref retsInfo);
@@ -229,16 +208,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="resGetApplicationList"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo GetApplicationList(ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList resGetApplicationList)
+        public override StatusInfoIF.StatusInfo GetApplicationList(ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList resGetApplicationList)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
 
-            SW3V1_3.AppReqExtGetApplicationListNS.AppReqExtGetApplicationList appReqExtGetApplicationList = new SW3V1_3.AppReqExtGetApplicationListNS.AppReqExtGetApplicationList();
-            SW3V1_3.AppResExtGetApplicationListNS.AppResExtGetApplicationList appResExtGetApplicationList = new SW3V1_3.AppResExtGetApplicationListNS.AppResExtGetApplicationList();
+            MessageIF.AppReqExtGetApplicationListNS.AppReqExtGetApplicationList appReqExtGetApplicationList = new MessageIF.AppReqExtGetApplicationListNS.AppReqExtGetApplicationList();
+            MessageIF.AppResExtGetApplicationListNS.AppResExtGetApplicationList appResExtGetApplicationList = new MessageIF.AppResExtGetApplicationListNS.AppResExtGetApplicationList();
             
-            SW2.GetApplicationListParameter getApplicationListParameter = new SW2.GetApplicationListParameter();
+            Convert.GetApplicationListParameter getApplicationListParameter = new Convert.GetApplicationListParameter();
 
             appReqExtGetApplicationList.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             statusInfo = m_Main.AppReqExtGetApplicationList(appReqExtGetApplicationList, ref appResExtGetApplicationList);
@@ -257,12 +236,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// <param name="reqDeleteApplication"></param>
         /// <param name="resDeleteApplication"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo DeleteApplication(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication reqDeleteApplication, 
+        public override StatusInfoIF.StatusInfo DeleteApplication(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication reqDeleteApplication, 
                                                                   ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication resDeleteApplication)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
             string authKey = null;
@@ -278,15 +257,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 if (retsInfo.TotalStatus == "1")
                 {
-                    SW3V1_3.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication appReqExtDeleteApplication = new SW3V1_3.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
-                    SW3V1_3.AppResExtDeleteApplicationNS.AppResExtDeleteApplication appResExtDeleteApplication = new SW3V1_3.AppResExtDeleteApplicationNS.AppResExtDeleteApplication();
+                    MessageIF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication appReqExtDeleteApplication = new MessageIF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+                    MessageIF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication appResExtDeleteApplication = new MessageIF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication();
 
-                    SW2.DeleteApplicationParameter deleteApplicationParameter = new SW2.DeleteApplicationParameter();
+                    Convert.DeleteApplicationParameter deleteApplicationParameter = new Convert.DeleteApplicationParameter();
 
                     appReqExtDeleteApplication = deleteApplicationParameter.ToReqMessage(reqDeleteApplication);
 
                     appReqExtDeleteApplication.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                    appReqExtDeleteApplication.OperatorInfo = new SW3V1_3.AppReqExtDeleteApplicationNS.OperatorInfo();
+                    appReqExtDeleteApplication.OperatorInfo = new MessageIF.AppReqExtDeleteApplicationNS.OperatorInfo();
                     // IsLogin is evaluated again here rather than cached. The choice between the
                     // session key and the temporary key relies on the session state not changing
                     // during the call.
@@ -330,12 +309,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// <param name="reqApplicationRegistration"></param>
         /// <param name="resApplicationRegistration"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo SetApplication(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration reqApplicationRegistration,
+        public override StatusInfoIF.StatusInfo SetApplication(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration reqApplicationRegistration,
                                                                ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS.ResApplicationRegistration resApplicationRegistration)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
            
             string authKey = null;
@@ -349,23 +328,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 if (retsInfo.TotalStatus == "1")
                 {
-                    SW3V1_3.AppReqExtSetApplicationNS.AppReqExtSetApplication appReqExtSetApplication = new SW3V1_3.AppReqExtSetApplicationNS.AppReqExtSetApplication();
-                    SW3V1_3.AppResExtSetApplicationNS.AppResExtSetApplication appResExtSetApplication = new SW3V1_3.AppResExtSetApplicationNS.AppResExtSetApplication();
+                    MessageIF.AppReqExtSetApplicationNS.AppReqExtSetApplication appReqExtSetApplication = new MessageIF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+                    MessageIF.AppResExtSetApplicationNS.AppResExtSetApplication appResExtSetApplication = new MessageIF.AppResExtSetApplicationNS.AppResExtSetApplication();
 
-                    SW3V1_3.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails appReqExtSetApplicationDetails = new SW3V1_3.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
-                    SW3V1_3.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails appResExtSetApplicationDetails = new SW3V1_3.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails();
+                    MessageIF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails appReqExtSetApplicationDetails = new MessageIF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                    MessageIF.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails appResExtSetApplicationDetails = new MessageIF.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails();
 
-                    SW3V1_3.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] appReqExtSetCustomControl = null;
-                    SW3V1_3.AppResExtSetCustomControlNS.AppResExtSetCustomControl[] appResExtSetCustomControl = null;
+                    MessageIF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] appReqExtSetCustomControl = null;
+                    MessageIF.AppResExtSetCustomControlNS.AppResExtSetCustomControl[] appResExtSetCustomControl = null;
 
-                    SW2.SetApplicationParameter setApplicationParameter = new SW2.SetApplicationParameter();
+                    Convert.SetApplicationParameter setApplicationParameter = new Convert.SetApplicationParameter();
                     // One public request is split into three device messages: the registration,
                     // its detail settings and an optional array of custom-control messages. All
                     // three are filled by reference.
                     setApplicationParameter.ToReqMessage(reqApplicationRegistration, ref appReqExtSetApplication, ref appReqExtSetApplicationDetails, ref appReqExtSetCustomControl) ;
 
                     appReqExtSetApplication.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                    appReqExtSetApplication.OperatorInfo = new SW3V1_3.AppReqExtSetApplicationNS.OperatorInfo();
+                    appReqExtSetApplication.OperatorInfo = new MessageIF.AppReqExtSetApplicationNS.OperatorInfo();
                     if (IsLogin)
                     {
                         appReqExtSetApplication.OperatorInfo.AuthKey = this.m_Authkey;
@@ -386,7 +365,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                         resApplicationRegistration.ApplicationRegistration.No = appResExtSetApplication.ApplicationRegistration.No;
 
                         appReqExtSetApplicationDetails.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                        appReqExtSetApplicationDetails.OperatorInfo = new SW3V1_3.AppReqExtSetApplicationDetailsNS.OperatorInfo();
+                        appReqExtSetApplicationDetails.OperatorInfo = new MessageIF.AppReqExtSetApplicationDetailsNS.OperatorInfo();
                         if (IsLogin)
                         {
                             appReqExtSetApplicationDetails.OperatorInfo.AuthKey = this.m_Authkey;
@@ -396,7 +375,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                             appReqExtSetApplicationDetails.OperatorInfo.AuthKey = authKey;
                         }
 
-                        appReqExtSetApplicationDetails.ApplicationRegistration = new SW3V1_3.AppReqExtSetApplicationDetailsNS.ApplicationRegistration();
+                        appReqExtSetApplicationDetails.ApplicationRegistration = new MessageIF.AppReqExtSetApplicationDetailsNS.ApplicationRegistration();
                         // The details are sent only after registration succeeds, because they must
                         // be addressed by the new application number.
                         appReqExtSetApplicationDetails.ApplicationRegistration.No = resApplicationRegistration.ApplicationRegistration.No;
@@ -408,15 +387,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                         {
                             // The response array mirrors the request array index for index. Null
                             // request entries are skipped, so their response slots stay null.
-                            appResExtSetCustomControl = new SW3V1_3.AppResExtSetCustomControlNS.AppResExtSetCustomControl[appReqExtSetCustomControl.Length];
+                            appResExtSetCustomControl = new MessageIF.AppResExtSetCustomControlNS.AppResExtSetCustomControl[appReqExtSetCustomControl.Length];
                             for (int i = 0; i < appReqExtSetCustomControl.Length; i++)
                             {
                                 if (appReqExtSetCustomControl[i] != null)
                                 {
-                                    appResExtSetCustomControl[i] = new SW3V1_3.AppResExtSetCustomControlNS.AppResExtSetCustomControl();
+                                    appResExtSetCustomControl[i] = new MessageIF.AppResExtSetCustomControlNS.AppResExtSetCustomControl();
 
                                     appReqExtSetCustomControl[i].FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                                    appReqExtSetCustomControl[i].OperatorInfo = new SW3V1_3.AppReqExtSetCustomControlNS.OperatorInfo();
+                                    appReqExtSetCustomControl[i].OperatorInfo = new MessageIF.AppReqExtSetCustomControlNS.OperatorInfo();
                                     if (IsLogin)
                                     {
                                         appReqExtSetCustomControl[i].OperatorInfo.AuthKey = this.m_Authkey;
@@ -426,11 +405,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                                         appReqExtSetCustomControl[i].OperatorInfo.AuthKey = authKey;
                                     }
 
-                                    appReqExtSetCustomControl[i].ApplicationRegistration = new SW3V1_3.AppReqExtSetCustomControlNS.ApplicationRegistration();
+                                    appReqExtSetCustomControl[i].ApplicationRegistration = new MessageIF.AppReqExtSetCustomControlNS.ApplicationRegistration();
                                     appReqExtSetCustomControl[i].ApplicationRegistration.No = resApplicationRegistration.ApplicationRegistration.No;
                                     appReqExtSetCustomControl[i].ApplicationRegistration.ID = appReqExtSetApplication.ApplicationRegistration.ID;
 
-                                    appReqExtSetCustomControl[i].CustomSetting = new SW3V1_3.AppReqExtSetCustomControlNS.CustomSetting();
+                                    appReqExtSetCustomControl[i].CustomSetting = new MessageIF.AppReqExtSetCustomControlNS.CustomSetting();
                                     // Index i must match between the custom-control array and the
                                     // CustomSetting list in the details. The list must have at
                                     // least as many entries as the array, or an
@@ -469,11 +448,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="reqSetApplicationDetails"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo ChangeApplicationDetails(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails reqSetApplicationDetails)
+        public override StatusInfoIF.StatusInfo ChangeApplicationDetails(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails reqSetApplicationDetails)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
             string authKey = null;
@@ -487,17 +466,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 if (retsInfo.TotalStatus == "1")
                 {
-                    SW3V1_3.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails appReqExtSetApplicationDetails = new SW3V1_3.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
-                    SW3V1_3.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails appResExtSetApplicationDetails = new SW3V1_3.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails();
+                    MessageIF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails appReqExtSetApplicationDetails = new MessageIF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                    MessageIF.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails appResExtSetApplicationDetails = new MessageIF.AppResExtSetApplicationDetailsNS.AppResExtSetApplicationDetails();
 
-                    SW3V1_3.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] appReqExtSetCustomControl = null;
-                    SW3V1_3.AppResExtSetCustomControlNS.AppResExtSetCustomControl[] appResExtSetCustomControl = null;
+                    MessageIF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] appReqExtSetCustomControl = null;
+                    MessageIF.AppResExtSetCustomControlNS.AppResExtSetCustomControl[] appResExtSetCustomControl = null;
 
-                    SW2.ChangeApplicationDetailsParameter setApplicationDetailsParameter = new SW2.ChangeApplicationDetailsParameter();
+                    Convert.ChangeApplicationDetailsParameter setApplicationDetailsParameter = new Convert.ChangeApplicationDetailsParameter();
                     setApplicationDetailsParameter.ToReqMessage(reqSetApplicationDetails, ref appReqExtSetApplicationDetails, ref appReqExtSetCustomControl);
 
                     appReqExtSetApplicationDetails.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                    appReqExtSetApplicationDetails.OperatorInfo = new SW3V1_3.AppReqExtSetApplicationDetailsNS.OperatorInfo();
+                    appReqExtSetApplicationDetails.OperatorInfo = new MessageIF.AppReqExtSetApplicationDetailsNS.OperatorInfo();
                     if (IsLogin)
                     {
                         appReqExtSetApplicationDetails.OperatorInfo.AuthKey = this.m_Authkey;
@@ -513,15 +492,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                     //Custom App Only
                     if ((retsInfo.TotalStatus == "1") && (appReqExtSetCustomControl != null))
                     {
-                        appResExtSetCustomControl = new SW3V1_3.AppResExtSetCustomControlNS.AppResExtSetCustomControl[appReqExtSetCustomControl.Length];
+                        appResExtSetCustomControl = new MessageIF.AppResExtSetCustomControlNS.AppResExtSetCustomControl[appReqExtSetCustomControl.Length];
                         for (int i = 0; i < appReqExtSetCustomControl.Length; i++)
                         {
                             if (appReqExtSetCustomControl[i] != null)
                             {
-                                appResExtSetCustomControl[i] = new SW3V1_3.AppResExtSetCustomControlNS.AppResExtSetCustomControl();
+                                appResExtSetCustomControl[i] = new MessageIF.AppResExtSetCustomControlNS.AppResExtSetCustomControl();
 
                                 appReqExtSetCustomControl[i].FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                                appReqExtSetCustomControl[i].OperatorInfo = new SW3V1_3.AppReqExtSetCustomControlNS.OperatorInfo();
+                                appReqExtSetCustomControl[i].OperatorInfo = new MessageIF.AppReqExtSetCustomControlNS.OperatorInfo();
                                 if (IsLogin)
                                 {
                                     appReqExtSetCustomControl[i].OperatorInfo.AuthKey = this.m_Authkey;
@@ -531,7 +510,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                                     appReqExtSetCustomControl[i].OperatorInfo.AuthKey = authKey;
                                 }
 
-                                appReqExtSetCustomControl[i].ApplicationRegistration = new SW3V1_3.AppReqExtSetCustomControlNS.ApplicationRegistration();
+                                appReqExtSetCustomControl[i].ApplicationRegistration = new MessageIF.AppReqExtSetCustomControlNS.ApplicationRegistration();
                                 // Without a registration in the request, No and ID are left unset
                                 // on each custom-control message.
                                 if (reqSetApplicationDetails.ApplicationRegistration != null)
@@ -540,7 +519,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                                     appReqExtSetCustomControl[i].ApplicationRegistration.ID = reqSetApplicationDetails.ApplicationRegistration.ID;
                                 }
 
-                                appReqExtSetCustomControl[i].CustomSetting = new SW3V1_3.AppReqExtSetCustomControlNS.CustomSetting();
+                                appReqExtSetCustomControl[i].CustomSetting = new MessageIF.AppReqExtSetCustomControlNS.CustomSetting();
                                 // The same index pairing applies here as in SetApplication: entry
                                 // i of the custom-control array takes its ID from entry i of the
                                 // detail CustomSetting list.
@@ -577,21 +556,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// <param name="reqGetApplicationDetails"></param>
         /// <param name="resGetApplicationDetails"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo GetApplicationDetails(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails reqGetApplicationDetails,
+        public override StatusInfoIF.StatusInfo GetApplicationDetails(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails reqGetApplicationDetails,
                                                                       ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails resGetApplicationDetails)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
-            SW2.GetApplicationDetailsParameter getApplicationDetailsParameter = new SW2.GetApplicationDetailsParameter();
-            SW3V1_3.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails appReqExtGetApplicationDetails = getApplicationDetailsParameter.ToReqMessage(reqGetApplicationDetails);
+            Convert.GetApplicationDetailsParameter getApplicationDetailsParameter = new Convert.GetApplicationDetailsParameter();
+            MessageIF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails appReqExtGetApplicationDetails = getApplicationDetailsParameter.ToReqMessage(reqGetApplicationDetails);
 
-            SW3V1_3.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails appResExtGetApplicationDetails = new SW3V1_3.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails();
+            MessageIF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails appResExtGetApplicationDetails = new MessageIF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails();
 
-            SW3V1_3.AppReqExtGetCustomControlNS.AppReqExtGetCustomControl[] appReqExtGetCustomControl = null;
-            SW3V1_3.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] appResExtGetCustomControl = null;
+            MessageIF.AppReqExtGetCustomControlNS.AppReqExtGetCustomControl[] appReqExtGetCustomControl = null;
+            MessageIF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] appResExtGetCustomControl = null;
 
             appReqExtGetApplicationDetails.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             statusInfo = m_Main.AppReqExtGetApplicationDetails(appReqExtGetApplicationDetails, ref appResExtGetApplicationDetails);
@@ -611,21 +590,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                     (appResExtGetApplicationDetails.DetailSetting.Scan.TypeS.CustomSettingList != null) &&
                     (appResExtGetApplicationDetails.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null))
                 {
-                    appReqExtGetCustomControl = new SW3V1_3.AppReqExtGetCustomControlNS.AppReqExtGetCustomControl[appResExtGetApplicationDetails.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
-                    appResExtGetCustomControl = new SW3V1_3.AppResExtGetCustomControlNS.AppResExtGetCustomControl[appResExtGetApplicationDetails.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                    appReqExtGetCustomControl = new MessageIF.AppReqExtGetCustomControlNS.AppReqExtGetCustomControl[appResExtGetApplicationDetails.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                    appResExtGetCustomControl = new MessageIF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[appResExtGetApplicationDetails.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                     // Neither the get requests nor GetApplicationDetails log in, and they carry no
                     // OperatorInfo. reqGetApplicationDetails.ApplicationRegistration must be
                     // non-null.
                     for (int i = 0; i < appReqExtGetCustomControl.Length; i++)
                     {
-                        appReqExtGetCustomControl[i] = new SW3V1_3.AppReqExtGetCustomControlNS.AppReqExtGetCustomControl();
+                        appReqExtGetCustomControl[i] = new MessageIF.AppReqExtGetCustomControlNS.AppReqExtGetCustomControl();
 
-                        appReqExtGetCustomControl[i].ApplicationRegistration = new SW3V1_3.AppReqExtGetCustomControlNS.ApplicationRegistration();
+                        appReqExtGetCustomControl[i].ApplicationRegistration = new MessageIF.AppReqExtGetCustomControlNS.ApplicationRegistration();
                         appReqExtGetCustomControl[i].ApplicationRegistration.ID = reqGetApplicationDetails.ApplicationRegistration.ID;
                         appReqExtGetCustomControl[i].ApplicationRegistration.No = reqGetApplicationDetails.ApplicationRegistration.No;
                         appReqExtGetCustomControl[i].FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-                        appReqExtGetCustomControl[i].CustomSetting = new SW3V1_3.AppReqExtGetCustomControlNS.CustomSetting();
+                        appReqExtGetCustomControl[i].CustomSetting = new MessageIF.AppReqExtGetCustomControlNS.CustomSetting();
                         // For a null setting the request is built but never sent, and its response
                         // slot stays null. Unlike the set paths, errors do not stop the loop, so
                         // every remaining setting is still queried.
@@ -633,7 +612,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
                         {
                             appReqExtGetCustomControl[i].CustomSetting.ID = appResExtGetApplicationDetails.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ID;
 
-                            appResExtGetCustomControl[i] = new SW3V1_3.AppResExtGetCustomControlNS.AppResExtGetCustomControl();
+                            appResExtGetCustomControl[i] = new MessageIF.AppResExtGetCustomControlNS.AppResExtGetCustomControl();
                             statusInfo = m_Main.AppReqExtGetCustomControl(appReqExtGetCustomControl[i], ref appResExtGetCustomControl[i]);
                             AddErrorInfo(statusInfo, ref retsInfo);
                         }
@@ -652,11 +631,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// <param name="reqSetIcon"></param>
         /// <param name="resSetIcon"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo SetIcon(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon reqSetIcon, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetIconNS.ResSetIcon resSetIcon)
+        public override StatusInfoIF.StatusInfo SetIcon(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon reqSetIcon, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetIconNS.ResSetIcon resSetIcon)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
             string authKey = null;
@@ -670,17 +649,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 if (retsInfo.TotalStatus == "1")
                 {
-                    SW2.SetIconParameter setIconParameter = new SW2.SetIconParameter();
+                    Convert.SetIconParameter setIconParameter = new Convert.SetIconParameter();
 
-                    SW3V1_3.AppReqExtSetIconNS.AppReqExtSetIcon appReqExtSetIcon = setIconParameter.ToReqMessage(reqSetIcon);
-                    SW3V1_3.AppResExtSetIconNS.AppResExtSetIcon appResExtSetIcon = new SW3V1_3.AppResExtSetIconNS.AppResExtSetIcon();
+                    MessageIF.AppReqExtSetIconNS.AppReqExtSetIcon appReqExtSetIcon = setIconParameter.ToReqMessage(reqSetIcon);
+                    MessageIF.AppResExtSetIconNS.AppResExtSetIcon appResExtSetIcon = new MessageIF.AppResExtSetIconNS.AppResExtSetIcon();
 
                     // The file stream is attached directly after conversion instead of being
                     // mapped by the converter. It stays owned by the caller and is not closed
                     // here.
                     appReqExtSetIcon.FileStream = reqSetIcon.FileStream;
                     appReqExtSetIcon.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                    appReqExtSetIcon.OperatorInfo = new SW3V1_3.AppReqExtSetIconNS.OperatorInfo();
+                    appReqExtSetIcon.OperatorInfo = new MessageIF.AppReqExtSetIconNS.OperatorInfo();
                     if (IsLogin)
                     {
                         appReqExtSetIcon.OperatorInfo.AuthKey = this.m_Authkey;
@@ -719,17 +698,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// <param name="reqGetIcon"></param>
         /// <param name="resGetIcon"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo GetIcon(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon reqGetIcon, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon resGetIcon)
+        public override StatusInfoIF.StatusInfo GetIcon(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon reqGetIcon, ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon resGetIcon)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
-            SW2.GetIconParameter getIconParameter = new SW2.GetIconParameter();
-            SW3V1_3.AppReqExtGetIconNS.AppReqExtGetIcon appReqExtGetIcon = getIconParameter.ToReqMessage(reqGetIcon);
+            Convert.GetIconParameter getIconParameter = new Convert.GetIconParameter();
+            MessageIF.AppReqExtGetIconNS.AppReqExtGetIcon appReqExtGetIcon = getIconParameter.ToReqMessage(reqGetIcon);
 
-            SW3V1_3.AppResExtGetIconNS.AppResExtGetIcon appResExtGetIcon = new SW3V1_3.AppResExtGetIconNS.AppResExtGetIcon();
+            MessageIF.AppResExtGetIconNS.AppResExtGetIcon appResExtGetIcon = new MessageIF.AppResExtGetIconNS.AppResExtGetIcon();
 
             appReqExtGetIcon.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             statusInfo = m_Main.AppReqExtGetIcon(appReqExtGetIcon, ref appResExtGetIcon);
@@ -750,11 +729,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="reqSetLanguageData"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo SetLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData reqSetLanguageData)
+        public override StatusInfoIF.StatusInfo SetLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData reqSetLanguageData)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
             string authKey = null;
@@ -768,14 +747,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 if (retsInfo.TotalStatus == "1")
                 {
-                    SW3V1_3.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData appReqExtSetLanguageData = new SW3V1_3.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
-                    SW3V1_3.AppResExtSetLanguageDataNS.AppResExtSetLanguageData appResExtSetLanguageData = new SW3V1_3.AppResExtSetLanguageDataNS.AppResExtSetLanguageData();
+                    MessageIF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData appReqExtSetLanguageData = new MessageIF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
+                    MessageIF.AppResExtSetLanguageDataNS.AppResExtSetLanguageData appResExtSetLanguageData = new MessageIF.AppResExtSetLanguageDataNS.AppResExtSetLanguageData();
 
-                    SW2.SetLanguageDataParameter setLanguageDataParameter = new SW2.SetLanguageDataParameter();
+                    Convert.SetLanguageDataParameter setLanguageDataParameter = new Convert.SetLanguageDataParameter();
                     appReqExtSetLanguageData = setLanguageDataParameter.ToReqMessage(reqSetLanguageData);
 
                     appReqExtSetLanguageData.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                    appReqExtSetLanguageData.OperatorInfo = new SW3V1_3.AppReqExtSetLanguageDataNS.OperatorInfo();
+                    appReqExtSetLanguageData.OperatorInfo = new MessageIF.AppReqExtSetLanguageDataNS.OperatorInfo();
                     if (IsLogin)
                     {
                         appReqExtSetLanguageData.OperatorInfo.AuthKey = this.m_Authkey;
@@ -806,18 +785,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// <param name="reqGetLanguageData"></param>
         /// <param name="resGetLanguageData"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo GetLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData reqGetLanguageData,
+        public override StatusInfoIF.StatusInfo GetLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData reqGetLanguageData,
                                                                      ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData resGetLanguageData)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
 
 
-            SW2.GetLanguageDataParameter getLanguageDataParameter = new SW2.GetLanguageDataParameter();
-            SW3V1_3.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData appReqExtGetLanguageData = getLanguageDataParameter.ToReqMessage(reqGetLanguageData);
+            Convert.GetLanguageDataParameter getLanguageDataParameter = new Convert.GetLanguageDataParameter();
+            MessageIF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData appReqExtGetLanguageData = getLanguageDataParameter.ToReqMessage(reqGetLanguageData);
 
-            SW3V1_3.AppResExtGetLanguageDataNS.AppResExtGetLanguageData appResExtGetLanguageData = new SW3V1_3.AppResExtGetLanguageDataNS.AppResExtGetLanguageData();
+            MessageIF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData appResExtGetLanguageData = new MessageIF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData();
 
             appReqExtGetLanguageData.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             statusInfo = m_Main.AppReqExtGetLanguageData(appReqExtGetLanguageData, ref appResExtGetLanguageData);
@@ -836,11 +815,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="reqDeleteLanguageData"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo DeleteLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData reqDeleteLanguageData)
+        public override StatusInfoIF.StatusInfo DeleteLanguageData(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData reqDeleteLanguageData)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
             string authKey = null;
@@ -854,13 +833,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 if (retsInfo.TotalStatus == "1")
                 {
-                    SW2.DeleteLanguageDataParameter deleteLanguageDataParameter = new SW2.DeleteLanguageDataParameter();
-                    SW3V1_3.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData appReqExtDeleteLanguageData = deleteLanguageDataParameter.ToReqMessage(reqDeleteLanguageData);
+                    Convert.DeleteLanguageDataParameter deleteLanguageDataParameter = new Convert.DeleteLanguageDataParameter();
+                    MessageIF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData appReqExtDeleteLanguageData = deleteLanguageDataParameter.ToReqMessage(reqDeleteLanguageData);
 
-                    SW3V1_3.AppResExtDeleteLanguageDataNS.AppResExtDeleteLanguageData appResExtDeleteLanguageData = new SW3V1_3.AppResExtDeleteLanguageDataNS.AppResExtDeleteLanguageData();
+                    MessageIF.AppResExtDeleteLanguageDataNS.AppResExtDeleteLanguageData appResExtDeleteLanguageData = new MessageIF.AppResExtDeleteLanguageDataNS.AppResExtDeleteLanguageData();
 
                     appReqExtDeleteLanguageData.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                    appReqExtDeleteLanguageData.OperatorInfo = new SW3V1_3.AppReqExtDeleteLanguageDataNS.OperatorInfo();
+                    appReqExtDeleteLanguageData.OperatorInfo = new MessageIF.AppReqExtDeleteLanguageDataNS.OperatorInfo();
                     if (IsLogin)
                     {
                         appReqExtDeleteLanguageData.OperatorInfo.AuthKey = this.m_Authkey;
@@ -890,11 +869,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="reqSetCustomApplicationSetting"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo SetCustomApplicationSetting(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting reqSetCustomApplicationSetting)
+        public override StatusInfoIF.StatusInfo SetCustomApplicationSetting(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting reqSetCustomApplicationSetting)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
             string authKey = null;
@@ -908,13 +887,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
 
                 if (retsInfo.TotalStatus == "1")
                 {
-                    SW2.SetCustomApplicationSettingParameter setCustomApplicationSettingParameter = new SW2.SetCustomApplicationSettingParameter();
-                    SW3V1_3.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting appReqExtSetCustomApplicationSetting = setCustomApplicationSettingParameter.ToReqMessage(reqSetCustomApplicationSetting);
+                    Convert.SetCustomApplicationSettingParameter setCustomApplicationSettingParameter = new Convert.SetCustomApplicationSettingParameter();
+                    MessageIF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting appReqExtSetCustomApplicationSetting = setCustomApplicationSettingParameter.ToReqMessage(reqSetCustomApplicationSetting);
 
-                    SW3V1_3.AppResExtSetCustomApplicationSettingNS.AppResExtSetCustomApplicationSetting appResExtSetCustomApplicationSetting = new SW3V1_3.AppResExtSetCustomApplicationSettingNS.AppResExtSetCustomApplicationSetting();
+                    MessageIF.AppResExtSetCustomApplicationSettingNS.AppResExtSetCustomApplicationSetting appResExtSetCustomApplicationSetting = new MessageIF.AppResExtSetCustomApplicationSettingNS.AppResExtSetCustomApplicationSetting();
 
                     appReqExtSetCustomApplicationSetting.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-                    appReqExtSetCustomApplicationSetting.OperatorInfo = new SW3V1_3.AppReqExtSetCustomApplicationSettingNS.OperatorInfo();
+                    appReqExtSetCustomApplicationSetting.OperatorInfo = new MessageIF.AppReqExtSetCustomApplicationSettingNS.OperatorInfo();
                     if (IsLogin)
                     {
                         appReqExtSetCustomApplicationSetting.OperatorInfo.AuthKey = this.m_Authkey;
@@ -944,16 +923,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// </summary>
         /// <param name="resGetCustomApplicationSetting"></param>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo GetCustomApplicationSetting(ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting resGetCustomApplicationSetting)
+        public override StatusInfoIF.StatusInfo GetCustomApplicationSetting(ref DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting resGetCustomApplicationSetting)
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
-            SW3V1_3.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageIF.StatusInfoNS.StatusInfo statusInfo = null;
             
 
-            SW3V1_3.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting appReqExtGetCustomApplicationSetting = new SW3V1_3.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting();
-            SW3V1_3.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting appResExtGetCustomApplicationSetting = new SW3V1_3.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting();
-            SW2.GetCustomApplicationSettingParameter getCustomApplicationSettingParameter = new SW2.GetCustomApplicationSettingParameter();
+            MessageIF.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting appReqExtGetCustomApplicationSetting = new MessageIF.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting();
+            MessageIF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting appResExtGetCustomApplicationSetting = new MessageIF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting();
+            Convert.GetCustomApplicationSettingParameter getCustomApplicationSettingParameter = new Convert.GetCustomApplicationSettingParameter();
 
             appReqExtGetCustomApplicationSetting.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             statusInfo = m_Main.AppReqExtGetCustomApplicationSetting(appReqExtGetCustomApplicationSetting, ref appResExtGetCustomApplicationSetting);
@@ -972,9 +951,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// Method to log in to devices
         /// </summary>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo Login()
+        public override StatusInfoIF.StatusInfo Login()
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
 
             // Any existing session is logged out first, so at most one key is held. If that logout
@@ -1003,9 +982,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Sequence
         /// Method to logout to devices
         /// </summary>
         /// <returns></returns>
-        public override SquenceSetup.StatusInfo Logout()
+        public override StatusInfoIF.StatusInfo Logout()
         {
-            SquenceSetup.StatusInfo retsInfo = new SquenceSetup.StatusInfo();
+            StatusInfoIF.StatusInfo retsInfo = new StatusInfoIF.StatusInfo();
             retsInfo.TotalStatus = "1";
 
             // Logging out with no session is treated as success and sends nothing.
