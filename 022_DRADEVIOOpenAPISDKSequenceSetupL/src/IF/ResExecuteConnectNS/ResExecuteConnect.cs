@@ -1,171 +1,206 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS;
-
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS
 {
     /// <summary>
-    /// TypeのWebContentsServerTesting情報を格納する。
+    /// This class is about the response of executeConnect.
     /// </summary>
-    public class WebContentsServerTesting
+    /// <version> 3.6.0 </version>
+    public class ResExecuteConnect : DataModelsBase
     {
-        #region define private member
+        #region PrivateMember
         /// <summary>
-        /// Primary and secondary results are kept apart, so a test can report each address
-        /// separately; either may be null.
+        /// This field has no doc comment of its own; it holds the FunctionVersion part and is
+        /// cloned and compared like the other parts.
         /// </summary>
-        private PrimaryAddressCommunicationResult m_PrimaryAddressCommunicationResult;
-        private SecondaryAddressCommunicationResult m_SecondaryAddressCommunicationResult;
+        private DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        /// <summary>
+        /// This member stores the value of Result element.
+        /// </summary>
+        /// <version> 3.6.0 </version>
+        private DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS.Result m_Result;
+        /// <summary>
+        /// This member stores the value of ConnectionResult element.
+        /// </summary>
+        /// <version> 4.7.0 </version>
+        private ConnectionResult m_ConnectionResult;
         #endregion
 
+        #region PrivateMethod
+
         /// <summary>
-        /// コンストラクタ
+        /// This method is the empty constructor.
         /// </summary>
-        public WebContentsServerTesting()
+        /// <version> 3.6.0 </version>
+        public ResExecuteConnect()
         {
-            m_PrimaryAddressCommunicationResult = null;
-            m_SecondaryAddressCommunicationResult = null;
+            // All parts start out null, meaning absent; there is no constructor that takes initial
+            // values.
+            m_FunctionVersion = null;
+            m_Result = null;
+            m_ConnectionResult = null;
         }
 
         /// <summary>
-        /// Cloneメソッド
+        /// This method serializes ResExecuteConnect to an XML file.
         /// </summary>
-        /// <returns>本クラス</returns>
-        public WebContentsServerTesting Clone()
+        /// <returns>traget object is serialized.</returns>
+        /// <version> 3.6.0 </version>
+        public string XmlSerialize()
         {
-            WebContentsServerTesting tClass = new WebContentsServerTesting();
-            // Each result is copied only when present, so a missing secondary result stays null in
-            // the copy rather than becoming an empty object.
-            if (m_PrimaryAddressCommunicationResult != null)
-                tClass.PrimaryAddressCommunicationResult = m_PrimaryAddressCommunicationResult.Clone();
-            if (m_SecondaryAddressCommunicationResult != null)
-                tClass.SecondaryAddressCommunicationResult = m_SecondaryAddressCommunicationResult.Clone();
-            return tClass;
+            // The base class does the conversion; the cast only gives callers a typed string
+            // result.
+            return (string)base.XmlSerialize();
         }
 
+
         /// <summary>
-        /// Equalsメソッド
+        /// This method deserializes ResExecuteConnect.
         /// </summary>
-        /// <param name="obj">WebContentsServerTesting</param>
-        /// <returns>True：同一の場合　False：異なる場合</returns>
-        public bool Equals(WebContentsServerTesting obj)
+        /// <param name="s">traget XML to be deserialized.</param>
+        /// <returns>returns the ResExecuteConnect.</returns>
+        /// <version> 3.6.0 </version>
+        public ResExecuteConnect XmlDeserialize(string s)
         {
-            if (obj != null)
+            // The cast assumes the base class returns an object of this type; any other type
+            // raises InvalidCastException.
+            return (ResExecuteConnect)base.XmlDeserialize(s);
+        }
+
+
+        /// <summary>
+        /// This method does a deep-copy of the ResExecuteConnect object.
+        /// </summary>
+        /// <returns>returns the ResExecuteConnect.</returns>
+        /// <version> 3.6.0 </version>
+        public ResExecuteConnect Clone()
+        {
+            // Parts that are null in the source stay null in the copy.
+            ResExecuteConnect newResExecuteConnect = new ResExecuteConnect();
+            #region FunctionVersionCopy
+            if (this.m_FunctionVersion != null)
             {
-                // A side that has a result is never equal to one that lacks it, whatever the other
-                // field holds.
-                if ((m_PrimaryAddressCommunicationResult == null && obj.PrimaryAddressCommunicationResult != null) || (m_PrimaryAddressCommunicationResult != null && obj.PrimaryAddressCommunicationResult == null))
+                // Each part is cloned rather than shared, so the copy is independent of this
+                // response.
+                newResExecuteConnect.FunctionVersion = this.m_FunctionVersion.Clone();
+            }
+            #endregion
+            #region ResultCopy
+            if (this.m_Result != null)
+            {
+                newResExecuteConnect.Result = this.m_Result.Clone();
+            }
+            #endregion
+            #region ConnectionResultCopy
+            if (this.m_ConnectionResult != null)
+            {
+                newResExecuteConnect.ConnectionResult = this.m_ConnectionResult.Clone();
+            }
+            #endregion
+            return newResExecuteConnect;
+        }
+
+
+
+
+        /// <summary>
+        /// This method evaluates content equivalence of two ResExecuteConnect objects.
+        /// </summary>
+        /// <param name="obj">ResExecuteConnect object.</param>
+        /// <returns>If it is same, returns true.</returns>
+        /// <version> 3.6.0 </version>
+        public bool Equals(ResExecuteConnect obj)
+        {
+            // The cast to Object makes this a reference null check; a null argument always returns
+            // false.
+            if ((Object)obj != null)
+            {
+                #region FunctionVersionComparison
+                // A part that is null on one side and present on the other makes the two responses
+                // unequal.
+                if ((this.m_FunctionVersion == null && obj.FunctionVersion != null) || (this.m_FunctionVersion != null && obj.FunctionVersion == null))
+                {
                     return false;
-                if (m_PrimaryAddressCommunicationResult != null && obj.PrimaryAddressCommunicationResult != null && !obj.PrimaryAddressCommunicationResult.Equals(m_PrimaryAddressCommunicationResult))
+                }
+                else if (this.m_FunctionVersion != null && obj.FunctionVersion != null)
+                {
+                    if (!obj.FunctionVersion.Equals(this.m_FunctionVersion))
+                    {
+                        return false;
+                    }
+                }
+                #endregion
+                #region ResultComparison
+                if ((this.m_Result == null && obj.Result != null) || (this.m_Result != null && obj.Result == null))
+                {
                     return false;
-                if ((m_SecondaryAddressCommunicationResult == null && obj.SecondaryAddressCommunicationResult != null) || (m_SecondaryAddressCommunicationResult != null && obj.SecondaryAddressCommunicationResult == null))
+                }
+                else if (this.m_Result != null && obj.Result != null)
+                {
+                    if (!obj.Result.Equals(this.m_Result))
+                    {
+                        return false;
+                    }
+                }
+                #endregion
+                #region ConnectionResultComparison
+                if ((this.m_ConnectionResult == null && obj.ConnectionResult != null) || (this.m_ConnectionResult != null && obj.ConnectionResult == null))
+                {
                     return false;
-                if (m_SecondaryAddressCommunicationResult != null && obj.SecondaryAddressCommunicationResult != null && !obj.SecondaryAddressCommunicationResult.Equals(m_SecondaryAddressCommunicationResult))
-                    return false;
+                }
+                else if (this.m_ConnectionResult != null && obj.ConnectionResult != null)
+                {
+                    if (!obj.ConnectionResult.Equals(this.m_ConnectionResult))
+                    {
+                        return false;
+                    }
+                }
+                #endregion
+                // True only after FunctionVersion, Result and ConnectionResult all match.
                 return true;
             }
-            // Null arguments are unequal; this overload accepts only this type, so a call through
-            // object goes to object.Equals.
             return false;
         }
-        /// <summary>
-        /// PrimaryAddressCommunicationResultプロパティ
-        /// </summary>
-        public PrimaryAddressCommunicationResult PrimaryAddressCommunicationResult
-        {
-            set { m_PrimaryAddressCommunicationResult = value; }
-            get { return m_PrimaryAddressCommunicationResult; }
-        }
-        /// <summary>
-        /// SecondaryAddressCommunicationResultプロパティ
-        /// </summary>
-        public SecondaryAddressCommunicationResult SecondaryAddressCommunicationResult
-        {
-            set { m_SecondaryAddressCommunicationResult = value; }
-            get { return m_SecondaryAddressCommunicationResult; }
-        }
-    }
-
-    /// <summary>
-    /// ApplicationServerTestingのApplicationServerTesting情報を格納する。
-    /// </summary>
-    public class ApplicationServerTesting
-    {
-        #region define private member
-        /// <summary>
-        /// Same shape as WebContentsServerTesting but a separate type, so instances of the two
-        /// never compare equal through these overloads.
-        /// </summary>
-        private PrimaryAddressCommunicationResult m_PrimaryAddressCommunicationResult;
-        private SecondaryAddressCommunicationResult m_SecondaryAddressCommunicationResult;
         #endregion
 
+
+
+
+        #region PublicAccesor
+
         /// <summary>
-        /// コンストラクタ
+        /// This property is a FunctionVersion to/from the XML serializer.
         /// </summary>
-        public ApplicationServerTesting()
+        /// <version> 3.6.0 </version>
+        public DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            m_PrimaryAddressCommunicationResult = null;
-            m_SecondaryAddressCommunicationResult = null;
+            get { return this.m_FunctionVersion; }
+            set { this.m_FunctionVersion = value; }
         }
 
         /// <summary>
-        /// Cloneメソッド
+        /// This property is a Result to/from the XML serializer.
         /// </summary>
-        /// <returns>本クラス</returns>
-        public ApplicationServerTesting Clone()
+        /// <version> 3.6.0 </version>
+        public DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS.Result Result
         {
-            ApplicationServerTesting tClass = new ApplicationServerTesting();
-            // Cloning goes through the result types' own Clone, so copy depth depends on them.
-            if (m_PrimaryAddressCommunicationResult != null)
-                tClass.PrimaryAddressCommunicationResult = m_PrimaryAddressCommunicationResult.Clone();
-            if (m_SecondaryAddressCommunicationResult != null)
-                tClass.SecondaryAddressCommunicationResult = m_SecondaryAddressCommunicationResult.Clone();
-            return tClass;
+            get { return this.m_Result; }
+            set { this.m_Result = value; }
         }
 
         /// <summary>
-        /// Equalsメソッド
+        /// This property is a ConnectionResult to/from the XML serializer.
         /// </summary>
-        /// <param name="obj">ApplicationServerTesting</param>
-        /// <returns>True：同一の場合　False：異なる場合</returns>
-        public bool Equals(ApplicationServerTesting obj)
+        /// <version> 4.7.0 </version>
+        public ConnectionResult ConnectionResult
         {
-            if (obj != null)
-            {
-                // Checked before the value comparison so that Equals on the other side is never
-                // called on a null.
-                if ((m_PrimaryAddressCommunicationResult == null && obj.PrimaryAddressCommunicationResult != null) || (m_PrimaryAddressCommunicationResult != null && obj.PrimaryAddressCommunicationResult == null))
-                    return false;
-                if (m_PrimaryAddressCommunicationResult != null && obj.PrimaryAddressCommunicationResult != null && !obj.PrimaryAddressCommunicationResult.Equals(m_PrimaryAddressCommunicationResult))
-                    return false;
-                if ((m_SecondaryAddressCommunicationResult == null && obj.SecondaryAddressCommunicationResult != null) || (m_SecondaryAddressCommunicationResult != null && obj.SecondaryAddressCommunicationResult == null))
-                    return false;
-                if (m_SecondaryAddressCommunicationResult != null && obj.SecondaryAddressCommunicationResult != null && !obj.SecondaryAddressCommunicationResult.Equals(m_SecondaryAddressCommunicationResult))
-                    return false;
-                return true;
-            }
-            // Returns false for a null argument, even if this instance has both fields null.
-            return false;
+            get { return this.m_ConnectionResult; }
+            set { this.m_ConnectionResult = value; }
         }
-        /// <summary>
-        /// PrimaryAddressCommunicationResultプロパティ
-        /// </summary>
-        public PrimaryAddressCommunicationResult PrimaryAddressCommunicationResult
-        {
-            set { m_PrimaryAddressCommunicationResult = value; }
-            get { return m_PrimaryAddressCommunicationResult; }
-        }
-        /// <summary>
-        /// SecondaryAddressCommunicationResultプロパティ
-        /// </summary>
-        public SecondaryAddressCommunicationResult SecondaryAddressCommunicationResult
-        {
-            set { m_SecondaryAddressCommunicationResult = value; }
-            get { return m_SecondaryAddressCommunicationResult; }
-        }
+        #endregion
     }
 }

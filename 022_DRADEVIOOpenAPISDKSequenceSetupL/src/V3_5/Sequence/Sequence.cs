@@ -1240,8 +1240,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Sequence
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             reqMessage.OperatorInfo = new DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtLogoutNS.OperatorInfo();
             reqMessage.OperatorInfo.AuthKey = authKey;
-            DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.StatusInfoNS.StatusInfo messageStatus = this.m_Main.AppReqExtLogout(reqMessage, ref resMessage);
-            return messageStatus;
+            return this.m_Main.AppReqExtLogout(reqMessage, ref resMessage);
         }
 
         /// <summary>
@@ -1274,11 +1273,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Sequence
                     CopyValue copyValue = new CopyValue();
                     // Errors that CopyValue cannot map are dropped silently; only copied entries
                     // are cloned and added.
-                    bool isCopy = copyValue.AToB(Src, ref statusErrorInfo);
-                    if (isCopy)
+                    if (copyValue.AToB(Src, ref statusErrorInfo))
                     {
-                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo error2 = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo)statusErrorInfo).Clone();
-                        sequenceStatusInfo.ErrorInfoList.Add(error2);
+                        DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo copiedError = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo)statusErrorInfo).Clone();
+                        sequenceStatusInfo.ErrorInfoList.Add(copiedError);
                     }
 
                 }

@@ -1,746 +1,654 @@
 using System;
-using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
 {
-	/// <summary>
-	/// The class of Value.
-	/// </summary>
-	public class Value
-	{
-		#region member valiable
-		private string m_Year;
-		private string m_Month;
-		private string m_Day;
-		private string m_Hour;
-		private string m_Minute;
-		private TimeZone2 m_TimeZone2;
-		#endregion
+    //*****<<2011/06/02 SDK REALM START>>*****
+    /// <summary>
+    /// SDK用コントロールクラス
+    /// </summary>
+    public class Control
+    {
+        #region Variable
+        /// <summary>
+        /// Every reference field may be null; Clone and Equals treat null as its own value rather
+        /// than as an empty default.
+        /// </summary>
+        private String m_Name;
+        private String m_CustomName;
+        /// <summary>
+        /// To save Message.
+        /// </summary>
+        private String m_Message;
+        /// <summary>
+        /// ShortMessage is not a parameter of the full constructor, so after that constructor it is
+        /// always null.
+        /// </summary>
+        private String m_ShortMessage;
+        private String m_ID;
+        private String m_MeaningType;
+        private String m_UsageType;
+        private String m_EditType;
+        private Icon m_Icon;
+        // ADD START 2011/04/24 UI REALM SDK
+        private CustomScreenUpdateSetting m_CustomScreenUpdateSetting;
+        // ADD END 2011/04/24 UI REALM SDK
+        private String m_Type;
+        /// <summary>
+        /// Each kind of control has its own field, and Clone and Equals handle every one of them
+        /// independently, so any number may be set at once.
+        /// </summary>
+        private StringControl m_StringControl;
+        private NumericControl m_NumericControl;
+        private ToggleControl m_ToggleControl;
+        private DateAndTimeControl m_DateAndTimeControl;
+        private TextControl m_TextControl;
+        private StaticSelectionControl m_StaticSelectionControl;
+        private StaticMultipleSelectionControl m_StaticMultipleSelectionControl;
+        private StringSelectionControl m_StringSelectionControl;
+        private SearchStringControl m_SearchStringControl;
+        #endregion
 
-		#region constructor
-		/// <summary>
-		/// Constructor(Empty)
-		/// </summary>
-		public Value()
-		{
-			m_TimeZone2=null;
-		}
-		/// <summary>
-		///  Constructor
-		/// </summary>
-		public Value(string year,string month,string day,string hour,string minute,TimeZone2 timeZone2)
-		{
-			m_Year=year;
-			m_Month=month;
-			m_Day=day;
-			m_Hour=hour;
-			m_Minute=minute;
-			m_TimeZone2=timeZone2;
-		}
+        #region 属性プロパティ
 
-		#endregion
+        /// <summary>
+        /// Every object field starts null; the string fields are also left null by default.
+        /// </summary>
+        public Control()
+        {
+            m_Icon = null;
+            m_CustomScreenUpdateSetting = null;
+            m_StringControl = null;
+            m_NumericControl = null;
+            m_ToggleControl = null;
+            m_DateAndTimeControl = null;
+            m_TextControl = null;
+            m_StaticSelectionControl = null;
+            m_StaticMultipleSelectionControl = null;
+            m_StringSelectionControl = null;
+            m_SearchStringControl = null;
+        }
 
-		/// <summary>
-		/// TimeZone2 is cloned, so the copy never shares it; a null TimeZone2 stays null.
-		/// </summary>
-		public Value Clone()
-		{
-			Value ret=new Value();
-			ret.Year=m_Year;
-			ret.Month=m_Month;
-			ret.Day=m_Day;
-			ret.Hour=m_Hour;
-			ret.Minute=m_Minute;
-			if(m_TimeZone2!=null)
-			{
-				ret.TimeZone2=m_TimeZone2.Clone();
-			}
+        /// <summary>
+        /// The constructor keeps the passed references without copying them, so the caller and this
+        /// Control share those objects.
+        /// </summary>
+        public Control(String name, String customName, String message, String iD, String meaningType, String usageType
+            , String editType, Icon icon, String type, StringControl stringControl, NumericControl numericControl
+            , ToggleControl toggleControl, DateAndTimeControl dateAndTimeControl, TextControl textControl
+            , StaticSelectionControl staticSelectionControl, StaticMultipleSelectionControl staticMultipleSelectionControl
+            , StringSelectionControl stringSelectionControl, SearchStringControl searchStringControl)
+        {
+            m_Name = name;
+            m_CustomName = customName;
+            m_Message = message;
+            m_ID = iD;
+            m_MeaningType = meaningType;
+            m_UsageType = usageType;
+            m_EditType = editType;
+            m_Icon = icon;
+            m_Type = type;
+            m_StringControl = stringControl;
+            m_NumericControl = numericControl;
+            m_ToggleControl = toggleControl;
+            m_DateAndTimeControl = dateAndTimeControl;
+            m_TextControl = textControl;
+            m_StaticSelectionControl = staticSelectionControl;
+            m_StaticMultipleSelectionControl = staticMultipleSelectionControl;
+            m_StringSelectionControl = stringSelectionControl;
+            m_SearchStringControl = searchStringControl;
+        }
 
-			return ret;
-		}
+        public Control Clone()
+        {
+            // Strings are copied by reference; each non-null nested object is deep-copied through
+            // its own Clone.
+            Control ret = new Control();
+            ret.Name = m_Name;
+            ret.CustomName = m_CustomName;
+            ret.Message = m_Message;
+            ret.ShortMessage = m_ShortMessage;
+            ret.ID = m_ID;
+            ret.MeaningType = m_MeaningType;
+            ret.UsageType = m_UsageType;
+            ret.EditType = m_EditType;
+            // Null nested objects are skipped, so the copy keeps the null it got from the
+            // parameterless constructor.
+            if (m_Icon != null)
+            {
+                ret.Icon = m_Icon.Clone();
+            }
+            // ADD START 2011/04/24 UI REALM SDK
+            if (m_CustomScreenUpdateSetting != null)
+            {
+                ret.CustomScreenUpdateSetting = m_CustomScreenUpdateSetting.Clone();
+            }
+            // ADD END 2011/04/24 UI REALM SDK
+            ret.Type = m_Type;
+            if (m_StringControl != null)
+            {
+                ret.StringControl = m_StringControl.Clone();
+            }
+            if (m_NumericControl != null)
+            {
+                ret.NumericControl = m_NumericControl.Clone();
+            }
+            if (m_ToggleControl != null)
+            {
+                ret.ToggleControl = m_ToggleControl.Clone();
+            }
+            if (m_DateAndTimeControl != null)
+            {
+                ret.DateAndTimeControl = m_DateAndTimeControl.Clone();
+            }
+            if (m_TextControl != null)
+            {
+                ret.TextControl = m_TextControl.Clone();
+            }
+            if (m_StaticSelectionControl != null)
+            {
+                ret.StaticSelectionControl = m_StaticSelectionControl.Clone();
+            }
+            if (m_StaticMultipleSelectionControl != null)
+            {
+                ret.StaticMultipleSelectionControl = m_StaticMultipleSelectionControl.Clone();
+            }
+            if (m_StringSelectionControl != null)
+            {
+                ret.StringSelectionControl = m_StringSelectionControl.Clone();
+            }
+            if (m_SearchStringControl != null)
+            {
+                ret.SearchStringControl = m_SearchStringControl.Clone();
+            }
+            return ret;
+        }
 
-		/// <summary>
-		/// The method to compare two Value.
-		/// </summary>
-		/// <returns>true:same, false:not same.</returns>
-		public bool Equals(Value obj)
-		{
-			if (obj != null)
-			{
-				//Year
-				if ((this.m_Year == null && obj.Year != null)
-					|| (this.m_Year != null && obj.Year == null))
-				{
-					return false;
-				}
-				else if (this.m_Year != null && obj.Year != null
-					&& !obj.Year.Equals(this.m_Year))
-				{
-					return false;
-				}
-
-				//Month
-				if ((this.m_Month == null && obj.Month != null)
-					|| (this.m_Month != null && obj.Month == null))
-				{
-					return false;
-				}
-				else if (this.m_Month != null && obj.Month != null
-					&& !obj.Month.Equals(this.m_Month))
-				{
-					return false;
-				}
-
-				//Day
-				if ((this.m_Day == null && obj.Day != null)
-					|| (this.m_Day != null && obj.Day == null))
-				{
-					return false;
-				}
-				else if (this.m_Day != null && obj.Day != null
-					&& !obj.Day.Equals(this.m_Day))
-				{
-					return false;
-				}
-
-				//Hour
-				if ((this.m_Hour == null && obj.Hour != null)
-					|| (this.m_Hour != null && obj.Hour == null))
-				{
-					return false;
-				}
-				else if (this.m_Hour != null && obj.Hour != null
-					&& !obj.Hour.Equals(this.m_Hour))
-				{
-					return false;
-				}
-
-				//Minute
-				if ((this.m_Minute == null && obj.Minute != null)
-					|| (this.m_Minute != null && obj.Minute == null))
-				{
-					return false;
-				}
-				else if (this.m_Minute != null && obj.Minute != null
-					&& !obj.Minute.Equals(this.m_Minute))
-				{
-					return false;
-				}
-
-				//TimeZone2
-				if ((this.m_TimeZone2 == null && obj.TimeZone2 != null)
-					|| (this.m_TimeZone2 != null && obj.TimeZone2 == null))
-				{
-					return false;
-				}
-				else if (this.m_TimeZone2 != null && obj.TimeZone2 != null
-					&& !obj.TimeZone2.Equals(this.m_TimeZone2))
-				{
-					return false;
-				}
-			}
-			else
-			{
-				return false;
-			}
-			return true;
-		}
-
-		#region Public function
-			
-		
-		/// <summary>
-		/// Get/set Year
-		/// </summary>
-		public string Year
-		{
-			set
-			{
-				m_Year = value;
-			}
-			get
-			{
-				return m_Year;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Month
-		/// </summary>
-		public string Month
-		{
-			set
-			{
-				m_Month = value;
-			}
-			get
-			{
-				return m_Month;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Day
-		/// </summary>
-		public string Day
-		{
-			set
-			{
-				m_Day = value;
-			}
-			get
-			{
-				return m_Day;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Hour
-		/// </summary>
-		public string Hour
-		{
-			set
-			{
-				m_Hour = value;
-			}
-			get
-			{
-				return m_Hour;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Minute
-		/// </summary>
-		public string Minute
-		{
-			set
-			{
-				m_Minute = value;
-			}
-			get
-			{
-				return m_Minute;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set TimeZone2
-		/// </summary>
-		public TimeZone2 TimeZone2
-		{
-			set
-			{
-				m_TimeZone2 = value;
-			}
-			get
-			{
-				return m_TimeZone2;
-			}
-		}
-		
-		#endregion
-	}
-
-	/// <summary>
-	/// The class of ToggleControl.
-	/// </summary>
-	public class ToggleControl
-	{
-		#region member valiable
-		/// <summary>
-		/// Holds the toggle state as a string; nothing here checks it against the two button names.
-		/// </summary>
-		private string m_Value;
-		private string m_TrueButtonName;
-		private string m_FalseButtonName;
-		#endregion
-
-		#region constructor
-		/// <summary>
-		/// Constructor(Empty)
-		/// </summary>
-		public ToggleControl()
-		{
-		}
-		/// <summary>
-		///  Constructor
-		/// </summary>
-		public ToggleControl(string toggleValue,string trueButtonName,string falseButtonName)
-		{
-			m_Value=toggleValue;
-			m_TrueButtonName=trueButtonName;
-			m_FalseButtonName=falseButtonName;
-		}
-
-		#endregion
-		
-		public ToggleControl Clone()
-		{
-			ToggleControl ret=new ToggleControl();
-			ret.Value=m_Value;
-			ret.TrueButtonName=m_TrueButtonName;
-			ret.FalseButtonName=m_FalseButtonName;
-
-			return ret;
-		}
-
-		/// <summary>
-		/// The method to compare two ToggleControl.
-		/// </summary>
-		/// <returns>true:same, false:not same.</returns>
-		public bool Equals(ToggleControl obj)
-		{
-			if (obj != null)
-			{
-				//Value
-				if ((this.m_Value == null && obj.Value != null)
-					|| (this.m_Value != null && obj.Value == null))
-				{
-					return false;
-				}
-				else if (this.m_Value != null && obj.Value != null
-					&& !obj.Value.Equals(this.m_Value))
-				{
-					return false;
-				}
-
-				//TrueButtonName
-				if ((this.m_TrueButtonName == null && obj.TrueButtonName != null)
-					|| (this.m_TrueButtonName != null && obj.TrueButtonName == null))
-				{
-					return false;
-				}
-				else if (this.m_TrueButtonName != null && obj.TrueButtonName != null
-					&& !obj.TrueButtonName.Equals(this.m_TrueButtonName))
-				{
-					return false;
-				}
-
-				//FalseButtonName
-				if ((this.m_FalseButtonName == null && obj.FalseButtonName != null)
-					|| (this.m_FalseButtonName != null && obj.FalseButtonName == null))
-				{
-					return false;
-				}
-				else if (this.m_FalseButtonName != null && obj.FalseButtonName != null
-					&& !obj.FalseButtonName.Equals(this.m_FalseButtonName))
-				{
-					return false;
-				}
-			}
-			else
-			{
-				return false;
-			}
-			return true;
-		}
-
-		#region Public function
-			
-		
-		/// <summary>
-		/// Get/set Value
-		/// </summary>
-		public string Value
-		{
-			set
-			{
-				m_Value = value;
-			}
-			get
-			{
-				return m_Value;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set TrueButtonName
-		/// </summary>
-		public string TrueButtonName
-		{
-			set
-			{
-				m_TrueButtonName = value;
-			}
-			get
-			{
-				return m_TrueButtonName;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set FalseButtonName
-		/// </summary>
-		public string FalseButtonName
-		{
-			set
-			{
-				m_FalseButtonName = value;
-			}
-			get
-			{
-				return m_FalseButtonName;
-			}
-		}
-		
-		#endregion
-	}
-
-	/// <summary>
-	/// The class of StringSelectionControl.
-	/// </summary>
-	public class StringSelectionControl
-	{
-		#region member valiable
-		private string m_Value;
-		private string m_ListType;
-		private ListButton m_ListButton;
-		private string m_KeyBoardType;
-		/// <summary>
-		/// Min and Max are strings and are never parsed here, so nothing checks that Min is not
-		/// more than Max.
-		/// </summary>
-		private string m_Min;
-		private string m_Max;
-		#endregion
-
-		#region constructor
-		/// <summary>
-		/// Constructor(Empty)
-		/// </summary>
-		public StringSelectionControl()
-		{
-			m_ListButton=null;
-		}
-		/// <summary>
-		///  Constructor
-		/// </summary>
-		public StringSelectionControl(string stringSelectionValue,string listType,ListButton listButton,string keyBoardType,string min,string max)
-		{
-			m_Value=stringSelectionValue;
-			m_ListType=listType;
-			m_ListButton=listButton;
-			m_KeyBoardType=keyBoardType;
-			m_Min=min;
-			m_Max=max;
-		}
-
-		#endregion
-		
-		/// <summary>
-		/// ListButton is cloned; the other five fields are immutable strings.
-		/// </summary>
-		public StringSelectionControl Clone()
-		{
-			StringSelectionControl ret=new StringSelectionControl();
-			ret.Value=m_Value;
-			ret.ListType=m_ListType;
-			if(m_ListButton!=null)
-			{
-				ret.ListButton=m_ListButton.Clone();
-			}
-			ret.KeyBoardType=m_KeyBoardType;
-			ret.Min=m_Min;
-			ret.Max=m_Max;
-
-			return ret;
-		}
-
-		/// <summary>
-		/// The method to compare two StringSelectionControl.
-		/// </summary>
-		/// <returns>true:same, false:not same.</returns>
-		public bool Equals(StringSelectionControl obj)
-		{
-			if (obj != null)
-			{
-				//Value
-				if ((this.m_Value == null && obj.Value != null)
-					|| (this.m_Value != null && obj.Value == null))
-				{
-					return false;
-				}
-				else if (this.m_Value != null && obj.Value != null
-					&& !obj.Value.Equals(this.m_Value))
-				{
-					return false;
-				}
-
-				//ListType
-				if ((this.m_ListType == null && obj.ListType != null)
-					|| (this.m_ListType != null && obj.ListType == null))
-				{
-					return false;
-				}
-				else if (this.m_ListType != null && obj.ListType != null
-					&& !obj.ListType.Equals(this.m_ListType))
-				{
-					return false;
-				}
-
-				//ListButton
-				if ((this.m_ListButton == null && obj.ListButton != null)
-					|| (this.m_ListButton != null && obj.ListButton == null))
-				{
-					return false;
-				}
-				else if (this.m_ListButton != null && obj.ListButton != null
-					&& !obj.ListButton.Equals(this.m_ListButton))
-				{
-					return false;
-				}
-
-				//KeyBoardType
-				if ((this.m_KeyBoardType == null && obj.KeyBoardType != null)
-					|| (this.m_KeyBoardType != null && obj.KeyBoardType == null))
-				{
-					return false;
-				}
-				else if (this.m_KeyBoardType != null && obj.KeyBoardType != null
-					&& !obj.KeyBoardType.Equals(this.m_KeyBoardType))
-				{
-					return false;
-				}
-
-				//Min
-				if ((this.m_Min == null && obj.Min != null)
-					|| (this.m_Min != null && obj.Min == null))
-				{
-					return false;
-				}
-				else if (this.m_Min != null && obj.Min != null
-					&& !obj.Min.Equals(this.m_Min))
-				{
-					return false;
-				}
-
-				//Max
-				if ((this.m_Max == null && obj.Max != null)
-					|| (this.m_Max != null && obj.Max == null))
-				{
-					return false;
-				}
-				else if (this.m_Max != null && obj.Max != null
-					&& !obj.Max.Equals(this.m_Max))
-				{
-					return false;
-				}
-			}
-			else
-			{
-				return false;
-			}
-			return true;
-		}
-
-		#region Public function
-			
-		
-		/// <summary>
-		/// Get/set Value
-		/// </summary>
-		public string Value
-		{
-			set
-			{
-				m_Value = value;
-			}
-			get
-			{
-				return m_Value;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set ListType
-		/// </summary>
-		public string ListType
-		{
-			set
-			{
-				m_ListType = value;
-			}
-			get
-			{
-				return m_ListType;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set ListButton
-		/// </summary>
-		public ListButton ListButton
-		{
-			set
-			{
-				m_ListButton = value;
-			}
-			get
-			{
-				return m_ListButton;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set KeyBoardType
-		/// </summary>
-		public string KeyBoardType
-		{
-			set
-			{
-				m_KeyBoardType = value;
-			}
-			get
-			{
-				return m_KeyBoardType;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Min
-		/// </summary>
-		public string Min
-		{
-			set
-			{
-				m_Min = value;
-			}
-			get
-			{
-				return m_Min;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Max
-		/// </summary>
-		public string Max
-		{
-			set
-			{
-				m_Max = value;
-			}
-			get
-			{
-				return m_Max;
-			}
-		}
-		
-		#endregion
-	}
-
-	/// <summary>
-	/// The class of ListButton.
-	/// </summary>
-	public class ListButton
-	{
-		#region member valiable
-		private string m_ID;
-		private string m_Name;
-		#endregion
-
-		#region constructor
-		/// <summary>
-		/// Constructor(Empty)
-		/// </summary>
-		public ListButton()
-		{
-		}
-		/// <summary>
-		///  Constructor
-		/// </summary>
-		public ListButton(string iD,string name)
-		{
-			m_ID=iD;
-			m_Name=name;
-		}
-
-		#endregion
-		/// <summary>
-		/// Shallow copy of two strings, which is enough here.
-		/// </summary>
-		public ListButton Clone()
-		{
-			ListButton ret=new ListButton();
-			ret.ID=m_ID;
-			ret.Name=m_Name;
-
-			return ret;
-		}
-
-		/// <summary>
-		/// The method to compare two ListButton.
-		/// </summary>
-		/// <returns>true:same, false:not same.</returns>
-		public bool Equals(ListButton obj)
-		{
-			if (obj != null)
-			{
-				//ID
-				if ((this.m_ID == null && obj.ID != null)
-					|| (this.m_ID != null && obj.ID == null))
-				{
-					return false;
-				}
-				else if (this.m_ID != null && obj.ID != null
-					&& !obj.ID.Equals(this.m_ID))
-				{
-					return false;
-				}
-
-				//Name
-				if ((this.m_Name == null && obj.Name != null)
-					|| (this.m_Name != null && obj.Name == null))
-				{
-					return false;
-				}
-				else if (this.m_Name != null && obj.Name != null
-					&& !obj.Name.Equals(this.m_Name))
-				{
-					return false;
-				}
-			}
-			else
-			{
-				return false;
-			}
-			return true;
-		}
-
-		#region Public function
-			
-		
-		/// <summary>
-		/// Get/set ID
-		/// </summary>
-		public string ID
-		{
-			set
-			{
-				m_ID = value;
-			}
-			get
-			{
-				return m_ID;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Name
-		/// </summary>
-		public string Name
-		{
-			set
-			{
-				m_Name = value;
-			}
-			get
-			{
-				return m_Name;
-			}
-		}
-		
-		#endregion
-	}
+        /// <summary>
+        /// Compares every field, including ShortMessage and CustomScreenUpdateSetting, in
+        /// declaration order and returns false at the first difference.
+        /// </summary>
+        public bool Equals(Control obj)
+        {
+            // A null argument always gives false, never an exception.
+            if (obj != null)
+            {
+                // Null-state check: exactly one side being null makes the controls unequal.
+                if (m_Name == null && obj.Name != null)
+                {
+                    return false;
+                }
+                else if (m_Name != null && obj.Name == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    // Strings are compared with string.Equals, which is ordinal and
+                    // case-sensitive.
+                    if (m_Name != null && obj.Name != null && !obj.Name.Equals(m_Name))
+                    {
+                        return false;
+                    }
+                }
+                if (m_CustomName == null && obj.CustomName != null)
+                {
+                    return false;
+                }
+                else if (m_CustomName != null && obj.CustomName == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_CustomName != null && obj.CustomName != null && !obj.CustomName.Equals(m_CustomName))
+                    {
+                        return false;
+                    }
+                }
+                if (m_Message == null && obj.Message != null)
+                {
+                    return false;
+                }
+                else if (m_Message != null && obj.Message == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_Message != null && obj.Message != null && !obj.Message.Equals(m_Message))
+                    {
+                        return false;
+                    }
+                }
+                if (m_ShortMessage == null && obj.ShortMessage != null)
+                {
+                    return false;
+                }
+                else if (m_ShortMessage != null && obj.ShortMessage == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_ShortMessage != null && obj.ShortMessage != null && !obj.ShortMessage.Equals(m_ShortMessage))
+                    {
+                        return false;
+                    }
+                }
+                if (m_ID == null && obj.ID != null)
+                {
+                    return false;
+                }
+                else if (m_ID != null && obj.ID == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_ID != null && obj.ID != null && !obj.ID.Equals(m_ID))
+                    {
+                        return false;
+                    }
+                }
+                if (m_MeaningType == null && obj.MeaningType != null)
+                {
+                    return false;
+                }
+                else if (m_MeaningType != null && obj.MeaningType == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_MeaningType != null && obj.MeaningType != null && !obj.MeaningType.Equals(m_MeaningType))
+                    {
+                        return false;
+                    }
+                }
+                if (m_UsageType == null && obj.UsageType != null)
+                {
+                    return false;
+                }
+                else if (m_UsageType != null && obj.UsageType == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_UsageType != null && obj.UsageType != null && !obj.UsageType.Equals(m_UsageType))
+                    {
+                        return false;
+                    }
+                }
+                if (m_EditType == null && obj.EditType != null)
+                {
+                    return false;
+                }
+                else if (m_EditType != null && obj.EditType == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_EditType != null && obj.EditType != null && !obj.EditType.Equals(m_EditType))
+                    {
+                        return false;
+                    }
+                }
+                if (m_Icon == null && obj.Icon != null)
+                {
+                    return false;
+                }
+                else if (m_Icon != null && obj.Icon == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    // Nested objects are compared through the argument's Equals, with this
+                    // instance's value as the argument.
+                    if (m_Icon != null && obj.Icon != null && !obj.Icon.Equals(m_Icon))
+                    {
+                        return false;
+                    }
+                }
+                // ADD START 2011/04/24 UI REALM SDK
+                if (m_CustomScreenUpdateSetting == null && obj.CustomScreenUpdateSetting != null)
+                {
+                    return false;
+                }
+                else if (m_CustomScreenUpdateSetting != null && obj.CustomScreenUpdateSetting == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_CustomScreenUpdateSetting != null && obj.CustomScreenUpdateSetting != null && !obj.CustomScreenUpdateSetting.Equals(m_CustomScreenUpdateSetting))
+                    {
+                        return false;
+                    }
+                }
+                // ADD END 2011/04/24 UI REALM SDK
+                if (m_Type == null && obj.Type != null)
+                {
+                    return false;
+                }
+                else if (m_Type != null && obj.Type == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_Type != null && obj.Type != null && !obj.Type.Equals(m_Type))
+                    {
+                        return false;
+                    }
+                }
+                // From here on, each control kind is checked the same way; two controls that both
+                // lack a kind count as equal for that kind.
+                if (m_StringControl == null && obj.StringControl != null)
+                {
+                    return false;
+                }
+                else if (m_StringControl != null && obj.StringControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_StringControl != null && obj.StringControl != null && !obj.StringControl.Equals(m_StringControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_NumericControl == null && obj.NumericControl != null)
+                {
+                    return false;
+                }
+                else if (m_NumericControl != null && obj.NumericControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_NumericControl != null && obj.NumericControl != null && !obj.NumericControl.Equals(m_NumericControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_ToggleControl == null && obj.ToggleControl != null)
+                {
+                    return false;
+                }
+                else if (m_ToggleControl != null && obj.ToggleControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_ToggleControl != null && obj.ToggleControl != null && !obj.ToggleControl.Equals(m_ToggleControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_DateAndTimeControl == null && obj.DateAndTimeControl != null)
+                {
+                    return false;
+                }
+                else if (m_DateAndTimeControl != null && obj.DateAndTimeControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_DateAndTimeControl != null && obj.DateAndTimeControl != null && !obj.DateAndTimeControl.Equals(m_DateAndTimeControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_TextControl == null && obj.TextControl != null)
+                {
+                    return false;
+                }
+                else if (m_TextControl != null && obj.TextControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_TextControl != null && obj.TextControl != null && !obj.TextControl.Equals(m_TextControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_StaticSelectionControl == null && obj.StaticSelectionControl != null)
+                {
+                    return false;
+                }
+                else if (m_StaticSelectionControl != null && obj.StaticSelectionControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_StaticSelectionControl != null && obj.StaticSelectionControl != null && !obj.StaticSelectionControl.Equals(m_StaticSelectionControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_StaticMultipleSelectionControl == null && obj.StaticMultipleSelectionControl != null)
+                {
+                    return false;
+                }
+                else if (m_StaticMultipleSelectionControl != null && obj.StaticMultipleSelectionControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_StaticMultipleSelectionControl != null && obj.StaticMultipleSelectionControl != null && !obj.StaticMultipleSelectionControl.Equals(m_StaticMultipleSelectionControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_StringSelectionControl == null && obj.StringSelectionControl != null)
+                {
+                    return false;
+                }
+                else if (m_StringSelectionControl != null && obj.StringSelectionControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_StringSelectionControl != null && obj.StringSelectionControl != null && !obj.StringSelectionControl.Equals(m_StringSelectionControl))
+                    {
+                        return false;
+                    }
+                }
+                if (m_SearchStringControl == null && obj.SearchStringControl != null)
+                {
+                    return false;
+                }
+                else if (m_SearchStringControl != null && obj.SearchStringControl == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_SearchStringControl != null && obj.SearchStringControl != null && !obj.SearchStringControl.Equals(m_SearchStringControl))
+                    {
+                        return false;
+                    }
+                }
+                // Reached only when every field pair is both null or equal.
+                return true;
+            }
+            return false;
+        }
+        /// <summary>
+        /// Name of Control.
+        /// </summary>
+        public String Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
+        }
+        /// <summary>
+        /// CustomName of Control.
+        /// </summary>
+        public String CustomName
+        {
+            get { return m_CustomName; }
+            set { m_CustomName = value; }
+        }
+        /// <summary>
+        /// Message of Control. 
+        /// </summary>
+        public String Message
+        {
+            get { return m_Message; }
+            set { m_Message = value; }
+        }
+        /// <summary>
+        /// ShortMessage of Control.
+        /// </summary>
+        public String ShortMessage
+        {
+            get { return m_ShortMessage; }
+            set { m_ShortMessage = value; }
+        }
+        /// <summary>
+        /// ID of the Control.
+        /// </summary>
+        public String ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+        /// <summary>
+        /// MeaningType of Control.
+        /// </summary>
+        public String MeaningType
+        {
+            get { return m_MeaningType; }
+            set { m_MeaningType = value; }
+        }
+        /// <summary>
+        /// UsageType of Control.
+        /// </summary>
+        public String UsageType
+        {
+            get { return m_UsageType; }
+            set { m_UsageType = value; }
+        }
+        /// <summary>
+        /// EditType of Control.
+        /// </summary>
+        public String EditType
+        {
+            get { return m_EditType; }
+            set { m_EditType = value; }
+        }
+        /// <summary>
+        /// Object of Icon class.
+        /// </summary>
+        public Icon Icon
+        {
+            get { return m_Icon; }
+            set { m_Icon = value; }
+        }
+        // ADD START 2011/04/24 UI REALM SDK
+        public CustomScreenUpdateSetting CustomScreenUpdateSetting
+        {
+            get { return m_CustomScreenUpdateSetting; }
+            set { m_CustomScreenUpdateSetting = value; }
+        }
+        // ADD END 2011/04/24 UI REALM SDK
+        /// <summary>
+        /// Type of Control.
+        /// </summary>
+        public String Type
+        {
+            get { return m_Type; }
+            set { m_Type = value; }
+        }
+        /// <summary>
+        /// Object of StringControl class. 
+        /// </summary>
+        public StringControl StringControl
+        {
+            get { return m_StringControl; }
+            set { m_StringControl = value; }
+        }
+        /// <summary>
+        /// Object of NumericControl class. 
+        /// </summary>
+        public NumericControl NumericControl
+        {
+            get { return m_NumericControl; }
+            set { m_NumericControl = value; }
+        }
+        /// <summary>
+        /// Object of ToggleControl class. 
+        /// </summary>
+        public ToggleControl ToggleControl
+        {
+            get { return m_ToggleControl; }
+            set { m_ToggleControl = value; }
+        }
+        /// <summary>
+        /// Object of DateAndTimeControl class.
+        /// </summary>
+        public DateAndTimeControl DateAndTimeControl
+        {
+            get { return m_DateAndTimeControl; }
+            set { m_DateAndTimeControl = value; }
+        }
+        /// <summary>
+        /// Object of TextControl class.
+        /// </summary>
+        public TextControl TextControl
+        {
+            get { return m_TextControl; }
+            set { m_TextControl = value; }
+        }
+        /// <summary>
+        /// Object of StaticSelectionControl class.
+        /// </summary>
+        public StaticSelectionControl StaticSelectionControl
+        {
+            get { return m_StaticSelectionControl; }
+            set { m_StaticSelectionControl = value; }
+        }
+        /// <summary>
+        /// Object of StaticMultipleSelectionControl class.
+        /// </summary>
+        public StaticMultipleSelectionControl StaticMultipleSelectionControl
+        {
+            get { return m_StaticMultipleSelectionControl; }
+            set { m_StaticMultipleSelectionControl = value; }
+        }
+        /// <summary>
+        /// Object of StringSelectionControl class.
+        /// </summary>
+        public StringSelectionControl StringSelectionControl
+        {
+            get { return m_StringSelectionControl; }
+            set { m_StringSelectionControl = value; }
+        }
+        /// <summary>
+        /// Object of SearchStringControl class.
+        /// </summary>
+        public SearchStringControl SearchStringControl
+        {
+            get { return m_SearchStringControl; }
+            set { m_SearchStringControl = value; }
+        }
+        #endregion
+    }
+    //*****<<2011/06/02 SDK REALM END>>*****
 }

@@ -1,493 +1,513 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
+using DRADEVIO.OpenAPISDK.CommonLibrary;
+using OpenAPI = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
+using OpenAPIA = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceLoginInfoNS;
+using OpenAPIBrowser = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserHardKeySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
 {
-	/// <summary>
-	/// The class of CustomSettingList.
-	/// </summary>
-	public class CustomSettingList
-	{
-		#region member valiable
-		private CustomSetting[] m_CustomSetting;
-		#endregion
-
-		#region constructor
-		/// <summary>
-		/// Constructor(Empty)
-		/// </summary>
-		public CustomSettingList()
-		{
-			m_CustomSetting=null;
-		}
-		/// <summary>
-		///  Constructor
-		/// </summary>
-		public CustomSettingList(CustomSetting[] customSetting)
-		{
-			m_CustomSetting=customSetting;
-		}
-
-		#endregion
-		
-		/// <summary>
-		/// Deep copy that keeps the array length and every null slot, so Equals on the copy returns
-		/// true.
-		/// </summary>
-		public CustomSettingList Clone()
-		{
-			CustomSettingList ret=new CustomSettingList();
-			if(m_CustomSetting!=null)
-			{
-				ret.CustomSetting=new CustomSetting[m_CustomSetting.Length];
-				// Example: source {a, null, b} gives a new array {a', null, b'} of length 3.
-				for(int i=0;i<m_CustomSetting.Length;i++)
-				{
-					if(m_CustomSetting[i]!=null)
-					{
-						ret.CustomSetting[i]=m_CustomSetting[i].Clone();
-					}
-				}
-			}
-
-			return ret;
-		}
-
-		/// <summary>
-		/// The method to compare two CustomSettingList.
-		/// </summary>
-		/// <returns>true:same, false:not same.</returns>
-		public bool Equals(CustomSettingList obj)
-		{
-			if (obj != null)
-			{
-				// Always true here, because the outer test has already passed; the else branch
-				// can't be reached.
-				if (obj != null)
-				{
-					//CustomSetting
-					if ((this.m_CustomSetting == null && obj.CustomSetting != null)
-						|| (this.m_CustomSetting != null && obj.CustomSetting == null))
-					{
-						return false;
-					}
-					else if (this.m_CustomSetting != null && obj.CustomSetting != null)
-					{
-						if (this.m_CustomSetting.Length != obj.CustomSetting.Length)
-						{
-							return false;
-						}
-						for(int i = 0; i<this.m_CustomSetting.Length;i++)
-						{
-							if ((this.m_CustomSetting[i] == null && obj.CustomSetting[i] != null)
-								|| (this.m_CustomSetting[i] != null && obj.CustomSetting[i] == null))
-							{
-								return false;
-							}
-							else if (this.m_CustomSetting[i] != null && obj.CustomSetting[i] != null
-								&& !obj.CustomSetting[i].Equals(this.m_CustomSetting[i]))
-							{
-								return false;
-							}
-						}
-					}
-				}
-				else
-				{
-					return false;
-				}
-			}
-			else
-			{
-				return false;
-			}
-			return true;
-		}
-
-		#region Public function
-			
-			
-		/// <summary>
-		/// Add CustomSetting
-		/// </summary>
-		/// <returns>size - 1</returns>
-		public int Add(CustomSetting target)
-		{
-			if(m_CustomSetting==null)
-			{
-				m_CustomSetting=new CustomSetting[0];
-			}
-			CustomSetting[] work;
-			work = new CustomSetting[m_CustomSetting.Length + 1];
-			//Configure
-			for (int i = 0; i < m_CustomSetting.Length; i++)
-			{
-				if (m_CustomSetting[i] != null)
-				{
-					work[i] = m_CustomSetting[i].Clone();
-				}
-			}
-			work[m_CustomSetting.Length] = target.Clone();
-			m_CustomSetting = work;
-			// Index of the new item: after adding to a 2-item list the result is 2.
-			return m_CustomSetting.Length-1;
-		}
-		/// <summary>
-		/// Remove CustomSetting
-		/// </summary>
-		public void RemoveAt(int target)
-		{
-			if(m_CustomSetting==null)
-			{
-				return;
-			}
-			if(target<0 || target>=m_CustomSetting.Length)
-			{
-				return;
-			}
-			// cnt is the next write slot in temp and skips over the removed index. Example:
-			// removing index 1 from {a, b, c} gives {a', c'}.
-			int cnt = 0;
-			CustomSetting[] temp = new CustomSetting[m_CustomSetting.Length-1];
-			for (int i = 0; i < m_CustomSetting.Length; i++)
-			{
-				if (target != i)
-				{
-					if(m_CustomSetting[i]!=null && cnt < temp.Length)
-					{
-						temp[cnt] = m_CustomSetting[i].Clone();
-					}
-					cnt++;
-				}
-			}
-			m_CustomSetting = temp;
-		}
-
-		/// <summary>
-		/// Get Count
-		/// </summary>
-		public string ArraySize
-		{
-			get
-			{
-				if (m_CustomSetting == null)
-				{
-					return "0";
-				}
-				return m_CustomSetting.Length.ToString();
-			}
-			set
-			{
-				return;
-			}
-		}
-
-		/// <summary>
-		/// Get/set CustomSetting
-		/// </summary>
-		[XmlElement("CustomSetting")]
-		public CustomSetting[] CustomSetting
-		{
-			set
-			{
-				m_CustomSetting = value;
-			}
-			get
-			{
-				return m_CustomSetting;
-			}
-		}
-		
-		#endregion
-	}
-
- /// <summary>
-	/// The class of CancelButton.
-	/// </summary>
-	public class CancelButton
-	{
-		#region member valiable
-		private string m_Entry;
-		private string m_ID;
-		#endregion
-
-		#region constructor
-		/// <summary>
-		/// Constructor(Empty)
-		/// </summary>
-		public CancelButton()
-		{
-		}
-		/// <summary>
-		///  Constructor
-		/// </summary>
-		public CancelButton(string entry,string id)
-		{
-			m_Entry=entry;
-			m_ID=id;
-		}
-
-		#endregion
-		
-		/// <summary>
-		/// Both fields are strings, so this shallow copy is enough for the copy to be independent.
-		/// </summary>
-		public CancelButton Clone()
-		{
-			CancelButton ret=new CancelButton();
-			ret.Entry=m_Entry;
-			ret.ID=m_ID;
-
-			return ret;
-		}
-
-		/// <summary>
-		/// The method to compare two CancelButton.
-		/// </summary>
-		/// <returns>true:same, false:not same.</returns>
-		public bool Equals(CancelButton obj)
-		{
-			if (obj != null)
-			{
-				//Entry
-				if ((this.m_Entry == null && obj.Entry != null)
-					|| (this.m_Entry != null && obj.Entry == null))
-				{
-					return false;
-				}
-				else if (this.m_Entry != null && obj.Entry != null
-					&& !obj.Entry.Equals(this.m_Entry))
-				{
-					return false;
-				}
-
-				//ID
-				if ((this.m_ID == null && obj.ID != null)
-					|| (this.m_ID != null && obj.ID == null))
-				{
-					return false;
-				}
-				else if (this.m_ID != null && obj.ID != null
-					&& !obj.ID.Equals(this.m_ID))
-				{
-					return false;
-				}
-			}
-			else
-			{
-				return false;
-			}
-			return true;
-		}
-
-		#region Public function
-			
-		
-		/// <summary>
-		/// Get/set Entry
-		/// </summary>
-		public string Entry
-		{
-			set
-			{
-				m_Entry = value;
-			}
-			get
-			{
-				return m_Entry;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set ID
-		/// </summary>
-		public string ID
-		{
-			set
-			{
-				m_ID = value;
-			}
-			get
-			{
-				return m_ID;
-			}
-		}
-		
-		#endregion
-	}
-	/// <summary>
-	/// The class of AuthenticationDevice.
-	/// </summary>
-	public class AuthenticationDevice
-	{
-		#region member valiable
-		private string m_Product;
-		private string m_Manufacturer;
-		private string m_SerialNum;
-		private string m_FwVersion;
-		#endregion
-
-		#region constructor
-		/// <summary>
-		/// Constructor(Empty)
-		/// </summary>
-		public AuthenticationDevice()
-		{
-		}
-		/// <summary>
-		///  Constructor
-		/// </summary>
-		public AuthenticationDevice(string product,string manufacturer,string serialNum,string fwVersion)
-		{
-			m_Product=product;
-			m_Manufacturer=manufacturer;
-			m_SerialNum=serialNum;
-			m_FwVersion=fwVersion;
-		}
-
-		#endregion
-		
-		/// <summary>
-		/// Copies all four string fields; none are shared mutable state.
-		/// </summary>
-		public AuthenticationDevice Clone()
-		{
-			AuthenticationDevice ret=new AuthenticationDevice();
-			ret.Product=m_Product;
-			ret.Manufacturer=m_Manufacturer;
-			ret.SerialNum=m_SerialNum;
-			ret.FwVersion=m_FwVersion;
-
-			return ret;
-		}
-
-		/// <summary>
-		/// The method to compare two AuthenticationDevice.
-		/// </summary>
-		/// <returns>true:same, false:not same.</returns>
-		public bool Equals(AuthenticationDevice obj)
-		{
-			if (obj != null)
-			{
-				//Product
-				if ((this.m_Product == null && obj.Product != null)
-					|| (this.m_Product != null && obj.Product == null))
-				{
-					return false;
-				}
-				else if (this.m_Product != null && obj.Product != null
-					&& !obj.Product.Equals(this.m_Product))
-				{
-					return false;
-				}
-
-				//Manufacturer
-				if ((this.m_Manufacturer == null && obj.Manufacturer != null)
-					|| (this.m_Manufacturer != null && obj.Manufacturer == null))
-				{
-					return false;
-				}
-				else if (this.m_Manufacturer != null && obj.Manufacturer != null
-					&& !obj.Manufacturer.Equals(this.m_Manufacturer))
-				{
-					return false;
-				}
-
-				//SerialNum
-				if ((this.m_SerialNum == null && obj.SerialNum != null)
-					|| (this.m_SerialNum != null && obj.SerialNum == null))
-				{
-					return false;
-				}
-				else if (this.m_SerialNum != null && obj.SerialNum != null
-					&& !obj.SerialNum.Equals(this.m_SerialNum))
-				{
-					return false;
-				}
-
-				//FwVersion
-				if ((this.m_FwVersion == null && obj.FwVersion != null)
-					|| (this.m_FwVersion != null && obj.FwVersion == null))
-				{
-					return false;
-				}
-				else if (this.m_FwVersion != null && obj.FwVersion != null
-					&& !obj.FwVersion.Equals(this.m_FwVersion))
-				{
-					return false;
-				}
-			}
-			else
-			{
-				return false;
-			}
-			return true;
-		}
-
-		#region Public function
-			
-		
-		/// <summary>
-		/// Get/set Product
-		/// </summary>
-		public string Product
-		{
-			set
-			{
-				m_Product = value;
-			}
-			get
-			{
-				return m_Product;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set Manufacturer
-		/// </summary>
-		public string Manufacturer
-		{
-			set
-			{
-				m_Manufacturer = value;
-			}
-			get
-			{
-				return m_Manufacturer;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set SerialNum
-		/// </summary>
-		public string SerialNum
-		{
-			set
-			{
-				m_SerialNum = value;
-			}
-			get
-			{
-				return m_SerialNum;
-			}
-		}
-		
-		/// <summary>
-		/// Get/set FwVersion
-		/// </summary>
-		public string FwVersion
-		{
-			set
-			{
-				m_FwVersion = value;
-			}
-			get
-			{
-				return m_FwVersion;
-			}
-		}
-		
-		#endregion
-	}
+/// <summary>
+/// Holds the screen-part entries serialized as repeated "ScreenParts" elements; a null array and an
+/// empty array both report an ArraySize of "0".
+/// </summary>
+public class ScreenPartsList
+{
+    private ScreenParts[] m_ScreenParts;
+        public ScreenPartsList()
+        {
+            m_ScreenParts = null;
+        }
+        /// <summary>
+        /// The passed array is stored as is, so later changes by the caller show through this list.
+        /// </summary>
+        public ScreenPartsList(ScreenParts[] screenParts)
+        {
+            m_ScreenParts = screenParts;
+        }
+        /// <summary>
+        /// Return a copy of this class instance
+        /// </summary>
+        public ScreenPartsList Clone()
+        {
+            // Deep copy: each non-null entry is cloned, and null slots stay null, so the copy has
+            // the same length and null positions as the source.
+            var clone = new ScreenPartsList();
+            if (m_ScreenParts != null)
+            {
+                clone.ScreenParts = new ScreenParts[m_ScreenParts.Length];
+                for (int i = 0; i < m_ScreenParts.Length; i++)
+                {
+                    if (m_ScreenParts[i] != null)
+                    {
+                        clone.ScreenParts[i] = m_ScreenParts[i].Clone();
+                    }
+                }
+            }
+            return clone;
+        }
+        /// <summary>
+        /// Equality comparison with specified class instance
+        /// </summary>
+        public bool Equals(ScreenPartsList obj)
+        {
+            if (obj != null)
+            {
+                if (obj != null)
+                {
+                    // A null array and an empty array are treated as different here, even though
+                    // ArraySize reports "0" for both.
+                    if ((this.m_ScreenParts == null && obj.ScreenParts != null)
+                        || (this.m_ScreenParts != null && obj.ScreenParts == null))
+                    {
+                        return false;
+                    }
+                    if (this.m_ScreenParts != null && obj.ScreenParts != null)
+                    {
+                        if (this.m_ScreenParts.Length != obj.ScreenParts.Length)
+                        {
+                            return false;
+                        }
+                        // The comparison is by position, so the same parts in a different order
+                        // are not equal.
+                        for (int i = 0; i < this.m_ScreenParts.Length; i++)
+                        {
+                            if ((this.m_ScreenParts[i] == null && obj.ScreenParts[i] != null) || (this.m_ScreenParts[i] != null && obj.ScreenParts[i] == null))
+                            {
+                                return false;
+                            }
+                            if (this.m_ScreenParts[i] != null && obj.ScreenParts[i] != null && !obj.ScreenParts[i].Equals(this.m_ScreenParts[i]))
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    return false;
+                }
+                return true;
+            }
+            return false;
+        }
+        /// <summary>
+        /// Builds a new array one longer than the old one and clones every existing entry and the
+        /// target, so references held by callers never alias the stored items. Each call is O(n),
+        /// and a null target throws on Clone.
+        /// </summary>
+        public int Add(ScreenParts target)
+        {
+            if (this.m_ScreenParts == null)
+            {
+                this.m_ScreenParts = new ScreenParts[0];
+            }
+            ScreenParts[] arrayScreenParts = new ScreenParts[this.m_ScreenParts.Length + 1];
+            for (int i = 0; i < this.m_ScreenParts.Length; i++)
+            {
+                if (this.m_ScreenParts[i] != null)
+                {
+                    arrayScreenParts[i] = this.m_ScreenParts[i].Clone();
+                }
+            }
+            arrayScreenParts[this.m_ScreenParts.Length] = target.Clone();
+            this.m_ScreenParts = arrayScreenParts;
+            // Returns the index of the appended item, which is the old length; for example, 3
+            // existing parts give index 3.
+            return this.m_ScreenParts.Length - 1;
+        }
+        /// <summary>
+        /// An out-of-range or negative index, or a null array, is silently ignored instead of
+        /// throwing.
+        /// </summary>
+        public void RemoveAt(int target)
+        {
+            if (this.m_ScreenParts == null)
+            {
+                return;
+            }
+            if (target < 0 || target >= this.m_ScreenParts.Length)
+            {
+                return;
+            }
+            int newIndex = 0;
+            // Removing the only element leaves an empty array, not null, so Equals against a fresh
+            // list (null array) returns false.
+            ScreenParts[] arrayScreenParts = new ScreenParts[this.m_ScreenParts.Length - 1];
+            for (int i = 0; i < this.m_ScreenParts.Length; i++)
+            {
+                if (target != i)
+                {
+                    // Null slots are kept as null in their shifted position, so the relative order
+                    // of the remaining entries is preserved.
+                    if (this.m_ScreenParts[i] != null && newIndex < arrayScreenParts.Length)
+                    {
+                        arrayScreenParts[newIndex] = this.m_ScreenParts[i].Clone();
+                    }
+                    newIndex++;
+                }
+            }
+            this.m_ScreenParts = arrayScreenParts;
+        }
+        /// <summary>
+        /// ScreenParts array's size
+        /// </summary>
+        public string ArraySize
+        {
+            get
+            {
+                if (this.m_ScreenParts == null)
+                {
+                    return "0";
+                }
+                return this.m_ScreenParts.Length.ToString();
+            }
+            set
+            {
+                // Do nothing
+            }
+        }
+        /// <summary>
+        /// Screen information array
+        /// </summary>
+        [XmlElement("ScreenParts")]
+        public ScreenParts[] ScreenParts
+        {
+            get
+            {
+                return this.m_ScreenParts;
+            }
+            set
+            {
+                this.m_ScreenParts = value;
+            }
+        }
+    }
+    /// <summary>
+    /// Container for per-application detail blocks; any block may be null, and only the blocks that
+    /// an application uses are filled.
+    /// </summary>
+    public class DetailSetting
+    {
+        private Scan m_Scan;
+        private Authentication m_Authentication;
+        private OpenAPI.DetailSettingNS.PullPrint m_PullPrint;
+        private BrowserLauncher m_BrowserLauncher;
+        private GeneralBrowser m_GeneralBrowser;
+        private BrowserInfo m_BrowserInfo;
+        private JobLog m_JobLog;
+        private ApplicationProxySetting m_ApplicationProxySetting;
+        private OpenAPI.BrowserHardKeySettingNS.BrowserHardKeySetting m_BrowserHardKeySetting;
+        private SingleSignOnSetting m_SingleSignOnSetting;
+        private OpenAPIA.AuthenticationDeviceLoginInfo m_AuthenticationDeviceLoginInfo;
+        public DetailSetting()
+        {
+            m_Scan = null;
+            m_Authentication = null;
+            m_PullPrint = null;
+            m_BrowserLauncher = null;
+            m_GeneralBrowser = null;
+            m_BrowserInfo = null;
+            m_JobLog = null;
+            m_ApplicationProxySetting = null;
+            m_BrowserHardKeySetting = null;
+            m_SingleSignOnSetting = null;
+            m_AuthenticationDeviceLoginInfo = null;
+        }
+        /// <summary>
+        /// This overload leaves GeneralBrowser, ApplicationProxySetting, BrowserHardKeySetting,
+        /// SingleSignOnSetting and AuthenticationDeviceLoginInfo null.
+        /// </summary>
+        public DetailSetting(
+            Scan scan,
+            Authentication authentication,
+            OpenAPI.DetailSettingNS.PullPrint pullPrint,
+            BrowserLauncher browserLauncher,
+            BrowserInfo browserInfo,
+            JobLog jobLog)
+        {
+            this.m_Scan = scan;
+            this.m_Authentication = authentication;
+            this.m_PullPrint = pullPrint;
+            this.m_BrowserLauncher = browserLauncher;
+            this.m_BrowserInfo = browserInfo;
+            this.m_JobLog = jobLog;
+        }
+        /// <summary>
+        /// Return a copy of this class instance
+        /// </summary>
+        public DetailSetting Clone()
+        {
+            // Each non-null block is cloned through its own Clone, so the depth of the copy
+            // depends on those implementations.
+            var clone = new DetailSetting();
+            if (this.m_Scan != null)
+            {
+                clone.Scan = this.m_Scan.Clone();
+            }
+            if (this.m_Authentication != null)
+            {
+                clone.Authentication = this.m_Authentication.Clone();
+            }
+            if(this.m_PullPrint != null)
+            {
+                clone.PullPrint = this.m_PullPrint.Clone();
+            }
+            if (this.m_BrowserLauncher != null)
+            {
+                clone.BrowserLauncher = this.m_BrowserLauncher.Clone();
+            }
+            if (this.m_GeneralBrowser != null)
+            {
+                clone.GeneralBrowser = this.m_GeneralBrowser.Clone();
+            }
+            if (this.m_BrowserInfo != null)
+            {
+                clone.BrowserInfo = this.m_BrowserInfo.Clone();
+            }
+            if (this.m_JobLog != null)
+            {
+                clone.JobLog = this.m_JobLog.Clone();
+            }
+            if (this.m_ApplicationProxySetting != null)
+            {
+                clone.ApplicationProxySetting = this.m_ApplicationProxySetting.Clone();
+            }
+            if (this.m_BrowserHardKeySetting != null)
+            {
+                clone.BrowserHardKeySetting = this.m_BrowserHardKeySetting.Clone();
+            }
+            if (this.m_SingleSignOnSetting != null)
+            {
+                clone.SingleSignOnSetting = this.m_SingleSignOnSetting.Clone();
+            }
+            if (this.m_AuthenticationDeviceLoginInfo != null)
+            {
+                clone.AuthenticationDeviceLoginInfo = this.m_AuthenticationDeviceLoginInfo.Clone();
+            }
+            return clone;
+        }
+        /// <summary>
+        /// Equality comparison with specified class instance
+        /// </summary>
+        public bool Equals(DetailSetting obj)
+        {
+            // Two settings are equal only if every block has the same null state and the non-null
+            // blocks compare equal; a null argument gives false.
+            if (obj != null)
+            {
+                if ((this.m_Scan == null && obj.Scan != null) || (this.m_Scan != null && obj.Scan == null))
+                {
+                    return false;
+                }
+                if(this.m_Scan != null && obj.Scan != null && !obj.Scan.Equals(this.m_Scan))
+                {
+                    return false;
+                }
+                if ((this.m_Authentication == null && obj.Authentication != null) || (this.m_Authentication != null && obj.Authentication == null))
+                {
+                    return false;
+                }
+                if(this.m_Authentication != null && obj.Authentication != null && !obj.Authentication.Equals(this.m_Authentication))
+                {
+                    return false;
+                }
+                if ((this.m_PullPrint == null && obj.PullPrint != null) || (this.m_PullPrint != null && obj.PullPrint == null))
+                {
+                    return false;
+                }
+                if(this.m_PullPrint != null && obj.PullPrint != null && !obj.PullPrint.Equals(this.m_PullPrint))
+                {
+                    return false;
+                }
+                if ((this.m_BrowserLauncher == null && obj.BrowserLauncher != null) || (this.m_BrowserLauncher != null && obj.BrowserLauncher == null))
+                {
+                    return false;
+                }
+                if(this.m_BrowserLauncher != null && obj.BrowserLauncher != null && !obj.BrowserLauncher.Equals(this.m_BrowserLauncher))
+                {
+                    return false;
+                }
+                if ((this.m_GeneralBrowser == null && obj.GeneralBrowser != null) || (this.m_GeneralBrowser != null && obj.GeneralBrowser == null))
+                {
+                    return false;
+                }
+                if(this.m_GeneralBrowser != null && obj.GeneralBrowser != null && !obj.GeneralBrowser.Equals(this.m_GeneralBrowser))
+                {
+                    return false;
+                }
+                if ((this.m_BrowserInfo == null && obj.BrowserInfo != null) || (this.m_BrowserInfo != null && obj.BrowserInfo == null))
+                {
+                    return false;
+                }
+                if(this.m_BrowserInfo != null && obj.BrowserInfo != null && !obj.BrowserInfo.Equals(this.m_BrowserInfo))
+                {
+                    return false;
+                }
+                if ((this.m_JobLog == null && obj.JobLog != null) || (this.m_JobLog != null && obj.JobLog == null))
+                {
+                    return false;
+                }
+                if(this.m_JobLog != null && obj.JobLog != null && !obj.JobLog.Equals(this.m_JobLog))
+                {
+                    return false;
+                }
+                if ((this.m_ApplicationProxySetting == null && obj.ApplicationProxySetting != null) || (this.m_ApplicationProxySetting != null && obj.ApplicationProxySetting == null))
+                {
+                    return false;
+                }
+                if(this.m_ApplicationProxySetting != null && obj.ApplicationProxySetting != null && !obj.ApplicationProxySetting.Equals(this.m_ApplicationProxySetting))
+                {
+                    return false;
+                }
+                if ((this.m_BrowserHardKeySetting == null && obj.BrowserHardKeySetting != null) || (this.m_BrowserHardKeySetting != null && obj.BrowserHardKeySetting == null))
+                {
+                    return false;
+                }
+                if(this.m_BrowserHardKeySetting != null && obj.BrowserHardKeySetting != null && !obj.BrowserHardKeySetting.Equals(this.m_BrowserHardKeySetting))
+                {
+                    return false;
+                }
+                if ((this.m_SingleSignOnSetting == null && obj.SingleSignOnSetting != null) || (this.m_SingleSignOnSetting != null && obj.SingleSignOnSetting == null))
+                {
+                    return false;
+                }
+                if (this.m_SingleSignOnSetting != null && obj.SingleSignOnSetting != null && !obj.SingleSignOnSetting.Equals(this.m_SingleSignOnSetting))
+                {
+                    return false;
+                }
+                if ((this.m_AuthenticationDeviceLoginInfo == null && obj.AuthenticationDeviceLoginInfo != null) || (this.m_AuthenticationDeviceLoginInfo != null && obj.AuthenticationDeviceLoginInfo == null))
+                {
+                    return false;
+                }
+                if (this.m_AuthenticationDeviceLoginInfo != null && obj.AuthenticationDeviceLoginInfo != null && !obj.AuthenticationDeviceLoginInfo.Equals(this.m_AuthenticationDeviceLoginInfo))
+                {
+                    return false;
+                }
+                return true;
+            }
+            return false;
+        }
+        public Scan Scan
+        {
+            get
+            {
+                return m_Scan;
+            }
+            set
+            {
+                m_Scan = value;
+            }
+        }
+        public Authentication Authentication
+        {
+            get
+            {
+                return m_Authentication;
+            }
+            set
+            {
+                m_Authentication = value;
+            }
+        }
+        public OpenAPI.DetailSettingNS.PullPrint PullPrint
+        {
+            get
+            {
+                return m_PullPrint;
+            }
+            set
+            {
+                m_PullPrint = value;
+            }
+        }
+        public BrowserLauncher BrowserLauncher
+        {
+            get
+            {
+                return m_BrowserLauncher;
+            }
+            set
+            {
+                m_BrowserLauncher = value;
+            }
+        }
+        public GeneralBrowser GeneralBrowser
+        {
+            get
+            {
+                return m_GeneralBrowser;
+            }
+            set
+            {
+                m_GeneralBrowser = value;
+            }
+        }
+        public BrowserInfo BrowserInfo
+        {
+            get
+            {
+                return m_BrowserInfo;
+            }
+            set
+            {
+                m_BrowserInfo = value;
+            }
+        }
+        public JobLog JobLog
+        {
+            get
+            {
+                return m_JobLog;
+            }
+            set
+            {
+                m_JobLog = value;
+            }
+        }
+        public ApplicationProxySetting ApplicationProxySetting
+        {
+            get
+            {
+                return m_ApplicationProxySetting;
+            }
+            set
+            {
+                m_ApplicationProxySetting = value;
+            }
+        }
+        public OpenAPIBrowser.BrowserHardKeySetting BrowserHardKeySetting
+        {
+            get
+            {
+                return m_BrowserHardKeySetting;
+            }
+            set
+            {
+                m_BrowserHardKeySetting = value;
+            }
+        }
+        public SingleSignOnSetting SingleSignOnSetting
+        {
+            get
+            {
+                return m_SingleSignOnSetting;
+            }
+            set
+            {
+                m_SingleSignOnSetting = value;
+            }
+        }
+        public OpenAPIA.AuthenticationDeviceLoginInfo AuthenticationDeviceLoginInfo
+        {
+            get
+            {
+                return m_AuthenticationDeviceLoginInfo;
+            }
+            set
+            {
+                m_AuthenticationDeviceLoginInfo = value;
+            }
+        }
+    }
 }

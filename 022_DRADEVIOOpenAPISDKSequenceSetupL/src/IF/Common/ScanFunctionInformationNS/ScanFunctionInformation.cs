@@ -1,884 +1,992 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS
 {
-	/// <summary>
-	/// A structure representing the Top.
-	/// </summary>
-	public class Top
-	{
-        /// <summary>
-        /// The indicater for MIN. 
-        /// </summary>
-        private string m_MIN;
-
-        /// <summary>
-        /// The indicater for MAX. 
-        /// </summary>
-        private string m_MAX;
-
-		/// <summary>
-		/// Constructor methods.
-		/// </summary>
-		public Top()
-		{
-		}
-
-		/// <summary>
-		/// Creates a deep copy of this instance of Top.
-		/// </summary>
-		/// <returns>
-		/// A new instance of Top.
-		/// </returns>
-		public Top Clone()
-		{
-			// MIN and MAX are strings, so copying the references gives an independent copy.
-			Top cl=new Top();
-            cl.MIN = m_MIN;
-            cl.MAX = m_MAX;
-
-			return cl;
-		}
-
-		/// <summary>
-		/// <para>
-		/// Determines whether the specified object is the value as this instance
-		/// of Top.
-		/// </para>
-		/// </summary>
-		/// <param name="obj">A reference to an Top.</param>
-		/// <returns>
-		/// <para>true if the specified object has the same value;</para>
-		/// <para>otherwise, false.</para>
-		/// </returns>
-		public bool Equals(Top obj)
-		{
-			if (obj != null)
-			{
-				// The bounds are compared as text, so "1" and "1.0" are unequal even though they
-				// are numerically the same.
-				if (m_MIN == null && obj.MIN != null || m_MIN != null && obj.MIN == null)
-				{
-					return false;
-				}
-				if (m_MIN != null && obj.MIN != null && !obj.MIN.Equals(m_MIN))
-				{
-					return false;
-				}
-
-				if (m_MAX == null && obj.MAX != null || m_MAX != null && obj.MAX == null)
-				{
-					return false;
-				}
-				if (m_MAX != null && obj.MAX != null && !obj.MAX.Equals(m_MAX))
-				{
-					return false;
-				}
-
-				return true;
-			}
-
-			// A null argument is never equal.
-			return false;
-		}
-
-        /// <summary>
-        /// Is attribute which MIN has. 
-        /// </summary>
-        public string MIN
-        {
-            get
-            {
-                return m_MIN;
-            }
-
-            set
-            {
-                m_MIN = value;
-            }
-        }
-
-        /// <summary>
-        /// Is attribute which MAX has. 
-        /// </summary>
-        public string MAX
-        {
-            get
-            {
-                return m_MAX;
-            }
-
-            set
-            {
-                m_MAX = value;
-            }
-        }
-	}
-
     /// <summary>
-	/// A structure representing the ThinPaperOriginalList.
-	/// </summary>
-    public class ThinPaperOriginalList
+    /// スキャンアプリケーションパラメーターの読込,書込時に使われる取得可能な機能とデフォルト値の情報クラス。
+    /// </summary>
+    public class ScanFunctionInformation
     {
         /// <summary>
-        /// The indicater for ThinPaperOriginal. 
+        /// 使用可能なファイルタイプのリスト。
         /// </summary>
-        private string[] m_ThinPaperOriginal;
+        private FileTypeList m_FileTypeList;
         /// <summary>
-        /// Constructor methods.
+        /// 読み込みページ設定のリスト。
         /// </summary>
-        public ThinPaperOriginalList()
+        private PageSettingList m_PageSettingList;
+        /// <summary>
+        /// PDFパスワードロックのリスト。
+        /// </summary>
+        private PdfEncryptionList m_PdfEncryptionList;
+        /// <summary>
+        /// PDF暗号化に対して電子署名を付加するか選択するのリスト。
+        /// </summary>
+        private SignatureList m_SignatureList;
+        /// <summary>
+        /// PDFアウトラインを設定するか選択するのリスト。
+        /// </summary>
+        private OutlinePdfList m_OutlinePdfList;
+        /// <summary>
+        /// PDFを開く際のビューモードを指定するか選択するのリスト。
+        /// </summary>
+        private PdfViewModeSettingList m_PdfViewModeSettingList;
+        /// <summary>
+        /// PDFファイルをスクロールビューモードで表示するか選択するのリスト。
+        /// </summary>
+        private PdfWebOptimizationList m_PdfWebOptimizationList;
+        /// <summary>
+        /// 検索可能なPDF用ファイル圧縮率。
+        /// </summary>
+        private SearchablePDF m_SearchablePDF;
+        /// <summary>
+        /// PDFのプロパティーを指定するときのプロパティーのリスト。
+        /// </summary>
+        private PDFDocumentProperties m_PDFDocumentProperties;
+        /// <summary>
+        /// OCRを使用するときの圧縮率。
+        /// </summary>
+        private Ocr m_Ocr;
+        /// <summary>
+        /// シャープネスを制御するための情報。
+        /// </summary>
+        private Sharpness m_Sharpness;
+        /// <summary>
+        /// カラーモードのリストです。
+        /// </summary>
+        private ColorModeList m_ColorModeList;
+        /// <summary>
+        /// 解像度のリストです。
+        /// </summary>
+        private ResolutionList m_ResolutionList;
+        /// <summary>
+        /// 転送プロトコルのリストです。
+        /// </summary>
+        private TransferProtocolList m_TransferProtocolList;
+        /// <summary>
+        /// スキャンサイズを情報として格納するクラスです。
+        /// </summary>
+        private ScanSizeInfo m_ScanSizeInfo;
+        /// <summary>
+        /// 向きのリストです。
+        /// </summary>
+        private DirectionList m_DirectionList;
+        /// <summary>
+        /// 読み込みの運びのリストです。
+        /// </summary>
+        private DuplexModeList m_DuplexModeList;
+        /// <summary>
+        /// とじ方向のリストです。
+        /// </summary>
+        private BindingPositionList m_BindingPositionList;
+        /// <summary>
+        /// 原稿間のサイズミックス、排紙基準サイズをどのように設定したいかを選択するための情報を格納したクラスです。
+        /// </summary>
+        private OriginalsSetting m_OriginalsSetting;
+        /// <summary>
+        /// ごみ除去割合を情報として格納するクラスです。
+        /// </summary>
+        private DespeckleList m_DespeckleList;
+        /// <summary>
+        /// 白紙ページスキャンするか否かのリストです。
+        /// </summary>
+        private BlankPageRemovalList m_BlankPageRemovalList;
+        /// <summary>
+        /// 書類の種類のオプションです。
+        /// </summary>
+        private BookOriginal m_BookOriginal;
+        /// <summary>
+        /// 原稿種別を情報として格納したクラスです。
+        /// </summary>
+        private OriginalTypeInfo m_OriginalTypeInfo;
+        /// <summary>
+        /// 机消しの設定を格納するクラスです。
+        /// </summary>
+        private BackgroundRemovalInfo m_BackgroundRemovalInfo;
+        /// <summary>
+        /// 濃度設定の値とリストを格納するクラスです。
+        /// </summary>
+        private DensityInfo m_DensityInfo;
+        /// <summary>
+        /// 片面両面別々にデータ読込する場合に設定対象。
+        /// </summary>
+        private SeparateScanModeList m_SeparateScanModeList;
+        /// <summary>
+        /// 標準コンストラクター。
+        /// </summary>
+        public ScanFunctionInformation()
         {
+            // Every member starts as null, and a null member is a state that Clone keeps and that
+            // Equals checks. A default-built instance therefore equals only another instance whose
+            // members are all null.
+            m_FileTypeList = null;
+            m_PageSettingList = null;
+            m_PdfEncryptionList = null;
+            m_SignatureList = null;
+            m_OutlinePdfList = null;
+            m_PdfViewModeSettingList = null;
+            m_PdfWebOptimizationList = null;
+            m_SearchablePDF = null;
+            m_PDFDocumentProperties = null;
+            m_Ocr = null;
+            m_Sharpness = null;
+            m_ColorModeList = null;
+            m_ResolutionList = null;
+            m_TransferProtocolList = null;
+            m_ScanSizeInfo = null;
+            m_DirectionList = null;
+            m_DuplexModeList = null;
+            m_BindingPositionList = null;
+            m_OriginalsSetting = null;
+            m_DespeckleList = null;
+            m_BlankPageRemovalList = null;
+            m_BookOriginal = null;
+            m_OriginalTypeInfo = null;
+            m_BackgroundRemovalInfo = null;
+            m_DensityInfo = null;
+            m_SeparateScanModeList = null;
         }
-
         /// <summary>
-        /// Creates a deep copy of this instance of ThinPaperOriginalList.
+        /// 必須のパラメーターを指定入力するコンストラクター。
         /// </summary>
-        /// <returns>
-        /// A new instance of ThinPaperOriginalList.
-        /// </returns>
-        public ThinPaperOriginalList Clone()
+        public ScanFunctionInformation(FileTypeList fileTypeList, ColorModeList colorModeList, ResolutionList resolutionList, TransferProtocolList transferProtocolList)
         {
-            ThinPaperOriginalList cl=new ThinPaperOriginalList();
-
-            if (null != m_ThinPaperOriginal)
+            // Only these four members are set here. The other members keep their default of null
+            // until a property setter assigns them.
+            m_FileTypeList = fileTypeList;
+            m_ColorModeList = colorModeList;
+            m_ResolutionList = resolutionList;
+            m_TransferProtocolList = transferProtocolList;
+        }
+        /// <summary>
+        /// このオブジェクトのコピーを作成します。
+        /// </summary>
+        /// <returns>このオブジェクトのコピー。</returns>
+        public ScanFunctionInformation Clone()
+        {
+            // The copy starts from the default constructor, so every member left null in the
+            // source stays null in the copy.
+            ScanFunctionInformation c = new ScanFunctionInformation();
+            // Each non-null member is copied through its own Clone. Changing a member of the copy
+            // then does not reach this object, as far as those Clone methods copy deeply.
+            if (m_FileTypeList != null)
             {
-                // A new array of the same length is created, so resizing either list leaves the
-                // other unchanged. The elements are immutable strings and can be shared.
-                cl.ThinPaperOriginal = new string[m_ThinPaperOriginal.Length];
-                for (int i = 0; i < m_ThinPaperOriginal.Length; i++) 
-                {
-                    cl.ThinPaperOriginal[i] = m_ThinPaperOriginal[i];
-                }
+                c.FileTypeList = m_FileTypeList.Clone();
             }
-
-            return cl;
+            // This null guard is needed for every member. Calling Clone on a null member would
+            // throw a NullReferenceException.
+            if (m_PageSettingList != null)
+            {
+                c.PageSettingList = m_PageSettingList.Clone();
+            }
+            if (m_PdfEncryptionList != null)
+            {
+                c.PdfEncryptionList = m_PdfEncryptionList.Clone();
+            }
+            if (m_SignatureList != null)
+            {
+                c.SignatureList = m_SignatureList.Clone();
+            }
+            if (m_OutlinePdfList != null)
+            {
+                c.OutlinePdfList = m_OutlinePdfList.Clone();
+            }
+            if (m_PdfViewModeSettingList != null)
+            {
+                c.PdfViewModeSettingList = m_PdfViewModeSettingList.Clone();
+            }
+            if (m_PdfWebOptimizationList != null)
+            {
+                c.PdfWebOptimizationList = m_PdfWebOptimizationList.Clone();
+            }
+            if (m_SearchablePDF != null)
+            {
+                c.SearchablePDF = m_SearchablePDF.Clone();
+            }
+            // The PDF-related members above are copied one by one, like the rest. A new member
+            // added to the class must also be added here and in Equals, or copies will silently
+            // drop it.
+            if (m_PDFDocumentProperties != null)
+            {
+                c.PDFDocumentProperties = m_PDFDocumentProperties.Clone();
+            }
+            if (m_Ocr != null)
+            {
+                c.Ocr = m_Ocr.Clone();
+            }
+            if (m_Sharpness != null)
+            {
+                c.Sharpness = m_Sharpness.Clone();
+            }
+            if (m_ColorModeList != null)
+            {
+                c.ColorModeList = m_ColorModeList.Clone();
+            }
+            if (m_ResolutionList != null)
+            {
+                c.ResolutionList = m_ResolutionList.Clone();
+            }
+            if (m_TransferProtocolList != null)
+            {
+                c.TransferProtocolList = m_TransferProtocolList.Clone();
+            }
+            if (m_ScanSizeInfo != null)
+            {
+                c.ScanSizeInfo = m_ScanSizeInfo.Clone();
+            }
+            if (m_DirectionList != null)
+            {
+                c.DirectionList = m_DirectionList.Clone();
+            }
+            if (m_DuplexModeList != null)
+            {
+                c.DuplexModeList = m_DuplexModeList.Clone();
+            }
+            if (m_BindingPositionList != null)
+            {
+                c.BindingPositionList = m_BindingPositionList.Clone();
+            }
+            if (m_OriginalsSetting != null)
+            {
+                c.OriginalsSetting = m_OriginalsSetting.Clone();
+            }
+            if (m_DespeckleList != null)
+            {
+                c.DespeckleList = m_DespeckleList.Clone();
+            }
+            if (m_BlankPageRemovalList != null)
+            {
+                c.BlankPageRemovalList = m_BlankPageRemovalList.Clone();
+            }
+            if (m_BookOriginal != null)
+            {
+                c.BookOriginal = m_BookOriginal.Clone();
+            }
+            if (m_OriginalTypeInfo != null)
+            {
+                c.OriginalTypeInfo = m_OriginalTypeInfo.Clone();
+            }
+            if (m_BackgroundRemovalInfo != null)
+            {
+                c.BackgroundRemovalInfo = m_BackgroundRemovalInfo.Clone();
+            }
+            if (m_DensityInfo != null)
+            {
+                c.DensityInfo = m_DensityInfo.Clone();
+            }
+            if (m_SeparateScanModeList != null)
+            {
+                c.SeparateScanModeList = m_SeparateScanModeList.Clone();
+            }
+            // The copy is assigned through the public setters, so it holds only cloned instances
+            // and never the source's references.
+            return c;
         }
-
         /// <summary>
-		/// <para>
-		/// Determines whether the specified object is the value as this instance
-		/// of ThinPaperOriginalList.
-		/// </para>
-		/// </summary>
-		/// <param name="obj">A reference to an ThinPaperOriginalList.</param>
-		/// <returns>
-		/// <para>true if the specified object has the same value;</para>
-		/// <para>otherwise, false.</para>
-		/// </returns>
-        public bool Equals(ThinPaperOriginalList obj)
+        /// 等値比較を行います。
+        /// </summary>
+        /// <param name="obj">比較する値。</param>
+        /// <returns>true/false。</returns>
+        public bool Equals(ScanFunctionInformation obj)
         {
+            // A null argument is never equal, even when every member of this instance is null.
             if (obj != null)
             {
-                if (obj != null)
+                // A member that is null on exactly one side makes the objects unequal. When it is
+                // null on both sides, that member counts as equal and the check moves on to the
+                // next one.
+                if ((m_FileTypeList == null && obj.FileTypeList != null) ||
+                    (m_FileTypeList != null && obj.FileTypeList == null))
                 {
-                    // A null array on only one side is unequal, while two null arrays are equal.
-                    if (m_ThinPaperOriginal == null && obj.ThinPaperOriginal != null || m_ThinPaperOriginal != null && obj.ThinPaperOriginal == null)
+                    return false;
+                }
+                if (m_FileTypeList != null && obj.FileTypeList != null)
+                {
+                    // The member's own Equals is called on the argument's side. Equality here is
+                    // only as symmetric as each member type's Equals is.
+                    if (!obj.FileTypeList.Equals(m_FileTypeList))
                     {
                         return false;
                     }
-                    if (m_ThinPaperOriginal != null && obj.ThinPaperOriginal != null)
-                    {
-                        // Arrays of different lengths are unequal. Only the length and the values
-                        // count, so [] and null differ but two [] match.
-                        if (m_ThinPaperOriginal.Length != obj.ThinPaperOriginal.Length)
-                        {
-                            return false;
-                        }
-                        // Elements are compared pairwise in order, so the same values in another
-                        // order make the lists unequal.
-                        for (int i = 0; i < m_ThinPaperOriginal.Length; i++)
-                        {
-                            // Null elements match only null elements at the same index.
-                            if (m_ThinPaperOriginal[i] == null && obj.ThinPaperOriginal[i] != null || m_ThinPaperOriginal[i] != null && obj.ThinPaperOriginal[i] == null)
-                            {
-                                return false;
-                            }
-                            if (m_ThinPaperOriginal[i] != null && obj.ThinPaperOriginal[i] != null && !obj.ThinPaperOriginal[i].Equals(m_ThinPaperOriginal[i]))
-                            {
-                                return false;
-                            }
-                        }
-                    }
                 }
-                else
+                // The remaining members repeat the same pattern: first a null mismatch check, then
+                // a value comparison. The first difference found returns false at once, so later
+                // members are not examined.
+                if ((m_PageSettingList == null && obj.PageSettingList != null) ||
+                    (m_PageSettingList != null && obj.PageSettingList == null))
                 {
                     return false;
                 }
-                return true;
-            }
-
-            return false;
-        }
-
-		/// <summary>
-		/// Add to the end of <see cref="ThinPaperOriginal"/>.
-		/// </summary>
-		/// <param name="target">The object to add to the end of <see cref="ThinPaperOriginal"/></param>
-		/// <returns>Returns list number.</returns>
-        public int Add(string target)
-        {
-            // The first Add on a null list creates an empty array, so the list then has exactly
-            // one element.
-            if (null == m_ThinPaperOriginal)
-            {
-                m_ThinPaperOriginal = new string[0];
-            }
-
-            // Each Add makes a new array one element longer, so n adds cost O(n²) copies. For
-            // example, 3 existing entries give a new array of length 4.
-            var list = new string[m_ThinPaperOriginal.Length + 1];
-            for (int i = 0; i < m_ThinPaperOriginal.Length; i++)
-            {
-                // A null slot is skipped and stays null in the new array, so the positions are
-                // kept.
-                if (null != m_ThinPaperOriginal[i])
+                if (m_PageSettingList != null && obj.PageSettingList != null)
                 {
-                    list[i] = m_ThinPaperOriginal[i];
-                }
-            }
-            // The new value goes at the old length, and null is accepted.
-            list[m_ThinPaperOriginal.Length] = target;
-
-            m_ThinPaperOriginal = list;
-
-            // Returns the index of the added element: 3 when the list had held 3 entries.
-            return m_ThinPaperOriginal.Length - 1;
-        }
-
-		/// <summary>Removes an instance of <see cref="ThinPaperOriginal"/> list specified by the index.</summary>
-		/// <param name="target">Index to specify an instance.</param>
-        public void RemoveAt(int target)
-        {
-            // A null list is left unchanged.
-            if (null == m_ThinPaperOriginal)
-            {
-                return;
-            }
-            // An index outside 0 to Length-1 is ignored without an exception.
-            if (0 > target || target >= m_ThinPaperOriginal.Length)
-            {
-                return;
-            }
-
-            int count = 0;
-            // The new array is one element shorter. For length 4 with target 1, entries 0, 2 and 3
-            // move to positions 0, 1 and 2.
-            var list = new string[m_ThinPaperOriginal.Length - 1];
-
-            for (int i = 0; i < m_ThinPaperOriginal.Length; i++)
-            {
-                if (target != i)
-                {
-                    // A null entry is left as a null slot. count still advances, so the later
-                    // entries keep their relative order.
-                    if (null != m_ThinPaperOriginal[i] && count < list.Length)
-                    {
-                        list[count] = m_ThinPaperOriginal[i];
-                    }
-                    count++;
-                }
-            }
-            // Removing the last element leaves an empty array, not null.
-            m_ThinPaperOriginal = list;
-        }
-
-        /// <summary>
-        /// Is attribute which ThinPaperOriginal has. 
-        /// </summary>
-        public string ArraySize
-        {
-            // Returns the element count as text, with "0" for both a null and an empty list.
-            get
-            {
-                if (null == m_ThinPaperOriginal)
-                {
-                    return "0";
-                }
-                else
-                {
-                    return m_ThinPaperOriginal.Length.ToString();
-                }
-            }
-            // The setter discards its value, so the size always comes from the array and cannot be
-            // set from outside.
-            set {}
-        }
-
-        /// <summary>
-        /// Is attribute which ThinPaperOriginal has. 
-        /// </summary>
-        [System.Xml.Serialization.XmlElement("ThinPaperOriginal")]
-        public string[] ThinPaperOriginal
-        {
-            // The getter returns the internal array itself, so changes made by the caller are seen
-            // here.
-            get
-            {
-                return m_ThinPaperOriginal;
-            }
-
-            set
-            {
-                m_ThinPaperOriginal = value;
-            }
-        }
-    }
-
-    /// <summary>
-	/// A structure representing the PhotoTypeList.
-	/// </summary>
-    public class PhotoTypeList
-    {
-        /// <summary>
-        /// The indicater for PhotoType. 
-        /// </summary>
-        private string[] m_PhotoType;
-        /// <summary>
-        /// Constructor methods.
-        /// </summary>
-        public PhotoTypeList()
-        {
-        }
-
-        /// <summary>
-        /// Creates a deep copy of this instance of PhotoTypeList.
-        /// </summary>
-        /// <returns>
-        /// A new instance of PhotoTypeList.
-        /// </returns>
-        public PhotoTypeList Clone()
-        {
-            PhotoTypeList cl=new PhotoTypeList();
-
-            if (null != m_PhotoType)
-            {
-                // A new array is built so that the copy can be resized on its own. The string
-                // elements are shared.
-                cl.PhotoType = new string[m_PhotoType.Length];
-                for (int i = 0; i < m_PhotoType.Length; i++) 
-                {
-                    cl.PhotoType[i] = m_PhotoType[i];
-                }
-            }
-
-            return cl;
-        }
-
-        /// <summary>
-		/// <para>
-		/// Determines whether the specified object is the value as this instance
-		/// of PhotoTypeList.
-		/// </para>
-		/// </summary>
-		/// <param name="obj">A reference to an PhotoTypeList.</param>
-		/// <returns>
-		/// <para>true if the specified object has the same value;</para>
-		/// <para>otherwise, false.</para>
-		/// </returns>
-        public bool Equals(PhotoTypeList obj)
-        {
-            if (obj != null)
-            {
-                if (obj != null)
-                {
-                    // A null array on only one side is unequal, while two nulls are equal.
-                    if (m_PhotoType == null && obj.PhotoType != null || m_PhotoType != null && obj.PhotoType == null)
+                    if (!obj.PageSettingList.Equals(m_PageSettingList))
                     {
                         return false;
                     }
-                    if (m_PhotoType != null && obj.PhotoType != null)
-                    {
-                        // Lengths must match, and an empty array does not equal null.
-                        if (m_PhotoType.Length != obj.PhotoType.Length)
-                        {
-                            return false;
-                        }
-                        // Elements are compared by position, so order matters.
-                        for (int i = 0; i < m_PhotoType.Length; i++)
-                        {
-                            if (m_PhotoType[i] == null && obj.PhotoType[i] != null || m_PhotoType[i] != null && obj.PhotoType[i] == null)
-                            {
-                                return false;
-                            }
-                            if (m_PhotoType[i] != null && obj.PhotoType[i] != null && !obj.PhotoType[i].Equals(m_PhotoType[i]))
-                            {
-                                return false;
-                            }
-                        }
-                    }
                 }
-                else
+                if ((m_PdfEncryptionList == null && obj.PdfEncryptionList != null) ||
+                    (m_PdfEncryptionList != null && obj.PdfEncryptionList == null))
                 {
                     return false;
                 }
-                return true;
-            }
-
-            return false;
-        }
-
-		/// <summary>
-		/// Add to the end of <see cref="PhotoType"/>.
-		/// </summary>
-		/// <param name="target">The object to add to the end of <see cref="PhotoType"/></param>
-		/// <returns>Returns list number.</returns>
-        public int Add(string target)
-        {
-            if (null == m_PhotoType)
-            {
-                // A null list becomes empty before the append, so the first Add returns 0.
-                m_PhotoType = new string[0];
-            }
-
-            // A new array one element longer is built on each call, for example from 2 entries to
-            // 3.
-            var list = new string[m_PhotoType.Length + 1];
-            for (int i = 0; i < m_PhotoType.Length; i++)
-            {
-                if (null != m_PhotoType[i])
+                if (m_PdfEncryptionList != null && obj.PdfEncryptionList != null)
                 {
-                    list[i] = m_PhotoType[i];
-                }
-            }
-            // The target is stored at the old length, and null is allowed.
-            list[m_PhotoType.Length] = target;
-
-            m_PhotoType = list;
-
-            // Returns the new element's index: 2 when 2 entries existed before.
-            return m_PhotoType.Length - 1;
-        }
-
-		/// <summary>Removes an instance of <see cref="PhotoType"/> list specified by the index.</summary>
-		/// <param name="target">Index to specify an instance.</param>
-        public void RemoveAt(int target)
-        {
-            // Nothing to remove from a null list.
-            if (null == m_PhotoType)
-            {
-                return;
-            }
-            // An out-of-range index is ignored without an exception.
-            if (0 > target || target >= m_PhotoType.Length)
-            {
-                return;
-            }
-
-            int count = 0;
-            // The array shrinks by one. Length 3 with target 0 keeps entries 1 and 2 at positions
-            // 0 and 1.
-            var list = new string[m_PhotoType.Length - 1];
-
-            for (int i = 0; i < m_PhotoType.Length; i++)
-            {
-                if (target != i)
-                {
-                    // Null entries stay null in their new slots, and count still advances.
-                    if (null != m_PhotoType[i] && count < list.Length)
-                    {
-                        list[count] = m_PhotoType[i];
-                    }
-                    count++;
-                }
-            }
-            // Removing the only element leaves an empty array.
-            m_PhotoType = list;
-        }
-
-        /// <summary>
-        /// Is attribute which PhotoType has. 
-        /// </summary>
-        public string ArraySize
-        {
-            // Returns the count as text, with "0" for a null list.
-            get
-            {
-                if (null == m_PhotoType)
-                {
-                    return "0";
-                }
-                else
-                {
-                    return m_PhotoType.Length.ToString();
-                }
-            }
-            // The setter ignores input, so the size always comes from the array.
-            set {}
-        }
-
-        /// <summary>
-        /// Is attribute which PhotoType has. 
-        /// </summary>
-        [System.Xml.Serialization.XmlElement("PhotoType")]
-        public string[] PhotoType
-        {
-            // Returns the internal array without copying it.
-            get
-            {
-                return m_PhotoType;
-            }
-
-            set
-            {
-                m_PhotoType = value;
-            }
-        }
-    }
-
-    /// <summary>
-	/// A structure representing the DespeckleList.
-	/// </summary>
-    public class DespeckleList
-    {
-        /// <summary>
-        /// The indicater for Despeckle. 
-        /// </summary>
-        private string[] m_Despeckle;
-        /// <summary>
-        /// Constructor methods.
-        /// </summary>
-        public DespeckleList()
-        {
-        }
-
-        /// <summary>
-        /// Creates a deep copy of this instance of DespeckleList.
-        /// </summary>
-        /// <returns>
-        /// A new instance of DespeckleList.
-        /// </returns>
-        public DespeckleList Clone()
-        {
-            DespeckleList cl=new DespeckleList();
-
-            if (null != m_Despeckle)
-            {
-                // A fresh array of the same length is created, and the strings are shared.
-                cl.Despeckle = new string[m_Despeckle.Length];
-                for (int i = 0; i < m_Despeckle.Length; i++) 
-                {
-                    cl.Despeckle[i] = m_Despeckle[i];
-                }
-            }
-
-            return cl;
-        }
-
-        /// <summary>
-		/// <para>
-		/// Determines whether the specified object is the value as this instance
-		/// of DespeckleList.
-		/// </para>
-		/// </summary>
-		/// <param name="obj">A reference to an DespeckleList.</param>
-		/// <returns>
-		/// <para>true if the specified object has the same value;</para>
-		/// <para>otherwise, false.</para>
-		/// </returns>
-        public bool Equals(DespeckleList obj)
-        {
-            if (obj != null)
-            {
-                if (obj != null)
-                {
-                    // A null array on only one side is unequal.
-                    if (m_Despeckle == null && obj.Despeckle != null || m_Despeckle != null && obj.Despeckle == null)
+                    if (!obj.PdfEncryptionList.Equals(m_PdfEncryptionList))
                     {
                         return false;
                     }
-                    if (m_Despeckle != null && obj.Despeckle != null)
+                }
+                if ((m_SignatureList == null && obj.SignatureList != null) ||
+                    (m_SignatureList != null && obj.SignatureList == null))
+                {
+                    return false;
+                }
+                if (m_SignatureList != null && obj.SignatureList != null)
+                {
+                    if (!obj.SignatureList.Equals(m_SignatureList))
                     {
-                        // Lengths must match, so null and empty differ.
-                        if (m_Despeckle.Length != obj.Despeckle.Length)
-                        {
-                            return false;
-                        }
-                        // Elements are compared in order, position by position.
-                        for (int i = 0; i < m_Despeckle.Length; i++)
-                        {
-                            if (m_Despeckle[i] == null && obj.Despeckle[i] != null || m_Despeckle[i] != null && obj.Despeckle[i] == null)
-                            {
-                                return false;
-                            }
-                            if (m_Despeckle[i] != null && obj.Despeckle[i] != null && !obj.Despeckle[i].Equals(m_Despeckle[i]))
-                            {
-                                return false;
-                            }
-                        }
+                        return false;
                     }
                 }
-                else
+                if ((m_OutlinePdfList == null && obj.OutlinePdfList != null) ||
+                    (m_OutlinePdfList != null && obj.OutlinePdfList == null))
                 {
                     return false;
                 }
-                return true;
-            }
-
-            return false;
-        }
-
-		/// <summary>
-		/// Add to the end of <see cref="Despeckle"/>.
-		/// </summary>
-		/// <param name="target">The object to add to the end of <see cref="Despeckle"/></param>
-		/// <returns>Returns list number.</returns>
-        public int Add(string target)
-        {
-            if (null == m_Despeckle)
-            {
-                // The first Add on a null list starts from an empty array.
-                m_Despeckle = new string[0];
-            }
-
-            // Each call makes an array one element longer, for example from 1 entry to 2.
-            var list = new string[m_Despeckle.Length + 1];
-            for (int i = 0; i < m_Despeckle.Length; i++)
-            {
-                if (null != m_Despeckle[i])
+                if (m_OutlinePdfList != null && obj.OutlinePdfList != null)
                 {
-                    list[i] = m_Despeckle[i];
-                }
-            }
-            // The value is appended at the old length, and null is accepted.
-            list[m_Despeckle.Length] = target;
-
-            m_Despeckle = list;
-
-            // Returns the index of the new element.
-            return m_Despeckle.Length - 1;
-        }
-
-		/// <summary>Removes an instance of <see cref="Despeckle"/> list specified by the index.</summary>
-		/// <param name="target">Index to specify an instance.</param>
-        public void RemoveAt(int target)
-        {
-            // A null list is left as is.
-            if (null == m_Despeckle)
-            {
-                return;
-            }
-            // An invalid index returns silently.
-            if (0 > target || target >= m_Despeckle.Length)
-            {
-                return;
-            }
-
-            int count = 0;
-            // The result is one element shorter. Length 2 with target 1 keeps only entry 0.
-            var list = new string[m_Despeckle.Length - 1];
-
-            for (int i = 0; i < m_Despeckle.Length; i++)
-            {
-                if (target != i)
-                {
-                    // Null entries keep their places as null slots, since count advances either
-                    // way.
-                    if (null != m_Despeckle[i] && count < list.Length)
+                    if (!obj.OutlinePdfList.Equals(m_OutlinePdfList))
                     {
-                        list[count] = m_Despeckle[i];
+                        return false;
                     }
-                    count++;
                 }
-            }
-            // Removing the last element leaves an empty array, not null.
-            m_Despeckle = list;
-        }
-
-        /// <summary>
-        /// Is attribute which Despeckle has. 
-        /// </summary>
-        public string ArraySize
-        {
-            // Returns the count as text, with "0" for a null list.
-            get
-            {
-                if (null == m_Despeckle)
-                {
-                    return "0";
-                }
-                else
-                {
-                    return m_Despeckle.Length.ToString();
-                }
-            }
-            // Assignments are ignored, so the size always comes from the array.
-            set {}
-        }
-
-        /// <summary>
-        /// Is attribute which Despeckle has. 
-        /// </summary>
-        [System.Xml.Serialization.XmlElement("Despeckle")]
-        public string[] Despeckle
-        {
-            // The internal array is returned directly, not a copy.
-            get
-            {
-                return m_Despeckle;
-            }
-
-            set
-            {
-                m_Despeckle = value;
-            }
-        }
-    }
-
-    /// <summary>
-	/// A structure representing the BackgroundRemovalInfo.
-	/// </summary>
-    public class BackgroundRemovalInfo
-    {
-        /// <summary>
-        /// The indicater for BackgroundRemovalList. 
-        /// </summary>
-        private BackgroundRemovalList m_BackgroundRemovalList;
-
-        /// <summary>
-        /// The indicater for BackgroundRemovalLevel. 
-        /// </summary>
-        private string m_BackgroundRemovalLevel;
-
-        /// <summary>
-        /// The indicater for BackgroundRemovalTypeList. 
-        /// </summary>
-        private BackgroundRemovalTypeList m_BackgroundRemovalTypeList;
-
-        /// <summary>
-        /// Constructor methods.
-        /// </summary>
-        public BackgroundRemovalInfo()
-        {
-            // Both list members start null, and the level string defaults to null.
-            m_BackgroundRemovalList = null;
-            m_BackgroundRemovalTypeList = null;
-        }
-
-        /// <summary>
-        /// Creates a deep copy of this instance of BackgroundRemovalInfo.
-        /// </summary>
-        /// <returns>
-        /// A new instance of BackgroundRemovalInfo.
-        /// </returns>
-        public BackgroundRemovalInfo Clone()
-        {
-            var cl = new BackgroundRemovalInfo();
-            // Each list is cloned only if present, so null stays null in the copy.
-            if (null != m_BackgroundRemovalList)
-            {
-                cl.BackgroundRemovalList = m_BackgroundRemovalList.Clone();
-            }
-            // The level is a string and is shared by reference, which is safe because strings are
-            // immutable.
-            cl.BackgroundRemovalLevel = m_BackgroundRemovalLevel;
-            if (null != m_BackgroundRemovalTypeList)
-            {
-                cl.BackgroundRemovalTypeList = m_BackgroundRemovalTypeList.Clone();
-            }
-
-            return cl;
-        }
-
-        /// <summary>
-        /// <para>
-        /// Determines whether the specified object is the value as this instance
-        /// of BackgroundRemovalInfo.
-        /// </para>
-        /// </summary>
-        /// <param name="obj">A reference to an BackgroundRemovalInfo.</param>
-        /// <returns>
-        /// <para>true if the specified object has the same value;</para>
-        /// <para>otherwise, false.</para>
-        /// </returns>
-        public bool Equals(BackgroundRemovalInfo obj)
-        {
-            if (obj != null)
-            {
-                // Members are compared in declaration order, and the first mismatch returns false.
-                if (m_BackgroundRemovalList == null && obj.BackgroundRemovalList != null || m_BackgroundRemovalList != null && obj.BackgroundRemovalList == null)
+                if ((m_PdfViewModeSettingList == null && obj.PdfViewModeSettingList != null) ||
+                    (m_PdfViewModeSettingList != null && obj.PdfViewModeSettingList == null))
                 {
                     return false;
                 }
-                if (m_BackgroundRemovalList != null && obj.BackgroundRemovalList != null && !obj.BackgroundRemovalList.Equals(m_BackgroundRemovalList))
+                if (m_PdfViewModeSettingList != null && obj.PdfViewModeSettingList != null)
+                {
+                    if (!obj.PdfViewModeSettingList.Equals(m_PdfViewModeSettingList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_PdfWebOptimizationList == null && obj.PdfWebOptimizationList != null) ||
+                    (m_PdfWebOptimizationList != null && obj.PdfWebOptimizationList == null))
                 {
                     return false;
                 }
-
-                // The level is compared as text, case-sensitively.
-                if (m_BackgroundRemovalLevel == null && obj.BackgroundRemovalLevel != null || m_BackgroundRemovalLevel != null && obj.BackgroundRemovalLevel == null)
+                if (m_PdfWebOptimizationList != null && obj.PdfWebOptimizationList != null)
+                {
+                    if (!obj.PdfWebOptimizationList.Equals(m_PdfWebOptimizationList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_SearchablePDF == null && obj.SearchablePDF != null) ||
+                    (m_SearchablePDF != null && obj.SearchablePDF == null))
                 {
                     return false;
                 }
-                if (m_BackgroundRemovalLevel != null && obj.BackgroundRemovalLevel != null && !obj.BackgroundRemovalLevel.Equals(m_BackgroundRemovalLevel))
+                if (m_SearchablePDF != null && obj.SearchablePDF != null)
+                {
+                    if (!obj.SearchablePDF.Equals(m_SearchablePDF))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_PDFDocumentProperties == null && obj.PDFDocumentProperties != null) ||
+                    (m_PDFDocumentProperties != null && obj.PDFDocumentProperties == null))
                 {
                     return false;
                 }
-
-                if (m_BackgroundRemovalTypeList == null && obj.BackgroundRemovalTypeList != null || m_BackgroundRemovalTypeList != null && obj.BackgroundRemovalTypeList == null)
+                if (m_PDFDocumentProperties != null && obj.PDFDocumentProperties != null)
+                {
+                    if (!obj.PDFDocumentProperties.Equals(m_PDFDocumentProperties))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_Ocr == null && obj.Ocr != null) ||
+                    (m_Ocr != null && obj.Ocr == null))
                 {
                     return false;
                 }
-                if (m_BackgroundRemovalTypeList != null && obj.BackgroundRemovalTypeList != null && !obj.BackgroundRemovalTypeList.Equals(m_BackgroundRemovalTypeList))
+                if (m_Ocr != null && obj.Ocr != null)
+                {
+                    if (!obj.Ocr.Equals(m_Ocr))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_Sharpness == null && obj.Sharpness != null) ||
+                    (m_Sharpness != null && obj.Sharpness == null))
                 {
                     return false;
                 }
-
+                if (m_Sharpness != null && obj.Sharpness != null)
+                {
+                    if (!obj.Sharpness.Equals(m_Sharpness))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_ColorModeList == null && obj.ColorModeList != null) ||
+                    (m_ColorModeList != null && obj.ColorModeList == null))
+                {
+                    return false;
+                }
+                if (m_ColorModeList != null && obj.ColorModeList != null)
+                {
+                    if (!obj.ColorModeList.Equals(m_ColorModeList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_ResolutionList == null && obj.ResolutionList != null) ||
+                    (m_ResolutionList != null && obj.ResolutionList == null))
+                {
+                    return false;
+                }
+                if (m_ResolutionList != null && obj.ResolutionList != null)
+                {
+                    if (!obj.ResolutionList.Equals(m_ResolutionList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_TransferProtocolList == null && obj.TransferProtocolList != null) ||
+                    (m_TransferProtocolList != null && obj.TransferProtocolList == null))
+                {
+                    return false;
+                }
+                if (m_TransferProtocolList != null && obj.TransferProtocolList != null)
+                {
+                    if (!obj.TransferProtocolList.Equals(m_TransferProtocolList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_ScanSizeInfo == null && obj.ScanSizeInfo != null) ||
+                    (m_ScanSizeInfo != null && obj.ScanSizeInfo == null))
+                {
+                    return false;
+                }
+                if (m_ScanSizeInfo != null && obj.ScanSizeInfo != null)
+                {
+                    if (!obj.ScanSizeInfo.Equals(m_ScanSizeInfo))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_DirectionList == null && obj.DirectionList != null) ||
+                    (m_DirectionList != null && obj.DirectionList == null))
+                {
+                    return false;
+                }
+                if (m_DirectionList != null && obj.DirectionList != null)
+                {
+                    if (!obj.DirectionList.Equals(m_DirectionList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_DuplexModeList == null && obj.DuplexModeList != null) ||
+                    (m_DuplexModeList != null && obj.DuplexModeList == null))
+                {
+                    return false;
+                }
+                if (m_DuplexModeList != null && obj.DuplexModeList != null)
+                {
+                    if (!obj.DuplexModeList.Equals(m_DuplexModeList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_BindingPositionList == null && obj.BindingPositionList != null) ||
+                    (m_BindingPositionList != null && obj.BindingPositionList == null))
+                {
+                    return false;
+                }
+                if (m_BindingPositionList != null && obj.BindingPositionList != null)
+                {
+                    if (!obj.BindingPositionList.Equals(m_BindingPositionList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_OriginalsSetting == null && obj.OriginalsSetting != null) ||
+                    (m_OriginalsSetting != null && obj.OriginalsSetting == null))
+                {
+                    return false;
+                }
+                if (m_OriginalsSetting != null && obj.OriginalsSetting != null)
+                {
+                    if (!obj.OriginalsSetting.Equals(m_OriginalsSetting))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_DespeckleList == null && obj.DespeckleList != null) ||
+                    (m_DespeckleList != null && obj.DespeckleList == null))
+                {
+                    return false;
+                }
+                if (m_DespeckleList != null && obj.DespeckleList != null)
+                {
+                    if (!obj.DespeckleList.Equals(m_DespeckleList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_BlankPageRemovalList == null && obj.BlankPageRemovalList != null) ||
+                    (m_BlankPageRemovalList != null && obj.BlankPageRemovalList == null))
+                {
+                    return false;
+                }
+                if (m_BlankPageRemovalList != null && obj.BlankPageRemovalList != null)
+                {
+                    if (!obj.BlankPageRemovalList.Equals(m_BlankPageRemovalList))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_BookOriginal == null && obj.BookOriginal != null) ||
+                    (m_BookOriginal != null && obj.BookOriginal == null))
+                {
+                    return false;
+                }
+                if (m_BookOriginal != null && obj.BookOriginal != null)
+                {
+                    if (!obj.BookOriginal.Equals(m_BookOriginal))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_OriginalTypeInfo == null && obj.OriginalTypeInfo != null) ||
+                    (m_OriginalTypeInfo != null && obj.OriginalTypeInfo == null))
+                {
+                    return false;
+                }
+                if (m_OriginalTypeInfo != null && obj.OriginalTypeInfo != null)
+                {
+                    if (!obj.OriginalTypeInfo.Equals(m_OriginalTypeInfo))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_BackgroundRemovalInfo == null && obj.BackgroundRemovalInfo != null) ||
+                    (m_BackgroundRemovalInfo != null && obj.BackgroundRemovalInfo == null))
+                {
+                    return false;
+                }
+                if (m_BackgroundRemovalInfo != null && obj.BackgroundRemovalInfo != null)
+                {
+                    if (!obj.BackgroundRemovalInfo.Equals(m_BackgroundRemovalInfo))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_DensityInfo == null && obj.DensityInfo != null) ||
+                    (m_DensityInfo != null && obj.DensityInfo == null))
+                {
+                    return false;
+                }
+                if (m_DensityInfo != null && obj.DensityInfo != null)
+                {
+                    if (!obj.DensityInfo.Equals(m_DensityInfo))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_SeparateScanModeList == null && obj.SeparateScanModeList != null) ||
+                    (m_SeparateScanModeList != null && obj.SeparateScanModeList == null))
+                {
+                    return false;
+                }
+                if (m_SeparateScanModeList != null && obj.SeparateScanModeList != null)
+                {
+                    if (!obj.SeparateScanModeList.Equals(m_SeparateScanModeList))
+                    {
+                        return false;
+                    }
+                }
+                // It is reached only when every one of the 26 members matched, either both null or
+                // equal by their own Equals.
                 return true;
             }
-
-            // A null argument is never equal.
-            return false;
+            else
+            {
+                return false;
+            }
         }
-
         /// <summary>
-        /// Is attribute which BackgroundRemovalList has. 
+        /// FileType用取得可能情報リスト。
         /// </summary>
-        public BackgroundRemovalList BackgroundRemovalList
+        public FileTypeList FileTypeList
         {
             get
             {
-                return m_BackgroundRemovalList;
+                return m_FileTypeList;
             }
-
             set
             {
-                m_BackgroundRemovalList = value;
+                // The setter stores the caller's reference without copying it. Changes the caller
+                // later makes to that list show through this object; use Clone to get an
+                // independent copy.
+                m_FileTypeList = value;
             }
         }
-
         /// <summary>
-        /// Is attribute which BackgroundRemovalLevel has. 
+        /// 読込みページ設定の情報リストです。
         /// </summary>
-        public string BackgroundRemovalLevel
+        public PageSettingList PageSettingList
         {
             get
             {
-                return m_BackgroundRemovalLevel;
+                return m_PageSettingList;
             }
-
             set
             {
-                m_BackgroundRemovalLevel = value;
+                m_PageSettingList = value;
             }
         }
-
         /// <summary>
-        /// Is attribute which BackgroundRemovalTypeList has. 
+        /// PDF暗号化用の情報リストです。
         /// </summary>
-        public BackgroundRemovalTypeList BackgroundRemovalTypeList
+        public PdfEncryptionList PdfEncryptionList
         {
             get
             {
-                return m_BackgroundRemovalTypeList;
+                return m_PdfEncryptionList;
             }
-
             set
             {
-                m_BackgroundRemovalTypeList = value;
+                m_PdfEncryptionList = value;
+            }
+        }
+        /// <summary>
+        /// The field is the list for choosing whether an electronic signature is added to PDF
+        /// encryption. This property gets and sets it.
+        /// </summary>
+        public SignatureList SignatureList
+        {
+            get
+            {
+                return m_SignatureList;
+            }
+            set
+            {
+                m_SignatureList = value;
+            }
+        }
+        /// <summary>
+        /// PDFアウトライン情報リストです。
+        /// </summary>
+        public OutlinePdfList OutlinePdfList
+        {
+            get
+            {
+                return m_OutlinePdfList;
+            }
+            set
+            {
+                m_OutlinePdfList = value;
+            }
+        }
+        /// <summary>
+        /// PDF設定情報リストです。
+        /// </summary>
+        public PdfViewModeSettingList PdfViewModeSettingList
+        {
+            get
+            {
+                return m_PdfViewModeSettingList;
+            }
+            set
+            {
+                m_PdfViewModeSettingList = value;
+            }
+        }
+        /// <summary>
+        /// PDF設定情報リストです。
+        /// </summary>
+        public PdfWebOptimizationList PdfWebOptimizationList
+        {
+            get
+            {
+                return m_PdfWebOptimizationList;
+            }
+            set
+            {
+                m_PdfWebOptimizationList = value;
+            }
+        }
+        /// <summary>
+        /// 検索PDF圧縮率用情報リスト。
+        /// </summary>
+        public SearchablePDF SearchablePDF
+        {
+            get
+            {
+                return m_SearchablePDF;
+            }
+            set
+            {
+                m_SearchablePDF = value;
+            }
+        }
+        /// <summary>
+        /// PDFのプロパティーを指定するときのプロパティーのリスト。
+        /// </summary>
+        public PDFDocumentProperties PDFDocumentProperties
+        {
+            get
+            {
+                return m_PDFDocumentProperties;
+            }
+            set
+            {
+                m_PDFDocumentProperties = value;
+            }
+        }
+        /// <summary>
+        /// OCR用情報リスト。
+        /// </summary>
+        public Ocr Ocr
+        {
+            get
+            {
+                return m_Ocr;
+            }
+            set
+            {
+                m_Ocr = value;
+            }
+        }
+        /// <summary>
+        /// シャープネスを制御するための情報
+        /// </summary>
+        public Sharpness Sharpness
+        {
+            get
+            {
+                return m_Sharpness;
+            }
+            set
+            {
+                m_Sharpness = value;
+            }
+        }
+        /// <summary>
+        /// カラーモードのリストを取得/設定します。
+        /// </summary>
+        public ColorModeList ColorModeList 
+        {
+            get
+            {
+                return m_ColorModeList;
+            }
+            set
+            {
+                m_ColorModeList = value;
+            }
+        }
+        /// <summary>
+        /// 解像度のリストを取得/設定します。
+        /// </summary>
+        public ResolutionList ResolutionList
+        {
+            get
+            {
+                return m_ResolutionList;
+            }
+            set
+            {
+                m_ResolutionList = value;
+            }
+        }
+        /// <summary>
+        /// 転送プロトコルのリストを取得/設定します。
+        /// </summary>
+        public TransferProtocolList TransferProtocolList
+        {
+            get
+            {
+                return m_TransferProtocolList;
+            }
+            set
+            {
+                m_TransferProtocolList = value;
+            }
+        }
+        /// <summary>
+        /// スキャンサイズを情報として格納するクラスを取得/設定します。
+        /// </summary>
+        public ScanSizeInfo ScanSizeInfo
+        {
+            get
+            {
+                return m_ScanSizeInfo;
+            }
+            set
+            {
+                m_ScanSizeInfo = value;
+            }
+        }
+        /// <summary>
+        /// 原稿サイズの向きのリストを取得/設定します。
+        /// </summary>
+        public DirectionList DirectionList
+        {
+            get
+            {
+                return m_DirectionList;
+            }
+            set
+            {
+                m_DirectionList = value;
+            }
+        }
+        /// <summary>
+        /// 原稿の読み込み・運びを指定のリストを取得/設定します。
+        /// </summary>
+        public DuplexModeList DuplexModeList
+        {
+            get
+            {
+                return m_DuplexModeList;
+            }
+            set
+            {
+                m_DuplexModeList = value;
+            }
+        }
+        /// <summary>
+        /// とじ方向のリストを取得/設定します。
+        /// </summary>
+        public BindingPositionList BindingPositionList
+        {
+            get
+            {
+                return m_BindingPositionList;
+            }
+            set
+            {
+                m_BindingPositionList = value;
+            }
+        }
+        /// <summary>
+        /// 原稿間のサイズミックス、排紙基準サイズをどのように設定したいかを選択するための情報を格納したクラスを取得/設定します。
+        /// </summary>
+        public OriginalsSetting OriginalsSetting
+        {
+            get
+            {
+                return m_OriginalsSetting;
+            }
+            set
+            {
+                m_OriginalsSetting = value;
+            }
+        }
+        /// <summary>
+        /// ごみ除去割合を情報として格納するクラスを取得/設定します。
+        /// </summary>
+        public DespeckleList DespeckleList
+        {
+            get
+            {
+                return m_DespeckleList;
+            }
+            set
+            {
+                m_DespeckleList = value;
+            }
+        }
+        /// <summary>
+        /// 白紙ページスキャンするか否かのリストを取得/設定します。
+        /// </summary>
+        public BlankPageRemovalList BlankPageRemovalList
+        {
+            get
+            {
+                return m_BlankPageRemovalList;
+            }
+            set
+            {
+                m_BlankPageRemovalList = value;
+            }
+        }
+        /// <summary>
+        /// 書類の種類のオプションを取得/設定します。
+        /// </summary>
+        public BookOriginal BookOriginal
+        {
+            get
+            {
+                return m_BookOriginal;
+            }
+            set
+            {
+                m_BookOriginal = value;
+            }
+        }
+        /// <summary>
+        /// 原稿種別を情報として格納したクラスを取得/設定します。
+        /// </summary>
+        public OriginalTypeInfo OriginalTypeInfo
+        {
+            get
+            {
+                return m_OriginalTypeInfo;
+            }
+            set
+            {
+                m_OriginalTypeInfo = value;
+            }
+        }
+        /// <summary>
+        /// 机消しの設定を格納するクラスを取得/設定します。
+        /// </summary>
+        public BackgroundRemovalInfo BackgroundRemovalInfo
+        {
+            get
+            {
+                return m_BackgroundRemovalInfo;
+            }
+            set
+            {
+                m_BackgroundRemovalInfo = value;
+            }
+        }
+        /// <summary>
+        /// 濃度設定の値とリストを格納するクラスを取得/設定します。
+        /// </summary>
+        public DensityInfo DensityInfo
+        {
+            get
+            {
+                return m_DensityInfo;
+            }
+            set
+            {
+                m_DensityInfo = value;
+            }
+        }
+        /// <summary>
+        /// 片面両面別々にデータ読込する場合に設定targetを取得/設定します。
+        /// </summary>
+        public SeparateScanModeList SeparateScanModeList
+        {
+            get
+            {
+                return m_SeparateScanModeList;
+            }
+            set
+            {
+                m_SeparateScanModeList = value;
             }
         }
     }
