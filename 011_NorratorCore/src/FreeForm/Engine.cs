@@ -1195,7 +1195,7 @@ namespace Norrator.Core.FreeForm
 					string text = environmentVariable;
 					if (!Directory.Exists(text))
 					{
-						text = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DeviceInfoReader.GetString(1454277905));
+						text = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StringLookup.Lookup(1454277905));
 					}
 					this.ocrEngine.Startup(this.codecs, null, null, text);
 					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, "Leadtools Ocr Engine"));
@@ -1203,11 +1203,11 @@ namespace Norrator.Core.FreeForm
 				this.barcodeEngine = null;
 				if (Norrator.Settings.MyData.ServerSettings.FreeForm_UseBarcode)
 				{
-					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngine, DeviceInfoReader.GetString(1454277889)));
+					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngine, StringLookup.Lookup(1454277889)));
 					this.barcodeEngine = new BarcodeEngine();
-					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, DeviceInfoReader.GetString(1454277889)));
+					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, StringLookup.Lookup(1454277889)));
 				}
-				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngine, DeviceInfoReader.GetString(1454277943)));
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngine, StringLookup.Lookup(1454277943)));
 				if (this.recognitionEngine == null)
 				{
 					this.recognitionEngine = new FormRecognitionEngine();
@@ -1230,7 +1230,7 @@ namespace Norrator.Core.FreeForm
 					barcodeObjectsManager.Engine = this.barcodeEngine;
 					this.recognitionEngine.ObjectsManagers.Add(barcodeObjectsManager);
 				}
-				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, DeviceInfoReader.GetString(1454277943)));
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, StringLookup.Lookup(1454277943)));
 				this.adrTemplateId = -1;
 				if (this.gdPictureImaging != null)
 				{
@@ -1809,7 +1809,7 @@ namespace Norrator.Core.FreeForm
 					{
 						result = result + " '" + text + "'.";
 					}
-					result = result + DeviceInfoReader.GetString(1454277560);
+					result = result + StringLookup.Lookup(1454277560);
 					break;
 				case ClassificationTrainerErrorTypeEnum.CTET_BadImageFile:
 					result = "Error: Unable to create a class from sample '" + error.ClassName + "'. Sample image was too small or poor quality:";
@@ -1817,7 +1817,7 @@ namespace Norrator.Core.FreeForm
 					{
 						result = result + " '" + text + "'.";
 					}
-					result = result + DeviceInfoReader.GetString(1454277148);
+					result = result + StringLookup.Lookup(1454277148);
 					break;
 			}
 			return result;

@@ -24,9 +24,9 @@ namespace Norrator.Core.Reporting
             };
 
             // The path is quoted in the arguments, so a path that contains spaces stays a single
-            // argument. A suffix from DeviceInfoReader is appended after
+            // argument. A suffix from StringLookup is appended after
             // it.
-            p.StartInfo.Arguments = "/nfo \"" + fullpath + "\"" + DeviceInfoReader.GetString(1454278700);
+            p.StartInfo.Arguments = "/nfo \"" + fullpath + "\"" + StringLookup.Lookup(1454278700);
             p.StartInfo.WorkingDirectory = Path.GetDirectoryName(fullpath);
 
             // This call blocks the caller until msinfo32 exits.
