@@ -25,7 +25,8 @@ namespace Backend.Tests
         {
             var workflow = new Workflow { Id = 7, Name = "Scan to folder" };
             workflow.Questions.Add(1, NewQuestion(1, "invoice"));
-            // Samsung members come from two files (Workflow.6.cs and Workflow.7.cs).
+            // Samsung members come from two files (Workflow.RicohAndSamsungCaptureSettings.cs and
+            // Workflow.SamsungAndSharpCaptureSettings.cs).
             workflow.CaptureSamsungSettings.ScanSizeAuto = true;
             workflow.CaptureSamsungSettings.OneClickScan = true;
             var list = new GetWorkflowList(false);

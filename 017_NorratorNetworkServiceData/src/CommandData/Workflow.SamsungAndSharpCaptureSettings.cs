@@ -9,7 +9,7 @@ namespace Norrator.Network.Service.Data.CommandData
 
         /// <summary>
         /// This part of the Samsung settings holds the enums, the paper-size flags and the
-        /// one-click switch; the other options are in Workflow.6.cs.
+        /// one-click switch; the other options are in Workflow.RicohAndSamsungCaptureSettings.cs.
         /// </summary>
         public partial class SamsungCaptureSettings
         {
@@ -76,7 +76,7 @@ namespace Norrator.Network.Service.Data.CommandData
             #region Public Properties
 
             /// <summary>
-            /// Each flag offers one paper size. Auto's flag is in Workflow.6.cs.
+            /// Each flag offers one paper size. Auto's flag is in Workflow.RicohAndSamsungCaptureSettings.cs.
             /// </summary>
             public bool ScanSizeA3 { get; set; }
 
