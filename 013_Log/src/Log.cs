@@ -118,18 +118,16 @@ namespace Norrator.Log
         /// </summary>
         public static List<Norrator.Log.Log> ListLevels()
         {
-            Norrator.Log.LogLevel value;
             List<Norrator.Log.Log> list = new List<Norrator.Log.Log>();
             // Enum.GetValues sorts by underlying value, so adding a level with a number between
             // existing ones changes its position in the list.
             foreach (Norrator.Log.LogLevel level in Enum.GetValues(typeof(Norrator.Log.LogLevel)))
             {
-                value = level;
                 // The display name is read from the resources under a key built from a fixed
                 // prefix plus the enum member name. Renaming a member therefore changes the key
                 // and needs a matching resource entry. If no entry matches, GetString returns null
                 // and the entry has no name.
-                Norrator.Log.Log item = new Norrator.Log.Log(Resource.ResourceManager.GetString(StringLookup.Lookup(-865003357) + value.ToString()), value);
+                Norrator.Log.Log item = new Norrator.Log.Log(Resource.ResourceManager.GetString(StringLookup.Lookup(-865003357) + level.ToString()), level);
                 list.Add(item);
             }
             return list;

@@ -26,12 +26,11 @@ internal sealed class LogCleaner
 		{
 			// Abs then negate makes a negative registry value act like its positive; the default
 			// 14 gives a cutoff fourteen days back.
-			int num2 = Math.Abs(Settings.GetRetentionDays()) * -1;
-			DateTime now = DateTime.Now;
-			DateTime dateTime = now.AddDays(num2);
-			CleanUp(Norrator.Naming.Path.ProgramDataLogsProcessDirectory, dateTime);
-			CleanUp(Norrator.Naming.Path.ProgramDataLogsNetworkDirectory, dateTime);
-			CleanUp(Norrator.Naming.Path.ProgramDataLogsApplicationDirectory, dateTime);
+			int days = Math.Abs(Settings.GetRetentionDays()) * -1;
+			DateTime retentionDate = DateTime.Now.AddDays(days);
+			CleanUp(Norrator.Naming.Path.ProgramDataLogsProcessDirectory, retentionDate);
+			CleanUp(Norrator.Naming.Path.ProgramDataLogsNetworkDirectory, retentionDate);
+			CleanUp(Norrator.Naming.Path.ProgramDataLogsApplicationDirectory, retentionDate);
 		}
 		catch
 		{
@@ -40,20 +39,19 @@ internal sealed class LogCleaner
 
 	private static void CleanUp(string logFolder, DateTime RetentionDate)
 	{
-		string[] array = null;
+		string[] files = null;
 		int i = 0;
-		string text = null;
+		string file = null;
 		try
 		{
 			if (!Directory.Exists(logFolder))
 			{
 				return;
 			}
-			for (array = Directory.GetFiles(logFolder); i < array.Length; i++)
+			for (files = Directory.GetFiles(logFolder); i < files.Length; i++)
 			{
-				string text2 = array[i];
-				text = text2;
-				FileInfo fileInfo = new FileInfo(text);
+				file = files[i];
+				FileInfo fileInfo = new FileInfo(file);
 				// Age is judged by creation time, not last write, so a file still being appended
 				// to is deleted once it was created before the cutoff.
 				if (fileInfo.CreationTime < RetentionDate)
@@ -62,7 +60,7 @@ internal sealed class LogCleaner
 					// processed.
 					try
 					{
-						File.Delete(text);
+						File.Delete(file);
 					}
 					catch
 					{
@@ -106,22 +104,19 @@ internal sealed class RegistrySettings
 
 	internal static string ReadRegistryString(string valueName, string defaultValue)
 	{
-		string s = valueName;
-		string s2 = defaultValue;
-		object reg = ReadRegistryValue(s, s2);
+		object reg = ReadRegistryValue(valueName, defaultValue);
 		if (reg == null)
 		{
-			return s2;
+			return defaultValue;
 		}
 		return reg.ToString();
 	}
 
 	internal static bool ReadRegistryBool(string valueName, bool defaultValue)
 	{
-		int num = 0;
-		num = Convert.ToInt32(ReadRegistryInt(valueName, defaultValue ? 1 : 0));
+		int value = ReadRegistryInt(valueName, defaultValue ? 1 : 0);
 		// Only a stored 1 reads as true; 2 or -1 read as false.
-		return num.Equals(1);
+		return value.Equals(1);
 	}
 }
 
