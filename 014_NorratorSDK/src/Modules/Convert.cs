@@ -58,26 +58,26 @@ namespace Norrator.SDK.Modules
         private static readonly Dictionary<string, XmlSerializer> SerializerCache = new Dictionary<string, XmlSerializer>();
 
         /// <summary>
-        /// Serializers built with extra types are cached per type set; without them (z null) a
+        /// Serializers built with extra types are cached per type set; without them (extraClasses null) a
         /// plain serializer is built, uncached.
         /// </summary>
-        private static XmlSerializer GetCachedSerializer(Type y, Type[] z)
+        private static XmlSerializer GetCachedSerializer(Type settingsclass, Type[] extraClasses)
         {
-            if (z == null)
-                return new XmlSerializer(y);
-            var key = new StringBuilder(y.AssemblyQualifiedName);
-            foreach (var t in z)
+            if (extraClasses == null)
+                return new XmlSerializer(settingsclass);
+            var key = new StringBuilder(settingsclass.AssemblyQualifiedName);
+            foreach (var t in extraClasses)
                 key.Append('|').Append(t.AssemblyQualifiedName);
             var k = key.ToString();
             lock (SerializerCache)
             {
-                XmlSerializer x;
-                if (!SerializerCache.TryGetValue(k, out x))
+                XmlSerializer serializer;
+                if (!SerializerCache.TryGetValue(k, out serializer))
                 {
-                    x = new XmlSerializer(y, z);
-                    SerializerCache[k] = x;
+                    serializer = new XmlSerializer(settingsclass, extraClasses);
+                    SerializerCache[k] = serializer;
                 }
-                return x;
+                return serializer;
             }
         }
 
@@ -85,40 +85,40 @@ namespace Norrator.SDK.Modules
         /// Serializes with the given type plus extraClasses as known types; returns null and logs
         /// on any failure.
         /// </summary>
-        private static String ConvertObjectToXMLString(object sx, Type y, Type[] z)
+        private static String ConvertObjectToXMLString(object settings, Type settingsclass, Type[] extraClasses)
         {
-            // a records the last step reached so the error log shows where it failed.
+            // step records the last step reached so the error log shows where it failed.
             var begin = DateTime.Now;
-            int a = 0;
+            int step = 0;
             try
             {
-                a = 1;
-                a = 2;
+                step = 1;
+                step = 2;
                 MemoryStream ms = new MemoryStream();
-                a = 3;
-                XmlSerializer x = GetCachedSerializer(y, z);
+                step = 3;
+                XmlSerializer serializer = GetCachedSerializer(settingsclass, extraClasses);
 
-                a = 4;
+                step = 4;
                 // Writing in UTF-16 lets the bytes be read back with UnicodeEncoding; the writer
                 // may emit a byte order mark, which ends up at the front of the returned string.
                 XmlTextWriter xtw = new XmlTextWriter(ms, Encoding.Unicode);
-                a = 5;
-                x.Serialize(xtw, sx);
+                step = 5;
+                serializer.Serialize(xtw, settings);
 
-                a = 6;
+                step = 6;
                 // The writer is not flushed or closed before reading its stream, so the result
                 // holds only what the writer had already passed to the stream.
                 var buffer = (MemoryStream)xtw.BaseStream;
-                a = 7;
-                var s = GetStringFromByteArray(buffer.ToArray());
-                a = 8;
+                step = 7;
+                var xml = GetStringFromByteArray(buffer.ToArray());
+                step = 8;
                 var end = DateTime.Now - begin;
-                a = 9;
-                return s;
+                step = 9;
+                return xml;
             }
             catch (Exception ex)
             {
-                Log.Error(String.Format("SerializeXml Error: {0} at Step {1}. {2} {3}", ex.Message, a,
+                Log.Error(String.Format("SerializeXml Error: {0} at Step {1}. {2} {3}", ex.Message, step,
                     ex.InnerException != null ? ex.InnerException.Message : null,
                     ex.InnerException != null ? ex.InnerException.StackTrace : null));
                 return null;
@@ -129,32 +129,32 @@ namespace Norrator.SDK.Modules
         /// Reverses ConvertObjectToXMLString; the same extra types must be supplied, and on failure
         /// null is returned and the input text is logged.
         /// </summary>
-        private static object ConvertXMLStringToObject(String S, Type y, Type[] z)
+        private static object ConvertXMLStringToObject(String settingsstring, Type settingsclass, Type[] extraClasses)
         {
-            XmlSerializer x = null;
+            XmlSerializer serializer = null;
 
-            int a = 0;
+            int step = 0;
             try
             {
-                a = 1;
-                x = GetCachedSerializer(y, z);
+                step = 1;
+                serializer = GetCachedSerializer(settingsclass, extraClasses);
 
-                a = 2;
+                step = 2;
                 // The string is re-encoded as UTF-16 so the bytes match the encoding declared in
                 // the XML.
-                MemoryStream ms = new MemoryStream(GetByteArrayFromString(S));
-                a = 3;
+                MemoryStream ms = new MemoryStream(GetByteArrayFromString(settingsstring));
+                step = 3;
                 XmlTextWriter xtw = new XmlTextWriter(ms, Encoding.Unicode);
 
-                a = 4;
+                step = 4;
                 // Deserialization reads the memory stream directly; the writer opened above is
                 // never written to.
-                return x.Deserialize(ms);
+                return serializer.Deserialize(ms);
 
             }
             catch (Exception ex)
             {
-                Log.Error("Deserialize Xml Error: " + ex.Message + ". Stepped: " + S + " component. Step: " + a.ToString());
+                Log.Error("Deserialize Xml Error: " + ex.Message + ". Stepped: " + settingsstring + " component. Step: " + step.ToString());
                 return null;
             }
         }

@@ -6,81 +6,81 @@ namespace Norrator.SDK.Modules
     {
         public class FTP
         {
-            private static FTPClient cp = new FTPClient();
+            private static FTPClient client = new FTPClient();
 
             public static void SetServer(string server)
             {
-                cp.Server = server;
+                client.Server = server;
             }
 
             public static void SetPort(int port)
             {
-                cp.Port = port;
+                client.Port = port;
             }
 
             public static void SetPassive(bool passive)
             {
-                cp.Passive = passive;
+                client.Passive = passive;
             }
 
             public static void SetBinary(bool binary)
             {
-                cp.Binary = binary;
+                client.Binary = binary;
             }
 
             public static void SetUsername(string username)
             {
-                cp.Username = username;
+                client.Username = username;
             }
 
             public static void SetPassword(string password)
             {
-                cp.Password = password;
+                client.Password = password;
             }
 
             public static string GetLastError()
             {
-                return cp.Lasterror;
+                return client.Lasterror;
             }
 
             public static bool Connect()
             {
-                return cp.Connect();
+                return client.Connect();
             }
 
             public static void Disconnect()
             {
-                cp.Disconnect();
+                client.Disconnect();
             }
 
             public static bool ChangeFolder(string folder)
             {
-                return cp.Cwd(folder);
+                return client.Cwd(folder);
             }
 
             public static string[] GetFolders()
             {
-                return cp.ListFolders();
+                return client.ListFolders();
             }
 
             public static string[] GetFiles()
             {
-                return cp.ListFiles();
+                return client.ListFiles();
             }
 
             public static bool DownloadFile(string file, string output)
             {
-                return cp.Download(file, output);
+                return client.Download(file, output);
             }
 
             public static bool DeleteFile(string file)
             {
-                return cp.Delete(file);
+                return client.Delete(file);
             }
             
             public static bool UploadFile(string source, string destination)
             {
-                return cp.Upload(source, destination);
+                return client.Upload(source, destination);
             }
         }
     }

@@ -7,81 +7,81 @@ namespace Norrator.SDK.Modules
     {
         public class POP3
         {
-            private static POP3Client cq = new POP3Client();
+            private static POP3Client client = new POP3Client();
 
             public static void SetServer(string server)
             {
-                cq.Server = server;
+                client.Server = server;
             }
 
             public static void SetPort(int port)
             {
-                cq.Port = port;
+                client.Port = port;
             }
 
             public static void SetSsl(bool ssl)
             {
-                cq.Ssl = ssl;
+                client.Ssl = ssl;
             }
 
             public static void SetImplicitSsl(bool ssl)
             {
-                cq.ImplicitSSL = ssl;
+                client.ImplicitSSL = ssl;
             }
 
             public static void SetUsername(string username)
             {
-                cq.Username = username;
+                client.Username = username;
             }
 
             public static void SetPassword(string password)
             {
-                cq.Password = password;
+                client.Password = password;
             }
 
             public static string GetLastError()
             {
-                return cq.Lasterror;
+                return client.Lasterror;
             }
 
             public static string MessageID
             {
-                get { return cq.GetMessageID(); }
+                get { return client.GetMessageID(); }
             }
 
             public static string MessageFrom
             {
-                get { return cq.GetMessageSender(); }
+                get { return client.GetMessageSender(); }
             }
 
             public static string MessageRecipients
             {
-                get { return cq.GetMessageRecipients(); } 
+                get { return client.GetMessageRecipients(); } 
             }
 
             public static string MessageCCs
             {
-                get { return cq.GetMessageCCs(); }
+                get { return client.GetMessageCCs(); }
             }
 
             public static string MessageBCCs
             {
-                get { return cq.GetMessageBCCs(); }
+                get { return client.GetMessageBCCs(); }
             }
 
             public static string MessageSubject
             {
-                get { return cq.GetMessageSubject(); }
+                get { return client.GetMessageSubject(); }
             }
 
             public static string MessageText
             {
-                get { return cq.GetMessageText(); }
+                get { return client.GetMessageText(); }
             }
 
             public static string MessagePlainText
             {
-                get { return cq.GetMessagePlainText(); }
+                get { return client.GetMessagePlainText(); }
             }
 
             public static List<POP3.Attachment> MessageAttachments
@@ -90,7 +90,7 @@ namespace Norrator.SDK.Modules
                 {
                     List<POP3.Attachment> result = new List<POP3.Attachment>();
 
-                    foreach (POP3Client.Attachment attachment in cq.Attachments)
+                    foreach (POP3Client.Attachment attachment in client.Attachments)
                     {
                         result.Add(new Attachment() { Name = attachment.Name, Size = attachment.Size });
                     }
@@ -101,27 +101,27 @@ namespace Norrator.SDK.Modules
 
             public static bool Connect()
             {
-                return cq.Connect();
+                return client.Connect();
             }
 
             public static void Disconnect()
             {
-                cq.Disconnect();
+                client.Disconnect();
             }
 
             public static int GetMessageCount()
             {
-                return cq.MessageCount();
+                return client.MessageCount();
             }
 
             public static int GetMessage(int index, string outputFolder)
             {
-                return cq.GetMessage(index, outputFolder);
+                return client.GetMessage(index, outputFolder);
             }
 
             public static bool DeleteMessage(int index)
             {
-                return cq.DeleteMessage(index);
+                return client.DeleteMessage(index);
             }
 
             public class Attachment
