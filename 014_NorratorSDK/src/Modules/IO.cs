@@ -13,12 +13,12 @@ namespace Norrator.SDK.Modules
         public static bool IsFileLocked(FileInfo file)
         {
             FileStream stream = null;
-            bool requireWrite = false;
+            bool readOnly = false;
             while (true)
             {
                 try
                 {
-                    stream = file.Open(FileMode.Open, requireWrite ? FileAccess.Read : FileAccess.ReadWrite, FileShare.None);
+                    stream = file.Open(FileMode.Open, readOnly ? FileAccess.Read : FileAccess.ReadWrite, FileShare.None);
                     break;
                 }
                 catch (IOException)
@@ -27,9 +27,9 @@ namespace Norrator.SDK.Modules
                 }
                 catch (UnauthorizedAccessException)
                 {
-                    if (requireWrite)
+                    if (readOnly)
                         return true;
-                    requireWrite = true;
+                    readOnly = true;
                     continue;
                 }
                 finally
