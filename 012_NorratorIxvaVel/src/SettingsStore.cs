@@ -30,7 +30,7 @@ namespace Norrator.IxvaVel
                 //XML Data
                 ser = new XmlSerializer(typeof(Norrator.IxvaVel.Settings));
 
-                MemoryStream ms = new MemoryStream(StringToUTF8ByteArray(sXMLData));
+                MemoryStream ms = new MemoryStream(StringToUnicodeByteArray(sXMLData));
 
                 XmlTextWriter xtw = new XmlTextWriter(ms, Encoding.Unicode);
 
@@ -64,7 +64,7 @@ namespace Norrator.IxvaVel
 
                 // The bytes are decoded with the same UTF-16 encoding the writer produced them in,
                 // so the XML round-trips unchanged into a string.
-                sXMLData = UTF8ByteArrayToString(((MemoryStream)xtw.BaseStream).ToArray());
+                sXMLData = UnicodeByteArrayToString(((MemoryStream)xtw.BaseStream).ToArray());
 
                 // CreateDirectory builds every missing folder on the path.
                 if (!Directory.Exists(Path.GetDirectoryName(_fileName)))
@@ -86,24 +86,21 @@ namespace Norrator.IxvaVel
         /// <summary>
         /// Convert a byte array to string using Unicode encoding.
         /// </summary>
-        private static string UTF8ByteArrayToString(byte[] characters)
+        private static string UnicodeByteArrayToString(byte[] characters)
         {
 
             UnicodeEncoding encoding = new UnicodeEncoding();
-            string constructedString = encoding.GetString(characters);
-            return (constructedString);
+            return encoding.GetString(characters);
         }
 
 
         /// <summary>
         /// Convert a string to byte array using Unicode encoding.
         /// </summary>
-        private static byte[] StringToUTF8ByteArray(string pXmlString)
+        private static byte[] StringToUnicodeByteArray(string pXmlString)
         {
             UnicodeEncoding encoding = new UnicodeEncoding();
-            byte[] byteArray = encoding.GetBytes(pXmlString);
-
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
 
     }
