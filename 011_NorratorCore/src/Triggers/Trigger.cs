@@ -142,16 +142,16 @@ namespace Norrator.Core.Triggers
 
                 Norrator.Settings.Script.VBS script = new Norrator.Settings.Script.VBS();
                 // Overwritten by the out parameter, so the initial value never reaches the caller.
-                bool da = true;
+                bool scriptResult = true;
 
                 // Returns false when the script itself fails; otherwise the flag the script sets
                 // decides whether the workflow goes on.
-                if (!script.ExecuteScript(ref variables, trigger.Settings.Code, trigger.Settings.Path, trigger.Settings.Arguments, out da, true))
+                if (!script.ExecuteScript(ref variables, trigger.Settings.Code, trigger.Settings.Path, trigger.Settings.Arguments, out scriptResult, true))
                 {
                     return false;
                 }
 
-                return da;
+                return scriptResult;
 
             }
             else if (trigger.Type == Norrator.Settings.Triggers.Type.Condition)
