@@ -19,14 +19,14 @@ internal sealed class DeviceSearcher
         deviceList = new List<DeviceSettings>();
         _isRunning = false;
         // Subscribed once here, so a single handler serves every search this instance starts.
-        _searchDeviceManager.EventSearchDevice += new DRADEVIO.OpenAPISDK.SequenceCommonLibrary.SearchDeviceEventHandler(SearchEnd);
+        _searchDeviceManager.EventSearchDevice += new DRADEVIO.OpenAPISDK.SequenceCommonLibrary.SearchDeviceEventHandler(OnSearchDevice);
     }
 
     /// <summary>
     /// Returns the running flag: true from a successful StartSearch until the end notification
     /// arrives.
     /// </summary>
-    public bool IsSearchFound()
+    public bool IsSearchRunning()
     {
         return _isRunning;
     }
@@ -36,7 +36,7 @@ internal sealed class DeviceSearcher
 
     // SearchDeviceEventHandlerイベントのイベントハンドラ
     // 探索結果を保存する。
-    private void SearchEnd(object sender, DRADEVIO.OpenAPISDK.SequenceCommonLibrary.SearchDeviceEventArgs args)
+    private void OnSearchDevice(object sender, DRADEVIO.OpenAPISDK.SequenceCommonLibrary.SearchDeviceEventArgs args)
     {
         // The SDK raises the same event per device and once more with EndFlg set to mark
         // completion.

@@ -545,10 +545,10 @@ namespace Backend.Tests
                     searcher.EventSearchEnd += (s, e) => ended.Set();
 
                     Assert.True(searcher.StartSearch());
-                    Assert.True(searcher.IsSearchFound());
+                    Assert.True(searcher.IsSearchRunning());
                     Assert.False(searcher.StartSearch());
                     Assert.True(ended.WaitOne(30000), "no end of search");
-                    Assert.False(searcher.IsSearchFound());
+                    Assert.False(searcher.IsSearchRunning());
                     var device = Assert.Single(found);
                     Assert.Equal("127.0.0.1", device.IpAddress);
                     Assert.Equal("00.11.AA.BB.CC.DD", device.MacAddress);
