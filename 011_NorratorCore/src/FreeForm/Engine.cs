@@ -233,14 +233,14 @@ namespace Norrator.Core.FreeForm
 				// Only profiles with a positive Id take part; the names of the free-form ones
 				// select which repository categories are searched, so a free-form profile whose
 				// name matches no master form contributes nothing to the search.
-				List<Profile> collection = profiles.FindAll((Profile value) => value.Id > 0 && value.Type == ProfileType.Form);
-				List<string> list2 = (from value in collection
+				List<Profile> formProfiles = profiles.FindAll((Profile value) => value.Id > 0 && value.Type == ProfileType.Form);
+				List<string> formNames = (from value in formProfiles
 				select value.Name).ToList<string>();
 				// The repository is rebuilt from disk on every call, so master forms added,
 				// renamed or deleted since the last run are seen here without restarting the
 				// engine.
 				this.LoadMasterForms();
-				if (list2.Count > 0 && Norrator.Core.Checks.License_Contains_FreeForm)
+				if (formNames.Count > 0 && Norrator.Core.Checks.License_Contains_FreeForm)
 				{
 					// The option flags start from None and are OR-ed together, so Default is
 					// always present and barcode or OCR matching is added only when the matching
@@ -297,9 +297,9 @@ namespace Norrator.Core.FreeForm
 							{
 								this.CleanupImage(filledForm.Image, filledForm.FileName, 1, filledForm.Image.PageCount);
 							}
-							List<IMasterFormsCategory> list3 = new List<IMasterFormsCategory>();
-							this.CollectCategories(list2, this.repository.RootCategory, ref list3);
-							this.runResult = this.autoFormsEngine.Run(filledForm.Image, new PageRequestCallback(this.OnPageRequest), filledForm, list3);
+							List<IMasterFormsCategory> categories = new List<IMasterFormsCategory>();
+							this.CollectCategories(formNames, this.repository.RootCategory, ref categories);
+							this.runResult = this.autoFormsEngine.Run(filledForm.Image, new PageRequestCallback(this.OnPageRequest), filledForm, categories);
 							Norrator.Log.Process.Information(Norrator.Language.Resource.Process_FormsEnd);
 							Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LocalMemoryUsed, this.GetPrivateMemorySize()));
 							if (this.runResult != null)
@@ -348,9 +348,9 @@ namespace Norrator.Core.FreeForm
 					}
 					else
 					{
-						List<IMasterFormsCategory> list3 = new List<IMasterFormsCategory>();
-						this.CollectCategories(list2, this.repository.RootCategory, ref list3);
-						this.runResult = this.autoFormsEngine.Run(filename, list3);
+						List<IMasterFormsCategory> categories = new List<IMasterFormsCategory>();
+						this.CollectCategories(formNames, this.repository.RootCategory, ref categories);
+						this.runResult = this.autoFormsEngine.Run(filename, categories);
 						Norrator.Log.Process.Information(Norrator.Language.Resource.Process_FormsEnd);
 						Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LocalMemoryUsed, this.GetPrivateMemorySize()));
 						if (this.runResult != null)
@@ -378,19 +378,19 @@ namespace Norrator.Core.FreeForm
 						CodecsImageInfo information = this.codecs.GetInformation(filename, true);
 						for (int i = 1; i <= information.TotalPages; i++)
 						{
-							RasterImage rasterImage2 = this.codecs.Load(filename, i);
+							RasterImage pageImage = this.codecs.Load(filename, i);
 							try
 							{
 								// Append mode adds each page to the same temporary file.
 								// GetTempFileName has already created that file empty, and each
 								// loaded page is disposed once it is saved.
-								this.codecs.Save(rasterImage2, tempFileName, RasterImageFormat.TifLzw, 0, 1, -1, -1, CodecsSavePageMode.Append);
+								this.codecs.Save(pageImage, tempFileName, RasterImageFormat.TifLzw, 0, 1, -1, -1, CodecsSavePageMode.Append);
 							}
 							finally
 							{
-								if (rasterImage2 != null)
+								if (pageImage != null)
 								{
-									rasterImage2.Dispose();
+									pageImage.Dispose();
 								}
 							}
 						}
@@ -438,21 +438,21 @@ namespace Norrator.Core.FreeForm
 					}
 					else
 					{
-						foreach (FRPage current in this.abbyyDocument.Pages)
+						foreach (FRPage page in this.abbyyDocument.Pages)
 						{
-							ClassificationClasses classificationClasses2 = current.Classify(this.classificationEtalon);
+							ClassificationClasses pageClasses = page.Classify(this.classificationEtalon);
 							ClassificationClass classificationClass = null;
 							// This keeps the class with the highest confidence on this page; on a
 							// tie the earlier class is kept.
-							foreach (ClassificationClass classificationClass2 in classificationClasses2)
+							foreach (ClassificationClass pageClass in pageClasses)
 							{
 								if (classificationClass == null)
 								{
-									classificationClass = classificationClass2;
+									classificationClass = pageClass;
 								}
-								else if (classificationClass2.Confidence > classificationClass.Confidence)
+								else if (pageClass.Confidence > classificationClass.Confidence)
 								{
-									classificationClass = classificationClass2;
+									classificationClass = pageClass;
 								}
 							}
 
@@ -484,17 +484,17 @@ namespace Norrator.Core.FreeForm
 					// confidence on page 0 wins.
 					if (classificationClasses != null)
 					{
-						foreach (ClassificationClass classificationClass3 in classificationClasses)
+						foreach (ClassificationClass pageClass in classificationClasses)
 						{
 							if (string.IsNullOrEmpty(this.classificationName))
 							{
-								this.classificationName = classificationClass3.ClassName;
-								this.classificationConfidence = classificationClass3.Confidence;
+								this.classificationName = pageClass.ClassName;
+								this.classificationConfidence = pageClass.Confidence;
 							}
-							else if (classificationClass3.Confidence > this.classificationConfidence)
+							else if (pageClass.Confidence > this.classificationConfidence)
 							{
-								this.classificationName = classificationClass3.ClassName;
-								this.classificationConfidence = classificationClass3.Confidence;
+								this.classificationName = pageClass.ClassName;
+								this.classificationConfidence = pageClass.Confidence;
 							}
 						}
 					}
@@ -641,18 +641,18 @@ namespace Norrator.Core.FreeForm
 								DiskMasterForm diskMasterForm = this.repository.RootCategory.AddChildCategory(name).AddMasterForm(this.CreateMasterFormAttributes(name), null, null) as DiskMasterForm;
 								FormRecognitionAttributes formRecognitionAttributes = diskMasterForm.ReadAttributes();
 								FormPages formPages = diskMasterForm.ReadFields();
-								RasterImage rasterImage3 = diskMasterForm.ReadForm();
+								RasterImage formImage = diskMasterForm.ReadForm();
 								// A clone is passed because the recognition engine keeps the page
 								// image, while the original is still needed for the stored form
 								// image and is disposed in the finally block.
 								this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
-								if (rasterImage3 != null)
+								if (formImage != null)
 								{
-									rasterImage3.AddPages(rasterImage.CloneAll(), 1, rasterImage.PageCount);
+									formImage.AddPages(rasterImage.CloneAll(), 1, rasterImage.PageCount);
 								}
 								else
 								{
-									rasterImage3 = rasterImage.CloneAll();
+									formImage = rasterImage.CloneAll();
 								}
 								if (formPages != null)
 								{
@@ -685,7 +685,7 @@ namespace Norrator.Core.FreeForm
 								}
 								diskMasterForm.WriteAttributes(formRecognitionAttributes);
 								diskMasterForm.WriteFields(formPages);
-								diskMasterForm.WriteForm(rasterImage3);
+								diskMasterForm.WriteForm(formImage);
 							}
 							finally
 							{
@@ -698,47 +698,47 @@ namespace Norrator.Core.FreeForm
 						else
 						{
 							CodecsImageInfo information = this.codecs.GetInformation(filename, true);
-							DiskMasterForm diskMasterForm2 = this.repository.RootCategory.AddChildCategory(name).AddMasterForm(this.CreateMasterFormAttributes(name), null, null) as DiskMasterForm;
-							FormRecognitionAttributes formRecognitionAttributes2 = diskMasterForm2.ReadAttributes();
-							FormPages formPages2 = diskMasterForm2.ReadFields();
-							RasterImage rasterImage4 = diskMasterForm2.ReadForm();
+							DiskMasterForm diskMasterForm = this.repository.RootCategory.AddChildCategory(name).AddMasterForm(this.CreateMasterFormAttributes(name), null, null) as DiskMasterForm;
+							FormRecognitionAttributes formRecognitionAttributes = diskMasterForm.ReadAttributes();
+							FormPages formPages = diskMasterForm.ReadFields();
+							RasterImage formImage = diskMasterForm.ReadForm();
 							for (int x = 1; x <= information.TotalPages; x++)
 							{
 								RasterImage rasterImage = this.codecs.Load(filename, x);
 								try
 								{
-									this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes2, -1, null);
-									if (rasterImage4 != null)
+									this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
+									if (formImage != null)
 									{
-										rasterImage4.AddPages(rasterImage.CloneAll(), 1, rasterImage.PageCount);
+										formImage.AddPages(rasterImage.CloneAll(), 1, rasterImage.PageCount);
 									}
 									else
 									{
-										rasterImage4 = rasterImage.CloneAll();
+										formImage = rasterImage.CloneAll();
 									}
-									if (formPages2 != null)
+									if (formPages != null)
 									{
 										for (int n = 0; n < rasterImage.PageCount; n++)
 										{
-											formPages2.Add(new FormPage(formPages2.Count + 1, rasterImage.XResolution, rasterImage.YResolution));
+											formPages.Add(new FormPage(formPages.Count + 1, rasterImage.XResolution, rasterImage.YResolution));
 										}
 									}
 									else
 									{
-										FormProcessingEngine formProcessingEngine2 = new FormProcessingEngine();
+										FormProcessingEngine formProcessingEngine = new FormProcessingEngine();
 										if (Norrator.Settings.MyData.ServerSettings.FreeForm_UseOcr)
 										{
-											formProcessingEngine2.OcrEngine = this.ocrEngine;
+											formProcessingEngine.OcrEngine = this.ocrEngine;
 										}
 										if (Norrator.Settings.MyData.ServerSettings.FreeForm_UseBarcode)
 										{
-											formProcessingEngine2.BarcodeEngine = this.barcodeEngine;
+											formProcessingEngine.BarcodeEngine = this.barcodeEngine;
 										}
-										for (int num = 0; num < this.recognitionEngine.GetFormProperties(formRecognitionAttributes2).Pages; num++)
+										for (int k = 0; k < this.recognitionEngine.GetFormProperties(formRecognitionAttributes).Pages; k++)
 										{
-											formProcessingEngine2.Pages.Add(new FormPage(num + 1, rasterImage.XResolution, rasterImage.YResolution));
+											formProcessingEngine.Pages.Add(new FormPage(k + 1, rasterImage.XResolution, rasterImage.YResolution));
 										}
-										formPages2 = formProcessingEngine2.Pages;
+										formPages = formProcessingEngine.Pages;
 									}
 								}
 								finally
@@ -752,15 +752,15 @@ namespace Norrator.Core.FreeForm
 							// Attributes, fields and image are written only after every page has
 							// been added; a failure part way leaves the new category with an empty
 							// form.
-							diskMasterForm2.WriteAttributes(formRecognitionAttributes2);
-							diskMasterForm2.WriteFields(formPages2);
-							diskMasterForm2.WriteForm(rasterImage4);
+							diskMasterForm.WriteAttributes(formRecognitionAttributes);
+							diskMasterForm.WriteFields(formPages);
+							diskMasterForm.WriteForm(formImage);
 						}
 						break;
 					case ProfileType.Document:
 					{
-						string text = filename;
-						bool flag = false;
+						string templateFile = filename;
+						bool isTempFile = false;
 						this.documentFormat = GdPictureDocumentUtilities.GetDocumentFormat(filename);
 						if (this.documentFormat == GdPicture12.DocumentFormat.DocumentFormatPDF)
 						{
@@ -769,34 +769,34 @@ namespace Norrator.Core.FreeForm
 							this.codecs.Options.RasterizeDocument.Load.XResolution = Engine.RasterResolution;
 							this.codecs.Options.RasterizeDocument.Load.YResolution = Engine.RasterResolution;
 							string tempFileName = System.IO.Path.GetTempFileName();
-							CodecsImageInfo information2 = this.codecs.GetInformation(filename, true);
-							for (int num2 = 1; num2 <= information2.TotalPages; num2++)
+							CodecsImageInfo information = this.codecs.GetInformation(filename, true);
+							for (int page = 1; page <= information.TotalPages; page++)
 							{
-								RasterImage rasterImage5 = this.codecs.Load(filename, num2);
+								RasterImage pageImage = this.codecs.Load(filename, page);
 								try
 								{
-									this.codecs.Save(rasterImage5, tempFileName, RasterImageFormat.TifLzw, 0, 1, -1, -1, CodecsSavePageMode.Append);
+									this.codecs.Save(pageImage, tempFileName, RasterImageFormat.TifLzw, 0, 1, -1, -1, CodecsSavePageMode.Append);
 								}
 								finally
 								{
-									if (rasterImage5 != null)
+									if (pageImage != null)
 									{
-										rasterImage5.Dispose();
+										pageImage.Dispose();
 									}
 								}
 							}
-							text = tempFileName;
-							flag = true;
+							templateFile = tempFileName;
+							isTempFile = true;
 						}
 						// GdPicture returns template ids of 1 or more; anything below 1 is a
 						// failure and its status is reported in the exception.
-						int num3 = this.gdPictureImaging.ADRCreateTemplateFromFile(text);
-						if (num3 < 1)
+						int templateId = this.gdPictureImaging.ADRCreateTemplateFromFile(templateFile);
+						if (templateId < 1)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
-						bool flag2 = this.gdPictureImaging.ADRSetTemplateTag(num3, name);
-						if (!flag2)
+						bool succeeded = this.gdPictureImaging.ADRSetTemplateTag(templateId, name);
+						if (!succeeded)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
@@ -810,22 +810,22 @@ namespace Norrator.Core.FreeForm
 						}
 						if (this.gdPictureImaging.ADRGetTemplateCount() > 0)
 						{
-							flag2 = this.gdPictureImaging.ADRSaveTemplateConfig(Path.FormsADRSettingsFile);
+							succeeded = this.gdPictureImaging.ADRSaveTemplateConfig(Path.FormsADRSettingsFile);
 						}
 						else
 						{
-							flag2 = true;
+							succeeded = true;
 						}
-						if (!flag2)
+						if (!succeeded)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
 						// The source file (the temporary TIFF for PDFs) is kept under the form
 						// name with a .jpg extension; export, copy and rename use this file.
-						File.Copy(text, Path.ProgramDataFormsADRDirectory + string.Format("{0}.jpg", name), true);
-						if (flag && File.Exists(text))
+						File.Copy(templateFile, Path.ProgramDataFormsADRDirectory + string.Format("{0}.jpg", name), true);
+						if (isTempFile && File.Exists(templateFile))
 						{
-							File.Delete(text);
+							File.Delete(templateFile);
 						}
 						break;
 					}
@@ -841,17 +841,17 @@ namespace Norrator.Core.FreeForm
 							{
 								File.Copy(Path.ProgramDataFormsABBYYDirectory + "Classification.xml", Path.ProgramDataFormsABBYYDirectory + "Classification.bak", true);
 							}
-							string text2 = name;
-							this.classificationTrainer.AddImageFile(name, filename, ref text2);
+							string pageId = name;
+							this.classificationTrainer.AddImageFile(name, filename, ref pageId);
 							// The trainer is given two extra placeholder classes when only one
 							// real class exists; the ABBYY trainer appears to need more than one
 							// class to build an etalon.
 							if (this.classificationTrainer.ClassNames.Count == 1)
 							{
-								string text3 = "skewedA";
-								this.classificationTrainer.AddImageFile("skewedA", Path.ProgramFilesWebRoot + "Content/Images/Logo_background.png", ref text3);
-								text3 = "mergedA";
-								this.classificationTrainer.AddImageFile("mergedA", Path.ProgramFilesWebRoot + "Content/Images/Logo_background.png", ref text3);
+								string placeholderPageId = "skewedA";
+								this.classificationTrainer.AddImageFile("skewedA", Path.ProgramFilesWebRoot + "Content/Images/Logo_background.png", ref placeholderPageId);
+								placeholderPageId = "mergedA";
+								this.classificationTrainer.AddImageFile("mergedA", Path.ProgramFilesWebRoot + "Content/Images/Logo_background.png", ref placeholderPageId);
 							}
 							// The etalon is rebuilt from all classes after every add, and
 							// DoRecognition opens this same settings file.
@@ -905,13 +905,13 @@ namespace Norrator.Core.FreeForm
 						// Looking up the id also reloads the configuration from disk, so the
 						// delete acts on the saved template set and not on leftover in-memory
 						// state.
-						int num = this.FindAdrTemplateId(name);
-						if (num < 1)
+						int templateId = this.FindAdrTemplateId(name);
+						if (templateId < 1)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
-						bool flag = this.gdPictureImaging.ADRDeleteTemplate(num);
-						if (!flag)
+						bool succeeded = this.gdPictureImaging.ADRDeleteTemplate(templateId);
+						if (!succeeded)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
@@ -922,13 +922,13 @@ namespace Norrator.Core.FreeForm
 						}
 						if (this.gdPictureImaging.ADRGetTemplateCount() > 0)
 						{
-							flag = this.gdPictureImaging.ADRSaveTemplateConfig(Path.FormsADRSettingsFile);
+							succeeded = this.gdPictureImaging.ADRSaveTemplateConfig(Path.FormsADRSettingsFile);
 						}
 						else
 						{
-							flag = true;
+							succeeded = true;
 						}
-						if (!flag)
+						if (!succeeded)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
@@ -1094,16 +1094,16 @@ namespace Norrator.Core.FreeForm
 					}
 					case ProfileType.Document:
 					{
-						int num = this.FindAdrTemplateId(oldName);
-						if (num < 1)
+						int templateId = this.FindAdrTemplateId(oldName);
+						if (templateId < 1)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
 						// ADR rename only changes the tag on the existing template, and the
 						// reference image is moved to the new name after the configuration is
 						// saved.
-						bool flag = this.gdPictureImaging.ADRSetTemplateTag(num, newName);
-						if (!flag)
+						bool succeeded = this.gdPictureImaging.ADRSetTemplateTag(templateId, newName);
+						if (!succeeded)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
@@ -1114,13 +1114,13 @@ namespace Norrator.Core.FreeForm
 						}
 						if (this.gdPictureImaging.ADRGetTemplateCount() > 0)
 						{
-							flag = this.gdPictureImaging.ADRSaveTemplateConfig(Path.FormsADRSettingsFile);
+							succeeded = this.gdPictureImaging.ADRSaveTemplateConfig(Path.FormsADRSettingsFile);
 						}
 						else
 						{
-							flag = true;
+							succeeded = true;
 						}
-						if (!flag)
+						if (!succeeded)
 						{
 							throw new Exception(string.Format(Norrator.Language.Resource.Process_IncorrectEngineState, this.gdPictureImaging.GetStat()));
 						}
@@ -1191,13 +1191,12 @@ namespace Norrator.Core.FreeForm
 					// Only the LEAD OCR engine is used here. Its runtime folder is looked for next
 					// to the executable, with a fallback folder if that one is missing.
 					this.ocrEngine = OcrEngineManager.CreateEngine(OcrEngineType.LEAD, false);
-					string environmentVariable = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ocr\\");
-					string text = environmentVariable;
-					if (!Directory.Exists(text))
+					string ocrFolder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ocr\\");
+					if (!Directory.Exists(ocrFolder))
 					{
-						text = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StringLookup.Lookup(1454277905));
+						ocrFolder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StringLookup.Lookup(1454277905));
 					}
-					this.ocrEngine.Startup(this.codecs, null, null, text);
+					this.ocrEngine.Startup(this.codecs, null, null, ocrFolder);
 					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, "Leadtools Ocr Engine"));
 				}
 				this.barcodeEngine = null;
@@ -1356,10 +1355,10 @@ namespace Norrator.Core.FreeForm
 				this.LoadMasterForms();
 				result = true;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				this.lastError = ex2.Message;
-				Norrator.Log.Process.Error(ex2.Message);
+				this.lastError = ex.Message;
+				Norrator.Log.Process.Error(ex.Message);
 				result = false;
 			}
 			return result;
@@ -1444,14 +1443,13 @@ namespace Norrator.Core.FreeForm
 			{
 				// The count includes forms in all nested categories. If enumeration fails, 0 is
 				// reported and the error is recorded.
-				int num = category.MasterFormsCount;
+				int count = category.MasterFormsCount;
 				foreach (IMasterFormsCategory current in category.ChildCategories)
 				{
-					IMasterFormsCategory category2 = current;
-					num += this.CountMasterForms(category2);
+					count += this.CountMasterForms(current);
 				}
-				Norrator.Log.Process.Detailed(string.Format(Norrator.Language.Resource.Process_FormsRepositoryCount, num));
-				result = num;
+				Norrator.Log.Process.Detailed(string.Format(Norrator.Language.Resource.Process_FormsRepositoryCount, count));
+				result = count;
 			}
 			catch (Exception ex)
 			{
@@ -1473,15 +1471,15 @@ namespace Norrator.Core.FreeForm
 					// Each category's first master form name is used as a subfolder of the
 					// repository. The forms there are rebuilt from their stored images, one
 					// recognition page per image page.
-					IMasterFormsCategory rootCategory2 = new DiskMasterFormsRepository(this.codecs, this.repository.Path + rootCategory.MasterForms[0].Name).RootCategory;
-					int masterFormsCount = rootCategory2.MasterForms.Count;
+					IMasterFormsCategory formRootCategory = new DiskMasterFormsRepository(this.codecs, this.repository.Path + rootCategory.MasterForms[0].Name).RootCategory;
+					int masterFormsCount = formRootCategory.MasterForms.Count;
 					for (int i = 0; i < masterFormsCount; i++)
 					{
 						FormRecognitionOptions formRecognitionOptions = new FormRecognitionOptions();
-						FormRecognitionAttributes formRecognitionAttributes = this.recognitionEngine.CreateMasterForm(rootCategory2.MasterForms[i].Name, default(Guid), formRecognitionOptions);
+						FormRecognitionAttributes formRecognitionAttributes = this.recognitionEngine.CreateMasterForm(formRootCategory.MasterForms[i].Name, default(Guid), formRecognitionOptions);
 						this.recognitionEngine.CloseMasterForm(formRecognitionAttributes);
-						rootCategory2.AddMasterForm(formRecognitionAttributes, null, null);
-						DiskMasterForm diskMasterForm = rootCategory2.MasterForms[i] as DiskMasterForm;
+						formRootCategory.AddMasterForm(formRecognitionAttributes, null, null);
+						DiskMasterForm diskMasterForm = formRootCategory.MasterForms[i] as DiskMasterForm;
 						formRecognitionAttributes = diskMasterForm.ReadAttributes();
 						diskMasterForm.ReadFields();
 						RasterImage rasterImage = diskMasterForm.ReadForm();
@@ -1502,13 +1500,12 @@ namespace Norrator.Core.FreeForm
 							formProcessingEngine.Pages.Add(new FormPage(k + 1, rasterImage.XResolution, rasterImage.YResolution));
 						}
 						diskMasterForm.WriteAttributes(formRecognitionAttributes);
-						diskMasterForm.WriteFields(rootCategory2.MasterForms[i].ReadFields());
+						diskMasterForm.WriteFields(formRootCategory.MasterForms[i].ReadFields());
 					}
 				}
 				for (int j = 0; j < rootCategory.ChildCategories.Count; j++)
 				{
-					IMasterFormsCategory rootCategory2 = rootCategory.ChildCategories[j];
-					this.UpdateMasterForms(rootCategory2);
+					this.UpdateMasterForms(rootCategory.ChildCategories[j]);
 				}
 			}
 			catch (Exception ex)
@@ -1530,8 +1527,7 @@ namespace Norrator.Core.FreeForm
 				}
 				foreach (IMasterFormsCategory current in category.ChildCategories)
 				{
-					IMasterFormsCategory category2 = current;
-					this.CollectCategories(masterForms, category2, ref result);
+					this.CollectCategories(masterForms, current, ref result);
 				}
 			}
 			catch (Exception ex)
@@ -1547,13 +1543,13 @@ namespace Norrator.Core.FreeForm
 			try
 			{
 				IMasterFormsCategory masterFormsCategory = null;
-				int num = -1;
+				int index = -1;
 				List<IMasterFormsCategory> list = category.ChildCategories.ToList<IMasterFormsCategory>();
 				// Direct children are matched before any deeper level is searched. Failures return
 				// null and are recorded in lastError.
-				if ((num = list.FindIndex((IMasterFormsCategory value) => value.Name == name)) > -1)
+				if ((index = list.FindIndex((IMasterFormsCategory value) => value.Name == name)) > -1)
 				{
-					return list[num];
+					return list[index];
 				}
 				foreach (IMasterFormsCategory current in category.ChildCategories)
 				{
@@ -1580,11 +1576,11 @@ namespace Norrator.Core.FreeForm
 			try
 			{
 				IMasterForm masterForm = null;
-				int num = -1;
+				int index = -1;
 				List<IMasterForm> list = category.MasterForms.ToList<IMasterForm>();
-				if ((num = list.FindIndex((IMasterForm value) => value.Name == name)) > -1)
+				if ((index = list.FindIndex((IMasterForm value) => value.Name == name)) > -1)
 				{
-					return list[num];
+					return list[index];
 				}
 				foreach (IMasterFormsCategory current in category.ChildCategories)
 				{
@@ -1607,16 +1603,14 @@ namespace Norrator.Core.FreeForm
 
 		private void CopyCategory(IMasterFormsCategory category, IMasterFormsCategory newCategory)
 		{
-			foreach (IMasterForm current in category.MasterForms)
+			foreach (IMasterForm masterForm in category.MasterForms)
 			{
-				IMasterForm masterForm = current;
 				newCategory.AddMasterForm(masterForm.ReadAttributes(), masterForm.ReadFields(), masterForm.ReadForm());
 			}
-			foreach (IMasterFormsCategory current2 in category.ChildCategories)
+			foreach (IMasterFormsCategory childCategory in category.ChildCategories)
 			{
-				IMasterFormsCategory category2 = current2;
-				IMasterFormsCategory newCategory2 = newCategory.AddChildCategory(category2.Name);
-				this.CopyCategory(category2, newCategory2);
+				IMasterFormsCategory newChildCategory = newCategory.AddChildCategory(childCategory.Name);
+				this.CopyCategory(childCategory, newChildCategory);
 			}
 		}
 
@@ -1782,17 +1776,17 @@ namespace Norrator.Core.FreeForm
 
 		public List<string> GetPredefinedLanguages()
 		{
-			List<string> list = new List<string>();
+			List<string> languages = new List<string>();
 			IPredefinedLanguages availablePredefinedLanguages = this.abbyyEngine.AvailablePredefinedLanguages;
 			for (int i = 0; i < availablePredefinedLanguages.Count; i++)
 			{
 				// Languages in the LC_MTC category are left out of the list offered for selection.
 				if (availablePredefinedLanguages.get_Element(i).LanguageCategory != LanguageCategoryEnum.LC_MTC)
 				{
-					list.Add(availablePredefinedLanguages.get_Element(i).InternalName);
+					languages.Add(availablePredefinedLanguages.get_Element(i).InternalName);
 				}
 			}
-			return list;
+			return languages;
 		}
 
 		private string GetTrainerErrorMessage(ClassificationTrainerError error)
@@ -1805,17 +1799,17 @@ namespace Norrator.Core.FreeForm
 					break;
 				case ClassificationTrainerErrorTypeEnum.CTET_ImageProcessingError:
 					result = "Error: Unable to add sample '" + error.ClassName + "'. Reference example is not valid:";
-					foreach (string text in error.ClassificationPageIds)
+					foreach (string pageId in error.ClassificationPageIds)
 					{
-						result = result + " '" + text + "'.";
+						result = result + " '" + pageId + "'.";
 					}
 					result = result + StringLookup.Lookup(1454277560);
 					break;
 				case ClassificationTrainerErrorTypeEnum.CTET_BadImageFile:
 					result = "Error: Unable to create a class from sample '" + error.ClassName + "'. Sample image was too small or poor quality:";
-					foreach (string text in error.ClassificationPageIds)
+					foreach (string pageId in error.ClassificationPageIds)
 					{
-						result = result + " '" + text + "'.";
+						result = result + " '" + pageId + "'.";
 					}
 					result = result + StringLookup.Lookup(1454277148);
 					break;
