@@ -174,8 +174,7 @@ namespace Norrator.Core.FreeForm
 		{
 			try
 			{
-				string process_FormsUnload = Norrator.Language.Resource.Process_FormsUnload;
-				Norrator.Log.Process.Information(process_FormsUnload);
+				Norrator.Log.Process.Information(Norrator.Language.Resource.Process_FormsUnload);
 				if (this.barcodeEngine != null)
 				{
 					this.barcodeEngine = null;
@@ -224,10 +223,8 @@ namespace Norrator.Core.FreeForm
 			bool result;
 			try
 			{
-				string process_FormsStart = Norrator.Language.Resource.Process_FormsStart;
-				Norrator.Log.Process.Information(process_FormsStart);
-				string message = string.Format(Norrator.Language.Resource.Process_LocalMemoryUsed, this.GetPrivateMemorySize());
-				Norrator.Log.Process.Debug(message);
+				Norrator.Log.Process.Information(Norrator.Language.Resource.Process_FormsStart);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LocalMemoryUsed, this.GetPrivateMemorySize()));
 				this.stopwatch.Reset();
 				this.stopwatch.Start();
 				// Only profiles with a positive Id take part; the names of the free-form ones
@@ -550,8 +547,7 @@ namespace Norrator.Core.FreeForm
 				{
 					this.LoadMasterForms();
 				}
-				string message = string.Format(Norrator.Language.Resource.Process_FormsExport, name);
-				Norrator.Log.Process.Debug(message);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsExport, name));
 				switch (Engine.EngineType)
 				{
 					case ProfileType.Form:
@@ -614,8 +610,7 @@ namespace Norrator.Core.FreeForm
 					result = false;
 					return result;
 				}
-				string message = string.Format(Norrator.Language.Resource.Process_FormsAddMaster, name, filename);
-				Norrator.Log.Process.Debug(message);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsAddMaster, name, filename));
 				// Any existing form with the same name is removed first, so adding a name that
 				// already exists replaces it rather than making a duplicate.
 				this.DeleteMasterForm(name);
@@ -885,8 +880,7 @@ namespace Norrator.Core.FreeForm
 				{
 					this.LoadMasterForms();
 				}
-				string message = string.Format(Norrator.Language.Resource.Process_FormsDeleteMaster, name);
-				Norrator.Log.Process.Debug(message);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsDeleteMaster, name));
 				switch (Engine.EngineType)
 				{
 					case ProfileType.Form:
@@ -987,8 +981,7 @@ namespace Norrator.Core.FreeForm
 				{
 					this.LoadMasterForms();
 				}
-				string message = string.Format(Norrator.Language.Resource.Process_FormsCopyMaster, oldName);
-				Norrator.Log.Process.Debug(message);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsCopyMaster, oldName));
 				switch (Engine.EngineType)
 				{
 					case ProfileType.Form:
@@ -1070,8 +1063,7 @@ namespace Norrator.Core.FreeForm
 				{
 					this.LoadMasterForms();
 				}
-				string message = string.Format(Norrator.Language.Resource.Process_FormsCopyMaster, oldName);
-				Norrator.Log.Process.Debug(message);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsCopyMaster, oldName));
 				switch (Engine.EngineType)
 				{
 					case ProfileType.Form:
@@ -1171,23 +1163,19 @@ namespace Norrator.Core.FreeForm
 			bool result;
 			try
 			{
-				string process_FormsInit = Norrator.Language.Resource.Process_FormsInit;
-				Norrator.Log.Process.Information(process_FormsInit);
+				Norrator.Log.Process.Information(Norrator.Language.Resource.Process_FormsInit);
 				this.autoFormsEngine = null;
-				string message = string.Format(Norrator.Language.Resource.Process_LoadingEngine, "GdPicture");
-				Norrator.Log.Process.Debug(message);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngine, "GdPicture"));
 				this.codecs = new RasterCodecs();
 				this.codecs.Options.Wmf.Load.XResolution = Engine.RasterResolution;
 				this.codecs.Options.Wmf.Load.YResolution = Engine.RasterResolution;
 				this.codecs.Options.RasterizeDocument.Load.XResolution = Engine.RasterResolution;
 				this.codecs.Options.RasterizeDocument.Load.YResolution = Engine.RasterResolution;
-				string message2 = string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, "GdPicture");
-				Norrator.Log.Process.Debug(message2);
+				Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngineSucceeded, "GdPicture"));
 				this.ocrEngine = null;
 				if (Norrator.Settings.MyData.ServerSettings.FreeForm_UseOcr)
 				{
-					string message3 = string.Format(Norrator.Language.Resource.Process_LoadingEngine, "Leadtools Ocr Engine");
-					Norrator.Log.Process.Debug(message3);
+					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_LoadingEngine, "Leadtools Ocr Engine"));
 					// Only the LEAD OCR engine is used here. Its runtime folder is looked for next
 					// to the executable, with a fallback folder if that one is missing.
 					this.ocrEngine = OcrEngineManager.CreateEngine(OcrEngineType.LEAD, false);
@@ -1428,8 +1416,7 @@ namespace Norrator.Core.FreeForm
 
 		private void AddPageToMasterForm(RasterImage image, FormRecognitionAttributes attributes, int position, PageRecognitionOptions options)
 		{
-			string message = string.Format(Norrator.Language.Resource.Process_FormsAddPageToMasterForm, image.PageCount);
-			Norrator.Log.Process.Debug(message);
+			Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsAddPageToMasterForm, image.PageCount));
 			this.recognitionEngine.OpenMasterForm(attributes);
 			// A position of -1 appends the page at the end of the master form.
 			this.recognitionEngine.InsertMasterFormPage(position, attributes, image, options, null);
@@ -1466,8 +1453,7 @@ namespace Norrator.Core.FreeForm
 			{
 				if (rootCategory.MasterForms.Count > 0)
 				{
-					string message = string.Format(Norrator.Language.Resource.Process_FormsUpdateMasterForm, rootCategory.MasterForms[0].Name);
-					Norrator.Log.Process.Debug(message);
+					Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsUpdateMasterForm, rootCategory.MasterForms[0].Name));
 					// Each category's first master form name is used as a subfolder of the
 					// repository. The forms there are rebuilt from their stored images, one
 					// recognition page per image page.
@@ -1616,8 +1602,7 @@ namespace Norrator.Core.FreeForm
 
 		private RasterImage LoadImage(string filename, int startPage, int pageCount)
 		{
-			string message = string.Format(Norrator.Language.Resource.Process_GetImage, string.Format("(#{0}-{1})", startPage, pageCount));
-			Norrator.Log.Process.Debug(message);
+			Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_GetImage, string.Format("(#{0}-{1})", startPage, pageCount)));
 			this.codecs.Options.Wmf.Load.XResolution = Engine.RasterResolution;
 			this.codecs.Options.Wmf.Load.YResolution = Engine.RasterResolution;
 			this.codecs.Options.RasterizeDocument.Load.XResolution = Engine.RasterResolution;
@@ -1632,8 +1617,7 @@ namespace Norrator.Core.FreeForm
 		/// </summary>
 		private void CleanupImage(RasterImage image, string filename, int startPage, int pageCount)
 		{
-			string message = string.Format(Norrator.Language.Resource.Process_CleanupDocument, startPage, pageCount);
-			Norrator.Log.Process.Debug(message);
+			Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_CleanupDocument, startPage, pageCount));
 			try
 			{
 				if (this.ocrEngine != null)
@@ -1838,8 +1822,7 @@ namespace Norrator.Core.FreeForm
 
 		private void OnAutoFormsProgress(object sender, AutoFormsProgressEventArgs e)
 		{
-			string message = string.Format(Norrator.Language.Resource.Process_FormsProcess, e.Operation, e.Percentage);
-			Norrator.Log.Process.Debug(message);
+			Norrator.Log.Process.Debug(string.Format(Norrator.Language.Resource.Process_FormsProcess, e.Operation, e.Percentage));
 		}
 
 		private void OnClassificationProgress(FRDocument document, int progress, ref bool cancel)
