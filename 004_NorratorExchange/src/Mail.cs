@@ -318,7 +318,7 @@ namespace Norrator.Exchange {
             if (reconnect)
             {
                 this.service = Authentication.Service.ConnectToService(Authentication.UserData.GetUserData(u, password), new LogTraceListener(), url, ExchangeVersion.Exchange2010);
-                EmailMessage e = EmailMessage.Bind(this.service, new ItemId(id));
+                EmailMessage.Bind(this.service, new ItemId(id));
 
                 if (this.service.ServerInfo.MajorVersion >= 15)
                 {
@@ -475,7 +475,7 @@ namespace Norrator.Exchange {
             if (reconnect)
             {
                 this.service = Authentication.Service.ConnectToService(Authentication.UserData.GetUserData(u, password), new LogTraceListener(), url, ExchangeVersion.Exchange2010);
-                EmailMessage e = EmailMessage.Bind(this.service, new ItemId(id));
+                EmailMessage.Bind(this.service, new ItemId(id));
 
                 if (this.service.ServerInfo.MajorVersion >= 15)
                 {
