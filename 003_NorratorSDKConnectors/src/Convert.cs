@@ -22,7 +22,7 @@ namespace Norrator.SDK.Connectors
     }
     public static String SettingsClassToString(Object settings, Type settingsclass, Type[] extraClasses)
     {
-      return ConvertClassStringToByte(settings, settingsclass, extraClasses);
+      return ConvertSettingsClassToString(settings, settingsclass, extraClasses);
     }
     #endregion Settings to String
 
@@ -52,7 +52,7 @@ namespace Norrator.SDK.Connectors
 
     #region Plain converters
     /// <summary>
-    /// UTF-16 is used both ways, matching the Encoding.Unicode writer in ConvertClassStringToByte,
+    /// UTF-16 is used both ways, matching the Encoding.Unicode writer in ConvertSettingsClassToString,
     /// so the bytes and the declared encoding agree on the round trip.
     /// </summary>
     private static String ConvertByteString(Byte[] data)
@@ -95,10 +95,10 @@ namespace Norrator.SDK.Connectors
     }
 
     /// <summary>
-    /// Returns XML text, not bytes. The step counter records how far the work got, so the error log
+    /// Returns XML text. The step counter records how far the work got, so the error log
     /// shows which stage threw.
     /// </summary>
-    private static String ConvertClassStringToByte(Object settings, Type settingsclass, Type[] extraClasses)
+    private static String ConvertSettingsClassToString(Object settings, Type settingsclass, Type[] extraClasses)
     {
       DateTime dtStart = DateTime.Now;
 
