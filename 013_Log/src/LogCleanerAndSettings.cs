@@ -131,7 +131,7 @@ internal sealed class Settings
 
 	internal static LogLevel GetLogLevel()
 	{
-		int reg = RegistrySettings.ReadRegistryInt(StringLookup.Lookup(-865003287), 2);
+		int reg = RegistrySettings.ReadRegistryInt(StringLookup.Lookup(-865003287), (int)LogLevel.Information);
 		return (LogLevel)Enum.ToObject(typeof(LogLevel), reg);
 	}
 }
