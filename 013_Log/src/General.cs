@@ -19,8 +19,7 @@ namespace Norrator.Log
                 LogEvent(null, e);
             }
 
-            LogWriter writer = FileLogWriter.WriteApplicationLogSecondary;
-            writer(log, type);
+            FileLogWriter.WriteApplicationLogSecondary(log, type);
         }
 
         public static void Information(string message)
@@ -54,7 +53,5 @@ namespace Norrator.Log
         {
             Log(message, LogType.Debug);
         }
-
-        private delegate void LogWriter(string log, LogType type);
     }
 }

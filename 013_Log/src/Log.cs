@@ -23,7 +23,7 @@ namespace Norrator.Log
             }
             // The message and type go to the writer unchanged; any level filtering is left to the
             // writer.
-            new IndexingLogSink(FileLogWriter.WriteApplicationLog).Invoke(message, type);
+            FileLogWriter.WriteApplicationLog(message, type);
         }
         public static void Information(string message)
         {
@@ -45,7 +45,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void IndexingLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -151,7 +150,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new NetworkLogSink(FileLogWriter.WriteNetworkLogSecondary).Invoke(message, type);
+            FileLogWriter.WriteNetworkLogSecondary(message, type);
         }
         public static void Information(string message)
         {
@@ -173,7 +172,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void NetworkLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -192,7 +190,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new WebLogSink(FileLogWriter.WriteNetworkLog).Invoke(message, type);
+            FileLogWriter.WriteNetworkLog(message, type);
         }
         public static void Information(string message)
         {
@@ -214,7 +212,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void WebLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -233,7 +230,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new ProcessLogSink(FileLogWriter.WriteProcessLogSecondary).Invoke(message, type);
+            FileLogWriter.WriteProcessLogSecondary(message, type);
         }
         public static void Information(string message)
         {
@@ -255,7 +252,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void ProcessLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -270,7 +266,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new TaskLogSink(FileLogWriter.WriteProcessLog).Invoke(message, type);
+            FileLogWriter.WriteProcessLog(message, type);
         }
         public static void Information(string message)
         {
@@ -292,7 +288,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void TaskLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
