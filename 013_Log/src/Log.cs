@@ -23,7 +23,7 @@ namespace Norrator.Log
             }
             // The message and type go to the writer unchanged; any level filtering is left to the
             // writer.
-            new IndexingLogSink(FileLogWriter.WriteApplicationLog).Invoke(message, type);
+            FileLogWriter.WriteApplicationLog(message, type);
         }
         public static void Information(string message)
         {
@@ -45,7 +45,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void IndexingLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -118,18 +117,16 @@ namespace Norrator.Log
         /// </summary>
         public static List<Norrator.Log.Log> ListLevels()
         {
-            Norrator.Log.LogLevel value;
             List<Norrator.Log.Log> list = new List<Norrator.Log.Log>();
             // Enum.GetValues sorts by underlying value, so adding a level with a number between
             // existing ones changes its position in the list.
             foreach (Norrator.Log.LogLevel level in Enum.GetValues(typeof(Norrator.Log.LogLevel)))
             {
-                value = level;
                 // The display name is read from the resources under a key built from a fixed
                 // prefix plus the enum member name. Renaming a member therefore changes the key
                 // and needs a matching resource entry. If no entry matches, GetString returns null
                 // and the entry has no name.
-                Norrator.Log.Log item = new Norrator.Log.Log(Resource.ResourceManager.GetString(StringLookup.Lookup(-865003357) + value.ToString()), value);
+                Norrator.Log.Log item = new Norrator.Log.Log(Resource.ResourceManager.GetString(StringLookup.Lookup(-865003357) + level.ToString()), level);
                 list.Add(item);
             }
             return list;
@@ -153,7 +150,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new NetworkLogSink(FileLogWriter.WriteNetworkLogSecondary).Invoke(message, type);
+            FileLogWriter.WriteNetworkLogSecondary(message, type);
         }
         public static void Information(string message)
         {
@@ -175,7 +172,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void NetworkLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -194,7 +190,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new WebLogSink(FileLogWriter.WriteNetworkLog).Invoke(message, type);
+            FileLogWriter.WriteNetworkLog(message, type);
         }
         public static void Information(string message)
         {
@@ -216,7 +212,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void WebLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -235,7 +230,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new ProcessLogSink(FileLogWriter.WriteProcessLogSecondary).Invoke(message, type);
+            FileLogWriter.WriteProcessLogSecondary(message, type);
         }
         public static void Information(string message)
         {
@@ -257,7 +252,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void ProcessLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
@@ -272,7 +266,7 @@ namespace Norrator.Log
             {
                 LogEvent(null, args);
             }
-            new TaskLogSink(FileLogWriter.WriteProcessLog).Invoke(message, type);
+            FileLogWriter.WriteProcessLog(message, type);
         }
         public static void Information(string message)
         {
@@ -294,7 +288,6 @@ namespace Norrator.Log
         {
             LogOutput(message, LogType.Debug);
         }
-        private delegate void TaskLogSink(string message, LogType type);
     }
 }
 namespace Norrator.Log
