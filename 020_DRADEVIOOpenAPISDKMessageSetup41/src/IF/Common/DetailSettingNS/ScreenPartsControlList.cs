@@ -145,7 +145,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS
 							newArray[count] = this.m_ScreenPartsControl[i].Clone();
 						}
 					}
-					// num advances for null slots too, so each kept item moves down by at most one
+					// count advances for null slots too, so each kept item moves down by at most one
 					// position.
 					count++;
 				}
