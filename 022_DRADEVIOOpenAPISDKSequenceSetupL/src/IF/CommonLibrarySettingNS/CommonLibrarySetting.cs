@@ -65,7 +65,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS
         /// <param name="s">Serialized XML text</param>
         public new CommonLibrarySetting XmlDeserialize(string s)
         {
-            // The base result is cast through object, so text that deserializes to a different
+            // The base result, an object, is cast, so text that deserializes to a different
             // type throws InvalidCastException here instead of returning null.
             return (CommonLibrarySetting)base.XmlDeserialize(s);
         }
