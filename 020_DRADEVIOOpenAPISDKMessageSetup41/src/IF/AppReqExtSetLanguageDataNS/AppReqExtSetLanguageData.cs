@@ -370,7 +370,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDat
         }
 
         /// <summary>
-        /// The cast goes through object so that the base result can be returned as this type.
+        /// The base result, an object, is cast so that it can be returned as this type.
         /// </summary>
         public new AppReqExtSetLanguageData XmlDeserialize(string s)
         {

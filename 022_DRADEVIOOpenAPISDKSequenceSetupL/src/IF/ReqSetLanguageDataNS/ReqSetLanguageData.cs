@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
         }
 
         /// <summary>
-        /// The cast goes through object so that the base result can be returned as this type.
+        /// The base result, an object, is cast so that it can be returned as this type.
         /// </summary>
         public new ReqSetLanguageData XmlDeserialize(string s)
         {
