@@ -330,8 +330,7 @@ namespace Norrator.Settings.Workflows
                 xml.WriteElementString("id", workflowModule.Id);
                 xml.WriteElementString("id_ui", workflowModule.Id_UI);
                 xml.WriteElementString("name", workflowModule.Name);
-                // A null settings value becomes an empty element. A non-null one must be a string,
-                // or the cast throws and aborts the whole dump.
+                // A null settings value becomes an empty element.
                 xml.WriteElementString("settings", workflowModule.Settings == null ? string.Empty : TiBran_Framework.Base64.UnicodeStringToBase64(workflowModule.Settings));
                 
                 // Importer modules encode their assembly's Guid after the "desktopimporter_"
