@@ -57,7 +57,10 @@ namespace DradeVio.MIVIREN.bESTLink.Types
                 }
                 xml = writer.ToString();
             }
-            TypeName = TypeMapper.ToXSDType(this.Value.GetType(), out TypeName) ? TypeName : this.Value.GetType().AssemblyQualifiedName;
+            if (!TypeMapper.ToXSDType(this.Value.GetType(), out TypeName))
+            {
+                TypeName = this.Value.GetType().AssemblyQualifiedName;
+            }
             return xml;
         }
 
