@@ -1136,8 +1136,13 @@ namespace Norrator.Core.FreeForm
 									File.Copy(Path.ProgramDataFormsABBYYDirectory + "Classification.xml", Path.ProgramDataFormsABBYYDirectory + "Classification.bak", true);
 								}
 								// Classification rename is done as add-new-then-delete-old, so the
-								// etalon is rebuilt twice.
-								this.AddMasterForm(newName, Path.ProgramDataFormsABBYYDirectory + string.Format("{0}.jpg", oldName));
+								// etalon is rebuilt twice. If the add fails, the old class and its
+								// image stay and the rename reports the failure.
+								if (!this.AddMasterForm(newName, Path.ProgramDataFormsABBYYDirectory + string.Format("{0}.jpg", oldName)))
+								{
+									result = false;
+									return result;
+								}
 								this.DeleteMasterForm(oldName);
 							}
 						}
