@@ -927,5 +927,46 @@ namespace Backend.Tests
                 File.Delete(path);
             }
         }
+
+        private static string ReadSDKLog(string folder)
+        {
+            string path = Path.Combine(folder, "OpenAPISDK1.log");
+            if (!File.Exists(path))
+            {
+                return string.Empty;
+            }
+            using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+
+        // Two SDK log writers for two folders: each line goes to the file of the writer it was written on.
+        [Fact]
+        public void SDKWriterWritesEachLineInItsOwnFolder()
+        {
+            string first = Path.Combine(Path.GetTempPath(), "oapi-log-a-" + Guid.NewGuid().ToString("N"));
+            string second = Path.Combine(Path.GetTempPath(), "oapi-log-b-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var a = new DRADEVIO.OpenAPISDK.Common.Logging.SDKWriter(first, 1);
+                var b = new DRADEVIO.OpenAPISDK.Common.Logging.SDKWriter(second, 1);
+                a.WriteLine("line for a");
+                b.WriteLine("line for b");
+                for (int i = 0; i < 100 && !(ReadSDKLog(first).Contains("line for a") && ReadSDKLog(second).Contains("line for b")); i++)
+                {
+                    Thread.Sleep(50);
+                }
+                Assert.Contains("line for b", ReadSDKLog(second));
+                Assert.DoesNotContain("line for b", ReadSDKLog(first));
+                Assert.Contains("line for a", ReadSDKLog(first));
+                Assert.DoesNotContain("line for a", ReadSDKLog(second));
+            }
+            finally
+            {
+                try { Directory.Delete(first, true); } catch { }
+                try { Directory.Delete(second, true); } catch { }
+            }
+        }
     }
 }

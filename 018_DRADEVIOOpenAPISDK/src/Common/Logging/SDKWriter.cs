@@ -105,7 +105,8 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
                 return;
             }
 
-            s_JobQueue.Enqueue(message);
+            // The one static thread serves every writer, so each message carries the writer it goes to.
+            s_JobQueue.Enqueue(new DictionaryEntry(this, message));
 
             //Threadを動かす
             lock (syncObject)
@@ -192,11 +193,12 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
                 //JobQueue.Countを使用することで、ロック処理不要となる
                 while (s_JobQueue.Count > 0)
                 {
-                    string message = s_JobQueue.Peek().ToString();
+                    DictionaryEntry job = (DictionaryEntry)s_JobQueue.Peek();
+                    string message = job.Value.ToString();
                     message = message.Replace(Environment.NewLine, @" ");
                     try
                     {
-                        StreamWriter writer = GetOpenSDKWriter();
+                        StreamWriter writer = ((SDKWriter)job.Key).GetOpenSDKWriter();
                         writer.WriteLine(message);
                         s_JobQueue.Dequeue();
                     }
