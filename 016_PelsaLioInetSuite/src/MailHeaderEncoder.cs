@@ -131,6 +131,10 @@ namespace PelsaLio.InetSuite
 					// Undoes the space-to-underscore mapping of "Q" words on the decoded bytes.
 					if (bytes[i] == (byte)'_') bytes[i] = (byte)' ';
 				}
+				// The mapped bytes go back into the stream too, so the combined utf-8 pass in
+				// DecodeField reads spaces, not underscores.
+				decodedStream.Position -= length;
+				decodedStream.Write(bytes, 0, (int)length);
 			}
 
 			return Translator.GetString(bytes, charSet);

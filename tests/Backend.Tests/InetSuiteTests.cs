@@ -191,6 +191,17 @@ namespace Backend.Tests
             Assert.Equal(string.Empty, info.FileName);
             Assert.Equal(0, info.Size);
         }
+
+        // A utf-8 "Q" header word (as EncodeField writes one) decodes with its underscores as spaces.
+        [Fact]
+        public void Utf8QuotedPrintableHeaderWordDecodesUnderscoresAsSpaces()
+        {
+            MailHeaderEncoder encoder = new MailHeaderEncoder();
+            Assert.Equal("Hello w\u00f6rld", encoder.DecodeField("=?utf-8?Q?Hello_w=C3=B6rld?=", "utf-8"));
+            Assert.Equal("Re: Gr\u00fc\u00dfe report", encoder.DecodeField("Re: =?utf-8?Q?Gr=C3=BC=C3=9Fe_report?=", "utf-8"));
+            string encoded = encoder.EncodeField("Hello w\u00f6rld", "utf-8", EncodeMethod.QuotedPrintable, 76);
+            Assert.Equal("Hello w\u00f6rld", encoder.DecodeField(encoded, "utf-8"));
+        }
     
         private const string Pop3Maildir = "/var/mail-test/mailtest/Maildir";
 
