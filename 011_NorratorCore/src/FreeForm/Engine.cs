@@ -1011,8 +1011,12 @@ namespace Norrator.Core.FreeForm
 						{
 							// ADR and classification copies go through AddMasterForm, using the
 							// reference image saved earlier; that call deletes any existing
-							// newName first.
-							this.AddMasterForm(newName, Path.ProgramDataFormsADRDirectory + string.Format("{0}.jpg", oldName));
+							// newName first. A failed add makes the copy report the failure.
+							if (!this.AddMasterForm(newName, Path.ProgramDataFormsADRDirectory + string.Format("{0}.jpg", oldName)))
+							{
+								result = false;
+								return result;
+							}
 						}
 						break;
 					case ProfileType.Classification:
@@ -1028,7 +1032,11 @@ namespace Norrator.Core.FreeForm
 							}
 							if (File.Exists(Path.ProgramDataFormsABBYYDirectory + string.Format("{0}.jpg", oldName)))
 							{
-								this.AddMasterForm(newName, Path.ProgramDataFormsABBYYDirectory + string.Format("{0}.jpg", oldName));
+								if (!this.AddMasterForm(newName, Path.ProgramDataFormsABBYYDirectory + string.Format("{0}.jpg", oldName)))
+								{
+									result = false;
+									return result;
+								}
 							}
 						}
 						break;
