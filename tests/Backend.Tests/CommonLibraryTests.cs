@@ -36,8 +36,8 @@ namespace Backend.Tests
             return text;
         }
 
-        // The SDK log has one static writer thread per process, bound to the folder of the first writer made, so the
-        // lines are written in a fresh application domain where this test's writer is the first.
+        // The SDK log has one static writer thread per process, which stops for every writer when the first writer made is
+        // disposed, so the lines are written in a fresh application domain where this test's writer is the first.
         private static void WriteSdkLogInFreshDomain()
         {
             string folder = (string)AppDomain.CurrentDomain.GetData("folder");
@@ -75,6 +75,63 @@ namespace Backend.Tests
                 catch (IOException)
                 {
                 }
+            }
+        }
+
+        private static string ReadSDKLog(string folder)
+        {
+            string path = Path.Combine(folder, "OpenAPISDK1.log");
+            if (!File.Exists(path))
+            {
+                return string.Empty;
+            }
+            using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete)))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+
+        private static void WriteTwoSdkLogsInFreshDomain()
+        {
+            string first = (string)AppDomain.CurrentDomain.GetData("first");
+            string second = (string)AppDomain.CurrentDomain.GetData("second");
+            var a = new DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKWriter(first, 1);
+            var b = new DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKWriter(second, 1);
+            a.WriteLine("line for a");
+            b.WriteLine("line for b");
+            for (int i = 0; i < 100 && !(ReadSDKLog(first).Contains("line for a") && ReadSDKLog(second).Contains("line for b")); i++)
+            {
+                Thread.Sleep(50);
+            }
+            AppDomain.CurrentDomain.SetData("textA", ReadSDKLog(first));
+            AppDomain.CurrentDomain.SetData("textB", ReadSDKLog(second));
+        }
+
+        // Two SDK log writers for two folders: each line goes to the file of the writer it was written on.
+        [Fact]
+        public void SDKWriterWritesEachLineInItsOwnFolder()
+        {
+            string first = Path.Combine(Path.GetTempPath(), "oapi-log-a-" + Guid.NewGuid().ToString("N"));
+            string second = Path.Combine(Path.GetTempPath(), "oapi-log-b-" + Guid.NewGuid().ToString("N"));
+            AppDomain domain = AppDomain.CreateDomain("sdk-logs", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.SetData("first", first);
+                domain.SetData("second", second);
+                domain.DoCallBack(WriteTwoSdkLogsInFreshDomain);
+                string textA = (string)domain.GetData("textA");
+                string textB = (string)domain.GetData("textB");
+
+                Assert.Contains("line for b", textB);
+                Assert.DoesNotContain("line for b", textA);
+                Assert.Contains("line for a", textA);
+                Assert.DoesNotContain("line for a", textB);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                try { Directory.Delete(first, true); } catch { }
+                try { Directory.Delete(second, true); } catch { }
             }
         }
     }

@@ -95,8 +95,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging {
             // ログ情報書込スレッドの作成。
             if (m_LogWriteThread == null) {
                 // Only the first instance creates the thread. It runs that instance's
-                // LogWriteThread, so that instance's folder, size limit and stop flag govern
-                // writing for every writer.
+                // LogWriteThread, so that instance's stop flag governs writing for every writer;
+                // each line goes to the folder and file of the writer it was written on.
                 m_LogWriteThread = new Thread(new ThreadStart(LogWriteThread));
                 m_LogWriteThread.Name = "OpenAPISDK LogWrite";
                 // As a background thread it does not keep the process alive at exit.
@@ -115,8 +115,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging {
                 return;
             }
 
-            // First insert information into the Queue
-            m_JobQueue.Enqueue(message);
+            // First insert information into the Queue, with the writer it goes to.
+            m_JobQueue.Enqueue(new DictionaryEntry(this, message));
             // Pulse must be called while holding the same object the thread waits on.
             lock (syncObject) {
                 Monitor.Pulse(syncObject);
@@ -220,12 +220,13 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging {
                     }
 
                     // Get First Item from Queue.
-                    String script = (String)m_JobQueue.Peek();
+                    DictionaryEntry job = (DictionaryEntry)m_JobQueue.Peek();
+                    String script = (String)job.Value;
                     // ログの改行文字を 半角スペースに置換する。
                     script = script.Replace(Environment.NewLine , " ");
 
                     try {
-                        StreamWriter writer = GetOpenSDKWriter();
+                        StreamWriter writer = ((SDKWriter)job.Key).GetOpenSDKWriter();
                         writer.WriteLine(script);
                         m_JobQueue.Dequeue();
                     } catch (UnauthorizedAccessException e) {
