@@ -536,5 +536,26 @@ namespace Backend.Tests
             Assert.NotNull(read.Result);
             Assert.Equal("1", read.Result.ResultInfo);
         }
+
+        // Read paths that must give back what the write path of the same class wrote
+        [Fact]
+        public void ACommonIconReadFromAnOverwriteRegistrationAsksToOverwriteItsNumber()
+        {
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon source = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon();
+            source.RegistrationType = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RegistrationTypeNS.RegistrationType();
+            source.RegistrationType.Type = ((int)RegistrationTypeValue.AllowOverwrite).ToString();
+            source.Icon = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS.Icon();
+            source.Icon.No = "7";
+
+            CommonIcon icon = new CommonIcon();
+            icon.AutoNumbering = true;
+            icon.ToCommonIcon(source);
+            Assert.False(icon.AutoNumbering);
+            Assert.True(icon.AllowOverwrite);
+            Assert.Equal(7, icon.IconNo);
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon converted = icon.ToCommonIcon();
+            Assert.Equal(((int)RegistrationTypeValue.AllowOverwrite).ToString(), converted.RegistrationType.Type);
+            Assert.Equal("7", converted.Icon.No);
+        }
     }
 }

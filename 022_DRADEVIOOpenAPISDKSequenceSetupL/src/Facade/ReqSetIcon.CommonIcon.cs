@@ -91,6 +91,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             else if (source.RegistrationType.Type == ((int)RegistrationTypeValue.AllowOverwrite).ToString())
             {
+                m_AutoNumbering = false;
                 m_AllowOverwrite = true;
             }
             else
