@@ -557,5 +557,21 @@ namespace Backend.Tests
             Assert.Equal(((int)RegistrationTypeValue.AllowOverwrite).ToString(), converted.RegistrationType.Type);
             Assert.Equal("7", converted.Icon.No);
         }
+
+        [Fact]
+        public void ACommonIconReadFromADeniedOverwriteRegistrationKeepsOverwriteDenied()
+        {
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon source = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon();
+            source.RegistrationType = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RegistrationTypeNS.RegistrationType();
+            source.RegistrationType.Type = ((int)RegistrationTypeValue.DeniedOverwrite).ToString();
+            source.Icon = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS.Icon();
+            source.Icon.No = "7";
+
+            CommonIcon icon = new CommonIcon();
+            icon.AllowOverwrite = true;
+            icon.ToCommonIcon(source);
+            Assert.False(icon.AllowOverwrite);
+            Assert.Equal(((int)RegistrationTypeValue.DeniedOverwrite).ToString(), icon.ToCommonIcon().RegistrationType.Type);
+        }
     }
 }

@@ -97,6 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             else
             {
                 m_AutoNumbering = false;
+                m_AllowOverwrite = false;
             }
 
             // The icon number is read only when not auto-numbering. A non-numeric number throws
