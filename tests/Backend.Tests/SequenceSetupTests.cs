@@ -573,5 +573,18 @@ namespace Backend.Tests
             Assert.False(icon.AllowOverwrite);
             Assert.Equal(((int)RegistrationTypeValue.DeniedOverwrite).ToString(), icon.ToCommonIcon().RegistrationType.Type);
         }
+
+        [Fact]
+        public void ABrowserLauncherWithoutAStatusBarReadsBackItsToolBar()
+        {
+            BrowserLauncherApplicationInfo info = new BrowserLauncherApplicationInfo();
+            info.DisplayStatusBar = false;
+            info.DisplayToolBar = true;
+
+            BrowserLauncherApplicationInfo read = new BrowserLauncherApplicationInfo();
+            read.ToDetailSetting(info.ToDetailSetting());
+            Assert.False(read.DisplayStatusBar);
+            Assert.True(read.DisplayToolBar);
+        }
     }
 }

@@ -137,15 +137,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             {
                 m_DisplayStatusBar = OAPConvert.OFFON(source.BrowserLauncher.StatusBarSetting.Type);
             }
-            // The toolbar value is read only when the status bar is on; with the status bar off,
-            // DisplayToolBar keeps its prior value.
-            if (m_DisplayStatusBar)
+            if (source.BrowserLauncher.ToolBarSetting != null &&
+                source.BrowserLauncher.ToolBarSetting.Type != null)
             {
-                if (source.BrowserLauncher.ToolBarSetting != null &&
-                    source.BrowserLauncher.ToolBarSetting.Type != null)
-                {
-                    m_DisplayToolBar = OAPConvert.OFFON(source.BrowserLauncher.ToolBarSetting.Type);
-                }
+                m_DisplayToolBar = OAPConvert.OFFON(source.BrowserLauncher.ToolBarSetting.Type);
             }
             if (source.BrowserLauncher.URL != null)
             {
