@@ -586,5 +586,49 @@ namespace Backend.Tests
             Assert.False(read.DisplayStatusBar);
             Assert.True(read.DisplayToolBar);
         }
+
+        private static DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting DueDateSetting()
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl due = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl("1", "Due", "Due date");
+            due.Year = 2027;
+            due.Month = 3;
+            due.Day = 9;
+            due.Hour = 14;
+            due.Minute = 45;
+            due.UtcOffset = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.UtcOffset { Hour = 9, Minute = 30 };
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting("Job");
+            custom.ID = "1";
+            custom.InputControls.Add(due);
+            return custom;
+        }
+
+        private static void AssertDueDate(DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom)
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl due = Assert.IsType<DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl>(Assert.Single(custom.InputControls));
+            Assert.Equal(2027, due.Year);
+            Assert.Equal(9, due.Day);
+            Assert.Equal(14, due.Hour);
+            Assert.Equal(45, due.Minute);
+            Assert.NotNull(due.UtcOffset);
+            Assert.Equal(9, due.UtcOffset.Hour);
+            Assert.Equal(30, due.UtcOffset.Minute);
+        }
+
+        [Fact]
+        public void ADateAndTimeControlReadsBackItsTimeOfDayAndTimeZone()
+        {
+            ScanTypeSApplicationInfo info = new ScanTypeSApplicationInfo();
+            info.StaticCustomSettingScreen.StaticCustomSettings.Add(DueDateSetting());
+            ScanTypeSApplicationInfo read = new ScanTypeSApplicationInfo();
+            read.ToDetailSetting(info.ToDetailSetting());
+            AssertDueDate(Assert.Single(read.StaticCustomSettingScreen.StaticCustomSettings));
+
+            ScanTypeSApplicationSetting setting = new ScanTypeSApplicationSetting();
+            setting.ImageTransfer = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.FtpImageTransferSetting();
+            setting.StaticCustomSettingScreen.StaticCustomSettings.Add(DueDateSetting());
+            ScanTypeSApplicationSetting parsed = new ScanTypeSApplicationSetting();
+            parsed.Parse(setting.ToDetailSetting());
+            AssertDueDate(Assert.Single(parsed.StaticCustomSettingScreen.StaticCustomSettings));
+        }
     }
 }

@@ -782,6 +782,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                             { //値が入っている場合のみ適応
                                 datetimeccontrol.Minute = int.Parse(source.DateAndTimeControl.Value.Minute);
                             }
+                            // The time zone is read back only when present, as ToControl writes it.
+                            if (source.DateAndTimeControl.Value.TimeZone2 != null)
+                            {
+                                datetimeccontrol.UtcOffset = new UtcOffset();
+                                datetimeccontrol.UtcOffset.Hour = int.Parse(source.DateAndTimeControl.Value.TimeZone2.Hour);
+                                datetimeccontrol.UtcOffset.Minute = int.Parse(source.DateAndTimeControl.Value.TimeZone2.Minute);
+                            }
                         }
 
                         if (source.DateAndTimeControl.DisplayType != null)

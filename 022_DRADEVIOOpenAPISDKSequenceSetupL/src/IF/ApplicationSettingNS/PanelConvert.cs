@@ -639,6 +639,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS {
 							if(!(source.DateAndTimeControl.Value.Minute == null) && !(source.DateAndTimeControl.Value.Minute == string.Empty)) {
 								dateAndTime.Minute = int.Parse(source.DateAndTimeControl.Value.Minute);
 							}
+							// The time zone is read back only when present, as ToControl writes it.
+							if(source.DateAndTimeControl.Value.TimeZone2 != null) {
+								dateAndTime.UtcOffset = new UtcOffset();
+								dateAndTime.UtcOffset.Hour = int.Parse(source.DateAndTimeControl.Value.TimeZone2.Hour);
+								dateAndTime.UtcOffset.Minute = int.Parse(source.DateAndTimeControl.Value.TimeZone2.Minute);
+							}
 						}
 						// The display type maps back to DateTimeFormat. A null value leaves the
 						// default.
