@@ -630,5 +630,41 @@ namespace Backend.Tests
             parsed.Parse(setting.ToDetailSetting());
             AssertDueDate(Assert.Single(parsed.StaticCustomSettingScreen.StaticCustomSettings));
         }
+
+        private static DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting PaperSetting()
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl paper = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl("2", "Paper", "Paper sizes");
+            paper.MultipleSelections.Add(new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection("1", "A4") { Selected = true });
+            paper.MultipleSelections.Add(new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection("2", "A3"));
+            paper.MultipleSelections.Add(new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection("3", "Letter") { Selected = true });
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting("Job");
+            custom.ID = "1";
+            custom.InputControls.Add(paper);
+            return custom;
+        }
+
+        private static void AssertPaperSelections(DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom)
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl paper = Assert.IsType<DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl>(Assert.Single(custom.InputControls));
+            Assert.Equal(new[] { "A4", "A3", "Letter" }, paper.MultipleSelections.Select(selection => selection.Name).ToArray());
+            Assert.Equal(new[] { true, false, true }, paper.MultipleSelections.Select(selection => selection.Selected).ToArray());
+        }
+
+        [Fact]
+        public void AStaticMultipleSelectionReadsBackWhichOptionsAreSelected()
+        {
+            ScanTypeSApplicationInfo info = new ScanTypeSApplicationInfo();
+            info.StaticCustomSettingScreen.StaticCustomSettings.Add(PaperSetting());
+            ScanTypeSApplicationInfo read = new ScanTypeSApplicationInfo();
+            read.ToDetailSetting(info.ToDetailSetting());
+            AssertPaperSelections(Assert.Single(read.StaticCustomSettingScreen.StaticCustomSettings));
+
+            ScanTypeSApplicationSetting setting = new ScanTypeSApplicationSetting();
+            setting.ImageTransfer = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.FtpImageTransferSetting();
+            setting.StaticCustomSettingScreen.StaticCustomSettings.Add(PaperSetting());
+            ScanTypeSApplicationSetting parsed = new ScanTypeSApplicationSetting();
+            parsed.Parse(setting.ToDetailSetting());
+            AssertPaperSelections(Assert.Single(parsed.StaticCustomSettingScreen.StaticCustomSettings));
+        }
     }
 }

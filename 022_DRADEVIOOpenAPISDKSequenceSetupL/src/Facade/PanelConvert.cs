@@ -833,6 +833,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                             Selection multipleme = source.StaticMultipleSelectionControl.SelectionList.Selection[i];
                             //変換結果、初期化
                             DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection selection = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection(multipleme.ID, multipleme.Name);
+                            // An option is selected when its ID is in ValueList, as ToControl writes it.
+                            selection.Selected = source.StaticMultipleSelectionControl.ValueList != null && source.StaticMultipleSelectionControl.ValueList.Value != null && Array.IndexOf(source.StaticMultipleSelectionControl.ValueList.Value, multipleme.ID) >= 0;
                             staticmutiplecontrol.MultipleSelections.Add(selection);
                         }
                     }

@@ -676,12 +676,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS {
 				case InputControlType.StaticMultipleSelection:
 					DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl staticMultipleSelection = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl(source.ID, source.Name, source.Message);
 					if(source.StaticMultipleSelectionControl != null) {
-						// Every choice is rebuilt from SelectionList. ArraySize is parsed to an
-						// int and must be present.
+						// Every choice is rebuilt from SelectionList, and is selected when its ID is
+						// in ValueList. ArraySize is parsed to an int and must be present.
 						staticMultipleSelection.ButtonSize = (ButtonSize)int.Parse(source.StaticMultipleSelectionControl.ListType);
 						for(int i = 0; i < int.Parse(source.StaticMultipleSelectionControl.SelectionList.ArraySize); ++i) {
 							DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection source1 = source.StaticMultipleSelectionControl.SelectionList.Selection[i];
 							DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection target = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection(source1.ID, source1.Name);
+							target.Selected = source.StaticMultipleSelectionControl.ValueList != null && source.StaticMultipleSelectionControl.ValueList.Value != null && Array.IndexOf(source.StaticMultipleSelectionControl.ValueList.Value, source1.ID) >= 0;
 							staticMultipleSelection.MultipleSelections.Add(target);
 						}
 					}
