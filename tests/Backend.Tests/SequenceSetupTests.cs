@@ -536,5 +536,135 @@ namespace Backend.Tests
             Assert.NotNull(read.Result);
             Assert.Equal("1", read.Result.ResultInfo);
         }
+
+        // Read paths that must give back what the write path of the same class wrote
+        [Fact]
+        public void ACommonIconReadFromAnOverwriteRegistrationAsksToOverwriteItsNumber()
+        {
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon source = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon();
+            source.RegistrationType = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RegistrationTypeNS.RegistrationType();
+            source.RegistrationType.Type = ((int)RegistrationTypeValue.AllowOverwrite).ToString();
+            source.Icon = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS.Icon();
+            source.Icon.No = "7";
+
+            CommonIcon icon = new CommonIcon();
+            icon.AutoNumbering = true;
+            icon.ToCommonIcon(source);
+            Assert.False(icon.AutoNumbering);
+            Assert.True(icon.AllowOverwrite);
+            Assert.Equal(7, icon.IconNo);
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon converted = icon.ToCommonIcon();
+            Assert.Equal(((int)RegistrationTypeValue.AllowOverwrite).ToString(), converted.RegistrationType.Type);
+            Assert.Equal("7", converted.Icon.No);
+        }
+
+        [Fact]
+        public void ACommonIconReadFromADeniedOverwriteRegistrationKeepsOverwriteDenied()
+        {
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon source = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon();
+            source.RegistrationType = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RegistrationTypeNS.RegistrationType();
+            source.RegistrationType.Type = ((int)RegistrationTypeValue.DeniedOverwrite).ToString();
+            source.Icon = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS.Icon();
+            source.Icon.No = "7";
+
+            CommonIcon icon = new CommonIcon();
+            icon.AllowOverwrite = true;
+            icon.ToCommonIcon(source);
+            Assert.False(icon.AllowOverwrite);
+            Assert.Equal(((int)RegistrationTypeValue.DeniedOverwrite).ToString(), icon.ToCommonIcon().RegistrationType.Type);
+        }
+
+        [Fact]
+        public void ABrowserLauncherWithoutAStatusBarReadsBackItsToolBar()
+        {
+            BrowserLauncherApplicationInfo info = new BrowserLauncherApplicationInfo();
+            info.DisplayStatusBar = false;
+            info.DisplayToolBar = true;
+
+            BrowserLauncherApplicationInfo read = new BrowserLauncherApplicationInfo();
+            read.ToDetailSetting(info.ToDetailSetting());
+            Assert.False(read.DisplayStatusBar);
+            Assert.True(read.DisplayToolBar);
+        }
+
+        private static DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting DueDateSetting()
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl due = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl("1", "Due", "Due date");
+            due.Year = 2027;
+            due.Month = 3;
+            due.Day = 9;
+            due.Hour = 14;
+            due.Minute = 45;
+            due.UtcOffset = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.UtcOffset { Hour = 9, Minute = 30 };
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting("Job");
+            custom.ID = "1";
+            custom.InputControls.Add(due);
+            return custom;
+        }
+
+        private static void AssertDueDate(DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom)
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl due = Assert.IsType<DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl>(Assert.Single(custom.InputControls));
+            Assert.Equal(2027, due.Year);
+            Assert.Equal(9, due.Day);
+            Assert.Equal(14, due.Hour);
+            Assert.Equal(45, due.Minute);
+            Assert.NotNull(due.UtcOffset);
+            Assert.Equal(9, due.UtcOffset.Hour);
+            Assert.Equal(30, due.UtcOffset.Minute);
+        }
+
+        [Fact]
+        public void ADateAndTimeControlReadsBackItsTimeOfDayAndTimeZone()
+        {
+            ScanTypeSApplicationInfo info = new ScanTypeSApplicationInfo();
+            info.StaticCustomSettingScreen.StaticCustomSettings.Add(DueDateSetting());
+            ScanTypeSApplicationInfo read = new ScanTypeSApplicationInfo();
+            read.ToDetailSetting(info.ToDetailSetting());
+            AssertDueDate(Assert.Single(read.StaticCustomSettingScreen.StaticCustomSettings));
+
+            ScanTypeSApplicationSetting setting = new ScanTypeSApplicationSetting();
+            setting.ImageTransfer = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.FtpImageTransferSetting();
+            setting.StaticCustomSettingScreen.StaticCustomSettings.Add(DueDateSetting());
+            ScanTypeSApplicationSetting parsed = new ScanTypeSApplicationSetting();
+            parsed.Parse(setting.ToDetailSetting());
+            AssertDueDate(Assert.Single(parsed.StaticCustomSettingScreen.StaticCustomSettings));
+        }
+
+        private static DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting PaperSetting()
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl paper = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl("2", "Paper", "Paper sizes");
+            paper.MultipleSelections.Add(new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection("1", "A4") { Selected = true });
+            paper.MultipleSelections.Add(new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection("2", "A3"));
+            paper.MultipleSelections.Add(new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection("3", "Letter") { Selected = true });
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting("Job");
+            custom.ID = "1";
+            custom.InputControls.Add(paper);
+            return custom;
+        }
+
+        private static void AssertPaperSelections(DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom)
+        {
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl paper = Assert.IsType<DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.StaticMultipleSelectionControl>(Assert.Single(custom.InputControls));
+            Assert.Equal(new[] { "A4", "A3", "Letter" }, paper.MultipleSelections.Select(selection => selection.Name).ToArray());
+            Assert.Equal(new[] { true, false, true }, paper.MultipleSelections.Select(selection => selection.Selected).ToArray());
+        }
+
+        [Fact]
+        public void AStaticMultipleSelectionReadsBackWhichOptionsAreSelected()
+        {
+            ScanTypeSApplicationInfo info = new ScanTypeSApplicationInfo();
+            info.StaticCustomSettingScreen.StaticCustomSettings.Add(PaperSetting());
+            ScanTypeSApplicationInfo read = new ScanTypeSApplicationInfo();
+            read.ToDetailSetting(info.ToDetailSetting());
+            AssertPaperSelections(Assert.Single(read.StaticCustomSettingScreen.StaticCustomSettings));
+
+            ScanTypeSApplicationSetting setting = new ScanTypeSApplicationSetting();
+            setting.ImageTransfer = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.FtpImageTransferSetting();
+            setting.StaticCustomSettingScreen.StaticCustomSettings.Add(PaperSetting());
+            ScanTypeSApplicationSetting parsed = new ScanTypeSApplicationSetting();
+            parsed.Parse(setting.ToDetailSetting());
+            AssertPaperSelections(Assert.Single(parsed.StaticCustomSettingScreen.StaticCustomSettings));
+        }
     }
 }

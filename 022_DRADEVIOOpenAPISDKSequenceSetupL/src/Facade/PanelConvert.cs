@@ -782,6 +782,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                             { //値が入っている場合のみ適応
                                 datetimeccontrol.Minute = int.Parse(source.DateAndTimeControl.Value.Minute);
                             }
+                            // The time zone is read back only when present, as ToControl writes it.
+                            if (source.DateAndTimeControl.Value.TimeZone2 != null)
+                            {
+                                datetimeccontrol.UtcOffset = new UtcOffset();
+                                datetimeccontrol.UtcOffset.Hour = int.Parse(source.DateAndTimeControl.Value.TimeZone2.Hour);
+                                datetimeccontrol.UtcOffset.Minute = int.Parse(source.DateAndTimeControl.Value.TimeZone2.Minute);
+                            }
                         }
 
                         if (source.DateAndTimeControl.DisplayType != null)
@@ -826,6 +833,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                             Selection multipleme = source.StaticMultipleSelectionControl.SelectionList.Selection[i];
                             //変換結果、初期化
                             DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection selection = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.Selection(multipleme.ID, multipleme.Name);
+                            // An option is selected when its ID is in ValueList, as ToControl writes it.
+                            selection.Selected = source.StaticMultipleSelectionControl.ValueList != null && source.StaticMultipleSelectionControl.ValueList.Value != null && Array.IndexOf(source.StaticMultipleSelectionControl.ValueList.Value, multipleme.ID) >= 0;
                             staticmutiplecontrol.MultipleSelections.Add(selection);
                         }
                     }

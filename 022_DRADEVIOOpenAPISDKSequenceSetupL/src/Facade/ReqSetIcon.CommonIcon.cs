@@ -91,11 +91,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             else if (source.RegistrationType.Type == ((int)RegistrationTypeValue.AllowOverwrite).ToString())
             {
+                m_AutoNumbering = false;
                 m_AllowOverwrite = true;
             }
             else
             {
                 m_AutoNumbering = false;
+                m_AllowOverwrite = false;
             }
 
             // The icon number is read only when not auto-numbering. A non-numeric number throws
