@@ -133,8 +133,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         }
 
         /// <summary>
-        /// This builds the handler for the main function version and then the receive handlers, and
-        /// stores the result in m_Configuration. The callers must have cleared the previous state,
+        /// This builds the handler for the main function version, the sequence that sends the
+        /// requests through it, and then the receive handlers, and stores the result in
+        /// m_Configuration. The callers must have cleared the previous state,
         /// because each fresh handler slot is tested with null checks.
         /// </summary>
         private void SetDeviceCommunicationSetting(DeviceCommunicationSetting deviceCommunicationSetting,
@@ -163,16 +164,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             m_FunctionVersionManager = new FunctionVersionManager(dcs.FunctionVersionSetting);
 
             // m_MainXXXコントロールを作成
+            // The request methods send through m_SequenceManager, so it is built on the main
+            // handler as InitDeviceCommunicationSetting(DeviceCommunicationSetting) builds it. A
+            // receive-only setting (SetupServer's) has no device login; the sequence then gets an
+            // empty one, so it can still be built and a login reports the missing operator info.
+            IF.Common.DeviceLoginSettingNS.DeviceLoginSetting login = dcs.DeviceLoginSetting ?? new IF.Common.DeviceLoginSettingNS.DeviceLoginSetting();
             switch (m_FunctionVersionManager.Version)
             {
                 case FunctionVersionManager.EnumVersion.V4_10:
                     this.m_Main4_10 = this.CreateMessageSetup4_10Library(dcs);
+                    this.m_SequenceManager = new V4_10.Sequence.Sequence(this.m_Main4_10, login);
                     break;
                 case FunctionVersionManager.EnumVersion.V4_11:
                     this.m_Main4_11 = this.CreateMessageSetup4_11Library(dcs);
+                    this.m_SequenceManager = new V4_11.Sequence.Sequence(this.m_Main4_11, login);
                     break;
                 case FunctionVersionManager.EnumVersion.V4_12:
                     this.m_Main4_12 = this.CreateMessageSetup4_12Library(dcs);
+                    this.m_SequenceManager = new V4_12.Sequence.Sequence(this.m_Main4_12, login);
                     break;
                 default:
                     SDKLibraryNotSupportedException ex = new SDKLibraryNotSupportedException(NOT_SUPPORTED_FUNCTION_VERSION);

@@ -536,5 +536,35 @@ namespace Backend.Tests
             Assert.NotNull(read.Result);
             Assert.Equal("1", read.Result.ResultInfo);
         }
+
+        #region A manager set up to receive events
+
+        [Fact]
+        public void AManagerSetUpToReceiveEventsAlsoSendsRequests()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int eventPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            MainControlManager main = Manager(m_Printer, new ReceiveSetting { Port = eventPort, Timeout = 10000 });
+            Assert.Equal("1", main.GetDeviceInfo().TotalStatus);
+            Assert.Equal("1", main.Login().TotalStatus);
+            Assert.True(main.IsLogin);
+            Assert.Equal("1", main.Logout().TotalStatus);
+            Assert.False(string.IsNullOrEmpty(Install(main, "Scan from an event manager")));
+
+            // A receive-only setting, as SetupServer's, carries no device login and still sets up.
+            MainControlManager listener = new MainControlManager("127.0.0.1");
+            DeviceCommunicationSetting listen = new DeviceCommunicationSetting();
+            listen.SendSetting = new SendSetting { Port = m_Printer.HttpPort, Timeout = 10000 };
+            listen.ReceiveSetting = new ReceiveSetting { Port = eventPort, Timeout = 10000 };
+            listen.FunctionVersionSetting = new FunctionVersionSetting();
+            listen.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "12", Special = "" };
+            listener.InitDeviceCommunicationSetting(listen, null);
+            Assert.Equal("1", listener.GetDeviceInfo().TotalStatus);
+        }
+
+        #endregion
     }
 }
