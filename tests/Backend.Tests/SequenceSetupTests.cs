@@ -537,7 +537,7 @@ namespace Backend.Tests
             Assert.Equal("1", read.Result.ResultInfo);
         }
 
-        #region A manager set up to receive events
+        #region A manager set up to receive events, and the icon read at each function version
 
         [Fact]
         public void AManagerSetUpToReceiveEventsAlsoSendsRequests()
@@ -563,6 +563,60 @@ namespace Backend.Tests
             listen.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = "12", Special = "" };
             listener.InitDeviceCommunicationSetting(listen, null);
             Assert.Equal("1", listener.GetDeviceInfo().TotalStatus);
+        }
+
+        /// <summary>MainControlManager at any setup function version.</summary>
+        private MainControlManager VersionManager(SetupFunctionVersionType version)
+        {
+            string[] number = version.ToString().TrimStart('v').Split('_');
+            MainControlManager main = new MainControlManager("127.0.0.1");
+            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
+            setting.SendSetting = new SendSetting { Port = m_Printer.HttpPort, Timeout = 10000 };
+            setting.FunctionVersionSetting = new FunctionVersionSetting();
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = number[0], Minor = number[1], Special = "" };
+            setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
+            main.InitDeviceCommunicationSetting(setting);
+            return main;
+        }
+
+        [Theory]
+        [InlineData(SetupFunctionVersionType.v1_0)]
+        [InlineData(SetupFunctionVersionType.v1_1)]
+        [InlineData(SetupFunctionVersionType.v1_2)]
+        [InlineData(SetupFunctionVersionType.v1_3)]
+        [InlineData(SetupFunctionVersionType.v2_0)]
+        [InlineData(SetupFunctionVersionType.v2_1)]
+        [InlineData(SetupFunctionVersionType.v2_5)]
+        [InlineData(SetupFunctionVersionType.v3_5)]
+        [InlineData(SetupFunctionVersionType.v3_6)]
+        [InlineData(SetupFunctionVersionType.v3_7)]
+        [InlineData(SetupFunctionVersionType.v3_8)]
+        [InlineData(SetupFunctionVersionType.v4_0)]
+        [InlineData(SetupFunctionVersionType.v4_1)]
+        [InlineData(SetupFunctionVersionType.v4_2)]
+        [InlineData(SetupFunctionVersionType.v4_5)]
+        [InlineData(SetupFunctionVersionType.v4_6)]
+        [InlineData(SetupFunctionVersionType.v4_7)]
+        [InlineData(SetupFunctionVersionType.v4_8)]
+        [InlineData(SetupFunctionVersionType.v4_9)]
+        [InlineData(SetupFunctionVersionType.v4_10)]
+        [InlineData(SetupFunctionVersionType.v4_11)]
+        [InlineData(SetupFunctionVersionType.v4_12)]
+        public void AnIconReadAtEachFunctionVersionHandsOnTheReplysResult(SetupFunctionVersionType version)
+        {
+            string no = Install(Manager(), "Scan to icon");
+            SetApplicationLogoIconRequest set = Protocol(new SetApplicationLogoIconRequest());
+            set.ApplicationNo = int.Parse(no);
+            set.ApplicationID = "seqsetup-Scan to icon";
+            Assert.True(set.Send("127.0.0.1", "secret", new MemoryStream(new byte[] { 0x42, 0x4D, 1, 2 })));
+
+            GetApplicationLogoIconRequest get = new GetApplicationLogoIconRequest();
+            get.ApplicationNo = int.Parse(no);
+            get.ApplicationID = "seqsetup-Scan to icon";
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon read = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon();
+            Assert.Equal("1", VersionManager(version).GetIcon(get.ToReqGetIcon(), ref read).TotalStatus);
+            Assert.NotNull(read.Result);
+            Assert.Equal("1", read.Result.ResultInfo);
         }
 
         #endregion

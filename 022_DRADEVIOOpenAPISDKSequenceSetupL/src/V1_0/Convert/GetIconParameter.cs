@@ -20,10 +20,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
              ,{ "AppReqExtGetIcon.Icon" ,"ReqGetIcon.Icon"}
             };
             
-            // These are the same three response pairs as the other versions. The stream is handled
+            // These are the same four response pairs as the other versions. The stream is handled
             // separately below.
             ResParameterTable = 
             new String[,] { { "AppResExtGetIcon.Icon" ,"ResGetIcon.Icon"} 
+             ,{ "AppResExtGetIcon.Result" ,"ResGetIcon.Result"}  
              ,{ "AppResExtGetIcon.FileName" ,"ResGetIcon.FileName"}  
              ,{ "AppResExtGetIcon.theSignedForm" ,"ResGetIcon.theSignedForm"}
             };

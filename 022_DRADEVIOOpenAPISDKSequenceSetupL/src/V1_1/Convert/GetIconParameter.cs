@@ -39,6 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             ResParameterTable = new string[,]
             {
                 {"AppResExtGetIcon.Icon","ResGetIcon.Icon"},
+                {"AppResExtGetIcon.Result","ResGetIcon.Result"},
                 {"AppResExtGetIcon.FileName","ResGetIcon.FileName"},
                 {"AppResExtGetIcon.theSignedForm","ResGetIcon.theSignedForm"}
             };

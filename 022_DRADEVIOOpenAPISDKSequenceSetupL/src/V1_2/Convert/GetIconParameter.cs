@@ -35,6 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
 
             ResParameterTable = new string[,] {
             {"AppResExtGetIcon.Icon"                         , "ResGetIcon.Icon"                         },
+            {"AppResExtGetIcon.Result"                     , "ResGetIcon.Result"                     },
             {"AppResExtGetIcon.FileName"                     , "ResGetIcon.FileName"                     },
             {"AppResExtGetIcon.theSignedForm"                , "ResGetIcon.theSignedForm"                }
                 };

@@ -24,6 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
         /// convert anything.
         /// </summary>
         private string[,] ResParameterTable = { { "AppResExtGetIcon.Icon", "ResGetIcon.Icon" }, 
+                                                { "AppResExtGetIcon.Result", "ResGetIcon.Result" }, 
                                                 { "AppResExtGetIcon.FileName", "ResGetIcon.FileName" }, 
                                                 { "AppResExtGetIcon.theSignedForm", "ResGetIcon.theSignedForm" }};
 

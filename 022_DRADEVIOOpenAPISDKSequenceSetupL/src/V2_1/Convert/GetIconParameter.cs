@@ -51,6 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             string[,] ParameterTable = new string[,]
             {
                 {"AppResExtGetIcon.Icon","ResGetIcon.Icon"},
+                {"AppResExtGetIcon.Result","ResGetIcon.Result"},
                 {"AppResExtGetIcon.FileName","ResGetIcon.FileName"},
                 {"AppResExtGetIcon.theSignedForm","ResGetIcon.theSignedForm"}
             };

@@ -46,8 +46,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
         /// <returns>レスポンス引数</returns>
         public static ResGetIcon ToResSdkIF(AppResExtGetIcon input)
         {
-            string[,] paramTable = new string[3, 2]{
+            string[,] paramTable = new string[4, 2]{
                 { "AppResExtGetIcon.Icon", "ResGetIcon.Icon" }
+                ,{ "AppResExtGetIcon.Result", "ResGetIcon.Result" }
                 ,{ "AppResExtGetIcon.FileName", "ResGetIcon.FileName" }
                 ,{ "AppResExtGetIcon.theSignedForm", "ResGetIcon.theSignedForm" }
             };

@@ -52,13 +52,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
         /// <returns>ã‚¢ãƒ—ãƒªã¸ã®å¼•æ•°ã«ãªã‚‹æ§‹é€ ä½“</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
-            // These rows cover only the descriptive fields. The file content is handed over
+            // These rows cover only the result and the descriptive fields. The file content is handed over
             // separately below.
             string[,] parameterTable =
             {
                 {
                     "AppResExtGetIcon.Icon",
                     "ResGetIcon.Icon"
+                },
+                {
+                    "AppResExtGetIcon.Result",
+                    "ResGetIcon.Result"
                 },
                 {
                     "AppResExtGetIcon.FileName",

@@ -42,13 +42,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 
         public static ResGetIcon ToResSdkIF(AppResExtGetIcon input)
         {
-            // Only the icon, the file name and the signed form are mapped back. Any other response
-            // fields keep their defaults.
+            // Only the result, the icon, the file name and the signed form are mapped back. Any
+            // other response fields keep their defaults.
             string[,] ParameterTable = new string[,]
                                        {
                                            {
                                                "AppResExtGetIcon.Icon", 
                                                "ResGetIcon.Icon"
+                                           }, 
+                                           {
+                                               "AppResExtGetIcon.Result", 
+                                               "ResGetIcon.Result"
                                            }, 
                                            {
                                                "AppResExtGetIcon.FileName", 

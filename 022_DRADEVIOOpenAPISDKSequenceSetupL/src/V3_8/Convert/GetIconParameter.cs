@@ -48,13 +48,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
             //パラメーター変換テーブル
             string[,] paramTable = {
                                    { "AppResExtGetIcon.Icon", "ResGetIcon.Icon" },
+                                   { "AppResExtGetIcon.Result", "ResGetIcon.Result"},
                                    { "AppResExtGetIcon.FileName", "ResGetIcon.FileName"},
                                    { "AppResExtGetIcon.theSignedForm", "ResGetIcon.theSignedForm"}
                                };
 
             IF.ResGetIconNS.ResGetIcon ret = new IF.ResGetIconNS.ResGetIcon();
-            // The table-driven copy covers only the icon, the file name and the signed form, so
-            // the stream must be set by hand below.
+            // The table-driven copy covers only the result, the icon, the file name and the signed
+            // form, so the stream must be set by hand below.
             new CopyValue().CopyTo(false, paramTable, input, ret);
 
             // AppSerialize項目とFiuleStreamの置き換え

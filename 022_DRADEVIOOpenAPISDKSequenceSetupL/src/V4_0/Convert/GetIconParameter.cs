@@ -29,6 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         {
             String[,] ParameterTable = new String[,] 
             { { "AppResExtGetIcon.Icon" ,"ResGetIcon.Icon"} 
+             ,{ "AppResExtGetIcon.Result" ,"ResGetIcon.Result"}  
              ,{ "AppResExtGetIcon.FileName" ,"ResGetIcon.FileName"}  
              ,{ "AppResExtGetIcon.theSignedForm" ,"ResGetIcon.theSignedForm"}
             };

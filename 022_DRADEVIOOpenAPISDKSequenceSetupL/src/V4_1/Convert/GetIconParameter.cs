@@ -52,6 +52,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             string[,] parameterTable = new string[,]{
                 { "AppResExtGetIcon.Icon",
                   "ResGetIcon.Icon" },
+                { "AppResExtGetIcon.Result",
+                  "ResGetIcon.Result" },
                 { "AppResExtGetIcon.FileName",
                   "ResGetIcon.FileName" },
                 { "AppResExtGetIcon.theSignedForm",

@@ -43,10 +43,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
         /// </summary>
         public static ResGetIcon ToResSdkIF(AppResExtGetIcon input)
         {
-            // Five rows map the reply fields; the file stream is assigned separately below.
-            string[,] messageC = new string[5, 2] {
+            // Six rows map the reply fields; the file stream is assigned separately below.
+            string[,] messageC = new string[6, 2] {
                                                      { "AppResExtGetIcon.IconType", "ResGetIcon.IconType" },
                                                      { "AppResExtGetIcon.Icon", "ResGetIcon.Icon" },
+                                                     { "AppResExtGetIcon.Result", "ResGetIcon.Result" },
                                                      { "AppResExtGetIcon.FileName", "ResGetIcon.FileName" },
                                                      { "AppResExtGetIcon.theSignedForm", "ResGetIcon.theSignedForm" },
                                                      { "AppResExtGetIcon.ApplicationGroupingSetting", "ResGetIcon.ApplicationGroupingSetting" }

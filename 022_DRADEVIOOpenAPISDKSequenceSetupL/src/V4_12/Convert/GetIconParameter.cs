@@ -55,6 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             string[,] copyTable = {
                 {"AppResExtGetIcon.IconType", "ResGetIcon.IconType"},
                 {"AppResExtGetIcon.Icon", "ResGetIcon.Icon"},
+                {"AppResExtGetIcon.Result", "ResGetIcon.Result"},
                 {"AppResExtGetIcon.FileName", "ResGetIcon.FileName"},
                 {"AppResExtGetIcon.theSignedForm", "ResGetIcon.theSignedForm"},
                 {"AppResExtGetIcon.ApplicationGroupingSetting", "ResGetIcon.ApplicationGroupingSetting"}

@@ -32,11 +32,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
         }
         public static ResGetIcon ToResSdkIF(AppResExtGetIcon input)
         { 
-			// The response copies the icon data, file name, signed form and grouping setting by
+			// The response copies the result, icon data, file name, signed form and grouping setting by
 			// name.
 			string[,] DefinitionValue = new string[,]{
 					{"AppResExtGetIcon.IconType", "ResGetIcon.IconType"},
 					{"AppResExtGetIcon.Icon", "ResGetIcon.Icon"},
+					{"AppResExtGetIcon.Result", "ResGetIcon.Result"},
 					{"AppResExtGetIcon.FileName", "ResGetIcon.FileName"},
 					{"AppResExtGetIcon.theSignedForm", "ResGetIcon.theSignedForm"},
 					{"AppResExtGetIcon.ApplicationGroupingSetting", "ResGetIcon.ApplicationGroupingSetting"}

@@ -60,6 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             string[,] ParameterTable = {
                 {"AppResExtGetIcon.IconType","ResGetIcon.IconType"},
                 {"AppResExtGetIcon.Icon","ResGetIcon.Icon"},
+                {"AppResExtGetIcon.Result","ResGetIcon.Result"},
                 {"AppResExtGetIcon.FileName","ResGetIcon.FileName"},
                 {"AppResExtGetIcon.theSignedForm","ResGetIcon.theSignedForm"},
                 {"AppResExtGetIcon.ApplicationGroupingSetting","ResGetIcon.ApplicationGroupingSetting"},

@@ -64,6 +64,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
 					nameof(ResGetIcon) +"."+ nameof(ResGetIcon.IconType)},
 				{nameof(AppResExtGetIcon)+"."+nameof(AppResExtGetIcon.Icon),
 					nameof(ResGetIcon) +"."+ nameof(ResGetIcon.Icon)},
+                {nameof(AppResExtGetIcon)+"."+nameof(AppResExtGetIcon.Result),
+					nameof(ResGetIcon) +"."+ nameof(ResGetIcon.Result)},
                 {nameof(AppResExtGetIcon)+"."+nameof(AppResExtGetIcon.FileName),
 					nameof(ResGetIcon) +"."+ nameof(ResGetIcon.FileName)},
                 {nameof(AppResExtGetIcon)+"."+nameof(AppResExtGetIcon.theSignedForm),

@@ -63,6 +63,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                                "ResGetIcon.Icon"
                                            }, 
                                            {
+                                               "AppResExtGetIcon.Result", 
+                                               "ResGetIcon.Result"
+                                           }, 
+                                           {
                                                "AppResExtGetIcon.FileName", 
                                                "ResGetIcon.FileName"
                                            }, 

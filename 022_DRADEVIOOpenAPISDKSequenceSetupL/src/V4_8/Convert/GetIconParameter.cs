@@ -61,6 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             string[,] setPairs = {
                 {"AppResExtGetIcon.IconType", "ResGetIcon.IconType"},
                 {"AppResExtGetIcon.Icon", "ResGetIcon.Icon"},
+                {"AppResExtGetIcon.Result", "ResGetIcon.Result"},
                 {"AppResExtGetIcon.FileName", "ResGetIcon.FileName"},
                 {"AppResExtGetIcon.theSignedForm", "ResGetIcon.theSignedForm"},
                 {"AppResExtGetIcon.ApplicationGroupingSetting", "ResGetIcon.ApplicationGroupingSetting"}

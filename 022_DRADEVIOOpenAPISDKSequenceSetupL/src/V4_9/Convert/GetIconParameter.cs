@@ -49,6 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 			string[,] paramMap = {
 								 {"AppResExtGetIcon.IconType","ResGetIcon.IconType"},
 								 {"AppResExtGetIcon.Icon","ResGetIcon.Icon"},
+								 {"AppResExtGetIcon.Result","ResGetIcon.Result"},
 								 {"AppResExtGetIcon.FileName","ResGetIcon.FileName"},
 								 {"AppResExtGetIcon.theSignedForm","ResGetIcon.theSignedForm"},
 								 {"AppResExtGetIcon.ApplicationGroupingSetting","ResGetIcon.ApplicationGroupingSetting"}
