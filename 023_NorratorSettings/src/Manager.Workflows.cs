@@ -113,7 +113,8 @@ namespace Norrator.Settings
         }
 
         /// <summary>
-        /// Reloads every workflow through GetWorkflows. Any exception is swallowed.
+        /// Reloads every workflow through GetWorkflows and, when the order is broken, stores
+        /// renumbered indexes. Any exception is swallowed.
         /// </summary>
         public void CheckWorkflowsOrder()
         {
@@ -132,7 +133,12 @@ namespace Norrator.Settings
 
                     // The list arrives sorted by OrderIndex, so the new indexes keep that order
                     // and close any gaps. Three workflows with indexes 0, 2, 2 become 0, 1, 2.
-                    list.ForEach(w => w.OrderIndex = orderIndex++);
+                    // Each new index is written to the workflow's row.
+                    list.ForEach(w =>
+                    {
+                        w.OrderIndex = orderIndex++;
+                        _engine.ExecuteNonQuery(new List<SQLCommand>() { new SQLUpdateCommand() { Table = "Workflows", Columns = { new KeyValuePair<string, SQLData>("OrderIndex", new SQLData() { DataType = DataType.Integer, Value = w.OrderIndex.ToString(), Parameterized = true }) }, Where = { new KeyValuePair<string, SQLData>("Id", new SQLData() { DataType = DataType.Integer, Value = w.Id.ToString() }) } } });
+                    });
                 }
             }
             catch

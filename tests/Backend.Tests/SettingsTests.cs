@@ -334,6 +334,27 @@ namespace Backend.Tests
             Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM Workflows WHERE Name = @name", new SQLiteParameter("@name", "2 Invoices")));
         }
 
+        // Workflows sharing an order index are renumbered in the stored rows, not only in memory.
+        [Fact]
+        public void CheckWorkflowsOrderStoresTheRenumberedIndexes()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var ids = new List<int>();
+            foreach (var name in new[] { "first", "second", "third" })
+            {
+                var workflow = MyData.settingsManager.CreateNewWorkflow(name);
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
+                ids.Add(workflow.Id);
+            }
+            Execute(DatabaseFile, "UPDATE Workflows SET OrderIndex = 0 WHERE Id = @id", new SQLiteParameter("@id", ids[0]));
+            Execute(DatabaseFile, "UPDATE Workflows SET OrderIndex = 2 WHERE Id <> @id", new SQLiteParameter("@id", ids[0]));
+
+            MyData.settingsManager.CheckWorkflowsOrder();
+
+            Assert.Equal(0L, Scalar(DatabaseFile, "SELECT OrderIndex FROM Workflows WHERE Id = @id", new SQLiteParameter("@id", ids[0])));
+            Assert.Equal(new[] { 0, 1, 2 }, MyData.settingsManager.GetWorkflows().Select(w => w.OrderIndex).OrderBy(i => i));
+        }
+
         [Fact]
         public void LicenceDataAndServerMapRoundTrip()
         {
