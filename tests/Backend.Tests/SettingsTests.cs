@@ -517,6 +517,27 @@ namespace Backend.Tests
             Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex"), new KeyValuePair<string, string>("Initech", "Initech") }, items);
         }
 
+        // A list saved twice to the same file without a writer gives two List elements in a row,
+        // with nothing stray between them.
+        [Fact]
+        public void ItemListDumpedTwiceToAFileGivesTwoListElements()
+        {
+            var file = Path.Combine(m_Folder, "lists.xml");
+            new Norrator.Settings.CaptureModules.ItemListSettings { Id = 1, Name = "first", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL }.DumpAsXML(null, file);
+            new Norrator.Settings.CaptureModules.ItemListSettings { Id = 2, Name = "second", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL }.DumpAsXML(null, file);
+
+            var names = new List<string>();
+            using (var reader = System.Xml.XmlReader.Create(file, new System.Xml.XmlReaderSettings { ConformanceLevel = System.Xml.ConformanceLevel.Fragment }))
+            {
+                while (reader.Read())
+                {
+                    if (reader.NodeType == System.Xml.XmlNodeType.Element && reader.Name == "Name")
+                        names.Add(reader.ReadElementContentAsString());
+                }
+            }
+            Assert.Equal(new[] { "first", "second" }, names);
+        }
+
         // The variables a picklist's query names: a value holding its own token is expanded once, and a
         // separator pattern with index 0 takes no item.
         [Fact]

@@ -335,8 +335,8 @@ namespace Norrator.Settings.CaptureModules
             xml.WriteEndElement();
             // The writer is flushed and closed before sw is read, so the fragment is complete.
             // Output is UTF-16. When the file already exists, the new fragment is appended after a
-            // "</ItemList>" line. Otherwise the file is created holding only this fragment.
-            if(ownWriter) { xml.Flush(); xml.Close(); sw.Flush(); if(File.Exists(filename)) File.AppendAllText(filename, "</ItemList>\r\n" + sw.ToString(), System.Text.Encoding.Unicode); else File.WriteAllText(filename, sw.ToString(), Encoding.Unicode); }
+            // line break. Otherwise the file is created holding only this fragment.
+            if(ownWriter) { xml.Flush(); xml.Close(); sw.Flush(); if(File.Exists(filename)) File.AppendAllText(filename, "\r\n" + sw.ToString(), System.Text.Encoding.Unicode); else File.WriteAllText(filename, sw.ToString(), Encoding.Unicode); }
         }
     }
 }
