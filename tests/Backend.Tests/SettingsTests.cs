@@ -334,6 +334,27 @@ namespace Backend.Tests
             Assert.Equal(1L, Scalar(DatabaseFile, "SELECT COUNT(*) FROM Workflows WHERE Name = @name", new SQLiteParameter("@name", "2 Invoices")));
         }
 
+        // Workflows sharing an order index are renumbered in the stored rows, not only in memory.
+        [Fact]
+        public void CheckWorkflowsOrderStoresTheRenumberedIndexes()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var ids = new List<int>();
+            foreach (var name in new[] { "first", "second", "third" })
+            {
+                var workflow = MyData.settingsManager.CreateNewWorkflow(name);
+                Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
+                ids.Add(workflow.Id);
+            }
+            Execute(DatabaseFile, "UPDATE Workflows SET OrderIndex = 0 WHERE Id = @id", new SQLiteParameter("@id", ids[0]));
+            Execute(DatabaseFile, "UPDATE Workflows SET OrderIndex = 2 WHERE Id <> @id", new SQLiteParameter("@id", ids[0]));
+
+            MyData.settingsManager.CheckWorkflowsOrder();
+
+            Assert.Equal(0L, Scalar(DatabaseFile, "SELECT OrderIndex FROM Workflows WHERE Id = @id", new SQLiteParameter("@id", ids[0])));
+            Assert.Equal(new[] { 0, 1, 2 }, MyData.settingsManager.GetWorkflows().Select(w => w.OrderIndex).OrderBy(i => i));
+        }
+
         [Fact]
         public void LicenceDataAndServerMapRoundTrip()
         {
@@ -494,6 +515,27 @@ namespace Backend.Tests
 
             var items = MyData.settingsManager.GetListItems(new List<string> { list.Id.ToString() }, new List<KeyValuePair<string, string>>());
             Assert.Equal(new[] { new KeyValuePair<string, string>("17", "ACME"), new KeyValuePair<string, string>("42", "Globex"), new KeyValuePair<string, string>("Initech", "Initech") }, items);
+        }
+
+        // A list saved twice to the same file without a writer gives two List elements in a row,
+        // with nothing stray between them.
+        [Fact]
+        public void ItemListDumpedTwiceToAFileGivesTwoListElements()
+        {
+            var file = Path.Combine(m_Folder, "lists.xml");
+            new Norrator.Settings.CaptureModules.ItemListSettings { Id = 1, Name = "first", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL }.DumpAsXML(null, file);
+            new Norrator.Settings.CaptureModules.ItemListSettings { Id = 2, Name = "second", Type = Norrator.Settings.CaptureModules.ItemListSettings.ListType.SQL }.DumpAsXML(null, file);
+
+            var names = new List<string>();
+            using (var reader = System.Xml.XmlReader.Create(file, new System.Xml.XmlReaderSettings { ConformanceLevel = System.Xml.ConformanceLevel.Fragment }))
+            {
+                while (reader.Read())
+                {
+                    if (reader.NodeType == System.Xml.XmlNodeType.Element && reader.Name == "Name")
+                        names.Add(reader.ReadElementContentAsString());
+                }
+            }
+            Assert.Equal(new[] { "first", "second" }, names);
         }
 
         // The variables a picklist's query names: a value holding its own token is expanded once, and a
