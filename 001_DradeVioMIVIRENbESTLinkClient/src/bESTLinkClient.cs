@@ -72,7 +72,7 @@ namespace DradeVio.MIVIREN.bESTLink.Client
         {
             try
             {
-                // ignore any certificate validation errors
+                // ignore certificate validation errors of this bEST linkage session's server only
                 ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(ValidateServerCertificate);
 
                 // set SOAP's security parameters
@@ -231,10 +231,11 @@ namespace DradeVio.MIVIREN.bESTLink.Client
             }
         }
 
-        // accept all certificates
-        private static bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        // accept any certificate of this bEST linkage session's server; every other connection of the process needs a valid one
+        private bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
-            return true;
+            HttpWebRequest request = sender as HttpWebRequest;
+            return (request != null && request.RequestUri.Host == m_ServerAddress.Host && request.RequestUri.Port == m_ServerAddress.Port) || sslPolicyErrors == SslPolicyErrors.None;
         }
         #endregion Private Methods
 

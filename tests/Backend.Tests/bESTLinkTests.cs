@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using bESTLinkServer;
 using DradeVio.MIVIREN.bESTLink.Client;
 using DradeVio.MIVIREN.bESTLink.Service;
@@ -57,6 +58,22 @@ namespace Backend.Tests
             client.SecurityToken = "wrong";
             Assert.False(client.Connect());
             Assert.Contains("Security token refused", client.ErrorMessage);
+        }
+
+        [Fact]
+        public void ConnectAcceptsTheCertificateOfItsOwnServerOnly()
+        {
+            var client = Connected();
+            using (var other = new LinkServer(bESTLinkServerFixture.Token))
+            {
+                other.Start(0);
+                var request = (HttpWebRequest)WebRequest.Create("https://127.0.0.1:" + other.Port + "/bestLinkageServices");
+                var e = Assert.Throws<WebException>(() => request.GetResponse().Close());
+                Assert.Equal(WebExceptionStatus.TrustFailure, e.Status);
+            }
+            AuthDetailsResponse response;
+            Assert.True(client.RequestUserData(new AuthDetailsRequest { Username = "alice" }, out response), response.ErrorMessage);
+            client.Disconnect();
         }
 
         [Fact]
