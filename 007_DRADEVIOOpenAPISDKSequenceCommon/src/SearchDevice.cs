@@ -126,15 +126,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					}
 					else if(searchDeviceSetting.SnmpSetting.SearchType == 2)
 					{
-						// IPAddress.Parse throws for a malformed start or end address, and that
-						// exception reaches the caller with the running flag still set.
-						if(IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress).AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6)
+						// A malformed or IPv6 start or end address is refused with the running flag
+						// cleared, as no worker will run to reset it.
+						IPAddress address;
+						if(!IPAddress.TryParse(searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress, out address) || address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6)
 						{
-							new SDKLibraryException("StartIPAddress Error");
+							this.m_ThreadFlg = false;
+							throw new SDKLibraryException("StartIPAddress Error");
 						}
-						if(IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress).AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6)
+						if(!IPAddress.TryParse(searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress, out address) || address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6)
 						{
-							new SDKLibraryException("EndIPAddress Error");
+							this.m_ThreadFlg = false;
+							throw new SDKLibraryException("EndIPAddress Error");
 						}
 
 						// A version other than 1 or 2 queues no worker, yet "1" is still returned
@@ -150,9 +153,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					}
 					else if(searchDeviceSetting.SnmpSetting.SearchType == 3)
 					{
-						if(IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress).AddressFamily != System.Net.Sockets.AddressFamily.InterNetworkV6)
+						IPAddress address;
+						if(!IPAddress.TryParse(searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress, out address) || address.AddressFamily != System.Net.Sockets.AddressFamily.InterNetworkV6)
 						{
-							new SDKLibraryException("IPAddress Error");
+							this.m_ThreadFlg = false;
+							throw new SDKLibraryException("IPAddress Error");
 						}
 
 						if(searchDeviceSetting.SnmpSetting.SnmpVerison == 1)

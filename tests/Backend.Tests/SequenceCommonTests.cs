@@ -95,6 +95,24 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void PingSearchWithAnIPv6OrMalformedRangeIsRefusedAndASecondSearchCanStart()
+        {
+            SearchDeviceSetting setting = SnmpSetting();
+            setting.SnmpSetting.SearchType = 2;
+            setting.SnmpSetting.PingSetting = new PingSetting();
+            setting.SnmpSetting.PingSetting.StartIPAddress = "::1";
+            setting.SnmpSetting.PingSetting.EndIPAddress = "::1";
+            SearchDeviceManager manager = new SearchDeviceManager();
+
+            Assert.ThrowsAny<DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryException>(() => manager.SearchDevice(setting));
+            Assert.False(manager.IsSearchRunning());
+
+            setting.SnmpSetting.PingSetting.StartIPAddress = "printer";
+            Assert.ThrowsAny<DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryException>(() => manager.SearchDevice(setting));
+            Assert.False(manager.IsSearchRunning());
+        }
+
+        [Fact]
         public void SnmpWithAWrongCommunityFindsNothing()
         {
             SearchDeviceSetting setting = SnmpSetting();
