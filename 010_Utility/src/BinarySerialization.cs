@@ -52,6 +52,8 @@ namespace Norrator.Utility
             {
                 ms = new MemoryStream(Convert.FromBase64String(data));
                 BinaryFormatter binFormatter = new BinaryFormatter();
+                // the text comes from storage: only the types the product stores are read, any other gives null
+                binFormatter.Binder = new SerializationAllowList();
                 retObject = binFormatter.Deserialize(ms);
             }
             catch
