@@ -109,6 +109,8 @@ namespace Norrator.Network.Service.Data
                 object obj = null;
 
                 BinaryFormatter bf = new BinaryFormatter();
+                // the bytes come from a peer: only the types the product sends are read, any other is taken as text
+                bf.Binder = new Norrator.Utility.SerializationAllowList();
 
                 try
                 {

@@ -55,6 +55,14 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void BytesOfAnUnlistedTypeComeBackAsText()
+        {
+            byte[] bytes = Convert.ObjectToByteArray(new NetworkPacket { CommandCode = 1, Message = "Version", Data = new Version(1, 2) });
+
+            Assert.Equal(Encoding.Unicode.GetString(bytes), Convert.ByteArrayToObject(bytes));
+        }
+
+        [Fact]
         public void PacketRoundTripsThroughXml()
         {
             var packet = new NetworkPacket { CommandCode = 3, Message = "UserLogin", Data = "payload" };
