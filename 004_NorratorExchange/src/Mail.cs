@@ -259,14 +259,15 @@ namespace Norrator.Exchange {
                 this.inbox = Folder.Bind(this.service, WellKnownFolderName.Inbox);
             }
 
-            // The view size comes from the folder counts, so an empty inbox or no unread mail
-            // returns an empty list without searching.
+            // An empty inbox or no unread mail returns an empty list without searching.
             int count = all ? this.inbox.TotalCount : this.inbox.UnreadCount;
 
             if (count == 0)
                 return new List<string>();
 
-            ItemView view = new ItemView(count);
+            // The search has no read filter, so the view takes the whole inbox and read messages
+            // are skipped below unless all are wanted.
+            ItemView view = new ItemView(this.inbox.TotalCount);
             // The size range is passed as a query string; without attachments only an upper bound
             // is used, otherwise messages of size zero are also excluded.
             string query = noattachments ? "System.Message.Size:<2147483647" : "System.Message.Size:>0 AND System.Message.Size:<2147483647";
@@ -277,7 +278,9 @@ namespace Norrator.Exchange {
 
             foreach (Item item in this.results.Items)
             {
-                ids.Add(item.Id.UniqueId);
+                EmailMessage message = item as EmailMessage;
+                if (all || message == null || !message.IsRead)
+                    ids.Add(item.Id.UniqueId);
             }
             return ids;
         }

@@ -84,7 +84,7 @@ namespace Microsoft.Exchange.WebServices.Data
 
         /// <summary>
         /// Finds the items of a folder that match an AQS query of System.Message.Size terms, newest
-        /// first, at most as many as the view's page size.
+        /// first, at most as many as the view's page size; each carries its read state.
         /// </summary>
         public FindItemsResults<Item> FindItems(WellKnownFolderName parentFolderName, string queryString, ItemView view)
         {
@@ -96,7 +96,7 @@ namespace Microsoft.Exchange.WebServices.Data
                 {
                     break;
                 }
-                results.Items.Add(new EmailMessage(this, new ItemId(id)));
+                results.Items.Add(new EmailMessage(this, new ItemId(id)) { IsRead = Mailbox.IsRead(mailbox.ItemPath(new ItemId(id))) });
             }
             return results;
         }

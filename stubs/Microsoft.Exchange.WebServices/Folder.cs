@@ -13,11 +13,10 @@ namespace Microsoft.Exchange.WebServices.Data
 
     public class Folder
     {
-        private Folder(int totalCount)
+        private Folder(int totalCount, int unreadCount)
         {
             TotalCount = totalCount;
-            // Nothing here marks a message read, so every message of the folder is unread.
-            UnreadCount = totalCount;
+            UnreadCount = unreadCount;
         }
 
         public int TotalCount { get; private set; }
@@ -29,7 +28,8 @@ namespace Microsoft.Exchange.WebServices.Data
         /// </summary>
         public static Folder Bind(ExchangeService service, WellKnownFolderName name)
         {
-            return new Folder(service.Request("GetFolder", name.ToString()).Count(name));
+            Mailbox mailbox = service.Request("GetFolder", name.ToString());
+            return new Folder(mailbox.Count(name), mailbox.CountUnread(name));
         }
     }
 

@@ -250,6 +250,11 @@ namespace Microsoft.Exchange.WebServices.Data
         public string InternetMessageId { get; private set; }
 
         /// <summary>
+        /// Filled by FindItems.
+        /// </summary>
+        public bool IsRead { get; set; }
+
+        /// <summary>
         /// Binds a message of the signed-in user's mailbox, in any of its folders.
         /// </summary>
         public static EmailMessage Bind(ExchangeService service, ItemId id)

@@ -99,6 +99,21 @@ namespace Microsoft.Exchange.WebServices
             return Directory.GetFiles(FolderPath(folder), "*.eml").Length;
         }
 
+        internal int CountUnread(WellKnownFolderName folder)
+        {
+            return Directory.GetFiles(FolderPath(folder), "*.eml").Count(f => !IsRead(f));
+        }
+
+        /// <summary>
+        /// Whether a stored message is read: its Status header holds R, as mbox stores keep it.
+        /// Nothing here marks a message read; a message without the header is unread.
+        /// </summary>
+        internal static bool IsRead(string path)
+        {
+            string status = HeaderList.Load(path)["Status"];
+            return status != null && status.Contains("R");
+        }
+
         /// <summary>
         /// The IDs of a folder's items that match the query, newest first.
         /// </summary>

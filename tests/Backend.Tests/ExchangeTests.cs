@@ -112,6 +112,24 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void CountMessagesWithoutAllGivesTheUnreadMessagesOnly()
+        {
+            Send("unread", null);
+            string unread = Assert.Single(Inbox("bob"));
+            Send("read", null);
+            List<string> ids = Inbox("bob");
+            ids.Remove(unread);
+            string read = Assert.Single(ids);
+            // bob has read the newer message elsewhere: the store keeps that in its Status header
+            string path = Path.Combine(MailboxFolder.Path, "bob", "Inbox", read + ".eml");
+            File.WriteAllText(path, "Status: RO\r\n" + File.ReadAllText(path));
+            File.SetLastWriteTimeUtc(path, DateTime.UtcNow.AddMinutes(1));
+
+            Assert.Equal(new[] { unread }, m_Mail.CountMessages(false, Url, "CORP", "bob", "secret", false));
+            Assert.Equal(2, Inbox("bob").Count);
+        }
+
+        [Fact]
         public void DeleteMessageMovesToDeletedItemsOrRemovesForGood()
         {
             Send("old", null);
