@@ -78,19 +78,6 @@ namespace Backend.Tests
             }
         }
 
-        private static string ReadSDKLog(string folder)
-        {
-            string path = Path.Combine(folder, "OpenAPISDK1.log");
-            if (!File.Exists(path))
-            {
-                return string.Empty;
-            }
-            using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete)))
-            {
-                return reader.ReadToEnd();
-            }
-        }
-
         private static void WriteTwoSdkLogsInFreshDomain()
         {
             string first = (string)AppDomain.CurrentDomain.GetData("first");
@@ -99,12 +86,8 @@ namespace Backend.Tests
             var b = new DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKWriter(second, 1);
             a.WriteLine("line for a");
             b.WriteLine("line for b");
-            for (int i = 0; i < 100 && !(ReadSDKLog(first).Contains("line for a") && ReadSDKLog(second).Contains("line for b")); i++)
-            {
-                Thread.Sleep(50);
-            }
-            AppDomain.CurrentDomain.SetData("textA", ReadSDKLog(first));
-            AppDomain.CurrentDomain.SetData("textB", ReadSDKLog(second));
+            AppDomain.CurrentDomain.SetData("textA", WaitForLog(first, "line for a"));
+            AppDomain.CurrentDomain.SetData("textB", WaitForLog(second, "line for b"));
         }
 
         // Two SDK log writers for two folders: each line goes to the file of the writer it was written on.

@@ -953,10 +953,7 @@ namespace Backend.Tests
                 var b = new DRADEVIO.OpenAPISDK.Common.Logging.SDKWriter(second, 1);
                 a.WriteLine("line for a");
                 b.WriteLine("line for b");
-                for (int i = 0; i < 100 && !(ReadSDKLog(first).Contains("line for a") && ReadSDKLog(second).Contains("line for b")); i++)
-                {
-                    Thread.Sleep(50);
-                }
+                WaitUntil(() => ReadSDKLog(first).Contains("line for a") && ReadSDKLog(second).Contains("line for b"), 5000);
                 Assert.Contains("line for b", ReadSDKLog(second));
                 Assert.DoesNotContain("line for b", ReadSDKLog(first));
                 Assert.Contains("line for a", ReadSDKLog(first));

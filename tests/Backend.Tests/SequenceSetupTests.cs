@@ -173,7 +173,7 @@ namespace Backend.Tests
             return Manager(m_Printer);
         }
 
-        private MainControlManager Manager(Printer printer, ReceiveSetting receive = null, string minor = "12")
+        private MainControlManager Manager(Printer printer, ReceiveSetting receive = null, string minor = "12", string major = "4")
         {
             MainControlManager main = new MainControlManager("127.0.0.1");
             DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
@@ -181,7 +181,7 @@ namespace Backend.Tests
             setting.SendSetting.Port = printer.HttpPort;
             setting.SendSetting.Timeout = 10000;
             setting.FunctionVersionSetting = new FunctionVersionSetting();
-            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = "4", Minor = minor, Special = "" };
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = major, Minor = minor, Special = "" };
             setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
             if (receive == null)
             {
@@ -695,20 +695,6 @@ namespace Backend.Tests
             Assert.Equal("1", listener.GetDeviceInfo().TotalStatus);
         }
 
-        /// <summary>MainControlManager at any setup function version.</summary>
-        private MainControlManager VersionManager(SetupFunctionVersionType version)
-        {
-            string[] number = version.ToString().TrimStart('v').Split('_');
-            MainControlManager main = new MainControlManager("127.0.0.1");
-            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
-            setting.SendSetting = new SendSetting { Port = m_Printer.HttpPort, Timeout = 10000 };
-            setting.FunctionVersionSetting = new FunctionVersionSetting();
-            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = "6", Major = number[0], Minor = number[1], Special = "" };
-            setting.DeviceLoginSetting = new DeviceLoginSetting { DeviceLock = "1", OperatorInfo = new DeviceLoginOperator { UserName = "admin", UserPassword = "secret" } };
-            main.InitDeviceCommunicationSetting(setting);
-            return main;
-        }
-
         [Theory]
         [InlineData(SetupFunctionVersionType.v1_0)]
         [InlineData(SetupFunctionVersionType.v1_1)]
@@ -744,7 +730,8 @@ namespace Backend.Tests
             get.ApplicationNo = int.Parse(no);
             get.ApplicationID = "seqsetup-Scan to icon";
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon read = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon();
-            Assert.Equal("1", VersionManager(version).GetIcon(get.ToReqGetIcon(), ref read).TotalStatus);
+            string[] number = version.ToString().TrimStart('v').Split('_');
+            Assert.Equal("1", Manager(m_Printer, minor: number[1], major: number[0]).GetIcon(get.ToReqGetIcon(), ref read).TotalStatus);
             Assert.NotNull(read.Result);
             Assert.Equal("1", read.Result.ResultInfo);
         }
