@@ -432,24 +432,27 @@ namespace Norrator.Settings
             /// <summary>
             /// Runs all the commands as one batch string on the open connection. Unlike the read
             /// methods, there is no retry here, and the parameters of all the insert and update
-            /// commands are collected into one shared list.
+            /// commands are collected into one shared list; each command's parameter names end in
+            /// its own position in the batch, so they do not clash.
             /// </summary>
             public int ExecuteNonQuery(List<SQLCommand> commands)
             {
                 // Insert data into database
                 var command = string.Empty;
                 var parameters = new List<KeyValuePair<string, SQLData>>();
+                var index = 0;
                 foreach (var cmd in commands)
                 {
+                    cmd.ParameterSuffix = "_" + index++;
                     // The columns of an insert are added as parameters only when at least one
                     // column has a non-null value. Once that holds, every column is added,
                     // including the null ones.
                     if (cmd is SQLInsertCommand)
                         if (((SQLInsertCommand)cmd).Columns.FindAll(x => x.Value.Value != null).Count > 0)
-                            parameters.AddRange(((SQLInsertCommand)cmd).Columns.Select(type => new KeyValuePair<string, SQLData>(@"@" + type.Key, type.Value)));
+                            parameters.AddRange(((SQLInsertCommand)cmd).Columns.Select(type => new KeyValuePair<string, SQLData>(@"@" + type.Key + cmd.ParameterSuffix, type.Value)));
                     if (cmd is SQLUpdateCommand)
                         if (((SQLUpdateCommand)cmd).Columns.FindAll(x => x.Value.Value != null).Count > 0)
-                            parameters.AddRange(((SQLUpdateCommand)cmd).Columns.Select(type => new KeyValuePair<string, SQLData>(@"@" + type.Key, type.Value)));
+                            parameters.AddRange(((SQLUpdateCommand)cmd).Columns.Select(type => new KeyValuePair<string, SQLData>(@"@" + type.Key + cmd.ParameterSuffix, type.Value)));
                     // The command texts are joined with nothing between them, so each command's
                     // ToString output has to end with its own separator. The ALTER form always
                     // ends in ";".

@@ -352,9 +352,9 @@ namespace Norrator.Settings
                                 if (pair.Value.Parameterized == true)
                                 {
                                     // Parameterized columns are given a parameter named after
-                                    // the column, for example "@Name", the name ExecuteNonQuery
-                                    // binds.
-                                    ret += string.Format("[{0}] = @{1}, ", pair.Key, pair.Key);
+                                    // the column and the command's ParameterSuffix, for example
+                                    // "@Name_1", the name ExecuteNonQuery binds.
+                                    ret += string.Format("[{0}] = @{1}{2}, ", pair.Key, pair.Key, ParameterSuffix);
                                 }
                                 else
                                 {
@@ -403,7 +403,7 @@ namespace Norrator.Settings
                             {
                                 if (pair.Value.Parameterized == true)
                                 {
-                                    ret += string.Format("[{0}] = @{1}, ", pair.Key, pair.Key);
+                                    ret += string.Format("[{0}] = @{1}{2}, ", pair.Key, pair.Key, ParameterSuffix);
                                 }
                                 else
                                 {
@@ -459,6 +459,11 @@ namespace Norrator.Settings
         /// </summary>
         public abstract class SQLCommand
         {
+            /// <summary>
+            /// Appended to the name of every parameter the command writes. ExecuteNonQuery sets it
+            /// per command, so two commands of one batch that share a column bind their own values.
+            /// </summary>
+            public string ParameterSuffix = string.Empty;
             public abstract string ToString(EngineType type);
         }
         

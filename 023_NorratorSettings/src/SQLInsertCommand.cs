@@ -102,7 +102,7 @@ namespace Norrator.Settings
 								if (Pair.Value.DefaultDate)
 									Query += string.Format(@"datetime('now','localtime'),");
 								else if (Pair.Value.Parameterized)
-									Query += string.Format(@"@{0},", Pair.Key);
+									Query += string.Format(@"@{0}{1},", Pair.Key, ParameterSuffix);
 								else
 									Query += string.Format(@"{0},", Pair.Value.FormatValue(false));
 							}
@@ -160,7 +160,7 @@ namespace Norrator.Settings
 								if (Pair.Value.DefaultDate)
 									Query += string.Format(@"getDate(),");
 								else if (Pair.Value.Parameterized)
-									Query += string.Format(@"@{0},", Pair.Key);
+									Query += string.Format(@"@{0}{1},", Pair.Key, ParameterSuffix);
 								else
 									Query += string.Format(@"{0},", Pair.Value.FormatValue(false));
 							}

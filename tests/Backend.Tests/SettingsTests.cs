@@ -715,5 +715,30 @@ namespace Backend.Tests
             Assert.Equal("UPDATE Users SET [Name] = @Name, [Type] = 2 WHERE ID = 5 ;", update.ToString(Manager.EngineType.SQLite));
             Assert.Equal("INSERT INTO Users ( [Name],[Type] ) VALUES( @Name,2 );", insert.ToString(Manager.EngineType.SQLite));
         }
+
+        // Two commands of one batch that share a column each write their own value.
+        [Fact]
+        public void CommandsOfOneBatchBindTheirOwnParameters()
+        {
+            Execute(DatabaseFile, "CREATE TABLE notes (id INTEGER PRIMARY KEY, name TEXT)");
+            MyData.settingsManager.OpenAndUpdate();
+            var batch = new List<Manager.SQLCommand>();
+            foreach (var note in new[] { "1:first", "2:second" })
+            {
+                var insert = new Manager.SQLInsertCommand { Table = "notes" };
+                insert.Columns.Add(Pair("id", new SQLData { DataType = DataType.Integer, Value = note.Split(':')[0] }));
+                insert.Columns.Add(Pair("name", new SQLData { DataType = DataType.Text, Value = note.Split(':')[1], Parameterized = true }));
+                batch.Add(insert);
+            }
+            var update = new Manager.SQLUpdateCommand { Table = "notes" };
+            update.Columns.Add(Pair("name", new SQLData { DataType = DataType.Text, Value = "third", Parameterized = true }));
+            update.Where.Add(Pair("id", new SQLData { DataType = DataType.Integer, Value = "2" }));
+            batch.Add(update);
+
+            Assert.Equal(3, MyData.settingsManager.ExecuteNonQuery(batch));
+
+            Assert.Equal("first", Scalar(DatabaseFile, "SELECT name FROM notes WHERE id = 1"));
+            Assert.Equal("third", Scalar(DatabaseFile, "SELECT name FROM notes WHERE id = 2"));
+        }
     }
 }
