@@ -674,6 +674,20 @@ namespace Backend.Tests
             Assert.False(User.Authenticate("sso-3", @"norrator\anna", "anna"));
         }
 
+        // An output profile's recognition languages as each OCR engine names them.
+        [Fact]
+        public void AbbyyTakesTheLanguageNamesOfTheThreeLetterCodes()
+        {
+            var profile = new Norrator.Settings.Store.OutputProfileSettings();
+            profile.Languages.Add("German");
+
+            Assert.Equal("Polish", profile.getLanguage(true));
+            Assert.Equal("English", profile.getLanguage(true, "eng"));
+            Assert.Equal("French", profile.getLanguage(true, "French"));
+            Assert.Equal("Polish,German", profile.getLanguages(true));
+            Assert.Equal("PL", profile.getLanguage(false));
+        }
+
         // The SQL builders.
         [Fact]
         public void SelectListsColumnsAndOrderWithoutAStrayComma()

@@ -859,13 +859,13 @@ namespace Norrator.Settings.Store
 
             if (abbyy)
             {
-                // For the abbyy branch, any value longer than two characters is returned
-                // unchanged. Only values of two characters or fewer reach the switch below.
-                if ((language ?? ocrLanguageV8).Length > 2)
+                // For the abbyy branch, a value longer than three characters is taken as an
+                // already mapped name and returned unchanged. Example: "English" stays "English".
+                if ((language ?? ocrLanguageV8).Length > 3)
                     return language ?? ocrLanguageV8;
 
-                // ToUpper makes the match case-insensitive. Any value not listed falls to the
-                // default, "Polish".
+                // Three-letter codes are mapped to names, case-insensitively. Example: "pol" gives
+                // "Polish". Any value not listed falls to the default, "Polish".
                 switch ((language ?? ocrLanguageV8).ToUpper())
                 {
                     case "POL":
