@@ -500,6 +500,21 @@ namespace Backend.Tests
             Assert.Equal(Norrator.Language.Resource.InvalidFolder, MyData.settingsManager.MigrationV3LastError);
         }
 
+        // A V3 template's DradeVio capture section: the page range is read from its own two keys.
+        [Fact]
+        public void V3DradeVioCaptureSettingsKeepTheirMaximumPageCount()
+        {
+            var capture = new Norrator.Settings.V3.CaptureSettings.DradeVio(new[]
+            {
+                "[DradeVio]", "Status=1", "ScanColor=1", "ScanSize=0", "ScanResolution=3", "ScanSide=0",
+                "ScanPagesMin=2", "ScanPagesMax=10", "SeparateScan=1"
+            });
+
+            Assert.Equal(2, capture.ScanPagesMin);
+            Assert.Equal(10, capture.ScanPagesMax);
+            Assert.True(capture.SeparateScan);
+        }
+
         // Job 5: picklist values.
         [Fact]
         public void XmlItemListGivesItsValues()

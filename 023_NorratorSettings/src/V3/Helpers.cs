@@ -151,6 +151,7 @@ namespace Norrator.Settings
         public const string ScanAvailableTypesSettingKey = "ScanAvailableTypes";
         public const string ScanColorLockKey = "ScanColorLocked";
         public const string ScanColorSettingKey = "ScanColor";
+        public const string ScanPagesMaxSettingKey = "ScanPagesMax";
         public const string ScanPagesMinSettingKey = "ScanPagesMin";
         public const string ScanResolutionLockKey = "ScanResolutionLocked";
         public const string ScanResolutionSettingKey = "ScanResolution";

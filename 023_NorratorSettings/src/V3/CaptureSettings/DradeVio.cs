@@ -261,7 +261,7 @@ namespace Norrator.Settings.V3.CaptureSettings
                 // after this one.
                 mScanPagesMin = Convert.ToInt32(Parse.SerializedValue(lsStrSetting, ConstantValues.ScanPagesMinSettingKey, settinglines));
                 General.Debug("Set ScanPagesMax");
-                mScanPagesMax = Convert.ToInt32(Parse.SerializedValue(lsStrSetting, ConstantValues.ScanPagesMinSettingKey, settinglines));
+                mScanPagesMax = Convert.ToInt32(Parse.SerializedValue(lsStrSetting, ConstantValues.ScanPagesMaxSettingKey, settinglines));
                 General.Debug("Set SeparateScan");
                 mSeparateScan = Parse.SerializedValue(lsStrSetting, ConstantValues.SeparateScanSettingKey, settinglines).Equals(ConstantValues.Enabled);
                 General.Debug("Set SeparateScanLock");
