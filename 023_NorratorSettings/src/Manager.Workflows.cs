@@ -422,12 +422,9 @@ namespace Norrator.Settings
 
         public int GetNewWorkflowId()
         {
-            int result = Convert.ToInt32(_engine.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", LastInsertedIdFromTable = true }));
+            // The table's sequence holds the last id given out, so the new id is the one after it.
             // An empty table gives 0, which becomes 1 so the first workflow gets id 1.
-            if (result == 0)
-            {
-                result = 1;
-            }
+            int result = Convert.ToInt32(_engine.ExecuteScalar(new SQLSelectCommand() { Table = "Workflows", LastInsertedIdFromTable = true })) + 1;
             return result;
         }
 

@@ -320,6 +320,31 @@ namespace Backend.Tests
             Assert.Empty(MyData.settingsManager.GetWorkflowConnectors(workflow.Id));
         }
 
+        // A copy takes the next free id and its own questions: saving it adds a workflow and leaves
+        // the source and its questions as they were.
+        [Fact]
+        public void CopiedWorkflowIsSavedBesideItsSourceWhoseQuestionsKeepTheirIds()
+        {
+            MyData.settingsManager.OpenAndUpdate();
+            var workflow = MyData.settingsManager.CreateNewWorkflow("Invoices");
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref workflow, false));
+            var question = new Norrator.Settings.CaptureModules.QuestionSettings { WorkflowId = workflow.Id, Question = "Customer?", Variable = "customer", Active = true };
+            question.Id = MyData.settingsManager.CreateWorkFlowQuestion(question);
+            workflow = MyData.settingsManager.GetWorkflow(workflow.Id);
+
+            var copy = new Norrator.Settings.Workflows.WorkflowSettings(workflow);
+            Assert.Equal(string.Empty, MyData.settingsManager.SaveWorkflow(ref copy));
+
+            Assert.Equal(question.Id, Assert.Single(workflow.Questions).Id);
+            Assert.Equal(workflow.Id, workflow.Questions[0].WorkflowId);
+            Assert.Equal(2, MyData.settingsManager.GetWorkflowsCount());
+            Assert.Equal("Invoices", MyData.settingsManager.GetWorkflow(workflow.Id).Name);
+            Assert.Equal(question.Id, Assert.Single(MyData.settingsManager.GetWorkflowQuestions(workflow.Id)).Id);
+            var copied = Assert.Single(MyData.settingsManager.GetWorkflowQuestions(copy.Id));
+            Assert.Equal("Customer?", copied.Question);
+            Assert.NotEqual(question.Id, copied.Id);
+        }
+
         [Fact]
         public void CleanWorkflowsRemovesOnlyWorkflowsWithoutAName()
         {

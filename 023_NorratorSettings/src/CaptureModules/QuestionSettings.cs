@@ -205,6 +205,16 @@ namespace Norrator.Settings.CaptureModules
         }
 
         /// <summary>
+        /// A copy that shares no list with this question.
+        /// </summary>
+        public QuestionSettings Clone()
+        {
+            var copy = (QuestionSettings)MemberwiseClone();
+            copy.itemListIds = new List<string>(itemListIds);
+            return copy;
+        }
+
+        /// <summary>
         /// Same tracking pattern as the other tracked setters. Assigning the current value does
         /// nothing and raises no event. Assigning a new value updates the flag only when an
         /// original exists: equal to the original clears it, different sets it. It then always

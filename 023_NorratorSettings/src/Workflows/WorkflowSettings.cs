@@ -103,8 +103,8 @@ namespace Norrator.Settings.Workflows
             Log.General.Debug(string.Format("WorkflowSettings(copy = {0})", copy.id));
 
             id = generate ? MyData.settingsManager.GetNewWorkflowId() : copy.id;
-            // The group is cloned so the copy does not share it. The list contents below are
-            // shared references.
+            // The group is cloned so the copy does not share it. The questions below are cloned
+            // too; the contents of the other lists are shared references.
             if (copy.group != null) group = copy.group.Clone();
             status = copy.status; autoLink = copy.autoLink; name = string.Format("{0} - {1}", copy.name, Language.Resource.Copy); description = copy.description;
             istemplate = copy.istemplate; icon = copy.icon;
@@ -120,9 +120,9 @@ namespace Norrator.Settings.Workflows
             questions = new List<QuestionSettings>();
             if (copy.questions != null)
             {
-                // The question objects are shared with the source, so setting Id to -1 here also
-                // resets the ids on the source workflow's questions.
-                questions.AddRange(copy.questions);
+                // Each question is cloned, so setting Id to -1 here marks only the copy's questions
+                // as new and leaves the source workflow's ids as they are.
+                questions.AddRange(copy.questions.Select(x => x.Clone()));
                 for (var q=0; q<questions.Count; q++) questions[q].Id = -1;
             }
 
