@@ -587,6 +587,17 @@ namespace Backend.Tests
             Assert.True(read.DisplayToolBar);
         }
 
+        [Fact]
+        public void ABrowserApplicationWithoutAStartUrlReadsBackWithoutOne()
+        {
+            GeneralBrowserApplicationSetting setting = new GeneralBrowserApplicationSetting();
+            setting.Browser.Timeout = 30;
+            GeneralBrowserApplicationSetting parsed = new GeneralBrowserApplicationSetting();
+            parsed.Parse(setting.ToDetailSetting());
+            Assert.Null(parsed.Browser.Url);
+            Assert.Equal(30, parsed.Browser.Timeout);
+        }
+
         private static DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting DueDateSetting()
         {
             DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl due = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.DateAndTimeControl("1", "Due", "Due date");

@@ -200,10 +200,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             }
             else
             {
-                // new Uri throws when the text is not an absolute URI, and an empty PrimaryURL
-                // also throws here. In this branch UseLocalContents is not reset, so it keeps
-                // whatever value it had before.
-                m_Url = new Uri(source.PrimaryURL);
+                // new Uri throws when the text is not an absolute URI. An empty PrimaryURL, which
+                // ToBrowserInfo sends when neither a URL nor a local path is usable, reads back as
+                // no URL. In this branch UseLocalContents is not reset, so it keeps whatever value
+                // it had before.
+                m_Url = (source.PrimaryURL.Length == 0) ? null : new Uri(source.PrimaryURL);
             }
 
             if (source.StatusBarSetting != null)
