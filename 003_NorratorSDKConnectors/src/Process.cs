@@ -39,12 +39,12 @@ namespace Norrator.SDK.Connectors
   }
 
   /// <summary>
-  /// PDFA and ODT share the value 2, so casting 2 back to this enum can't tell them apart.
+  /// ODT keeps 2, the code the settings store it under; PDFA has a number of its own.
   /// </summary>
   public enum OutputFormat
   {
     PDF = 1,
-    PDFA = 2,
+    PDFA = 12,
     TIFF = 3,
     JPEG = 4,
     WORDX = 9,

@@ -176,6 +176,16 @@ namespace Backend.Tests
             Assert.False(string.IsNullOrEmpty(Connectors.Language.LastError));
         }
 
+        // The output format a connector selects keeps its name: ODT is told apart from PDF/A and keeps the code the
+        // settings store ODT under.
+        [Fact]
+        public void EachOutputFormatIsToldApartFromTheOthers()
+        {
+            foreach (string name in Enum.GetNames(typeof(Connectors.OutputFormat)))
+                Assert.Equal(name, Enum.Parse(typeof(Connectors.OutputFormat), name).ToString());
+            Assert.Equal(Connectors.OutputFormat.ODT, (Connectors.OutputFormat)(int)Norrator.Settings.Store.OutputFormat.ODT);
+        }
+
         // Pages appended through the process appender (011's); a file that isn't there is refused with the reason.
         [Fact]
         public void PagesAreAppendedThroughTheProcessAppender()
