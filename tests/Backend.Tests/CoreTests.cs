@@ -200,10 +200,22 @@ namespace Backend.Tests
             Assert.True(run("%Customer%", ExpressionOperand.NotContains, "Inc"));
             Assert.True(run("%Missing%", ExpressionOperand.IsValorized, null));
             Assert.False(run("", ExpressionOperand.IsValorized, null));
-            // Compared as text: "10" sorts before "9".
-            Assert.True(run("10", ExpressionOperand.LessThan, "9"));
+            // Numbers are compared by value, other text by its order.
+            Assert.False(run("10", ExpressionOperand.LessThan, "9"));
+            Assert.True(run("10", ExpressionOperand.GreaterThan, "9"));
+            Assert.True(run("%Customer%", ExpressionOperand.GreaterThan, "10"));
+            Assert.True(run("ACME", ExpressionOperand.LessThan, "%Customer%"));
             Assert.False(run("%Customer%", "~", "x"));
             Assert.NotEmpty(logged);
+        }
+
+        // The processing output formats: each keeps its name, and ODT keeps the code the settings store it under.
+        [Fact]
+        public void EachProcessingOutputFormatIsToldApartFromTheOthers()
+        {
+            foreach (string name in Enum.GetNames(typeof(Norrator.Core.Processing.OutputFormat)))
+                Assert.Equal(name, Enum.Parse(typeof(Norrator.Core.Processing.OutputFormat), name).ToString());
+            Assert.Equal(Norrator.Core.Processing.OutputFormat.ODT, (Norrator.Core.Processing.OutputFormat)(int)Norrator.Settings.Store.OutputFormat.ODT);
         }
 
         // A mail trigger over SMTP: the mail component's key does not decode, so the mail is not sent and the workflow goes on.

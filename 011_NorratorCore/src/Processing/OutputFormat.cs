@@ -1,13 +1,13 @@
 namespace Norrator.Core.Processing
 {
     /// <summary>
-    /// The numbers are the stored format codes and must stay stable; ODT and PDFA both equal 2, so
-    /// the two cannot be told apart once stored.
+    /// The numbers are the stored format codes and must stay stable; PDFA, which has no stored
+    /// code of its own, takes a number that no other format uses.
     /// </summary>
     public enum OutputFormat
     {
         PDF = 1,
-        PDFA = 2,
+        PDFA = 12,
         TIFF = 3,
         JPEG = 4,
         WORDX = 9,

@@ -183,9 +183,10 @@ namespace Norrator.Core.Triggers
                 }
                 else if (trigger.Settings.Operand == ExpressionOperand.GreaterThan)
                 {
-                    // This compares strings by culture order, not as numbers, so "10" is less than
-                    // "9".
-                    ok = leftOperator.CompareTo(rightOperator) > 0;
+                    // Two numbers are compared by value, so "10" is greater than "9"; any other
+                    // text is compared by culture order.
+                    double left, right;
+                    ok = Double.TryParse(leftOperator, out left) && Double.TryParse(rightOperator, out right) ? left > right : leftOperator.CompareTo(rightOperator) > 0;
                 }
                 else if (trigger.Settings.Operand == ExpressionOperand.IsValorized)
                 {
@@ -193,7 +194,8 @@ namespace Norrator.Core.Triggers
                 }
                 else if (trigger.Settings.Operand == ExpressionOperand.LessThan)
                 {
-                    ok = leftOperator.CompareTo(rightOperator) < 0;
+                    double left, right;
+                    ok = Double.TryParse(leftOperator, out left) && Double.TryParse(rightOperator, out right) ? left < right : leftOperator.CompareTo(rightOperator) < 0;
                 }
                 else if (trigger.Settings.Operand == ExpressionOperand.NotEqual)
                 {
