@@ -996,7 +996,12 @@ namespace Norrator.Core.FreeForm
 						FormRecognitionAttributes formRecognitionAttributes = diskMasterForm.ReadAttributes();
 						FormPages formPages = masterForm.ReadFields();
 						RasterImage rasterImage = masterForm.ReadForm();
-						this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
+						// One recognition page for each page the old form's attributes hold.
+						for (int j = 0; j < this.recognitionEngine.GetFormProperties(masterForm.ReadAttributes()).Pages; j++)
+						{
+							rasterImage.Page = j + 1;
+							this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
+						}
 						diskMasterForm.WriteAttributes(formRecognitionAttributes);
 						diskMasterForm.WriteFields(formPages);
 						diskMasterForm.WriteForm(rasterImage);
@@ -1082,7 +1087,12 @@ namespace Norrator.Core.FreeForm
 						FormRecognitionAttributes formRecognitionAttributes = diskMasterForm.ReadAttributes();
 						FormPages formPages = masterForm.ReadFields();
 						RasterImage rasterImage = masterForm.ReadForm();
-						this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
+						// One recognition page for each page the old form's attributes hold.
+						for (int j = 0; j < this.recognitionEngine.GetFormProperties(masterForm.ReadAttributes()).Pages; j++)
+						{
+							rasterImage.Page = j + 1;
+							this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
+						}
 						diskMasterForm.WriteAttributes(formRecognitionAttributes);
 						diskMasterForm.WriteFields(formPages);
 						diskMasterForm.WriteForm(rasterImage);
