@@ -270,9 +270,15 @@ namespace PelsaLio.InetSuite
 
 		private void SetUsageFlags(string[] flags)
 		{
-			if (flags == null)
+			if (flags == null || flags.Length == 0)
 			{
-				flags = new string[]{};
+				// No usage means no restriction, as CheckUsage reads it: the property is removed
+				// rather than written empty, which would make the certificate valid for no purpose.
+				if (!CryptWin32.CertSetEnhancedKeyUsage(ContextPtr, IntPtr.Zero))
+				{
+					throw new CryptError(CryptWin32.GetLastErrorText(), CryptWin32.GetLastError());
+				}
+				return;
 			}
 
 			CERT_ENHKEY_USAGE usage;

@@ -82,8 +82,9 @@ namespace PelsaLio.InetSuite
 
 					if (encoder.EncodeMethod == EncodeMethod.QuotedPrintable) 
 					{
-						// In a "Q" encoded word an underscore stands for a space.
-						encodedWord = encodedWord.Replace(' ', '_');
+						// In a "Q" encoded word an underscore stands for a space, so a real
+						// underscore is written as "=5F".
+						encodedWord = encodedWord.Replace("_", "=5F").Replace(' ', '_');
 						encodedWord = encodedWord.Replace("=\r\n", "\r\n");
 					}
 
@@ -108,6 +109,9 @@ namespace PelsaLio.InetSuite
 				// position. The stream keeps every word's bytes for the combined utf-8 pass in
 				// DecodeField.
 				long position = decodedStream.Position;
+				// Undoes the space-to-underscore mapping of "Q" words before decoding, so an
+				// encoded "=5F" stays an underscore.
+				if (encoding == EncodeMethod.QuotedPrintable) fieldPart = fieldPart.Replace('_', ' ');
 				encoder.Decode(fieldPart, decodedStream);
 				decodedStream.Position = position;
 
@@ -123,19 +127,6 @@ namespace PelsaLio.InetSuite
 			if (length == 0) return string.Empty;
 			byte[] bytes = new byte[length];
 			decodedStream.Read(bytes, 0, (int)length);
-
-			if (encoding == EncodeMethod.QuotedPrintable) 
-			{
-				for (int i = 0; i < bytes.Length; i++)
-				{
-					// Undoes the space-to-underscore mapping of "Q" words on the decoded bytes.
-					if (bytes[i] == (byte)'_') bytes[i] = (byte)' ';
-				}
-				// The mapped bytes go back into the stream too, so the combined utf-8 pass in
-				// DecodeField reads spaces, not underscores.
-				decodedStream.Position -= length;
-				decodedStream.Write(bytes, 0, (int)length);
-			}
 
 			return Translator.GetString(bytes, charSet);
 		}

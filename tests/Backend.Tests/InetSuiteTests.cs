@@ -202,6 +202,17 @@ namespace Backend.Tests
             string encoded = encoder.EncodeField("Hello w\u00f6rld", "utf-8", EncodeMethod.QuotedPrintable, 76);
             Assert.Equal("Hello w\u00f6rld", encoder.DecodeField(encoded, "utf-8"));
         }
+
+        // A real underscore travels in a "Q" word as "=5F" (as other mailers write it) and comes back as an underscore.
+        [Fact]
+        public void QuotedPrintableHeaderWordKeepsAnEncodedUnderscore()
+        {
+            MailHeaderEncoder encoder = new MailHeaderEncoder();
+            Assert.Equal("Rechnung_M\u00e4rz.pdf", encoder.DecodeField("=?utf-8?Q?Rechnung=5FM=C3=A4rz.pdf?=", "utf-8"));
+            Assert.Equal("Rechnung_M\u00e4rz.pdf", encoder.DecodeField("=?iso-8859-1?Q?Rechnung=5FM=E4rz.pdf?=", "utf-8"));
+            string encoded = encoder.EncodeField("Gr\u00fc\u00dfe_report", "utf-8", EncodeMethod.None, 76);
+            Assert.Equal("Gr\u00fc\u00dfe_report", encoder.DecodeField(encoded, "utf-8"));
+        }
     
         private const string Pop3Maildir = "/var/mail-test/mailtest/Maildir";
 

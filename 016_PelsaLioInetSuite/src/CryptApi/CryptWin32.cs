@@ -313,6 +313,9 @@ namespace PelsaLio.InetSuite.CryptApi
         public static extern bool CertSetEnhancedKeyUsage(IntPtr pCertContext, ref CERT_ENHKEY_USAGE pUsage);
 
         [DllImport(CryptApiDll, CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, SetLastError = true)]
+        public static extern bool CertSetEnhancedKeyUsage(IntPtr pCertContext, IntPtr pUsage);
+
+        [DllImport(CryptApiDll, CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, SetLastError = true)]
         public static extern bool CryptVerifyCertificateSignature(IntPtr hCryptProv, int dwCertEncodingType,
            IntPtr pbEncoded, int cbEncoded, ref CERT_PUBLIC_KEY_INFO pPublicKey);
 
