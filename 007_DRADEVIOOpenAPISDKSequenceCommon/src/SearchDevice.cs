@@ -61,7 +61,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
 		/// <summary>
 		/// Returns ResultStatusInfo "1" once a worker is queued, or "2" with Error.Code "2" for a
-		/// null setting, "1" when a search is already running, and "4" for an unknown protocol.
+		/// null setting, "1" when a search is already running, and "4" for an unknown protocol or
+		/// SNMP version.
 		/// </summary>
 		public ResultStatus Search(SearchDeviceSetting searchDeviceSetting)
 		{
@@ -113,6 +114,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 					break;
 
 				case EnumProtocol.SNMP:
+					// Only versions 1 and 2 have a worker; another version is refused like an
+					// unknown protocol, so the running flag is not left set with no search running.
+					if(searchDeviceSetting.SnmpSetting.SnmpVerison != 1 && searchDeviceSetting.SnmpSetting.SnmpVerison != 2)
+					{
+						goto default;
+					}
 					if(searchDeviceSetting.SnmpSetting.SearchType == 1)
 					{
 						if(searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -140,8 +147,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 							throw new SDKLibraryException("EndIPAddress Error");
 						}
 
-						// A version other than 1 or 2 queues no worker, yet "1" is still returned
-						// and the running flag stays set.
 						if(searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
 						{
 							System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.PingSearchV1Thread), searchDeviceSetting.SnmpSetting);

@@ -159,6 +159,31 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SnmpClientSearchWithVersionV2IsRefusedAndASecondSearchCanStart()
+        {
+            SNMPClient client = new SNMPClient();
+            client.Port = (ushort)m_Printer.SnmpPort;
+            client.Version = SNMPVersion.V2;
+            client.Community = m_Printer.Community;
+            client.DiscoveryTimeout = 1500;
+            client.SessionTimeout = 900;
+            List<DiscoveredEventArgs> found = new List<DiscoveredEventArgs>();
+            client.Search(new[] { "127.0.0.1" }, (s, e) => { lock (found) found.Add(e); });
+            // no worker searches with version 2, so the refusal comes at once
+            DiscoveredEventArgs refused = Assert.Single(found);
+            Assert.False(refused.Result);
+            Assert.Equal("4", refused.Exception.Message);
+
+            found.Clear();
+            client.Version = SNMPVersion.V1;
+            ManualResetEvent ended = new ManualResetEvent(false);
+            client.DiscoveryEnded += (s, e) => ended.Set();
+            client.Search(new[] { "127.0.0.1" }, (s, e) => { lock (found) found.Add(e); });
+            Assert.True(ended.WaitOne(20000), "no end event");
+            Assert.True(Assert.Single(found).Result);
+        }
+
+        [Fact]
         public void SearchEndWithNoDiscoveryEndedSubscriberRaisesNothing()
         {
             SNMPClient client = new SNMPClient();
