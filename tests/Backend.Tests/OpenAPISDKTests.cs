@@ -604,6 +604,31 @@ namespace Backend.Tests
             }
         }
 
+        /// <summary>Runs the IPv6 listener's thread-pool work item on the calling thread, flagged running as Recieve() does.</summary>
+        private sealed class AdvertiseByeByeV6WorkItem : AdvertiseByeByeV6
+        {
+            public void Run()
+            {
+                m_ThreadFlg = true;
+                ReceiveThread(null);
+            }
+        }
+
+        [Fact]
+        public void AdvertiseByeByeV6ThatCannotJoinItsGroupEndsItsWorkItemWithoutAnException()
+        {
+            DiscoverySetting.SsdpAddressV6Link = "[ff02::c]";
+            DiscoverySetting.SsdpPort = FreeUdpPort();
+            AdvertiseByeByeV6WorkItem listener = new AdvertiseByeByeV6WorkItem();
+            listener.IfNo = 9999; // no such interface: joining the group fails
+
+            // an exception leaving the work item goes unhandled on its thread-pool thread and ends the process
+            listener.Run();
+
+            // the listener reports that it has stopped
+            Assert.False(listener.IsRecieveRunning());
+        }
+
         // ------------------------------------------------------------------ SNMP
 
         /// <summary>SNMP v1/v2c agent on 127.0.0.1 with a small writable MIB.</summary>

@@ -188,9 +188,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 {
                     m_Log.Fatal(m_HostIpAddr, "AdvertiseByeBye.ReceiveThreadv6() catch Exception", objError);
                 }
-                // This runs on a thread-pool thread, so the rethrown exception goes unhandled
-                // there rather than back to the caller.
-                throw new SdkException("AdvertiseByeBye RecieveThread Error", objError);
+                // This runs on a thread-pool thread, so the error is only logged, as in the IPv4
+                // listener; the finally block clears the running flag, which IsRecieveRunning()
+                // then reports.
             }
             finally
             {
