@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -464,9 +465,9 @@ namespace Backend.Tests
             private volatile bool m_Stop;
             public readonly List<string> Searches = new List<string>();
 
-            public SsdpResponder(IPAddress address)
+            public SsdpResponder(IPAddress address, int port = 0)
             {
-                m_Udp = new UdpClient(new IPEndPoint(address, 0));
+                m_Udp = new UdpClient(new IPEndPoint(address, port));
                 m_Udp.Client.ReceiveTimeout = 200;
                 m_Thread = new Thread(() =>
                 {
@@ -559,6 +560,28 @@ namespace Backend.Tests
                 DeviceNetDescription device = Assert.Single(upnp.GetDeviceList);
                 Assert.Equal("::1", device.IPAddress);
                 Assert.Equal("00.11.22.AA.BB.CC", device.MacAddress);
+            }
+        }
+
+        [Fact]
+        public void UpnpSearchAndSearchV6RunTogetherKeepTheDevicesOfBoth()
+        {
+            using (SsdpResponder printer = new SsdpResponder(IPAddress.Loopback))
+            using (SsdpResponder printerV6 = new SsdpResponder(IPAddress.IPv6Loopback, printer.Port))
+            {
+                DiscoverySetting.SsdpAddress = "127.0.0.1";
+                DiscoverySetting.SsdpAddressV6Link = "[::1]";
+                DiscoverySetting.SsdpPort = printer.Port;
+                Upnp upnp = new Upnp("http://www.dradevio.com/service/OpenAPI-3-0");
+                List<string> reported = new List<string>();
+                upnp.SearchCallback += (sender, e) => { lock (reported) { reported.Add(e.deviceInfo.IPAddress); } return 0; };
+
+                Assert.True(upnp.Search(4, 1500, true));
+                Assert.True(upnp.SearchV6(4, 1500, true));
+                WaitUntil(() => !upnp.IsSearchRunning(), 10000);
+
+                Assert.Equal(new[] { "127.0.0.1", "::1" }, upnp.GetDeviceList.Select(d => d.IPAddress).OrderBy(a => a, StringComparer.Ordinal));
+                Assert.Equal(new[] { "127.0.0.1", "::1" }, reported.OrderBy(a => a, StringComparer.Ordinal));
             }
         }
 

@@ -37,6 +37,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 		private bool m_CancelFlgv6;					// IPv6:Searchがキャンセル中かどうかを判定するフラグ
 
 		private Hashtable m_AddressHash;			// 探索済みデバイスのIPアドレスを格納するハッシュテーブル
+		private Hashtable m_AddressHashv6;			// IPv6:探索済みデバイスのIPアドレスを格納するハッシュテーブル
 		private DeviceNetDescription[] m_DeviceInfoList;	// 探索済みデバイスの情報を格納する配列
 		private ManualResetEvent m_MREvent;			// イベントオブジェクト（ReceiveタイムアウトではなくMxタイマーによって明示的にスレッドを抜けるためのイベント）
 		private ManualResetEvent m_MREventv6;		// IPv6:イベントオブジェクト（ReceiveタイムアウトではなくMxタイマーによって明示的にスレッドを抜けるためのイベント）
@@ -82,6 +83,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 				m_CancelFlgv6 = false;
 				m_IsSiteLocal = false;
 				m_DeviceInfoList = null;
+				m_AddressHash = Hashtable.Synchronized(new Hashtable());
+				m_AddressHashv6 = Hashtable.Synchronized(new Hashtable());
 				m_MREvent = new ManualResetEvent(false);
 				m_MREventv6 = new ManualResetEvent(false);
 				// The host address is looked up before any logger exists, so this lookup is always
@@ -474,8 +477,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
 					// A fresh table per search means replies from an earlier run are never
 					// counted. The synchronized wrapper is needed because the callback adds from
-					// I/O threads while this thread reads it.
+					// I/O threads while this thread reads it. The IPv6 search keeps its own table;
+					// its devices stay in the result only while it runs alongside this one.
 					m_AddressHash = Hashtable.Synchronized(new Hashtable());     // スレッドセーフにするための宣言
+					if (!m_ThreadFlgv6) m_AddressHashv6 = Hashtable.Synchronized(new Hashtable());
 
 					bool recvThreadRunning = true;
 					sendSock.Bind(sendRemoteEP);
@@ -536,16 +541,23 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 						}
 					}
 
-					// The hash is copied to the public array only after receiving has stopped.
+					// The hashes are copied to the public array only after receiving has stopped,
+					// so an IPv4 and an IPv6 search run together leave all their devices in it.
 					// Array order follows Hashtable enumeration, not arrival order, and an empty
 					// result gives a zero-length array rather than null.
 					lock (m_AddressHash.SyncRoot)
+					lock (m_AddressHashv6.SyncRoot)
 					{
 						int i = 0;
-						m_DeviceInfoList = new DeviceNetDescription[m_AddressHash.Count];
+						m_DeviceInfoList = new DeviceNetDescription[m_AddressHash.Count + m_AddressHashv6.Count];
 						foreach (string key in m_AddressHash.Keys)
 						{
 							m_DeviceInfoList[i] = (DeviceNetDescription)m_AddressHash[key];
+							i++;
+						}
+						foreach (string key in m_AddressHashv6.Keys)
+						{
+							m_DeviceInfoList[i] = (DeviceNetDescription)m_AddressHashv6[key];
 							i++;
 						}
 					}
@@ -770,7 +782,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 					// 受信用のエンドポイント
 					sendRemoteEP = new IPEndPoint(IPAddress.IPv6Any, 0);
 
-					m_AddressHash = Hashtable.Synchronized(new Hashtable());     // スレッドセーフにするための宣言
+					m_AddressHashv6 = Hashtable.Synchronized(new Hashtable());     // スレッドセーフにするための宣言
+					if (!m_ThreadFlg) m_AddressHash = Hashtable.Synchronized(new Hashtable());
 
 					bool recvThreadRunning = true;
 					sendSock.Bind(sendRemoteEP);
@@ -819,12 +832,18 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 					}
 
 					lock (m_AddressHash.SyncRoot)
+					lock (m_AddressHashv6.SyncRoot)
 					{
 						int i = 0;
-						m_DeviceInfoList = new DeviceNetDescription[m_AddressHash.Count];
+						m_DeviceInfoList = new DeviceNetDescription[m_AddressHash.Count + m_AddressHashv6.Count];
 						foreach (string key in m_AddressHash.Keys)
 						{
 							m_DeviceInfoList[i] = (DeviceNetDescription)m_AddressHash[key];
+							i++;
+						}
+						foreach (string key in m_AddressHashv6.Keys)
+						{
+							m_DeviceInfoList[i] = (DeviceNetDescription)m_AddressHashv6[key];
 							i++;
 						}
 					}
@@ -913,12 +932,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 								m_Log.Debug(m_HostIpAddr, "CreateSearchInfoCallback() UsnToMacAddress(usn) : " + di.MacAddress);
 							}
 
-							lock (m_AddressHash.SyncRoot)
+							Hashtable addressHash = receiveStateObject.MREvent == m_MREventv6 ? m_AddressHashv6 : m_AddressHash;
+							lock (addressHash.SyncRoot)
 							{
 								// Devices are keyed by source IP, so a second reply from the same
 								// address is ignored and reported only once. The event is still
 								// set so the loop keeps receiving.
-								if (m_AddressHash.ContainsKey(di.IPAddress))
+								if (addressHash.ContainsKey(di.IPAddress))
 								{
 									if (receiveStateObject.MREvent != null)
 									{
@@ -929,7 +949,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 								}
 
 								// リストになければ、リストに登録する。
-								m_AddressHash.Add(di.IPAddress, di);
+								addressHash.Add(di.IPAddress, di);
 							}
 
 							// The handler is called outside the hash lock, on the socket I/O
