@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -464,9 +465,9 @@ namespace Backend.Tests
             private volatile bool m_Stop;
             public readonly List<string> Searches = new List<string>();
 
-            public SsdpResponder(IPAddress address)
+            public SsdpResponder(IPAddress address, int port = 0)
             {
-                m_Udp = new UdpClient(new IPEndPoint(address, 0));
+                m_Udp = new UdpClient(new IPEndPoint(address, port));
                 m_Udp.Client.ReceiveTimeout = 200;
                 m_Thread = new Thread(() =>
                 {
@@ -562,6 +563,28 @@ namespace Backend.Tests
             }
         }
 
+        [Fact]
+        public void UpnpSearchAndSearchV6RunTogetherKeepTheDevicesOfBoth()
+        {
+            using (SsdpResponder printer = new SsdpResponder(IPAddress.Loopback))
+            using (SsdpResponder printerV6 = new SsdpResponder(IPAddress.IPv6Loopback, printer.Port))
+            {
+                DiscoverySetting.SsdpAddress = "127.0.0.1";
+                DiscoverySetting.SsdpAddressV6Link = "[::1]";
+                DiscoverySetting.SsdpPort = printer.Port;
+                Upnp upnp = new Upnp("http://www.dradevio.com/service/OpenAPI-3-0");
+                List<string> reported = new List<string>();
+                upnp.SearchCallback += (sender, e) => { lock (reported) { reported.Add(e.deviceInfo.IPAddress); } return 0; };
+
+                Assert.True(upnp.Search(4, 1500, true));
+                Assert.True(upnp.SearchV6(4, 1500, true));
+                WaitUntil(() => !upnp.IsSearchRunning(), 10000);
+
+                Assert.Equal(new[] { "127.0.0.1", "::1" }, upnp.GetDeviceList.Select(d => d.IPAddress).OrderBy(a => a, StringComparer.Ordinal));
+                Assert.Equal(new[] { "127.0.0.1", "::1" }, reported.OrderBy(a => a, StringComparer.Ordinal));
+            }
+        }
+
         private static void SendNotify(int port, string nts, string usn)
         {
             using (UdpClient udp = new UdpClient())
@@ -602,6 +625,31 @@ namespace Backend.Tests
                 listener.RecieveCancel();
                 SendNotify(port, "ssdp:alive", "wake");
             }
+        }
+
+        /// <summary>Runs the IPv6 listener's thread-pool work item on the calling thread, flagged running as Recieve() does.</summary>
+        private sealed class AdvertiseByeByeV6WorkItem : AdvertiseByeByeV6
+        {
+            public void Run()
+            {
+                m_ThreadFlg = true;
+                ReceiveThread(null);
+            }
+        }
+
+        [Fact]
+        public void AdvertiseByeByeV6ThatCannotJoinItsGroupEndsItsWorkItemWithoutAnException()
+        {
+            DiscoverySetting.SsdpAddressV6Link = "[ff02::c]";
+            DiscoverySetting.SsdpPort = FreeUdpPort();
+            AdvertiseByeByeV6WorkItem listener = new AdvertiseByeByeV6WorkItem();
+            listener.IfNo = 9999; // no such interface: joining the group fails
+
+            // an exception leaving the work item goes unhandled on its thread-pool thread and ends the process
+            listener.Run();
+
+            // the listener reports that it has stopped
+            Assert.False(listener.IsRecieveRunning());
         }
 
         // ------------------------------------------------------------------ SNMP
