@@ -139,27 +139,9 @@ namespace Backend.Tests
             Assert.Equal("4", manager.SearchDevice(setting).Error.Code);
         }
 
+        // A version with no worker (V2) is refused at once with code 4; a V1 search can start after it.
         [Fact]
-        public void SnmpClientFacadeReportsThePrinterAndTheEnd()
-        {
-            SNMPClient client = new SNMPClient();
-            client.Port = (ushort)m_Printer.SnmpPort;
-            client.Version = SNMPVersion.V1;
-            client.Community = m_Printer.Community;
-            client.DiscoveryTimeout = 1500;
-            client.SessionTimeout = 900;
-            List<DiscoveredEventArgs> found = new List<DiscoveredEventArgs>();
-            ManualResetEvent ended = new ManualResetEvent(false);
-            client.DiscoveryEnded += (s, e) => ended.Set();
-            client.Search(new[] { "127.0.0.1" }, (s, e) => { lock (found) found.Add(e); });
-            Assert.True(ended.WaitOne(20000), "no end event");
-            DiscoveredEventArgs one = Assert.Single(found);
-            Assert.True(one.Result, one.Exception == null ? "" : one.Exception.ToString());
-            Assert.Equal("127.0.0.1", one.Device.IPAddress);
-        }
-
-        [Fact]
-        public void SnmpClientSearchWithVersionV2IsRefusedAndASecondSearchCanStart()
+        public void SnmpClientFacadeRefusesVersionV2AndReportsThePrinterAndTheEnd()
         {
             SNMPClient client = new SNMPClient();
             client.Port = (ushort)m_Printer.SnmpPort;
@@ -169,7 +151,6 @@ namespace Backend.Tests
             client.SessionTimeout = 900;
             List<DiscoveredEventArgs> found = new List<DiscoveredEventArgs>();
             client.Search(new[] { "127.0.0.1" }, (s, e) => { lock (found) found.Add(e); });
-            // no worker searches with version 2, so the refusal comes at once
             DiscoveredEventArgs refused = Assert.Single(found);
             Assert.False(refused.Result);
             Assert.Equal("4", refused.Exception.Message);
@@ -180,7 +161,9 @@ namespace Backend.Tests
             client.DiscoveryEnded += (s, e) => ended.Set();
             client.Search(new[] { "127.0.0.1" }, (s, e) => { lock (found) found.Add(e); });
             Assert.True(ended.WaitOne(20000), "no end event");
-            Assert.True(Assert.Single(found).Result);
+            DiscoveredEventArgs one = Assert.Single(found);
+            Assert.True(one.Result, one.Exception == null ? "" : one.Exception.ToString());
+            Assert.Equal("127.0.0.1", one.Device.IPAddress);
         }
 
         [Fact]
