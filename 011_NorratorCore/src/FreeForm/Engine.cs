@@ -997,7 +997,8 @@ namespace Norrator.Core.FreeForm
 						FormPages formPages = masterForm.ReadFields();
 						RasterImage rasterImage = masterForm.ReadForm();
 						// One recognition page for each page the old form's attributes hold.
-						for (int j = 0; j < this.recognitionEngine.GetFormProperties(masterForm.ReadAttributes()).Pages; j++)
+						int pageCount = this.recognitionEngine.GetFormProperties(masterForm.ReadAttributes()).Pages;
+						for (int j = 0; j < pageCount; j++)
 						{
 							rasterImage.Page = j + 1;
 							this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
@@ -1088,7 +1089,8 @@ namespace Norrator.Core.FreeForm
 						FormPages formPages = masterForm.ReadFields();
 						RasterImage rasterImage = masterForm.ReadForm();
 						// One recognition page for each page the old form's attributes hold.
-						for (int j = 0; j < this.recognitionEngine.GetFormProperties(masterForm.ReadAttributes()).Pages; j++)
+						int pageCount = this.recognitionEngine.GetFormProperties(masterForm.ReadAttributes()).Pages;
+						for (int j = 0; j < pageCount; j++)
 						{
 							rasterImage.Page = j + 1;
 							this.AddPageToMasterForm(rasterImage.Clone(), formRecognitionAttributes, -1, null);
