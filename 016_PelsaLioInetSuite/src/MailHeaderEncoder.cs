@@ -14,7 +14,8 @@ namespace PelsaLio.InetSuite
 		/// <summary>
 		/// Cuts text into equal chunks so each chunk's encoded word fits about charsPerLine.
 		/// Example: encodedLength 100, charsPerLine 40 gives 3 words; 50 chars give wordLen 16 and
-		/// chunks 16, 16, 16, 2.
+		/// chunks 16, 16, 16, 2. A chunk holds at least one character, so text shorter than its
+		/// word count gives one word per character.
 		/// </summary>
 		private void GetStringsToEncode(string text, int encodedLength, 
 			int charsPerLine, StringCollectionEx strings)
@@ -31,7 +32,7 @@ namespace PelsaLio.InetSuite
 			}
 
 			int textLen = text.Length;
-			int wordLen = textLen / encodedWordsCount;
+			int wordLen = Math.Max(1, textLen / encodedWordsCount);
 
 			int index = 0;
 			while (index <= textLen && index < text.Length)

@@ -213,6 +213,18 @@ namespace Backend.Tests
             string encoded = encoder.EncodeField("Gr\u00fc\u00dfe_report", "utf-8", EncodeMethod.None, 76);
             Assert.Equal("Gr\u00fc\u00dfe_report", encoder.DecodeField(encoded, "utf-8"));
         }
+
+        // A short non-ASCII name beside a long address (76 characters a line) needs more encoded words than it has
+        // characters; each character becomes a word of its own and the encoding ends.
+        [Fact]
+        public void ShortNameBesideALongAddressIsEncodedOneCharacterAWord()
+        {
+            MailHeaderEncoder encoder = new MailHeaderEncoder();
+            string email = new string('a', 56) + "@example.com";
+            var encoding = System.Threading.Tasks.Task.Run(() => encoder.EncodeEmail("Zo\u00eb <" + email + ">", "utf-8", EncodeMethod.None, 76));
+            Assert.True(encoding.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal("Zo\u00eb <" + email + ">", encoder.DecodeEmail(encoding.Result, "utf-8"));
+        }
     
         private const string Pop3Maildir = "/var/mail-test/mailtest/Maildir";
 
